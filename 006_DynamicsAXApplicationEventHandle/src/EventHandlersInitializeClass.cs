@@ -1,0 +1,104 @@
+using Dynamics.AX.Application;
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace Dynamics.AX.Application.EventHandler
+{
+    public class EventHandlersInitializeClass
+    {
+        /// <summary>
+        /// These attributes keep the debugger from stepping into this method, so a breakpoint set
+        /// on one of these lines will not stop during normal stepping.
+        /// </summary>
+        [System.Diagnostics.DebuggerHidden()]
+        [System.Diagnostics.DebuggerStepThrough()]
+        public static void InitMethod()
+        {
+            // Forms and controls are matched by string name, so renaming a form, control or data
+            // source in the application means changing the matching string here too.
+            FormControlEventManager.Subscribe(
+                "GallalinParameters",
+                "Verify_V2",
+                FormControlEventType.Clicked,
+                GallalinVerifySettingV2.Verify_V2_OnClicked);
+
+            FormControlEventManager.Subscribe(
+               "GallalinParametersUserSpec",
+               "Verify_V2",
+               FormControlEventType.Clicked,
+               GallalinVerifySettingV2.Verify_V2_User_OnClicked);
+
+            // The grid and details tabs on this form each have their own activation handler to
+            // refresh the view.
+            FormControlEventManager.Subscribe(
+               "SalesQuotationProjTable",
+               "TabPageGrid",
+               FormControlEventType.PageActivated,
+               GallalinCpqFormHelper.TabPageGrid_OnPageActivated);
+
+            FormControlEventManager.Subscribe(
+               "SalesQuotationProjTable",
+               "TabPageDetails",
+               FormControlEventType.PageActivated,
+               GallalinCpqFormHelper.TabPageDetails_OnPageActivated);
+
+            // The same control name, CopyConfig, appears on five forms, and each form is routed to
+            // its own handler. A new form needs its own entry here.
+            FormControlEventManager.Subscribe(
+               "SalesTable",
+               "CopyConfig",
+               FormControlEventType.Clicked,
+               GallalinCpqFormHelper.CopyConfigSO_OnClicked);
+
+            FormControlEventManager.Subscribe(
+               "SalesQuotationProjTable",
+               "CopyConfig",
+               FormControlEventType.Clicked,
+               GallalinCpqFormHelper.CopyConfigProjQuote_OnClicked);
+
+            FormControlEventManager.Subscribe(
+             "SalesQuotationTable",
+             "CopyConfig",
+             FormControlEventType.Clicked,
+             GallalinCpqFormHelper.CopyConfigQuote_OnClicked);
+
+            FormControlEventManager.Subscribe(
+             "ProjTable",
+             "CopyConfig",
+             FormControlEventType.Clicked,
+             GallalinCpqFormHelper.CopyConfigProject_OnClicked);
+
+            FormControlEventManager.Subscribe(
+             "EcoResProductDetailsExtended",
+             "CopyConfig",
+             FormControlEventType.Clicked,
+             GallalinCpqFormHelper.CopyConfigItem_OnClicked);
+
+            FormDataSourceEventManager.Subscribe(
+             "SalesQuotationTable",
+             "SalesQuotationTable",
+             FormDataSourceEventType.Initialized,
+             GallalinCpqFormHelper.SalesQuotationTable_OnInitialized);
+
+            // The project quotation form reuses the SalesQuotationTable data source name, so it
+            // gets its own handler to tell it apart from the plain quotation form wired just
+            // above.
+            FormDataSourceEventManager.Subscribe(
+             "SalesQuotationProjTable",
+             "SalesQuotationTable",
+             FormDataSourceEventType.Initialized,
+             GallalinCpqFormHelper.SalesQuotationTable_OnInitializedProj);
+
+            FormDataSourceEventManager.Subscribe(
+             "ProjTable",
+             "ProjTable",
+             FormDataSourceEventType.Initialized,
+             GallalinCpqFormHelper.ProjTable_OnInitialized);
+
+            FormDataSourceEventManager.Subscribe(
+             "SalesTable",
+             "SalesTable",
+             FormDataSourceEventType.Initialized,
+             GallalinCpqFormHelper.SalesTable_OnInitialized);
+        }
+    }
+}

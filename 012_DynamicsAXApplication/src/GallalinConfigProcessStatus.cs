@@ -1,0 +1,1065 @@
+using Microsoft.Dynamics.Ax.Xpp;
+using Microsoft.Dynamics.AX.Xpp.AxShared;
+using Microsoft.Dynamics.AX.DataAccess.Kernel;
+
+namespace Dynamics.AX.Application
+{
+    [System.Serializable]
+    public partial class GallalinConfigProcessStatus : Microsoft.Dynamics.Ax.Xpp.Common
+    {
+        public GallalinConfigProcessStatus()
+                    : base(__k_GallalinConfigProcessStatusId)
+        {
+        }
+    
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
+        static GallalinConfigProcessStatus()
+        {
+            try
+            {
+                __k_GallalinConfigProcessStatusId = global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tablename2id("GallalinConfigProcessStatus");
+                global::Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.InitializeXppType("GallalinConfigProcessStatus");
+                __k_RefTableId_ID = global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(__k_GallalinConfigProcessStatusId, "RefTableId");
+                __k_RecordKey_ID = global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(__k_GallalinConfigProcessStatusId, "RecordKey");
+                __k_EntityName_ID = global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(__k_GallalinConfigProcessStatusId, "EntityName");
+                __k_Status_ID = global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(__k_GallalinConfigProcessStatusId, "Status");
+                __k_EntityKeyIdx_Idx_ID = global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Indexname2id(__k_GallalinConfigProcessStatusId, "EntityKeyIdx");
+            }
+            catch (System.Exception ex)
+            {
+                throw new System.ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", ex);
+            }
+        }
+    
+        public GallalinConfigProcessStatus
+            (
+            int internalId
+            )
+            : base(internalId)
+        {
+        }
+    
+        public GallalinConfigProcessStatus
+            (
+            global::Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor cursor
+            )
+            : base(cursor)
+        {
+        }
+    
+        public override Microsoft.Dynamics.Ax.Xpp.Common makeRecord()
+        {
+            return new global::Dynamics.AX.Application.GallalinConfigProcessStatus();
+        }
+    
+        public int RefTableId
+        {
+            get
+            {
+                return (int)(object)this.Field(global::Dynamics.AX.Application.GallalinConfigProcessStatus.__k_RefTableId_ID);
+            }
+            set
+            {
+                this.FieldSet(value, global::Dynamics.AX.Application.GallalinConfigProcessStatus.__k_RefTableId_ID);
+            }
+        }
+    
+        public string RecordKey
+        {
+            get
+            {
+                return (string)(object)this.Field(global::Dynamics.AX.Application.GallalinConfigProcessStatus.__k_RecordKey_ID);
+            }
+            set
+            {
+                this.FieldSet(value, global::Dynamics.AX.Application.GallalinConfigProcessStatus.__k_RecordKey_ID);
+            }
+        }
+    
+        public string EntityName
+        {
+            get
+            {
+                return (string)(object)this.Field(global::Dynamics.AX.Application.GallalinConfigProcessStatus.__k_EntityName_ID);
+            }
+            set
+            {
+                this.FieldSet(value, global::Dynamics.AX.Application.GallalinConfigProcessStatus.__k_EntityName_ID);
+            }
+        }
+    
+        public global::Dynamics.AX.Application.GallalinProcessStatuses Status
+        {
+            get
+            {
+                return (global::Dynamics.AX.Application.GallalinProcessStatuses)(object)this.Field(global::Dynamics.AX.Application.GallalinConfigProcessStatus.__k_Status_ID);
+            }
+            set
+            {
+                this.FieldSet(value, global::Dynamics.AX.Application.GallalinConfigProcessStatus.__k_Status_ID);
+            }
+        }
+    
+        public override int __tablehandle()
+        {
+            return global::Dynamics.AX.Application.GallalinConfigProcessStatus.__k_GallalinConfigProcessStatusId;
+        }
+    
+        public global::Dynamics.AX.Application.GallalinConfigProcessStatus orig()
+        {
+            global::Microsoft.Dynamics.Ax.Xpp.Common common = base.orig();
+            global::Dynamics.AX.Application.GallalinConfigProcessStatus gallalinConfigProcessStatus;
+    
+            if (((object)common).GetType() != typeof (global::Microsoft.Dynamics.Ax.Xpp.Common))
+                gallalinConfigProcessStatus = (global::Dynamics.AX.Application.GallalinConfigProcessStatus) common.GetMapTable();
+            else
+            {
+                gallalinConfigProcessStatus = new global::Dynamics.AX.Application.GallalinConfigProcessStatus();
+                gallalinConfigProcessStatus.SetNullCursor();
+            }
+            return gallalinConfigProcessStatus;
+        }
+    
+        public global::Dynamics.AX.Application.GallalinConfigProcessStatus data()
+        {
+            global::Microsoft.Dynamics.Ax.Xpp.Common common = base.data();
+            global::Dynamics.AX.Application.GallalinConfigProcessStatus gallalinConfigProcessStatus;
+    
+            if (((object)common).GetType() != typeof (global::Microsoft.Dynamics.Ax.Xpp.Common))
+                gallalinConfigProcessStatus = (global::Dynamics.AX.Application.GallalinConfigProcessStatus) common.GetMapTable();
+            else
+            {
+                gallalinConfigProcessStatus = new global::Dynamics.AX.Application.GallalinConfigProcessStatus();
+                gallalinConfigProcessStatus.SetNullCursor();
+            }
+            return gallalinConfigProcessStatus;
+        }
+        
+        public global::Dynamics.AX.Application.GallalinConfigProcessStatus data
+        (
+        global::Microsoft.Dynamics.Ax.Xpp.Common _record
+        )
+        {
+            global::Microsoft.Dynamics.Ax.Xpp.Common common = base.data(_record);
+            global::Dynamics.AX.Application.GallalinConfigProcessStatus gallalinConfigProcessStatus;
+    
+            if (((object)common).GetType() != typeof (global::Microsoft.Dynamics.Ax.Xpp.Common))
+                gallalinConfigProcessStatus = (global::Dynamics.AX.Application.GallalinConfigProcessStatus) common.GetMapTable();
+            else
+            {
+                gallalinConfigProcessStatus = new global::Dynamics.AX.Application.GallalinConfigProcessStatus();
+                gallalinConfigProcessStatus.SetNullCursor();
+            }
+            return gallalinConfigProcessStatus;
+        }
+    
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        [System.Diagnostics.DebuggerHiddenAttribute()]
+        public static global::Dynamics.AX.Application.GallalinConfigProcessStatus find
+        (
+            [System.Runtime.InteropServices.InAttribute()] long _recId,
+            [System.Runtime.InteropServices.InAttribute()] bool _forUpdate,
+            [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool optimisticConcurrency)
+        {
+            if (optimisticConcurrency)
+            {
+                _forUpdate = false;
+            }
+            if (GallalinConfigProcessStatusCoCHelper.findList.Count <= 0)
+            {
+                return Dynamics.AX.Application.GallalinConfigProcessStatus.ta(_recId, _forUpdate, optimisticConcurrency);
+            }
+            else
+            {
+                try
+                {
+                    if (global::Dynamics.AX.Application.GallalinConfigProcessStatus.ti() == null)
+                    {
+                        global::Dynamics.AX.Application.GallalinConfigProcessStatus.tj(new System.Collections.Generic.Stack<int>());
+                    }
+                    global::Dynamics.AX.Application.GallalinConfigProcessStatus.ti().Push(0);
+                    return GallalinConfigProcessStatusCoCHelper.bra(null, _recId, _forUpdate, optimisticConcurrency);
+                }
+                finally
+                {
+                    global::Dynamics.AX.Application.GallalinConfigProcessStatus.ti().Pop();
+                    if (global::Dynamics.AX.Application.GallalinConfigProcessStatus.ti().Count <= 0)
+                    {
+                        global::Dynamics.AX.Application.GallalinConfigProcessStatus.tj(null);
+                    }
+                }
+            }
+        }
+        
+        [System.Diagnostics.DebuggerHiddenAttribute()]
+        public static global::Dynamics.AX.Application.GallalinConfigProcessStatus find
+        (
+        [System.Runtime.InteropServices.InAttribute()] long _recId)
+        {
+            bool _forUpdate = default(bool);
+    
+            return find(_recId, _forUpdate, true);
+        }
+        
+        [System.Diagnostics.DebuggerHiddenAttribute()]
+        public static global::Dynamics.AX.Application.GallalinConfigProcessStatus find
+        (
+        [System.Runtime.InteropServices.InAttribute()] long _recId,
+        [System.Runtime.InteropServices.InAttribute()] bool _forUpdate)
+        {
+            return find(_recId, _forUpdate, false);
+        }
+    
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        [System.Diagnostics.DebuggerHiddenAttribute()]
+        public static global::Dynamics.AX.Application.GallalinConfigProcessStatus findByRecordKey
+        (
+            [System.Runtime.InteropServices.InAttribute()] int _tableId,
+            [System.Runtime.InteropServices.InAttribute()] string _recordKey,
+            [System.Runtime.InteropServices.InAttribute()] bool _forUpdate,
+            [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool optimisticConcurrency)
+        {
+            if (optimisticConcurrency)
+            {
+                _forUpdate = false;
+            }
+            if (GallalinConfigProcessStatusCoCHelper.findByRecordKeyList.Count <= 0)
+            {
+                return Dynamics.AX.Application.GallalinConfigProcessStatus.tb(_tableId, _recordKey, _forUpdate, optimisticConcurrency);
+            }
+            else
+            {
+                try
+                {
+                    if (global::Dynamics.AX.Application.GallalinConfigProcessStatus.tk() == null)
+                    {
+                        global::Dynamics.AX.Application.GallalinConfigProcessStatus.tl(new System.Collections.Generic.Stack<int>());
+                    }
+                    global::Dynamics.AX.Application.GallalinConfigProcessStatus.tk().Push(0);
+                    return GallalinConfigProcessStatusCoCHelper.brb(null, _tableId, _recordKey, _forUpdate, optimisticConcurrency);
+                }
+                finally
+                {
+                    global::Dynamics.AX.Application.GallalinConfigProcessStatus.tk().Pop();
+                    if (global::Dynamics.AX.Application.GallalinConfigProcessStatus.tk().Count <= 0)
+                    {
+                        global::Dynamics.AX.Application.GallalinConfigProcessStatus.tl(null);
+                    }
+                }
+            }
+        }
+        
+        [System.Diagnostics.DebuggerHiddenAttribute()]
+        public static global::Dynamics.AX.Application.GallalinConfigProcessStatus findByRecordKey
+        (
+        [System.Runtime.InteropServices.InAttribute()] int _tableId,
+        [System.Runtime.InteropServices.InAttribute()] string _recordKey)
+        {
+            bool _forUpdate = default(bool);
+    
+            return findByRecordKey(_tableId, _recordKey, _forUpdate, true);
+        }
+        
+        [System.Diagnostics.DebuggerHiddenAttribute()]
+        public static global::Dynamics.AX.Application.GallalinConfigProcessStatus findByRecordKey
+        (
+        [System.Runtime.InteropServices.InAttribute()] int _tableId,
+        [System.Runtime.InteropServices.InAttribute()] string _recordKey,
+        [System.Runtime.InteropServices.InAttribute()] bool _forUpdate)
+        {
+            return findByRecordKey(_tableId, _recordKey, _forUpdate, false);
+        }
+    
+        public static global::Dynamics.AX.Application.GallalinConfigProcessStatus findOrCreateByRecord
+        (
+        [System.Runtime.InteropServices.InAttribute()] global::Microsoft.Dynamics.Ax.Xpp.Common _record)
+        {
+            bool mustCallLeavePublisherScope = false;
+            global::Dynamics.AX.Application.GallalinConfigProcessStatus gallalinConfigProcessStatus;
+    
+            try
+            {
+                global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinConfigProcessStatus.xpp", "Dynamics.AX.Application.GallalinConfigProcessStatus::findOrCreateByRecord", 73u);
+                mustCallLeavePublisherScope = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:GallalinConfigProcessStatus.findOrCreateByRecord", 5, "Renlerio");
+                global::Dynamics.AX.Application.GallalinConfigProcessStatus gallalinConfigProcessStatus1 = new global::Dynamics.AX.Application.GallalinConfigProcessStatus();
+    
+                if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(_record))
+                {
+                    gallalinConfigProcessStatus1 = findOrCreate(global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tableid2name(_record.TableId), global::Dynamics.AX.Application.GallalinTableHelper.recordToEntityKey(_record));
+                }
+                gallalinConfigProcessStatus = gallalinConfigProcessStatus1;
+            }
+            finally
+            {
+                global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxTable_GallalinConfigProcessStatus.xpp", "Dynamics.AX.Application.GallalinConfigProcessStatus::findOrCreateByRecord", 73u);
+    
+                if (mustCallLeavePublisherScope)
+                {
+                    global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:GallalinConfigProcessStatus.findOrCreateByRecord", 5, "Renlerio");
+                }
+            }
+            return gallalinConfigProcessStatus;
+        }
+    
+        public static global::Dynamics.AX.Application.GallalinConfigProcessStatus findOrCreate
+        (
+        [System.Runtime.InteropServices.InAttribute()] string _entity,
+        [System.Runtime.InteropServices.InAttribute()] string _recordKey)
+        {
+            bool mustCallLeavePublisherScope = false;
+            global::Dynamics.AX.Application.GallalinConfigProcessStatus gallalinConfigProcessStatus;
+    
+            try
+            {
+                global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinConfigProcessStatus.xpp", "Dynamics.AX.Application.GallalinConfigProcessStatus::findOrCreate", 113u);
+                mustCallLeavePublisherScope = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:GallalinConfigProcessStatus.findOrCreate", 5, "Renlerio");
+                global::Dynamics.AX.Application.GallalinConfigProcessStatus gallalinConfigProcessStatus1 = new global::Dynamics.AX.Application.GallalinConfigProcessStatus();
+                var entityName = global::Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(global::Dynamics.AX.Application.GallalinDataEntityHelper.entityBaseName(_entity), @"GallalinEntityName");
+                var refTableId = global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tablename2id(_entity);
+                _entity = global::Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_entity, @"GallalinEntityName");
+                _recordKey = global::Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_recordKey, @"GallalinRecordKey");
+                global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttsbegin();
+                if ((! string.IsNullOrEmpty(_entity)) && (! string.IsNullOrEmpty(_recordKey)))
+                {
+                    gallalinConfigProcessStatus1 = findByRecordKey(refTableId, _recordKey, true);
+                    if (! Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(gallalinConfigProcessStatus1))
+                    {
+                        gallalinConfigProcessStatus1.Initvalue();
+                        gallalinConfigProcessStatus1.RefTableId = global::Dynamics.AX.Application.GallalinDataEntityHelper.getEntityRootTableId(refTableId);
+                        gallalinConfigProcessStatus1.EntityName =     global::Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(entityName, @"GallalinEntityName");
+                        gallalinConfigProcessStatus1.RecordKey = global::Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_recordKey, @"GallalinRecordKey");
+                        gallalinConfigProcessStatus1.Insert();
+                    }
+                    if ((! Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(gallalinConfigProcessStatus1.EntityName, entityName)) && (! global::Dynamics.AX.Application.GallalinDataEntityHelper.isEntityName(_entity)))
+                    {
+                        gallalinConfigProcessStatus1.EntityName = global::Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(entityName, @"GallalinEntityName");
+                        gallalinConfigProcessStatus1.Update();
+                    }
+                }
+                global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttscommit();
+                gallalinConfigProcessStatus = gallalinConfigProcessStatus1;
+            }
+            finally
+            {
+                global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxTable_GallalinConfigProcessStatus.xpp", "Dynamics.AX.Application.GallalinConfigProcessStatus::findOrCreate", 113u);
+    
+                if (mustCallLeavePublisherScope)
+                {
+                    global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:GallalinConfigProcessStatus.findOrCreate", 5, "Renlerio");
+                }
+            }
+            return gallalinConfigProcessStatus;
+        }
+    
+        [System.Diagnostics.DebuggerHiddenAttribute()]
+        public static void setProcessStatus
+        (
+        [System.Runtime.InteropServices.InAttribute()] string _entity,
+        [System.Runtime.InteropServices.InAttribute()] string _recordKey,
+        [System.Runtime.InteropServices.InAttribute()] global::Dynamics.AX.Application.GallalinProcessStatuses _status)
+        {
+            if (GallalinConfigProcessStatusCoCHelper.setProcessStatusList.Count <= 0)
+            {
+                Dynamics.AX.Application.GallalinConfigProcessStatus.tc(_entity, _recordKey, _status);
+            }
+            else
+            {
+                try
+                {
+                    if (global::Dynamics.AX.Application.GallalinConfigProcessStatus.tm() == null)
+                    {
+                        global::Dynamics.AX.Application.GallalinConfigProcessStatus.tn(new System.Collections.Generic.Stack<int>());
+                    }
+                    global::Dynamics.AX.Application.GallalinConfigProcessStatus.tm().Push(0);
+                    GallalinConfigProcessStatusCoCHelper.brc(null, _entity, _recordKey, _status);
+                }
+                finally
+                {
+                    global::Dynamics.AX.Application.GallalinConfigProcessStatus.tm().Pop();
+                    if (global::Dynamics.AX.Application.GallalinConfigProcessStatus.tm().Count <= 0)
+                    {
+                        global::Dynamics.AX.Application.GallalinConfigProcessStatus.tn(null);
+                    }
+                }
+            }
+        }
+        
+        public static void tc
+        (
+            [System.Runtime.InteropServices.InAttribute()] string _entity,
+            [System.Runtime.InteropServices.InAttribute()] string _recordKey,
+            [System.Runtime.InteropServices.InAttribute()] global::Dynamics.AX.Application.GallalinProcessStatuses _status)
+        {
+            bool mustCallLeavePublisherScope = false;
+            global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = default(global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
+    
+            try
+            {
+                global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinConfigProcessStatus.xpp", "Dynamics.AX.Application.GallalinConfigProcessStatus::setProcessStatus", 143u);
+                mustCallLeavePublisherScope = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:GallalinConfigProcessStatus.setProcessStatus", 5, "Renlerio");
+                if ((null != sr) || (null != ss))
+                {
+                    xppPrePostArgs = new global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
+                    if (null != sr)
+                    {
+                        xppPrePostArgs.addArg(@"_entity", global::Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_entity, @"GallalinEntityName"));
+                        xppPrePostArgs.addArg(@"_recordKey", global::Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_recordKey, @"GallalinRecordKey"));
+                        xppPrePostArgs.addArg(@"_status", _status);
+                        sr(xppPrePostArgs);
+                        _entity = global::Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg(@"_entity"));
+                        _recordKey = global::Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg(@"_recordKey"));
+                        _status = (global::Dynamics.AX.Application.GallalinProcessStatuses)(global::Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(xppPrePostArgs.getArg(@"_status")));
+                    }
+                }
+                global::Dynamics.AX.Application.GallalinConfigProcessStatus gallalinConfigProcessStatus1 = new global::Dynamics.AX.Application.GallalinConfigProcessStatus();
+                _entity = global::Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_entity, @"GallalinEntityName");
+                _recordKey = global::Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_recordKey, @"GallalinRecordKey");
+                global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttsbegin();
+                gallalinConfigProcessStatus1 = findOrCreate(_entity, _recordKey);
+                if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(gallalinConfigProcessStatus1) && (!(gallalinConfigProcessStatus1.Status == _status)))
+                {
+                    gallalinConfigProcessStatus1 = find(gallalinConfigProcessStatus1.RecId, true);
+                    if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(gallalinConfigProcessStatus1))
+                    {
+                        gallalinConfigProcessStatus1.Status = _status;
+                        gallalinConfigProcessStatus1.Update();
+                    }
+                }
+                global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttscommit();
+                if (null != ss)
+                {
+                    xppPrePostArgs.setArg("_entity", _entity);
+                    xppPrePostArgs.setArg("_recordKey", _recordKey);
+                    xppPrePostArgs.setArg("_status", _status);
+                    xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    ss(xppPrePostArgs);
+                }
+            }
+            finally
+            {
+                global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxTable_GallalinConfigProcessStatus.xpp", "Dynamics.AX.Application.GallalinConfigProcessStatus::setProcessStatus", 143u);
+    
+                if (mustCallLeavePublisherScope)
+                {
+                    global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:GallalinConfigProcessStatus.setProcessStatus", 5, "Renlerio");
+                }
+            }
+        }
+        
+        [System.Diagnostics.DebuggerHiddenAttribute()]
+        public static global::Dynamics.AX.Application.GallalinProcessStatuses getProcessStatus
+        (
+        [System.Runtime.InteropServices.InAttribute()] string _entity,
+        [System.Runtime.InteropServices.InAttribute()] string _recordKey)
+        {
+            if (GallalinConfigProcessStatusCoCHelper.getProcessStatusList.Count <= 0)
+            {
+                return Dynamics.AX.Application.GallalinConfigProcessStatus.td(_entity, _recordKey);
+            }
+            else
+            {
+                try
+                {
+                    if (global::Dynamics.AX.Application.GallalinConfigProcessStatus.to() == null)
+                    {
+                        global::Dynamics.AX.Application.GallalinConfigProcessStatus.tp(new System.Collections.Generic.Stack<int>());
+                    }
+                    global::Dynamics.AX.Application.GallalinConfigProcessStatus.to().Push(0);
+                    return GallalinConfigProcessStatusCoCHelper.brd(null, _entity, _recordKey);
+                }
+                finally
+                {
+                    global::Dynamics.AX.Application.GallalinConfigProcessStatus.to().Pop();
+                    if (global::Dynamics.AX.Application.GallalinConfigProcessStatus.to().Count <= 0)
+                    {
+                        global::Dynamics.AX.Application.GallalinConfigProcessStatus.tp(null);
+                    }
+                }
+            }
+        }
+        
+        public static global::Dynamics.AX.Application.GallalinProcessStatuses td
+        (
+            [System.Runtime.InteropServices.InAttribute()] string _entity,
+            [System.Runtime.InteropServices.InAttribute()] string _recordKey)
+        {
+            global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = default(global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
+            bool mustCallLeavePublisherScope = false;
+            global::Dynamics.AX.Application.GallalinProcessStatuses _returnValue;
+    
+            try
+            {
+                global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinConfigProcessStatus.xpp", "Dynamics.AX.Application.GallalinConfigProcessStatus::getProcessStatus", 160u);
+                mustCallLeavePublisherScope = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:GallalinConfigProcessStatus.getProcessStatus", 5, "Renlerio");
+    
+                if ((null != st) || (null != su))
+                {
+                    xppPrePostArgs = new global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
+                    if (null != st)
+                    {
+                        xppPrePostArgs.addArg(@"_entity", global::Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_entity, @"GallalinEntityName"));
+                        xppPrePostArgs.addArg(@"_recordKey", global::Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_recordKey, @"GallalinRecordKey"));
+                        st(xppPrePostArgs);
+                        _entity = global::Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg(@"_entity"));
+                        _recordKey = global::Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg(@"_recordKey"));
+                    }
+                }
+                _entity = global::Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_entity, @"GallalinEntityName");
+                _recordKey = global::Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_recordKey, @"GallalinRecordKey");
+    
+                _returnValue = findByRecordKey(global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tablename2id(_entity), _recordKey).Status;
+                if (null != su)
+                {
+                    xppPrePostArgs.setArg("_entity", _entity);
+                    xppPrePostArgs.setArg("_recordKey", _recordKey);
+                    xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    xppPrePostArgs.setReturnValue(_returnValue);
+                    su(xppPrePostArgs);
+                    _returnValue = (global::Dynamics.AX.Application.GallalinProcessStatuses)(global::Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue()));
+                }
+            }
+            finally
+            {
+                global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxTable_GallalinConfigProcessStatus.xpp", "Dynamics.AX.Application.GallalinConfigProcessStatus::getProcessStatus", 160u);
+    
+                if (mustCallLeavePublisherScope)
+                {
+                    global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:GallalinConfigProcessStatus.getProcessStatus", 5, "Renlerio");
+                }
+            }
+            return _returnValue;
+        }
+        
+        [System.Diagnostics.DebuggerHiddenAttribute()]
+        public static void setProcessStatusByRecord
+        (
+        [System.Runtime.InteropServices.InAttribute()] global::Microsoft.Dynamics.Ax.Xpp.Common _record,
+        [System.Runtime.InteropServices.InAttribute()] global::Dynamics.AX.Application.GallalinProcessStatuses _status)
+        {
+            if (GallalinConfigProcessStatusCoCHelper.setProcessStatusByRecordList.Count <= 0)
+            {
+                Dynamics.AX.Application.GallalinConfigProcessStatus.te(_record, _status);
+            }
+            else
+            {
+                try
+                {
+                    if (global::Dynamics.AX.Application.GallalinConfigProcessStatus.tq() == null)
+                    {
+                        global::Dynamics.AX.Application.GallalinConfigProcessStatus.tr(new System.Collections.Generic.Stack<int>());
+                    }
+                    global::Dynamics.AX.Application.GallalinConfigProcessStatus.tq().Push(0);
+                    GallalinConfigProcessStatusCoCHelper.bre(null, _record, _status);
+                }
+                finally
+                {
+                    global::Dynamics.AX.Application.GallalinConfigProcessStatus.tq().Pop();
+                    if (global::Dynamics.AX.Application.GallalinConfigProcessStatus.tq().Count <= 0)
+                    {
+                        global::Dynamics.AX.Application.GallalinConfigProcessStatus.tr(null);
+                    }
+                }
+            }
+        }
+        
+        public static void te
+        (
+            [System.Runtime.InteropServices.InAttribute()] global::Microsoft.Dynamics.Ax.Xpp.Common _record,
+            [System.Runtime.InteropServices.InAttribute()] global::Dynamics.AX.Application.GallalinProcessStatuses _status)
+        {
+            bool mustCallLeavePublisherScope = false;
+            global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = default(global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
+    
+            try
+            {
+                global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinConfigProcessStatus.xpp", "Dynamics.AX.Application.GallalinConfigProcessStatus::setProcessStatusByRecord", 187u);
+                mustCallLeavePublisherScope = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:GallalinConfigProcessStatus.setProcessStatusByRecord", 5, "Renlerio");
+                if ((null != sv) || (null != sw))
+                {
+                    xppPrePostArgs = new global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
+                    if (null != sv)
+                    {
+                        xppPrePostArgs.addArg(@"_record", _record);
+                        xppPrePostArgs.addArg(@"_status", _status);
+                        sv(xppPrePostArgs);
+                        global::Microsoft.Dynamics.Ax.Xpp.Common _record_1 = global::Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(xppPrePostArgs.getArg(@"_record"));
+                        if (null != _record_1)
+                        {
+                            _record = ((global::Microsoft.Dynamics.Ax.Xpp.Common)_record_1);
+                        }
+                        else
+                        {
+                            _record = new global::Microsoft.Dynamics.Ax.Xpp.Common();
+                            _record.SetNullCursor();
+                        }
+                        _status = (global::Dynamics.AX.Application.GallalinProcessStatuses)(global::Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(xppPrePostArgs.getArg(@"_status")));
+                    }
+                }
+                global::Dynamics.AX.Application.GallalinConfigProcessStatus gallalinConfigProcessStatus1 = new global::Dynamics.AX.Application.GallalinConfigProcessStatus();
+                global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttsbegin();
+                gallalinConfigProcessStatus1 = findOrCreateByRecord(_record);
+                if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(gallalinConfigProcessStatus1) && (!(gallalinConfigProcessStatus1.Status == _status)))
+                {
+                    gallalinConfigProcessStatus1 = find(gallalinConfigProcessStatus1.RecId, true);
+                    if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(gallalinConfigProcessStatus1))
+                    {
+                        gallalinConfigProcessStatus1.Status = _status;
+                        gallalinConfigProcessStatus1.Update();
+                    }
+                }
+                global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttscommit();
+                if (null != sw)
+                {
+                    xppPrePostArgs.setArg("_record", _record);
+                    xppPrePostArgs.setArg("_status", _status);
+                    xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    sw(xppPrePostArgs);
+                }
+            }
+            finally
+            {
+                global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxTable_GallalinConfigProcessStatus.xpp", "Dynamics.AX.Application.GallalinConfigProcessStatus::setProcessStatusByRecord", 187u);
+    
+                if (mustCallLeavePublisherScope)
+                {
+                    global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:GallalinConfigProcessStatus.setProcessStatusByRecord", 5, "Renlerio");
+                }
+            }
+        }
+        
+        [System.Diagnostics.DebuggerHiddenAttribute()]
+        public static global::Dynamics.AX.Application.GallalinProcessStatuses getProcessStatusByRecord
+        (
+        [System.Runtime.InteropServices.InAttribute()] global::Microsoft.Dynamics.Ax.Xpp.Common _record)
+        {
+            if (GallalinConfigProcessStatusCoCHelper.getProcessStatusByRecordList.Count <= 0)
+            {
+                return Dynamics.AX.Application.GallalinConfigProcessStatus.tf(_record);
+            }
+            else
+            {
+                try
+                {
+                    if (global::Dynamics.AX.Application.GallalinConfigProcessStatus.ts() == null)
+                    {
+                        global::Dynamics.AX.Application.GallalinConfigProcessStatus.tt(new System.Collections.Generic.Stack<int>());
+                    }
+                    global::Dynamics.AX.Application.GallalinConfigProcessStatus.ts().Push(0);
+                    return GallalinConfigProcessStatusCoCHelper.brf(null, _record);
+                }
+                finally
+                {
+                    global::Dynamics.AX.Application.GallalinConfigProcessStatus.ts().Pop();
+                    if (global::Dynamics.AX.Application.GallalinConfigProcessStatus.ts().Count <= 0)
+                    {
+                        global::Dynamics.AX.Application.GallalinConfigProcessStatus.tt(null);
+                    }
+                }
+            }
+        }
+        
+        public static global::Dynamics.AX.Application.GallalinProcessStatuses tf
+        (
+            [System.Runtime.InteropServices.InAttribute()] global::Microsoft.Dynamics.Ax.Xpp.Common _record)
+        {
+            global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = default(global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
+            bool mustCallLeavePublisherScope = false;
+            global::Dynamics.AX.Application.GallalinProcessStatuses _returnValue;
+    
+            try
+            {
+                global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinConfigProcessStatus.xpp", "Dynamics.AX.Application.GallalinConfigProcessStatus::getProcessStatusByRecord", 201u);
+                mustCallLeavePublisherScope = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:GallalinConfigProcessStatus.getProcessStatusByRecord", 5, "Renlerio");
+    
+                if ((null != sx) || (null != sy))
+                {
+                    xppPrePostArgs = new global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
+                    if (null != sx)
+                    {
+                        xppPrePostArgs.addArg(@"_record", _record);
+                        sx(xppPrePostArgs);
+                        global::Microsoft.Dynamics.Ax.Xpp.Common _record_1 = global::Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(xppPrePostArgs.getArg(@"_record"));
+                        if (null != _record_1)
+                        {
+                            _record = ((global::Microsoft.Dynamics.Ax.Xpp.Common)_record_1);
+                        }
+                        else
+                        {
+                            _record = new global::Microsoft.Dynamics.Ax.Xpp.Common();
+                            _record.SetNullCursor();
+                        }
+                    }
+                }
+                _returnValue = findOrCreateByRecord(_record).Status;
+                if (null != sy)
+                {
+                    xppPrePostArgs.setArg("_record", _record);
+                    xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    xppPrePostArgs.setReturnValue(_returnValue);
+                    sy(xppPrePostArgs);
+                    _returnValue = (global::Dynamics.AX.Application.GallalinProcessStatuses)(global::Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue()));
+                }
+            }
+            finally
+            {
+                    global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxTable_GallalinConfigProcessStatus.xpp", "Dynamics.AX.Application.GallalinConfigProcessStatus::getProcessStatusByRecord", 201u);
+    
+                    if (mustCallLeavePublisherScope)
+                    {
+                        global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:GallalinConfigProcessStatus.getProcessStatusByRecord", 5, "Renlerio");
+                    }
+            }
+            return _returnValue;
+        }
+    
+        private System.Collections.Generic.Stack<int> tg(string _name)
+        {
+            if (sz == null)
+            {
+                sz =     new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
+            }
+            System.Collections.Generic.Stack<int> _stack;
+            if (sz.TryGetValue(_name, out _stack))
+            {
+                return _stack;
+            }
+            _stack = new System.Collections.Generic.Stack<int>();
+            sz.Add(_name, _stack);
+            return _stack;
+        }
+        
+        private void th(string _name)
+        {
+            sz.Remove(_name);
+        }
+        
+        public static global::System.Collections.Generic.Stack<int> ti()
+        {
+            return (global::System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(global::Dynamics.AX.Application.GallalinConfigProcessStatus).TypeHandle.Value, 1));
+        }
+        
+        public static void tj(global::System.Collections.Generic.Stack<int> _var)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(global::Dynamics.AX.Application.GallalinConfigProcessStatus).TypeHandle.Value, 1), _var);
+        }
+        
+        public static global::System.Collections.Generic.Stack<int> tk()
+        {
+            return (global::System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(global::Dynamics.AX.Application.GallalinConfigProcessStatus).TypeHandle.Value, 2));
+        }
+        
+        public static void tl(global::System.Collections.Generic.Stack<int> _var)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(global::Dynamics.AX.Application.GallalinConfigProcessStatus).TypeHandle.Value, 2), _var);
+        }
+        
+        public static global::System.Collections.Generic.Stack<int> tm()
+        {
+            return (global::System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(global::Dynamics.AX.Application.GallalinConfigProcessStatus).TypeHandle.Value, 3));
+        }
+        
+        public static void tn(global::System.Collections.Generic.Stack<int> _var)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(global::Dynamics.AX.Application.GallalinConfigProcessStatus).TypeHandle.Value, 3), _var);
+        }
+        
+        public static global::System.Collections.Generic.Stack<int> to()
+        {
+            return (global::System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(global::Dynamics.AX.Application.GallalinConfigProcessStatus).TypeHandle.Value, 4));
+        }
+        
+        public static void tp(global::System.Collections.Generic.Stack<int> _var)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(global::Dynamics.AX.Application.GallalinConfigProcessStatus).TypeHandle.Value, 4), _var);
+        }
+        
+        public static global::System.Collections.Generic.Stack<int> tq()
+        {
+            return (global::System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(global::Dynamics.AX.Application.GallalinConfigProcessStatus).TypeHandle.Value, 5));
+        }
+        
+        public static void tr(global::System.Collections.Generic.Stack<int> _var)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(global::Dynamics.AX.Application.GallalinConfigProcessStatus).TypeHandle.Value, 5), _var);
+        }
+        
+        public static global::System.Collections.Generic.Stack<int> ts()
+        {
+            return (global::System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(global::Dynamics.AX.Application.GallalinConfigProcessStatus).TypeHandle.Value, 6));
+        }
+        
+        public static void tt(global::System.Collections.Generic.Stack<int> _var)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(global::Dynamics.AX.Application.GallalinConfigProcessStatus).TypeHandle.Value, 6), _var);
+        }
+    
+        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.RootHidden)]
+        internal object __Extensions { get {
+            return Microsoft.Dynamics.Ax.Xpp.ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(global::Dynamics.AX.Application.GallalinConfigProcessStatus), this);
+        }}
+        
+        public partial class GallalinConfigProcessStatusDebuggerProxy
+        {
+            public GallalinConfigProcessStatusDebuggerProxy(global::Dynamics.AX.Application.GallalinConfigProcessStatus debuggedObject)
+            {
+                this.debuggedObject = debuggedObject;
+            }
+            
+            public int? RefTableId {
+                get {
+                    return (int?)debuggedObject.GetDebuggerDisplay(@"RefTableId");
+                }
+                set { debuggedObject.SetNullableFieldValue(@"RefTableId", value); }
+            }
+            
+            public string RecordKey {
+                get {
+                    return (string)debuggedObject.GetDebuggerDisplay(@"RecordKey");
+                }
+                set { debuggedObject.SetNullableFieldValue(@"RecordKey", value); }
+            }
+            
+            public string EntityName {
+                get {
+                    return (string)debuggedObject.GetDebuggerDisplay(@"EntityName");
+                }
+                set { debuggedObject.SetNullableFieldValue(@"EntityName", value); }
+            }
+            
+            public global::Dynamics.AX.Application.GallalinProcessStatuses? Status {
+                get {
+                    object _tmpwithvar_0 = debuggedObject.GetDebuggerDisplay(@"Status");
+                    global::Dynamics.AX.Application.GallalinProcessStatuses? _tmp_0;
+                    if (_tmpwithvar_0 != null)
+                    {
+                        _tmp_0 = new global::Dynamics.AX.Application.GallalinProcessStatuses?((global::Dynamics.AX.Application.GallalinProcessStatuses)(int) _tmpwithvar_0);
+                    }
+                    else
+                    {
+                        global::Dynamics.AX.Application.GallalinProcessStatuses? _tmp_1;
+                        _tmp_1 = default(global::Dynamics.AX.Application.GallalinProcessStatuses?);
+                        _tmp_0 = _tmp_1;
+                    }
+                    return _tmp_0;
+                }
+                set { debuggedObject.SetNullableFieldValue(@"Status", value); }
+            }
+            
+            public object Base_Fields {
+                get {
+                    global::Microsoft.Dynamics.Ax.Xpp.TableSystemFields tempVar;
+                    tempVar =     new global::Microsoft.Dynamics.Ax.Xpp.TableSystemFields(debuggedObject);
+                    return tempVar;
+                }
+            }
+            
+            public object Extension_Fields {
+                get {
+                    global::Microsoft.Dynamics.Ax.Xpp.TableExtensionFields tempVar;
+                    tempVar =     new global::Microsoft.Dynamics.Ax.Xpp.TableExtensionFields(debuggedObject);
+                    return tempVar;
+                }
+            }
+        }
+
+        public partial class GallalinConfigProcessStatusCoCHelper
+        {
+            static GallalinConfigProcessStatusCoCHelper
+            ()
+            {
+                findList = new System.Collections.Generic.List<Dynamics.AX.Application.GallalinConfigProcessStatus.k>(4);
+                findByRecordKeyList = new System.Collections.Generic.List<Dynamics.AX.Application.GallalinConfigProcessStatus.l>(4);
+                setProcessStatusList = new System.Collections.Generic.List<Dynamics.AX.Application.GallalinConfigProcessStatus.m>(4);
+                getProcessStatusList = new System.Collections.Generic.List<Dynamics.AX.Application.GallalinConfigProcessStatus.n>(4);
+                setProcessStatusByRecordList = new System.Collections.Generic.List<Dynamics.AX.Application.GallalinConfigProcessStatus.o>(4);
+                getProcessStatusByRecordList = new System.Collections.Generic.List<Dynamics.AX.Application.GallalinConfigProcessStatus.p>(4);
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static global::Dynamics.AX.Application.GallalinConfigProcessStatus bra
+            (
+                global::Dynamics.AX.Application.GallalinConfigProcessStatus instance,
+                global::System.Int64 _recId,
+                global::System.Boolean _forUpdate,
+                global::System.Boolean optimisticConcurrency
+            )
+            {
+                System.Collections.Generic.Stack<int> stack = Dynamics.AX.Application.GallalinConfigProcessStatus.ti();
+                System.Collections.Generic.Stack<int> localStack = stack;
+                if (stack != null)
+                {
+                    if (findList != null && localStack.Count != 0)
+                    {
+                        int index = localStack.Peek();
+                        if (index < findList.Count)
+                        {
+                            Dynamics.AX.Application.GallalinConfigProcessStatus.k method = findList[index];
+                            global::System.Int64 localRecId = _recId;
+                            global::System.Boolean localForUpdate = _forUpdate;
+                            System.Collections.Generic.Stack<int> innerLocalStack = localStack;
+                            innerLocalStack.Pop();
+                            innerLocalStack.Push(index + 1);
+                            return method.Invoke(localRecId, localForUpdate);
+                        }
+                    }
+                }
+                return Dynamics.AX.Application.GallalinConfigProcessStatus.ta(_recId, _forUpdate, optimisticConcurrency);
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static global::Dynamics.AX.Application.GallalinConfigProcessStatus brb
+            (
+                global::Dynamics.AX.Application.GallalinConfigProcessStatus instance,
+                global::System.Int32 _tableId,
+                global::System.String _recordKey,
+                global::System.Boolean _forUpdate,
+                global::System.Boolean optimisticConcurrency
+            )
+            {
+                System.Collections.Generic.Stack<int> stack = Dynamics.AX.Application.GallalinConfigProcessStatus.tk();
+                System.Collections.Generic.Stack<int> localStack = stack;
+                if (stack != null)
+                {
+                    if (findByRecordKeyList != null && localStack.Count != 0)
+                    {
+                        int index = localStack.Peek();
+                        if (index < findByRecordKeyList.Count)
+                        {
+                            Dynamics.AX.Application.GallalinConfigProcessStatus.l method = findByRecordKeyList[index];
+                            global::System.Int32 localTableId = _tableId;
+                            global::System.String localRecordKey = _recordKey;
+                            global::System.Boolean localForUpdate = _forUpdate;
+                            System.Collections.Generic.Stack<int> innerLocalStack = localStack;
+                            innerLocalStack.Pop();
+                            innerLocalStack.Push(index + 1);
+                            return method.Invoke(localTableId, localRecordKey, localForUpdate);
+                        }
+                    }
+                }
+                return Dynamics.AX.Application.GallalinConfigProcessStatus.tb(_tableId, _recordKey, _forUpdate, optimisticConcurrency);
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static void brc
+            (
+                global::Dynamics.AX.Application.GallalinConfigProcessStatus instance,
+                global::System.String _entity,
+                global::System.String _recordKey,
+                global::Dynamics.AX.Application.GallalinProcessStatuses _status
+            )
+            {
+                System.Collections.Generic.Stack<int> stack = Dynamics.AX.Application.GallalinConfigProcessStatus.tm();
+                System.Collections.Generic.Stack<int> localStack = stack;
+                if (stack != null)
+                {
+                    if (setProcessStatusList != null && localStack.Count != 0)
+                    {
+                        int index = localStack.Peek();
+                        if (index < setProcessStatusList.Count)
+                        {
+                            Dynamics.AX.Application.GallalinConfigProcessStatus.m method = setProcessStatusList[index];
+                            global::System.String localEntity = _entity;
+                            global::System.String localRecordKey = _recordKey;
+                            global::Dynamics.AX.Application.GallalinProcessStatuses localStatus = _status;
+                            System.Collections.Generic.Stack<int> innerLocalStack = localStack;
+                            innerLocalStack.Pop();
+                            innerLocalStack.Push(index + 1);
+                            method.Invoke(localEntity, localRecordKey, localStatus);
+                            return;
+                        }
+                    }
+                }
+                Dynamics.AX.Application.GallalinConfigProcessStatus.tc(_entity, _recordKey, _status);
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static global::Dynamics.AX.Application.GallalinProcessStatuses brd
+            (
+                global::Dynamics.AX.Application.GallalinConfigProcessStatus instance,
+                global::System.String _entity,
+                global::System.String _recordKey
+            )
+            {
+                System.Collections.Generic.Stack<int> stack = Dynamics.AX.Application.GallalinConfigProcessStatus.to();
+                System.Collections.Generic.Stack<int> localStack = stack;
+                if (stack != null)
+                {
+                    if (getProcessStatusList != null && localStack.Count != 0)
+                    {
+                        int index = localStack.Peek();
+                        if (index < getProcessStatusList.Count)
+                        {
+                            Dynamics.AX.Application.GallalinConfigProcessStatus.n method = getProcessStatusList[index];
+                            global::System.String localEntity = _entity;
+                            global::System.String localRecordKey = _recordKey;
+                            System.Collections.Generic.Stack<int> innerLocalStack = localStack;
+                            innerLocalStack.Pop();
+                            innerLocalStack.Push(index + 1);
+                            return method.Invoke(localEntity, localRecordKey);
+                        }
+                    }
+                }
+                return Dynamics.AX.Application.GallalinConfigProcessStatus.td(_entity, _recordKey);
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static void bre
+            (
+                global::Dynamics.AX.Application.GallalinConfigProcessStatus instance,
+                global::Microsoft.Dynamics.Ax.Xpp.Common _record,
+                global::Dynamics.AX.Application.GallalinProcessStatuses _status
+            )
+            {
+                System.Collections.Generic.Stack<int> stack = Dynamics.AX.Application.GallalinConfigProcessStatus.tq();
+                System.Collections.Generic.Stack<int> localStack = stack;
+                if (stack != null)
+                {
+                    if (setProcessStatusByRecordList != null && localStack.Count != 0)
+                    {
+                        int index = localStack.Peek();
+                        if (index < setProcessStatusByRecordList.Count)
+                        {
+                            Dynamics.AX.Application.GallalinConfigProcessStatus.o method = setProcessStatusByRecordList[index];
+                            global::Microsoft.Dynamics.Ax.Xpp.Common localRecord = _record;
+                            global::Dynamics.AX.Application.GallalinProcessStatuses localStatus = _status;
+                            System.Collections.Generic.Stack<int> innerLocalStack = localStack;
+                            innerLocalStack.Pop();
+                            innerLocalStack.Push(index + 1);
+                            method.Invoke(localRecord, localStatus);
+                            return;
+                        }
+                    }
+                }
+                Dynamics.AX.Application.GallalinConfigProcessStatus.te(_record, _status);
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static global::Dynamics.AX.Application.GallalinProcessStatuses brf
+            (
+                global::Dynamics.AX.Application.GallalinConfigProcessStatus instance,
+                global::Microsoft.Dynamics.Ax.Xpp.Common _record
+            )
+            {
+                System.Collections.Generic.Stack<int> stack = Dynamics.AX.Application.GallalinConfigProcessStatus.ts();
+                System.Collections.Generic.Stack<int> localStack = stack;
+                if (stack != null)
+                {
+                    if (getProcessStatusByRecordList != null && localStack.Count != 0)
+                    {
+                        int index = localStack.Peek();
+                        if (index < getProcessStatusByRecordList.Count)
+                        {
+                            Dynamics.AX.Application.GallalinConfigProcessStatus.p method = getProcessStatusByRecordList[index];
+                            global::Microsoft.Dynamics.Ax.Xpp.Common localRecord = _record;
+                            System.Collections.Generic.Stack<int> innerLocalStack = localStack;
+                            innerLocalStack.Pop();
+                            innerLocalStack.Push(index + 1);
+                            return method.Invoke(localRecord);
+                        }
+                    }
+                }
+                return Dynamics.AX.Application.GallalinConfigProcessStatus.tf(_record);
+            }
+        }
+    }
+}

@@ -1,0 +1,489 @@
+using global::Microsoft.Dynamics.Ax.Xpp;
+using global::System;
+using global::System.CodeDom.Compiler;
+using global::System.Diagnostics;
+using global::System.Runtime.CompilerServices;
+using global::System.Runtime.InteropServices;
+using global::System.ComponentModel;
+using global::System.Text;
+using global::System.Collections;
+using global::System.Collections.Generic;
+using global::System.Runtime.Serialization;
+using global::System.Runtime.Serialization.Json;
+
+namespace Dynamics.AX.Application
+{
+	[DataContract]
+	public partial class GallalinConfigurationProcessContract : XppObjectBase
+	{
+		[DebuggerHidden]
+		public GallalinConfigurationProcessContract()
+		{
+			__InitFields();
+		}
+
+		[GeneratedCode("xppc", "7.0.0.0")]
+		static GallalinConfigurationProcessContract()
+		{
+			try
+			{
+				ReflectionCallHelper.InitializeXppType("GallalinConfigurationProcessContract");
+				__k_GallalinConfigurationProcessContractId = PredefinedFunctions.ClassName2Id("GallalinConfigurationProcessContract");
+			}
+			catch (global::System.Exception e)
+			{
+				throw new global::System.ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", e);
+			}
+		}
+
+		private void __InitFields()
+		{
+			execCompany = PredefinedFunctions.GetNullString();
+			cCompression = PredefinedFunctions.GetNullString();
+		}
+
+		public override int handle()
+		{
+			return __k_GallalinConfigurationProcessContractId;
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		[global::System.Diagnostics.DebuggerHidden]
+		public virtual string company([global::System.Runtime.InteropServices.In] [global::System.Runtime.InteropServices.Optional] string _value, [global::System.Runtime.InteropServices.In] [global::System.Runtime.InteropServices.Optional] [global::System.Runtime.InteropServices.DefaultParameterValue(true)] bool _set)
+		{
+			if (_set)
+			{
+				_value = execCompany;
+			}
+			if (GallalinConfigurationProcessContractCoCHelper.companyList.Count <= 0)
+			{
+				return companyCore(_value, _set);
+			}
+			Stack<int> chain_stack = default(Stack<int>);
+			try
+			{
+				chain_stack = getChainStack("company");
+				chain_stack.Push(0);
+				return GallalinConfigurationProcessContractCoCHelper.nextCompany(this, _value, _set);
+			}
+			finally
+			{
+				chain_stack.Pop();
+				if (chain_stack.Count <= 0)
+				{
+					removeChainStack("company");
+				}
+			}
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public string companyCore([global::System.Runtime.InteropServices.In] [global::System.Runtime.InteropServices.Optional] string _value, [global::System.Runtime.InteropServices.In] [global::System.Runtime.InteropServices.Optional] [global::System.Runtime.InteropServices.DefaultParameterValue(true)] bool _set)
+		{
+			XppPrePostArgs xppEventArgs = default(XppPrePostArgs);
+			bool __publisherScopeEntered = false;
+			string result;
+			try
+			{
+				global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinConfigurationProcessContract.xpp", "Dynamics.AX.Application.GallalinConfigurationProcessContract::company", 25u);
+				__publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:GallalinConfigurationProcessContract.company", 5, "Renlerio");
+				if (boa != null || bob != null)
+				{
+				    xppEventArgs = new XppPrePostArgs(this);
+				    if (boa != null)
+				    {
+				        xppEventArgs.addArg("_value", _value);
+				        boa(xppEventArgs);
+				        _value = CastHelper.ObjectToString(xppEventArgs.getArg("_value"));
+				    }
+				}
+				if (!_set)
+				{
+				    execCompany = _value;
+				}
+				result = execCompany;
+
+				if (bob != null)
+				{
+				    xppEventArgs.setArg("_value", _value);
+				    xppEventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+				    xppEventArgs.setReturnValue(result);
+				    bob(xppEventArgs);
+				    result = CastHelper.ObjectToString(xppEventArgs.getReturnValue());
+				}
+			}
+			finally
+			{
+				global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinConfigurationProcessContract.xpp", "Dynamics.AX.Application.GallalinConfigurationProcessContract::company", 25u);
+				if (__publisherScopeEntered)
+				{
+					ManagedSessionState.LeavePublisherScope("class:GallalinConfigurationProcessContract.company", 5, "Renlerio");
+				}
+			}
+			return result;
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		[global::System.Diagnostics.DebuggerHidden]
+		public virtual string compression([global::System.Runtime.InteropServices.In] [global::System.Runtime.InteropServices.Optional] string _value, [global::System.Runtime.InteropServices.In] [global::System.Runtime.InteropServices.Optional] [global::System.Runtime.InteropServices.DefaultParameterValue(true)] bool _set)
+		{
+			if (_set)
+			{
+				_value = cCompression;
+			}
+			if (GallalinConfigurationProcessContractCoCHelper.compressionList.Count <= 0)
+			{
+				return compressionCore(_value, _set);
+			}
+			Stack<int> chain_stack = default(Stack<int>);
+			try
+			{
+				chain_stack = getChainStack("compression");
+				chain_stack.Push(0);
+				return GallalinConfigurationProcessContractCoCHelper.nextCompression(this, _value, _set);
+			}
+			finally
+			{
+				chain_stack.Pop();
+				if (chain_stack.Count <= 0)
+				{
+					removeChainStack("compression");
+				}
+			}
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public string compressionCore([global::System.Runtime.InteropServices.In] [global::System.Runtime.InteropServices.Optional] string _value, [global::System.Runtime.InteropServices.In] [global::System.Runtime.InteropServices.Optional] [global::System.Runtime.InteropServices.DefaultParameterValue(true)] bool _set)
+		{
+			XppPrePostArgs xppEventArgs = default(XppPrePostArgs);
+			bool __publisherScopeEntered = false;
+			string result;
+			try
+			{
+				global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinConfigurationProcessContract.xpp", "Dynamics.AX.Application.GallalinConfigurationProcessContract::compression", 40u);
+				__publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:GallalinConfigurationProcessContract.compression", 5, "Renlerio");
+				if (boc != null || bod != null)
+				{
+				    xppEventArgs = new XppPrePostArgs(this);
+				    if (boc != null)
+				    {
+				        xppEventArgs.addArg("_value", _value);
+				        boc(xppEventArgs);
+				        _value = CastHelper.ObjectToString(xppEventArgs.getArg("_value"));
+				    }
+				}
+				if (!_set)
+				{
+				    cCompression = _value;
+				}
+				result = cCompression;
+
+				if (bod != null)
+				{
+				    xppEventArgs.setArg("_value", _value);
+				    xppEventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+				    xppEventArgs.setReturnValue(result);
+				    bod(xppEventArgs);
+				    result = CastHelper.ObjectToString(xppEventArgs.getReturnValue());
+				}
+			}
+			finally
+			{
+				global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinConfigurationProcessContract.xpp", "Dynamics.AX.Application.GallalinConfigurationProcessContract::compression", 40u);
+				if (__publisherScopeEntered)
+				{
+					ManagedSessionState.LeavePublisherScope("class:GallalinConfigurationProcessContract.compression", 5, "Renlerio");
+				}
+			}
+			return result;
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		[global::System.Diagnostics.DebuggerHidden]
+		public virtual string content([global::System.Runtime.InteropServices.In] [global::System.Runtime.InteropServices.Optional] string _value, [global::System.Runtime.InteropServices.In] [global::System.Runtime.InteropServices.Optional] [global::System.Runtime.InteropServices.DefaultParameterValue(true)] bool _set)
+		{
+			if (_set)
+			{
+				_value = "";
+			}
+			if (GallalinConfigurationProcessContractCoCHelper.contentList.Count <= 0)
+			{
+				return contentCore(_value, _set);
+			}
+			Stack<int> chain_stack = default(Stack<int>);
+			try
+			{
+				chain_stack = getChainStack("content");
+				chain_stack.Push(0);
+				return GallalinConfigurationProcessContractCoCHelper.nextContent(this, _value, _set);
+			}
+			finally
+			{
+				chain_stack.Pop();
+				if (chain_stack.Count <= 0)
+				{
+					removeChainStack("content");
+				}
+			}
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public string contentCore([global::System.Runtime.InteropServices.In] [global::System.Runtime.InteropServices.Optional] string _value, [global::System.Runtime.InteropServices.In] [global::System.Runtime.InteropServices.Optional] [global::System.Runtime.InteropServices.DefaultParameterValue(true)] bool _set)
+		{
+			XppPrePostArgs xppEventArgs = default(XppPrePostArgs);
+			bool __publisherScopeEntered = false;
+			string result;
+			try
+			{
+				global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinConfigurationProcessContract.xpp", "Dynamics.AX.Application.GallalinConfigurationProcessContract::content", 56u);
+				__publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:GallalinConfigurationProcessContract.content", 5, "Renlerio");
+				if (boe != null || bof != null)
+				{
+				    xppEventArgs = new XppPrePostArgs(this);
+				    if (boe != null)
+				    {
+				        xppEventArgs.addArg("_value", _value);
+				        boe(xppEventArgs);
+				        _value = CastHelper.ObjectToString(xppEventArgs.getArg("_value"));
+				    }
+				}
+				if (!_set)
+				{
+				    contentSb = new StringBuilder();
+				    contentSb.Append(_value);
+				}
+				result = (!TrueFalseHelper.TrueFalse(contentSb) ? "" : contentSb.ToString());
+
+				if (bof != null)
+				{
+				    xppEventArgs.setArg("_value", _value);
+				    xppEventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+				    xppEventArgs.setReturnValue(result);
+				    bof(xppEventArgs);
+				    result = CastHelper.ObjectToString(xppEventArgs.getReturnValue());
+				}
+			}
+			finally
+			{
+				global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinConfigurationProcessContract.xpp", "Dynamics.AX.Application.GallalinConfigurationProcessContract::content", 56u);
+				if (__publisherScopeEntered)
+				{
+					ManagedSessionState.LeavePublisherScope("class:GallalinConfigurationProcessContract.content", 5, "Renlerio");
+				}
+			}
+			return result;
+		}
+
+		public virtual GallalinDocumentVersion getDocVersion()
+		{
+			bool __publisherScopeEntered = false;
+			GallalinDocumentVersion result;
+			try
+			{
+				global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinConfigurationProcessContract.xpp", "Dynamics.AX.Application.GallalinConfigurationProcessContract::getDocVersion", 62u);
+				__publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:GallalinConfigurationProcessContract.getDocVersion", 5, "Renlerio");
+				if (TrueFalseHelper.TrueFalse(contentSb))
+				{
+					string header = contentSb.ToString();
+					result = GallalinJsonHelper.getDocumentVersion(header.Length > 101 ? header.Substring(1, 100) : (header.Length > 1 ? header.Substring(1) : ""));
+				}
+				else
+				{
+					result = ExtensibleEnumValues.GallalinDocumentVersion_Values.Unknown;
+				}
+			}
+			finally
+			{
+				global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinConfigurationProcessContract.xpp", "Dynamics.AX.Application.GallalinConfigurationProcessContract::getDocVersion", 62u);
+				if (__publisherScopeEntered)
+				{
+					ManagedSessionState.LeavePublisherScope("class:GallalinConfigurationProcessContract.getDocVersion", 5, "Renlerio");
+				}
+			}
+			return result;
+		}
+
+		public virtual StringBuilder getContentSb()
+		{
+			bool __publisherScopeEntered = false;
+			StringBuilder result;
+			try
+			{
+				global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinConfigurationProcessContract.xpp", "Dynamics.AX.Application.GallalinConfigurationProcessContract::getContentSb", 67u);
+				__publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:GallalinConfigurationProcessContract.getContentSb", 5, "Renlerio");
+				result = contentSb;
+			}
+			finally
+			{
+				global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinConfigurationProcessContract.xpp", "Dynamics.AX.Application.GallalinConfigurationProcessContract::getContentSb", 67u);
+				if (__publisherScopeEntered)
+				{
+					ManagedSessionState.LeavePublisherScope("class:GallalinConfigurationProcessContract.getContentSb", 5, "Renlerio");
+				}
+			}
+			return result;
+		}
+
+		private Stack<int> getChainStack(string methodName)
+		{
+			if (bog == null)
+			{
+				bog = new Dictionary<string, Stack<int>>();
+			}
+			Stack<int> value;
+			if (bog.TryGetValue(methodName, out value))
+			{
+				return value;
+			}
+			value = new Stack<int>();
+			bog.Add(methodName, value);
+			return value;
+		}
+
+		private void removeChainStack(string methodName)
+		{
+			bog.Remove(methodName);
+		}
+
+		[DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
+		internal object __Extensions => ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(GallalinConfigurationProcessContract), this);
+
+		[OnDeserializing]
+		private void onDeserializing(StreamingContext sc)
+		{
+			__InitFields();
+		}
+
+		[DataMember(Name = "company")]
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		public virtual string __k_company
+		{
+			get
+			{
+				return company();
+			}
+			set
+			{
+				company(value);
+			}
+		}
+
+		[DataMember(Name = "compressionAlgorithm")]
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		public virtual string __k_compression
+		{
+			get
+			{
+				return compression();
+			}
+			set
+			{
+				compression(value);
+			}
+		}
+
+		[DataMember(Name = "content")]
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		public virtual string __k_content
+		{
+			get
+			{
+				return content();
+			}
+			set
+			{
+				content(value);
+			}
+		}
+
+		public partial class GallalinConfigurationProcessContractCoCHelper
+		{
+			static GallalinConfigurationProcessContractCoCHelper()
+			{
+				companyList = new List<GallalinConfigurationProcessContract.oi>(4);
+				companyTypeList = new List<Type>(4);
+				compressionList = new List<GallalinConfigurationProcessContract.oj>(4);
+				compressionTypeList = new List<Type>(4);
+				contentList = new List<GallalinConfigurationProcessContract.ok>(4);
+				contentTypeList = new List<Type>(4);
+			}
+
+			[DebuggerHidden]
+			public static string nextCompany(GallalinConfigurationProcessContract instance, string arg0, bool _set)
+			{
+				Stack<int> chain_stack = instance.getChainStack("company");
+				if (chain_stack != null && companyList != null && chain_stack.Count != 0)
+				{
+					int __currentMethod = chain_stack.Peek();
+					if (__currentMethod < companyList.Count)
+					{
+						while (__currentMethod < companyTypeList.Count
+							&& !(((object)instance).GetType().Equals(companyTypeList[__currentMethod]) || ((object)instance).GetType().IsSubclassOf(companyTypeList[__currentMethod])))
+						{
+							__currentMethod++;
+						}
+						chain_stack.Pop();
+						if (__currentMethod < companyList.Count)
+						{
+							chain_stack.Push(__currentMethod + 1);
+							return companyList[__currentMethod](instance, arg0);
+						}
+						chain_stack.Push(__currentMethod);
+					}
+				}
+				return instance.companyCore(arg0, _set);
+			}
+
+			[DebuggerHidden]
+			public static string nextCompression(GallalinConfigurationProcessContract instance, string arg0, bool _set)
+			{
+				Stack<int> chain_stack = instance.getChainStack("compression");
+				if (chain_stack != null && compressionList != null && chain_stack.Count != 0)
+				{
+					int __currentMethod = chain_stack.Peek();
+					if (__currentMethod < compressionList.Count)
+					{
+						while (__currentMethod < compressionTypeList.Count
+							&& !(((object)instance).GetType().Equals(compressionTypeList[__currentMethod]) || ((object)instance).GetType().IsSubclassOf(compressionTypeList[__currentMethod])))
+						{
+							__currentMethod++;
+						}
+						chain_stack.Pop();
+						if (__currentMethod < compressionList.Count)
+						{
+							chain_stack.Push(__currentMethod + 1);
+							return compressionList[__currentMethod](instance, arg0);
+						}
+						chain_stack.Push(__currentMethod);
+					}
+				}
+				return instance.compressionCore(arg0, _set);
+			}
+
+			[DebuggerHidden]
+			public static string nextContent(GallalinConfigurationProcessContract instance, string arg0, bool _set)
+			{
+				Stack<int> chain_stack = instance.getChainStack("content");
+				if (chain_stack != null && contentList != null && chain_stack.Count != 0)
+				{
+					int __currentMethod = chain_stack.Peek();
+					if (__currentMethod < contentList.Count)
+					{
+						while (__currentMethod < contentTypeList.Count
+							&& !(((object)instance).GetType().Equals(contentTypeList[__currentMethod]) || ((object)instance).GetType().IsSubclassOf(contentTypeList[__currentMethod])))
+						{
+							__currentMethod++;
+						}
+						chain_stack.Pop();
+						if (__currentMethod < contentList.Count)
+						{
+							chain_stack.Push(__currentMethod + 1);
+							return contentList[__currentMethod](instance, arg0);
+						}
+						chain_stack.Push(__currentMethod);
+					}
+				}
+				return instance.contentCore(arg0, _set);
+			}
+		}
+	}
+}

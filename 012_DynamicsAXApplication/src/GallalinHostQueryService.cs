@@ -1,0 +1,281 @@
+using System;
+using System.Collections.Generic;
+using Microsoft.Dynamics.Ax.Xpp;
+using Microsoft.Dynamics.AX.XppExecutionTraces;
+using System.CodeDom.Compiler;
+using System.Diagnostics;
+using System.Runtime.InteropServices;
+
+
+namespace Dynamics.AX.Application
+{
+	
+	public partial class GallalinHostQueryService : XppObjectBase
+	{
+		
+		[DebuggerHidden]
+		public GallalinHostQueryService()
+		{
+		}
+		[GeneratedCode("xppc", "7.0.0.0")]
+		static GallalinHostQueryService()
+		{
+			try
+			{
+				ReflectionCallHelper.InitializeXppType("GallalinHostQueryService");
+				__k_GallalinHostQueryServiceId = PredefinedFunctions.ClassName2Id("GallalinHostQueryService");
+			}
+			catch(Exception ex)
+			{
+				throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", ex);
+			}
+		}
+		public override int handle()
+		{
+			return __k_GallalinHostQueryServiceId;
+		}
+		[DebuggerHidden]
+		public virtual GallalinRequestResultContract getOptions([In] GallalinRequestContract _request)
+		{
+			if (GallalinHostQueryService.GallalinHostQueryServiceCoCHelper.getOptionsList.Count <= 0)
+			{
+				return this.getOptionsBase(_request);
+			}
+			Stack<int> stack = null;
+			GallalinRequestResultContract result;
+			try
+			{
+				stack = this.getCallStack("getOptions");
+				stack.Push(0);
+				result = GallalinHostQueryService.GallalinHostQueryServiceCoCHelper.nextGetOptions(this, _request);
+			}
+			finally
+			{
+				stack.Pop();
+				if (stack.Count <= 0)
+				{
+					this.releaseCallStack("getOptions");
+				}
+			}
+			return result;
+		}
+		public GallalinRequestResultContract getOptionsBase([In] GallalinRequestContract _request)
+		{
+			XppPrePostArgs args=default(XppPrePostArgs);
+			bool flag=false;
+			GallalinRequestResultContract result;
+			try
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinHostQueryService.xpp", "Dynamics.AX.Application.GallalinHostQueryService::getOptions", 9U);
+				flag=ManagedSessionState.EnterPublisherScope("class:GallalinHostQueryService.getOptions", 5, "Renlerio");
+				if (this.apb != null || this.apc != null)
+				{
+					args = new XppPrePostArgs(this);
+					if (this.apb != null)
+					{
+						args.addArg("_request", _request);
+						this.apb(args);
+						_request = (GallalinRequestContract)args.getArg("_request");
+					}
+				}
+				result = this.getResult(_request, ExtensibleEnumValues.GallalinRequest_Values.GetOptions);
+				if (this.apc != null)
+				{
+					args.setArg("_request", _request);
+					args.setCalledWhen(XppEventHandlerCalledWhen.Post);
+					args.setReturnValue(result);
+					this.apc(args);
+					result = (GallalinRequestResultContract)args.getReturnValue();
+				}
+			}
+			finally
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinHostQueryService.xpp", "Dynamics.AX.Application.GallalinHostQueryService::getOptions", 9U);
+				if (flag)
+				{
+					ManagedSessionState.LeavePublisherScope("class:GallalinHostQueryService.getOptions", 5, "Renlerio");
+				}
+			}
+			return result;
+		}
+		[DebuggerHidden]
+		public virtual GallalinRequestResultContract getValue([In] GallalinRequestContract _request)
+		{
+			if (GallalinHostQueryService.GallalinHostQueryServiceCoCHelper.getValueList.Count <= 0)
+			{
+				return this.getValueBase(_request);
+			}
+			Stack<int> stack = null;
+			GallalinRequestResultContract result;
+			try
+			{
+				stack = this.getCallStack("getValue");
+				stack.Push(0);
+				result = GallalinHostQueryService.GallalinHostQueryServiceCoCHelper.nextGetValue(this, _request);
+			}
+			finally
+			{
+				stack.Pop();
+				if (stack.Count <= 0)
+				{
+					this.releaseCallStack("getValue");
+				}
+			}
+			return result;
+		}
+		public GallalinRequestResultContract getValueBase([In] GallalinRequestContract _request)
+		{
+			XppPrePostArgs args=default(XppPrePostArgs);
+			bool flag=false;
+			GallalinRequestResultContract result;
+			try
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinHostQueryService.xpp", "Dynamics.AX.Application.GallalinHostQueryService::getValue", 14U);
+				flag=ManagedSessionState.EnterPublisherScope("class:GallalinHostQueryService.getValue", 5, "Renlerio");
+				if (this.apd != null || this.ape != null)
+				{
+					args = new XppPrePostArgs(this);
+					if (this.apd != null)
+					{
+						args.addArg("_request", _request);
+						this.apd(args);
+						_request = (GallalinRequestContract)args.getArg("_request");
+					}
+				}
+				result = this.getResult(_request, ExtensibleEnumValues.GallalinRequest_Values.GetValue);
+				if (this.ape != null)
+				{
+					args.setArg("_request", _request);
+					args.setCalledWhen(XppEventHandlerCalledWhen.Post);
+					args.setReturnValue(result);
+					this.ape(args);
+					result = (GallalinRequestResultContract)args.getReturnValue();
+				}
+			}
+			finally
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinHostQueryService.xpp", "Dynamics.AX.Application.GallalinHostQueryService::getValue", 14U);
+				if (flag)
+				{
+					ManagedSessionState.LeavePublisherScope("class:GallalinHostQueryService.getValue", 5, "Renlerio");
+				}
+			}
+			return result;
+		}
+		private Stack<int> getCallStack(string _name)
+		{
+			if (this.apf == null)
+			{
+				this.apf = new Dictionary<string, Stack<int>>();
+			}
+			Stack<int> result;
+			if (this.apf.TryGetValue(_name, out result))
+			{
+				return result;
+			}
+			result = new Stack<int>();
+			this.apf.Add(_name, result);
+			return result;
+		}
+		private void releaseCallStack(string _name)
+		{
+			this.apf.Remove(_name);
+		}
+		[DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
+		internal object __Extensions
+		{
+			get
+			{
+				return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(GallalinHostQueryService), this);
+			}
+		}
+
+		public partial class GallalinHostQueryServiceCoCHelper
+		{
+			static GallalinHostQueryServiceCoCHelper()
+			{
+				getOptionsList = new List<gl>(4);
+				getOptionsTypeList = new List<Type>(4);
+				getValueList = new List<gm>(4);
+				getValueTypeList = new List<Type>(4);
+			}
+			[DebuggerHidden]
+			public static GallalinRequestResultContract nextGetOptions(GallalinHostQueryService instance, GallalinRequestContract _request)
+			{
+				Stack<int> stack = instance.getCallStack("getOptions");
+				Stack<int> stack2 = stack;
+				if (stack != null && getOptionsList != null && stack2.Count != 0)
+				{
+					int num;
+					if ((num = stack2.Peek()) < getOptionsList.Count)
+					{
+						while (num < getOptionsTypeList.Count)
+						{
+							bool flag = instance.GetType().Equals(getOptionsTypeList[num]) || instance.GetType().IsSubclassOf(getOptionsTypeList[num]);
+							if (flag)
+							{
+								break;
+							}
+							num++;
+						}
+						if (num >= getOptionsList.Count)
+						{
+							stack2.Pop();
+							stack2.Push(num);
+						}
+						else
+						{
+							GallalinHostQueryService.gl gl = getOptionsList[num];
+							GallalinHostQueryService arg = instance;
+							GallalinRequestContract request = _request;
+							Stack<int> stack3 = stack2;
+							stack3.Pop();
+							stack3.Push(num + 1);
+							return gl(arg, request);
+						}
+					}
+				}
+				return instance.getOptionsBase(_request);
+			}
+			[DebuggerHidden]
+			public static GallalinRequestResultContract nextGetValue(GallalinHostQueryService instance, GallalinRequestContract _request)
+			{
+				Stack<int> stack = instance.getCallStack("getValue");
+				Stack<int> stack2 = stack;
+				if (stack != null && getValueList != null && stack2.Count != 0)
+				{
+					int num;
+					if ((num = stack2.Peek()) < getValueList.Count)
+					{
+						while (num < getValueTypeList.Count)
+						{
+							bool flag = instance.GetType().Equals(getValueTypeList[num]) || instance.GetType().IsSubclassOf(getValueTypeList[num]);
+							if (flag)
+							{
+								break;
+							}
+							num++;
+						}
+						if (num >= getValueList.Count)
+						{
+							stack2.Pop();
+							stack2.Push(num);
+						}
+						else
+						{
+							GallalinHostQueryService.gm gm = getValueList[num];
+							GallalinHostQueryService arg = instance;
+							GallalinRequestContract request = _request;
+							Stack<int> stack3 = stack2;
+							stack3.Pop();
+							stack3.Push(num + 1);
+							return gm(arg, request);
+						}
+					}
+				}
+				return instance.getValueBase(_request);
+			}
+		}
+	}
+	
+}

@@ -1,0 +1,1438 @@
+using Microsoft.Dynamics.AX.XppExecutionTraces;
+
+namespace Dynamics.AX.Application;
+
+using Microsoft.Dynamics.Ax.Xpp;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+[Serializable]
+public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
+{
+    public GallalinLogInstance()
+        : base(__k_GallalinLogInstanceId)
+    {
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
+    static GallalinLogInstance()
+    {
+        // Table, field and index ids are resolved by name once per type load. Any lookup failure
+        // is rethrown wrapped, so a renamed field stops the type from loading.
+        try
+        {
+            __k_GallalinLogInstanceId = PredefinedFunctions.Tablename2id(
+                "GallalinLogInstance");
+            ReflectionCallHelper.InitializeXppType("GallalinLogInstance");
+
+            __k_Name_ID = PredefinedFunctions.Fieldname2id(__k_GallalinLogInstanceId, @"Name");
+            __k_Active_ID = PredefinedFunctions.Fieldname2id(__k_GallalinLogInstanceId, @"Active");
+            __k_Process_ID = PredefinedFunctions.Fieldname2id(__k_GallalinLogInstanceId, @"Process");
+            __k_Query_ID = PredefinedFunctions.Fieldname2id(__k_GallalinLogInstanceId, @"Query");
+            __k_Metadata_ID = PredefinedFunctions.Fieldname2id(__k_GallalinLogInstanceId, @"Metadata");
+            __k_Details_ID = PredefinedFunctions.Fieldname2id(__k_GallalinLogInstanceId, @"Details");
+            __k_StartTime_ID = PredefinedFunctions.Fieldname2id(__k_GallalinLogInstanceId, @"StartTime");
+            __k_TimeToRunInHours_ID = PredefinedFunctions.Fieldname2id(
+                __k_GallalinLogInstanceId, @"TimeToRunInHours");
+            __k_NameIndex_Idx_ID = PredefinedFunctions.Indexname2id(
+                __k_GallalinLogInstanceId, @"NameIndex");
+        }
+        catch (System.Exception exception_)
+        {
+            throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", exception_);
+        }
+    }
+
+    public GallalinLogInstance(int _record)
+        : base(_record)
+    {
+    }
+
+    public GallalinLogInstance(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor _cursor)
+        : base(_cursor)
+    {
+    }
+
+    public override global::Microsoft.Dynamics.Ax.Xpp.Common makeRecord()
+    {
+        return new global::Dynamics.AX.Application.GallalinLogInstance();
+
+    }
+
+    public override bool HasOverridenUpdateMethod()
+    {
+        // Reporting an overridden update makes the runtime call the update below, including its
+        // cache clearing, rather than a set-based write.
+        return true;
+    }
+
+    public string Name
+    {
+        get
+        {
+            return (string)Field(__k_Name_ID);
+        }
+        set
+        {
+            FieldSet(value, __k_Name_ID);
+        }
+    }
+
+    public global::Microsoft.Dynamics.Ax.Xpp.NoYes Active
+    {
+        get
+        {
+            return (global::Microsoft.Dynamics.Ax.Xpp.NoYes)Field(__k_Active_ID);
+        }
+        set
+        {
+            FieldSet(value, __k_Active_ID);
+        }
+    }
+
+    public global::Microsoft.Dynamics.Ax.Xpp.NoYes Process
+    {
+        get
+        {
+            return (global::Microsoft.Dynamics.Ax.Xpp.NoYes)Field(__k_Process_ID);
+        }
+        set
+        {
+            FieldSet(value, __k_Process_ID);
+        }
+    }
+
+    public global::Microsoft.Dynamics.Ax.Xpp.NoYes Query
+    {
+        get
+        {
+            return (global::Microsoft.Dynamics.Ax.Xpp.NoYes)Field(__k_Query_ID);
+        }
+        set
+        {
+            FieldSet(value, __k_Query_ID);
+        }
+    }
+
+    public global::Microsoft.Dynamics.Ax.Xpp.NoYes Metadata
+    {
+        get
+        {
+            return (global::Microsoft.Dynamics.Ax.Xpp.NoYes)Field(__k_Metadata_ID);
+        }
+        set
+        {
+            FieldSet(value, __k_Metadata_ID);
+        }
+    }
+
+    public global::Microsoft.Dynamics.Ax.Xpp.NoYes Details
+    {
+        get
+        {
+            return (global::Microsoft.Dynamics.Ax.Xpp.NoYes)Field(__k_Details_ID);
+        }
+        set
+        {
+            FieldSet(value, __k_Details_ID);
+        }
+    }
+
+    public global::Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime StartTime
+    {
+        get
+        {
+            return (global::Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime)Field(__k_StartTime_ID);
+        }
+        set
+        {
+            FieldSet(value, __k_StartTime_ID);
+        }
+    }
+
+    public int TimeToRunInHours
+    {
+        get
+        {
+            return (int)Field(__k_TimeToRunInHours_ID);
+        }
+        set
+        {
+            FieldSet(value, __k_TimeToRunInHours_ID);
+        }
+    }
+
+    public override int __tablehandle()
+    {
+        return __k_GallalinLogInstanceId;
+    }
+
+    public global::Dynamics.AX.Application.GallalinLogInstance orig()
+    {
+        global::Microsoft.Dynamics.Ax.Xpp.Common origRecord = base.orig();
+        global::Dynamics.AX.Application.GallalinLogInstance ret;
+        // When the base returns an untyped record, an empty record with a null cursor is returned
+        // in place of null, so callers can read fields without a null check.
+        if (origRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+        {
+            ret = (global::Dynamics.AX.Application.GallalinLogInstance)origRecord.GetMapTable();
+        }
+        else
+        {
+            ret = new global::Dynamics.AX.Application.GallalinLogInstance();
+            ret.SetNullCursor();
+        }
+
+        return ret;
+    }
+
+    public global::Dynamics.AX.Application.GallalinLogInstance data()
+    {
+        global::Microsoft.Dynamics.Ax.Xpp.Common dataRecord = base.data();
+        global::Dynamics.AX.Application.GallalinLogInstance ret;
+        if (dataRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+        {
+            ret = (global::Dynamics.AX.Application.GallalinLogInstance)dataRecord.GetMapTable();
+        }
+        else
+        {
+            ret = new global::Dynamics.AX.Application.GallalinLogInstance();
+            ret.SetNullCursor();
+        }
+
+        return ret;
+    }
+
+    public global::Dynamics.AX.Application.GallalinLogInstance data(global::Microsoft.Dynamics.Ax.Xpp.Common _re)
+    {
+        global::Microsoft.Dynamics.Ax.Xpp.Common dataRecord = base.data(_re);
+        global::Dynamics.AX.Application.GallalinLogInstance ret;
+        if (dataRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+        {
+            ret = (global::Dynamics.AX.Application.GallalinLogInstance)dataRecord.GetMapTable();
+        }
+        else
+        {
+            ret = new global::Dynamics.AX.Application.GallalinLogInstance();
+            ret.SetNullCursor();
+        }
+
+        return ret;
+    }
+
+    [DebuggerHidden]
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public static global::Dynamics.AX.Application.GallalinLogInstance find(
+        [In] long _logId,
+        [In] bool _forUpdate,
+        [In][global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _optimisticLocking)
+    {
+        // Optimistic locking takes precedence, so a caller asking for both gets a plain read
+        // without the update flag.
+        if (_optimisticLocking)
+        {
+            _forUpdate = false;
+        }
+
+        // Extension wrappers run only when any are registered; otherwise the body runs directly
+        // without touching the session counter.
+        if (global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.findList.Count > 0)
+        {
+            Stack<int> counterStack_ = null;
+            try
+            {
+                // The counter stack is kept per session, so nested calls in one session share it.
+                // The top value is the index of the next wrapper to run.
+                counterStack_ = asz();
+
+                if (counterStack_ == null)
+                {
+                    counterStack_ = new Stack<int>();
+                    ata(counterStack_);
+                }
+
+                // Every entry pushes 0 so that a nested call starts again at the first wrapper.
+                // The finally block pops it, and the shared stack is cleared once the outermost
+                // call returns.
+                counterStack_.Push(0);
+
+                return GallalinLogInstanceCoCHelper.btv(null, _logId, _forUpdate, _optimisticLocking);
+            }
+            finally
+            {
+                // Popping in finally keeps the stack balanced even when a wrapper throws; a
+                // leftover entry would make later calls skip wrappers.
+                counterStack_.Pop();
+
+                if (counterStack_.Count <= 0)
+                {
+                    ata(null);
+                }
+            }
+        }
+        else
+        {
+            return Dynamics.AX.Application.GallalinLogInstance.aso(_logId, _forUpdate, _optimisticLocking);
+        }
+    }
+
+    [DebuggerHidden]
+    public static global::Dynamics.AX.Application.GallalinLogInstance find([In] long _logId)
+    {
+        // Single-argument lookup reads without locking and with optimistic locking on.
+        return find(
+            _logId,
+            false,
+            true);
+    }
+
+    [DebuggerHidden]
+    public static global::Dynamics.AX.Application.GallalinLogInstance find(
+        [In] long _logId,
+        [In] bool _forUpdate)
+    {
+        // With an explicit forUpdate, optimistic locking is off, so forUpdate = true is kept.
+        return find(
+            _logId,
+            _forUpdate,
+            false);
+    }
+
+    [DebuggerHidden]
+    public static global::Dynamics.AX.Application.GallalinLogInstance findByName([In] string _logName)
+    {
+        return findByName(
+            _logName,
+            false,
+            true);
+    }
+
+    [DebuggerHidden]
+    public static global::Dynamics.AX.Application.GallalinLogInstance findByName(
+        [In] string _logName,
+        [In] bool _forUpdate)
+    {
+        return findByName(
+            _logName,
+            _forUpdate,
+            false);
+    }
+
+    [DebuggerHidden]
+    public static void SetActiveLogInstanceLines([In] global::Dynamics.AX.Application.GallalinLogInstance logInstance, [In] Map activeTraceMap)
+    {
+        if (global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.SetActiveLogInstanceLinesList.Count > 0)
+        {
+            Stack<int> counterStack_ = null;
+            try
+            {
+                counterStack_ = atb();
+
+                if (counterStack_ == null)
+                {
+                    counterStack_ = new Stack<int>();
+                    atc(counterStack_);
+                }
+
+                counterStack_.Push(0);
+
+                GallalinLogInstanceCoCHelper.btw(null, logInstance, activeTraceMap);
+            }
+            finally
+            {
+                counterStack_.Pop();
+
+                if (counterStack_.Count <= 0)
+                {
+                    atc(null);
+                }
+            }
+        }
+        else
+        {
+            Dynamics.AX.Application.GallalinLogInstance.asp(logInstance, activeTraceMap);
+        }
+    }
+
+    public static void asp(
+        [In] global::Dynamics.AX.Application.GallalinLogInstance logInstance,
+        [In] Map activeTraceMap)
+    {
+        XppPrePostArgs eventHandlerArgs_ = default(XppPrePostArgs);
+        bool publisherConnectorEntered_ = false;
+        try
+        {
+            Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinLogInstance.xpp", "Dynamics.AX.Application.GallalinLogInstance::SetActiveLogInstanceLines", 100);
+            // Publisher scope is left in finally only when it was entered, so a failed entry is
+            // never unbalanced.
+            publisherConnectorEntered_ = ManagedSessionState.EnterPublisherScope("table:GallalinLogInstance.SetActiveLogInstanceLines", 5, "Renlerio");
+            if (global::Dynamics.AX.Application.GallalinLogInstance.arz != null || global::Dynamics.AX.Application.GallalinLogInstance.asa != null)
+            {
+                eventHandlerArgs_ = new XppPrePostArgs(null);
+                if (global::Dynamics.AX.Application.GallalinLogInstance.arz != null)
+                {
+                    eventHandlerArgs_.addArg("logInstance", logInstance);
+                    eventHandlerArgs_.addArg("activeTraceMap", activeTraceMap);
+                    global::Dynamics.AX.Application.GallalinLogInstance.arz(eventHandlerArgs_);
+                    // A pre-handler may replace both arguments. If the record it returns is
+                    // missing or untyped, an empty record with a null cursor is used, so the flag
+                    // checks below read No rather than failing on null.
+                    global::Microsoft.Dynamics.Ax.Xpp.Common logInstanceArg = CastHelper.ObjectToCommon(eventHandlerArgs_.getArg("logInstance"));
+                    if (logInstanceArg != null && logInstanceArg.GetType() != typeof(global::Microsoft.Dynamics.Ax.Xpp.Common))
+                    {
+                        logInstance = (global::Dynamics.AX.Application.GallalinLogInstance)logInstanceArg.GetMapTable();
+                    }
+                    else
+                    {
+                        logInstance = new global::Dynamics.AX.Application.GallalinLogInstance();
+                        logInstance.SetNullCursor();
+                    }
+                    activeTraceMap = (Map)eventHandlerArgs_.getArg("activeTraceMap");
+                }
+            }
+            if (logInstance.Metadata != global::Microsoft.Dynamics.Ax.Xpp.NoYes.No)
+            {
+                Map traceMap = activeTraceMap;
+                // The map is checked only when at least one flag is set, so a null map with every
+                // flag at No passes through without an error.
+                if (activeTraceMap == null)
+                {
+                    throw new NullReferenceException();
+                }
+                // Each enabled trace type adds this record under its own key, so one record can
+                // appear up to three times in the map. Details is not mapped here.
+                Map_Extension.add(traceMap, getTraceMapId(global::Dynamics.AX.Application.ExtensibleEnumValues.GallalinLogTypes_Values.Metadata), logInstance);
+            }
+            if (logInstance.Process != global::Microsoft.Dynamics.Ax.Xpp.NoYes.No)
+            {
+                Map traceMap = activeTraceMap;
+                if (activeTraceMap == null)
+                {
+                    throw new NullReferenceException();
+                }
+                Map_Extension.add(traceMap, getTraceMapId(global::Dynamics.AX.Application.ExtensibleEnumValues.GallalinLogTypes_Values.Process), logInstance);
+            }
+            if (logInstance.Query != global::Microsoft.Dynamics.Ax.Xpp.NoYes.No)
+            {
+                Map traceMap = activeTraceMap;
+                if (activeTraceMap == null)
+                {
+                    throw new NullReferenceException();
+                }
+                Map_Extension.add(traceMap, getTraceMapId(global::Dynamics.AX.Application.ExtensibleEnumValues.GallalinLogTypes_Values.Query), logInstance);
+            }
+            if (global::Dynamics.AX.Application.GallalinLogInstance.asa != null)
+            {
+                eventHandlerArgs_.setArg("logInstance", logInstance);
+                eventHandlerArgs_.setArg("activeTraceMap", activeTraceMap);
+                // Post-handlers see the possibly replaced arguments and run only after the flags
+                // have been added to the map.
+                eventHandlerArgs_.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                global::Dynamics.AX.Application.GallalinLogInstance.asa(eventHandlerArgs_);
+            }
+        }
+        finally
+        {
+            Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxTable_GallalinLogInstance.xpp", "Dynamics.AX.Application.GallalinLogInstance::SetActiveLogInstanceLines", 100);
+            if (publisherConnectorEntered_)
+            {
+                ManagedSessionState.LeavePublisherScope("table:GallalinLogInstance.SetActiveLogInstanceLines", 5, "Renlerio");
+            }
+        }
+    }
+
+    [DebuggerHidden]
+    public static string getTraceMapId([In] global::Dynamics.AX.Application.GallalinLogTypes _logType)
+    {
+        if (global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.getTraceMapIdList.Count > 0)
+        {
+            Stack<int> counterStack_ = null;
+            try
+            {
+                counterStack_ = atd();
+
+                if (counterStack_ == null)
+                {
+                    counterStack_ = new Stack<int>();
+                    ate(counterStack_);
+                }
+
+                counterStack_.Push(0);
+
+                return GallalinLogInstanceCoCHelper.btx(null, _logType);
+            }
+            finally
+            {
+                counterStack_.Pop();
+
+                if (counterStack_.Count <= 0)
+                {
+                    ate(null);
+                }
+            }
+        }
+        else
+        {
+            return Dynamics.AX.Application.GallalinLogInstance.asq(_logType);
+        }
+    }
+
+    public static string asq([In] global::Dynamics.AX.Application.GallalinLogTypes _logType)
+    {
+        XppPrePostArgs eventHandlerArgs_ = default(XppPrePostArgs);
+        bool publisherConnectorEntered_ = false;
+        string @return_;
+        try
+        {
+            Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinLogInstance.xpp", "Dynamics.AX.Application.GallalinLogInstance::getTraceMapId", 105);
+            publisherConnectorEntered_ = ManagedSessionState.EnterPublisherScope("table:GallalinLogInstance.getTraceMapId", 5, "Renlerio");
+            if (global::Dynamics.AX.Application.GallalinLogInstance.asb != null || global::Dynamics.AX.Application.GallalinLogInstance.asc != null)
+            {
+                eventHandlerArgs_ = new XppPrePostArgs(null);
+                if (global::Dynamics.AX.Application.GallalinLogInstance.asb != null)
+                {
+                    eventHandlerArgs_.addArg("_logType", _logType);
+                    global::Dynamics.AX.Application.GallalinLogInstance.asb(eventHandlerArgs_);
+                    _logType = (global::Dynamics.AX.Application.GallalinLogTypes)CastHelper.ObjectToInt(eventHandlerArgs_.getArg("_logType"));
+                }
+            }
+            // A map key is the logger cache key followed by the code of one log type. Each type
+            // therefore gets its own entry in the same trace map that SetActiveLogInstanceLines
+            // fills.
+            @return_ = global::Dynamics.AX.Application.GallalinLogger.getCacheKey() + global::Dynamics.AX.Application.GallalinLogger.LogtypeToCode(_logType);
+            if (global::Dynamics.AX.Application.GallalinLogInstance.asc != null)
+            {
+                eventHandlerArgs_.setArg("_logType", _logType);
+                eventHandlerArgs_.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                eventHandlerArgs_.setReturnValue(@return_);
+                global::Dynamics.AX.Application.GallalinLogInstance.asc(eventHandlerArgs_);
+                // A post-handler may replace the computed key.
+                @return_ = CastHelper.ObjectToString(eventHandlerArgs_.getReturnValue());
+            }
+        }
+        finally
+        {
+            Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxTable_GallalinLogInstance.xpp", "Dynamics.AX.Application.GallalinLogInstance::getTraceMapId", 105);
+            if (publisherConnectorEntered_)
+            {
+                ManagedSessionState.LeavePublisherScope("table:GallalinLogInstance.getTraceMapId", 5, "Renlerio");
+            }
+        }
+        return @return_;
+    }
+
+    [DebuggerHidden]
+    public override void update()
+    {
+        if (GallalinLogInstanceCoCHelper.updateList.Count > 0)
+        {
+            Stack<int> counterStack_ = null;
+            try
+            {
+                // Instance methods keep their counter stacks on the record, keyed by method name,
+                // instead of in session state.
+                counterStack_ = getMethodCounterStack("update");
+
+                counterStack_.Push(0);
+
+                GallalinLogInstanceCoCHelper.bty(this);
+            }
+            finally
+            {
+                counterStack_.Pop();
+
+                if (counterStack_.Count <= 0)
+                {
+                    removeMethodCounterStack("update");
+                }
+            }
+        }
+        else
+        {
+            asr();
+        }
+    }
+
+    public void asr()
+    {
+        bool publisherConnectorEntered_ = false;
+        XppPrePostArgs eventHandlerArgs_ = default(XppPrePostArgs);
+        try
+        {
+            Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinLogInstance.xpp", "Dynamics.AX.Application.GallalinLogInstance::update", 115);
+            publisherConnectorEntered_ = ManagedSessionState.EnterPublisherScope("table:GallalinLogInstance.update", 5, "Renlerio");
+            if (global::Dynamics.AX.Application.GallalinLogInstance.asd != null || global::Dynamics.AX.Application.GallalinLogInstance.ase != null)
+            {
+                eventHandlerArgs_ = new XppPrePostArgs(this);
+                if (global::Dynamics.AX.Application.GallalinLogInstance.asd != null)
+                {
+                    global::Dynamics.AX.Application.GallalinLogInstance.asd(eventHandlerArgs_);
+                }
+            }
+            // The row is written before the cache entry is removed. If the write throws, the cache
+            // is left untouched; the next read after a successful write rebuilds from the new
+            // values.
+            base.Update();
+            // Cached logger settings live under the logger cache key, so they must be dropped here
+            // or readers keep the old trace flags.
+            global::Dynamics.AX.Application.GallalinGlobalHelper.removeAOScacheContent(global::Dynamics.AX.Application.GallalinLogger.getCacheKey());
+            if (global::Dynamics.AX.Application.GallalinLogInstance.ase != null)
+            {
+                eventHandlerArgs_.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                global::Dynamics.AX.Application.GallalinLogInstance.ase(eventHandlerArgs_);
+            }
+        }
+        finally
+        {
+            Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxTable_GallalinLogInstance.xpp", "Dynamics.AX.Application.GallalinLogInstance::update", 115);
+            if (publisherConnectorEntered_)
+            {
+                ManagedSessionState.LeavePublisherScope("table:GallalinLogInstance.update", 5, "Renlerio");
+            }
+        }
+    }
+
+    [DebuggerHidden]
+    public override bool validateField([In] int _fieldIdToCheck)
+    {
+        if (GallalinLogInstanceCoCHelper.validateFieldList.Count > 0)
+        {
+            Stack<int> counterStack_ = null;
+            try
+            {
+                counterStack_ = getMethodCounterStack("validateField");
+
+                counterStack_.Push(0);
+
+                return GallalinLogInstanceCoCHelper.btz(this, _fieldIdToCheck);
+            }
+            finally
+            {
+                counterStack_.Pop();
+
+                if (counterStack_.Count <= 0)
+                {
+                    removeMethodCounterStack("validateField");
+                }
+            }
+        }
+        else
+        {
+            return ass(_fieldIdToCheck);
+        }
+    }
+
+    public bool ass([In] int _fieldIdToCheck)
+    {
+        XppPrePostArgs eventHandlerArgs_ = default(XppPrePostArgs);
+        bool publisherConnectorEntered_ = false;
+        bool @return_;
+        try
+        {
+            Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinLogInstance.xpp", "Dynamics.AX.Application.GallalinLogInstance::validateField", 140);
+            publisherConnectorEntered_ = ManagedSessionState.EnterPublisherScope("table:GallalinLogInstance.validateField", 5, "Renlerio");
+            if (global::Dynamics.AX.Application.GallalinLogInstance.asf != null || global::Dynamics.AX.Application.GallalinLogInstance.asg != null)
+            {
+                eventHandlerArgs_ = new XppPrePostArgs(this);
+                if (global::Dynamics.AX.Application.GallalinLogInstance.asf != null)
+                {
+                    eventHandlerArgs_.addArg("_fieldIdToCheck", _fieldIdToCheck);
+                    global::Dynamics.AX.Application.GallalinLogInstance.asf(eventHandlerArgs_);
+                    _fieldIdToCheck = CastHelper.ObjectToInt(eventHandlerArgs_.getArg("_fieldIdToCheck"));
+                }
+            }
+            {
+                bool isValid = false;
+                isValid = base.Validatefield(_fieldIdToCheck);
+                if (isValid)
+                {
+                    int fieldId = _fieldIdToCheck;
+                    if (fieldId == __k_TimeToRunInHours_ID)
+                    {
+                        // Allowed run time is 1 to 168 hours inclusive, so one week (7 × 24) at
+                        // most; 0 and 169 both report the labelled failure.
+                        if (TimeToRunInHours < 1 || TimeToRunInHours > 168)
+                        {
+                            global::Dynamics.AX.Application.Global.checkFailed(LabelHelper.GetLabel("GALLALIN", "GallalinValidateFieldTimeToRun"));
+                        }
+                    }
+                }
+                @return_ = isValid;
+            }
+            if (global::Dynamics.AX.Application.GallalinLogInstance.asg != null)
+            {
+                eventHandlerArgs_.setArg("_fieldIdToCheck", _fieldIdToCheck);
+                eventHandlerArgs_.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                eventHandlerArgs_.setReturnValue(@return_);
+                global::Dynamics.AX.Application.GallalinLogInstance.asg(eventHandlerArgs_);
+                // A post-handler may override the validation result.
+                @return_ = CastHelper.ToBoolean(eventHandlerArgs_.getReturnValue());
+            }
+        }
+        finally
+        {
+            Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxTable_GallalinLogInstance.xpp", "Dynamics.AX.Application.GallalinLogInstance::validateField", 140);
+            if (publisherConnectorEntered_)
+            {
+                ManagedSessionState.LeavePublisherScope("table:GallalinLogInstance.validateField", 5, "Renlerio");
+            }
+        }
+        return @return_;
+    }
+
+    [DebuggerHidden]
+    public override bool isActive()
+    {
+        if (GallalinLogInstanceCoCHelper.isActiveList.Count > 0)
+        {
+            Stack<int> counterStack_ = null;
+            try
+            {
+                counterStack_ = getMethodCounterStack("isActive");
+
+                counterStack_.Push(0);
+
+                return GallalinLogInstanceCoCHelper.bua(this);
+            }
+            finally
+            {
+                counterStack_.Pop();
+
+                if (counterStack_.Count <= 0)
+                {
+                    removeMethodCounterStack("isActive");
+                }
+            }
+        }
+        else
+        {
+            return ast();
+        }
+    }
+
+    public bool ast()
+    {
+        XppPrePostArgs eventHandlerArgs_ = default(XppPrePostArgs);
+        bool publisherConnectorEntered_ = false;
+        bool @return_;
+        try
+        {
+            Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinLogInstance.xpp", "Dynamics.AX.Application.GallalinLogInstance::isActive", 169);
+            publisherConnectorEntered_ = ManagedSessionState.EnterPublisherScope("table:GallalinLogInstance.isActive", 5, "Renlerio");
+            if (global::Dynamics.AX.Application.GallalinLogInstance.ash != null || global::Dynamics.AX.Application.GallalinLogInstance.asi != null)
+            {
+                eventHandlerArgs_ = new XppPrePostArgs(this);
+                if (global::Dynamics.AX.Application.GallalinLogInstance.ash != null)
+                {
+                    global::Dynamics.AX.Application.GallalinLogInstance.ash(eventHandlerArgs_);
+                }
+            }
+            // An inactive record is false without checking the clock; an active one stays on only
+            // until its run time has passed.
+            @return_ = Active != global::Microsoft.Dynamics.Ax.Xpp.NoYes.No ? !loggerTimeOut() : false;
+            if (global::Dynamics.AX.Application.GallalinLogInstance.asi != null)
+            {
+                eventHandlerArgs_.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                eventHandlerArgs_.setReturnValue(@return_);
+                global::Dynamics.AX.Application.GallalinLogInstance.asi(eventHandlerArgs_);
+                @return_ = CastHelper.ToBoolean(eventHandlerArgs_.getReturnValue());
+            }
+        }
+        finally
+        {
+            Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxTable_GallalinLogInstance.xpp", "Dynamics.AX.Application.GallalinLogInstance::isActive", 169);
+            if (publisherConnectorEntered_)
+            {
+                ManagedSessionState.LeavePublisherScope("table:GallalinLogInstance.isActive", 5, "Renlerio");
+            }
+        }
+        return @return_;
+    }
+
+    [DebuggerHidden]
+    protected override bool loggerTimeOut()
+    {
+        if (GallalinLogInstanceCoCHelper.loggerTimeOutList.Count > 0)
+        {
+            Stack<int> counterStack_ = null;
+            try
+            {
+                counterStack_ = getMethodCounterStack("loggerTimeOut");
+
+                counterStack_.Push(0);
+
+                return GallalinLogInstanceCoCHelper.bub(this);
+            }
+            finally
+            {
+                counterStack_.Pop();
+
+                if (counterStack_.Count <= 0)
+                {
+                    removeMethodCounterStack("loggerTimeOut");
+                }
+            }
+        }
+        else
+        {
+            return asu();
+        }
+    }
+
+    protected bool asu()
+    {
+        bool publisherConnectorEntered_ = false;
+        bool @return_;
+        try
+        {
+            Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinLogInstance.xpp", "Dynamics.AX.Application.GallalinLogInstance::loggerTimeOut", 177);
+            publisherConnectorEntered_ = ManagedSessionState.EnterPublisherScope("table:GallalinLogInstance.loggerTimeOut", 5, "Renlerio");
+            // Compared in UTC because StartTime is a utcdatetime; local time would shift the
+            // deadline by the server's offset.
+            global::Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime currentTime_ = CastHelper.SysDateTimeToUtcdatetime(System.DateTime.UtcNow);
+            global::Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime timeOutTime_ = global::Dynamics.AX.Application.DateTimeUtil.addHours(StartTime, TimeToRunInHours);
+            // Times out only when a run time is set and the deadline is strictly earlier than now.
+            // A run time of 0 never times out. Example: StartTime 08:00 UTC with 4 hours gives a
+            // deadline of 12:00; at exactly 12:00 the logger has not yet timed out.
+            @return_ = TrueFalseHelper.TrueFalse(TimeToRunInHours) && LessThanHelper.LessThan(timeOutTime_, currentTime_);
+        }
+        finally
+        {
+            Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxTable_GallalinLogInstance.xpp", "Dynamics.AX.Application.GallalinLogInstance::loggerTimeOut", 177);
+            if (publisherConnectorEntered_)
+            {
+                ManagedSessionState.LeavePublisherScope("table:GallalinLogInstance.loggerTimeOut", 5, "Renlerio");
+            }
+        }
+        return @return_;
+    }
+
+    [DebuggerHidden]
+    public override bool logTypeSelection()
+    {
+        if (GallalinLogInstanceCoCHelper.logTypeSelectionList.Count > 0)
+        {
+            Stack<int> counterStack_ = null;
+            try
+            {
+                counterStack_ = getMethodCounterStack("logTypeSelection");
+
+                counterStack_.Push(0);
+
+                return GallalinLogInstanceCoCHelper.buc(this);
+            }
+            finally
+            {
+                counterStack_.Pop();
+
+                if (counterStack_.Count <= 0)
+                {
+                    removeMethodCounterStack("logTypeSelection");
+                }
+            }
+        }
+        else
+        {
+            return asv();
+        }
+    }
+
+    public bool asv()
+    {
+        XppPrePostArgs eventHandlerArgs_ = default(XppPrePostArgs);
+        bool publisherConnectorEntered_ = false;
+        bool @return_;
+        try
+        {
+            Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinLogInstance.xpp", "Dynamics.AX.Application.GallalinLogInstance::logTypeSelection", 203);
+            publisherConnectorEntered_ = ManagedSessionState.EnterPublisherScope("table:GallalinLogInstance.logTypeSelection", 5, "Renlerio");
+            if (global::Dynamics.AX.Application.GallalinLogInstance.asj != null || global::Dynamics.AX.Application.GallalinLogInstance.ask != null)
+            {
+                eventHandlerArgs_ = new XppPrePostArgs(this);
+                if (global::Dynamics.AX.Application.GallalinLogInstance.asj != null)
+                {
+                    global::Dynamics.AX.Application.GallalinLogInstance.asj(eventHandlerArgs_);
+                }
+            }
+            // True when at least one of Process, Query or Metadata is selected; Details alone does
+            // not count as a selection.
+            @return_ =
+                Process != global::Microsoft.Dynamics.Ax.Xpp.NoYes.No
+                || Query != global::Microsoft.Dynamics.Ax.Xpp.NoYes.No
+                || Metadata != global::Microsoft.Dynamics.Ax.Xpp.NoYes.No;
+            if (global::Dynamics.AX.Application.GallalinLogInstance.ask != null)
+            {
+                eventHandlerArgs_.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                eventHandlerArgs_.setReturnValue(@return_);
+                global::Dynamics.AX.Application.GallalinLogInstance.ask(eventHandlerArgs_);
+                @return_ = CastHelper.ToBoolean(eventHandlerArgs_.getReturnValue());
+            }
+        }
+        finally
+        {
+            Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxTable_GallalinLogInstance.xpp", "Dynamics.AX.Application.GallalinLogInstance::logTypeSelection", 203);
+            if (publisherConnectorEntered_)
+            {
+                ManagedSessionState.LeavePublisherScope("table:GallalinLogInstance.logTypeSelection", 5, "Renlerio");
+            }
+        }
+        return @return_;
+    }
+
+    [DebuggerHidden]
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public override bool otherLogsActive(
+        [In] bool _warningsToInfolog,
+        [In][global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _warningsToBox)
+    {
+        // A box takes precedence over the infolog: when warnings go to a box they are not also
+        // written to the infolog.
+        if (_warningsToBox)
+        {
+            _warningsToInfolog = false;
+        }
+
+        if (GallalinLogInstanceCoCHelper.otherLogsActiveList.Count > 0)
+        {
+            Stack<int> counterStack_ = null;
+            try
+            {
+                counterStack_ = getMethodCounterStack("otherLogsActive");
+
+                counterStack_.Push(0);
+
+                return GallalinLogInstanceCoCHelper.bud(this, _warningsToInfolog, _warningsToBox);
+            }
+            finally
+            {
+                counterStack_.Pop();
+
+                if (counterStack_.Count <= 0)
+                {
+                    removeMethodCounterStack("otherLogsActive");
+                }
+            }
+        }
+        else
+        {
+            return asw(_warningsToInfolog, _warningsToBox);
+        }
+    }
+
+    /// <summary>
+    /// The dictionary is created on first use. A stack is shared by every call of the same method
+    /// on this record until removeMethodCounterStack drops it.
+    /// </summary>
+    private Stack<int> getMethodCounterStack(string _methodName)
+    {
+        if (asn == null)
+        {
+            asn = new Dictionary<string, Stack<int>>();
+        }
+        Stack<int> returnValue;
+        if (asn.TryGetValue(_methodName, out returnValue))
+        {
+            return returnValue;
+        }
+        returnValue = new Stack<int>();
+        asn.Add(_methodName, returnValue);
+        return returnValue;
+    }
+
+    private void removeMethodCounterStack(string _methodName)
+    {
+        asn.Remove(_methodName);
+    }
+
+    [global::System.Runtime.CompilerServices.SpecialName]
+    public static Stack<int> asz()
+    {
+        // Each static dispatcher uses its own session slot (1 for find, 2 for
+        // SetActiveLogInstanceLines, 3 for getTraceMapId), so their counters do not collide.
+        return (Stack<int>)global::Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(global::Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(GallalinLogInstance).TypeHandle.Value, 1));
+    }
+
+    [global::System.Runtime.CompilerServices.SpecialName]
+    public static void ata(Stack<int> value)
+    {
+        global::Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(global::Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(GallalinLogInstance).TypeHandle.Value, 1), value);
+    }
+
+    [global::System.Runtime.CompilerServices.SpecialName]
+    public static Stack<int> atb()
+    {
+        return (Stack<int>)global::Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(global::Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(GallalinLogInstance).TypeHandle.Value, 2));
+    }
+
+    [global::System.Runtime.CompilerServices.SpecialName]
+    public static void atc(Stack<int> value)
+    {
+        global::Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(global::Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(GallalinLogInstance).TypeHandle.Value, 2), value);
+    }
+
+    [global::System.Runtime.CompilerServices.SpecialName]
+    public static Stack<int> atd()
+    {
+        return (Stack<int>)global::Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(global::Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(GallalinLogInstance).TypeHandle.Value, 3));
+    }
+
+    [global::System.Runtime.CompilerServices.SpecialName]
+    public static void ate(Stack<int> value)
+    {
+        global::Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(global::Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(GallalinLogInstance).TypeHandle.Value, 3), value);
+    }
+
+    [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.RootHidden)]
+    internal object __Extensions
+    {
+        get
+        {
+            return global::Microsoft.Dynamics.Ax.Xpp.ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(global::Dynamics.AX.Application.GallalinLogInstance), this);
+        }
+    }
+
+    public partial class GallalinLogInstanceCoCHelper
+    {
+        static GallalinLogInstanceCoCHelper()
+        {
+            // Each list starts with room for four wrappers; the type lists pair by index with the
+            // wrapper lists of the instance methods.
+            findList = new System.Collections.Generic.List<ck>(4);
+            SetActiveLogInstanceLinesList = new System.Collections.Generic.List<cl>(4);
+            getTraceMapIdList = new System.Collections.Generic.List<cm>(4);
+            updateList = new System.Collections.Generic.List<cn>(4);
+            updateTypeList = new System.Collections.Generic.List<System.Type>(4);
+            validateFieldList = new System.Collections.Generic.List<co>(4);
+            validateFieldTypeList = new System.Collections.Generic.List<System.Type>(4);
+            isActiveList = new System.Collections.Generic.List<cp>(4);
+            isActiveTypeList = new System.Collections.Generic.List<System.Type>(4);
+            loggerTimeOutList = new System.Collections.Generic.List<cq>(4);
+            loggerTimeOutTypeList = new System.Collections.Generic.List<System.Type>(4);
+            logTypeSelectionList = new System.Collections.Generic.List<cr>(4);
+            logTypeSelectionTypeList = new System.Collections.Generic.List<System.Type>(4);
+            otherLogsActiveList = new System.Collections.Generic.List<cs>(4);
+            otherLogsActiveTypeList = new System.Collections.Generic.List<System.Type>(4);
+        }
+
+        [System.Diagnostics.DebuggerHidden()]
+        public static global::Dynamics.AX.Application.GallalinLogInstance btv(global::Dynamics.AX.Application.GallalinLogInstance instance, long arg0, bool arg1, bool arg2)
+        {
+            System.Collections.Generic.Stack<int> stack_ = global::Dynamics.AX.Application.GallalinLogInstance.asz();
+            if (stack_ != null && global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.findList != null && stack_.Count != 0)
+            {
+                int index_;
+                // Before the next wrapper is called, the top index is advanced, so each wrapper
+                // runs once per call. Once the list is exhausted, control falls through to the
+                // body.
+                if ((index_ = stack_.Peek()) < global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.findList.Count)
+                {
+                    Dynamics.AX.Application.GallalinLogInstance.ck func_ = global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.findList[index_];
+                    System.Int64 param0_ = arg0;
+                    bool param1_ = arg1;
+                    System.Collections.Generic.Stack<int> parameter2_ = stack_;
+                    parameter2_.Pop();
+                    parameter2_.Push(index_ + 1);
+                    return func_(param0_, param1_);
+                }
+            }
+            return global::Dynamics.AX.Application.GallalinLogInstance.aso(arg0, arg1, arg2);
+        }
+
+        [System.Diagnostics.DebuggerHidden()]
+        public static void btw(global::Dynamics.AX.Application.GallalinLogInstance instance, global::Dynamics.AX.Application.GallalinLogInstance arg0, Microsoft.Dynamics.Ax.Xpp.Map arg1)
+        {
+            System.Collections.Generic.Stack<int> stack_ = global::Dynamics.AX.Application.GallalinLogInstance.atb();
+            if (stack_ != null && global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.SetActiveLogInstanceLinesList != null && stack_.Count != 0)
+            {
+                int index_;
+                if ((index_ = stack_.Peek()) < global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.SetActiveLogInstanceLinesList.Count)
+                {
+                    Dynamics.AX.Application.GallalinLogInstance.cl func_ = global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.SetActiveLogInstanceLinesList[index_];
+                    Dynamics.AX.Application.GallalinLogInstance param0_ = arg0;
+                    Microsoft.Dynamics.Ax.Xpp.Map param1_ = arg1;
+                    System.Collections.Generic.Stack<int> parameter2_ = stack_;
+                    parameter2_.Pop();
+                    parameter2_.Push(index_ + 1);
+                    func_(param0_, param1_);
+                    return;
+                }
+            }
+            global::Dynamics.AX.Application.GallalinLogInstance.asp(arg0, arg1);
+        }
+
+        [System.Diagnostics.DebuggerHidden()]
+        public static string btx(global::Dynamics.AX.Application.GallalinLogInstance instance, global::Dynamics.AX.Application.GallalinLogTypes arg0)
+        {
+            System.Collections.Generic.Stack<int> stack_ = global::Dynamics.AX.Application.GallalinLogInstance.atd();
+            if (stack_ != null && global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.getTraceMapIdList != null && stack_.Count != 0)
+            {
+                int index_;
+                if ((index_ = stack_.Peek()) < global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.getTraceMapIdList.Count)
+                {
+                    Dynamics.AX.Application.GallalinLogInstance.cm func_ = global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.getTraceMapIdList[index_];
+                    Dynamics.AX.Application.GallalinLogTypes param0_ = arg0;
+                    System.Collections.Generic.Stack<int> parameter1_ = stack_;
+                    parameter1_.Pop();
+                    parameter1_.Push(index_ + 1);
+                    return func_(param0_);
+                }
+            }
+            return global::Dynamics.AX.Application.GallalinLogInstance.asq(arg0);
+        }
+
+        [System.Diagnostics.DebuggerHidden()]
+        public static void bty(global::Dynamics.AX.Application.GallalinLogInstance instance)
+        {
+            System.Collections.Generic.Stack<int> stack_ = instance.getMethodCounterStack("update");
+            if (stack_ != null && global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.updateList != null && stack_.Count != 0)
+            {
+                int index_;
+                if ((index_ = stack_.Peek()) < global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.updateList.Count)
+                {
+                    // Wrappers registered for a type this record is not, and is not derived from,
+                    // are skipped. The index is still moved past them so the next call continues
+                    // after them.
+                    while
+                    (
+                        index_ < global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.updateTypeList.Count
+                        && !(instance.GetType().Equals(global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.updateTypeList[index_]) || (instance.GetType().IsSubclassOf(global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.updateTypeList[index_])))
+                    )
+                    {
+                        ++index_;
+                    }
+                    if (index_ < global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.updateList.Count)
+                    {
+                        global::Dynamics.AX.Application.GallalinLogInstance.cn func_ = global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.updateList[index_];
+                        Dynamics.AX.Application.GallalinLogInstance param0_ = instance;
+                        System.Collections.Generic.Stack<int> parameter1_ = stack_;
+                        parameter1_.Pop();
+                        parameter1_.Push(index_ + 1);
+                        func_(param0_);
+                        return;
+                    }
+                    else
+                    {
+                        // When no later wrapper applies, the stored index is moved to the end of
+                        // the list so re-entry goes straight to the body.
+                        stack_.Pop();
+                        stack_.Push(index_);
+                    }
+                }
+            }
+            instance.asr();
+        }
+
+        [System.Diagnostics.DebuggerHidden()]
+        public static bool btz(global::Dynamics.AX.Application.GallalinLogInstance instance, int arg0)
+        {
+            System.Collections.Generic.Stack<int> stack_ = instance.getMethodCounterStack("validateField");
+            if (stack_ != null && global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.validateFieldList != null && stack_.Count != 0)
+            {
+                int index_;
+                if ((index_ = stack_.Peek()) < global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.validateFieldList.Count)
+                {
+                    while
+                    (
+                        index_ < global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.validateFieldTypeList.Count
+                        && !(instance.GetType().Equals(global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.validateFieldTypeList[index_]) || (instance.GetType().IsSubclassOf(global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.validateFieldTypeList[index_])))
+                    )
+                    {
+                        ++index_;
+                    }
+                    if (index_ < global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.validateFieldList.Count)
+                    {
+                        global::Dynamics.AX.Application.GallalinLogInstance.co func_ = global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.validateFieldList[index_];
+                        Dynamics.AX.Application.GallalinLogInstance param0_ = instance;
+                        System.Int32 param1_ = arg0;
+                        System.Collections.Generic.Stack<int> parameter2_ = stack_;
+                        parameter2_.Pop();
+                        parameter2_.Push(index_ + 1);
+                        return func_(param0_, param1_);
+                    }
+                    else
+                    {
+                        stack_.Pop();
+                        stack_.Push(index_);
+                    }
+                }
+            }
+            return instance.ass(arg0);
+        }
+
+        [System.Diagnostics.DebuggerHidden()]
+        public static bool bua(global::Dynamics.AX.Application.GallalinLogInstance instance)
+        {
+            System.Collections.Generic.Stack<int> stack_ = instance.getMethodCounterStack("isActive");
+            if (stack_ != null && global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.isActiveList != null && stack_.Count != 0)
+            {
+                int index_;
+                if ((index_ = stack_.Peek()) < global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.isActiveList.Count)
+                {
+                    while
+                    (
+                        index_ < global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.isActiveTypeList.Count
+                        && !(instance.GetType().Equals(global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.isActiveTypeList[index_]) || (instance.GetType().IsSubclassOf(global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.isActiveTypeList[index_])))
+                    )
+                    {
+                        ++index_;
+                    }
+                    if (index_ < global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.isActiveList.Count)
+                    {
+                        global::Dynamics.AX.Application.GallalinLogInstance.cp func_ = global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.isActiveList[index_];
+                        Dynamics.AX.Application.GallalinLogInstance param0_ = instance;
+                        System.Collections.Generic.Stack<int> parameter1_ = stack_;
+                        parameter1_.Pop();
+                        parameter1_.Push(index_ + 1);
+                        return func_(param0_);
+                    }
+                    else
+                    {
+                        stack_.Pop();
+                        stack_.Push(index_);
+                    }
+                }
+            }
+            return instance.ast();
+        }
+
+        [System.Diagnostics.DebuggerHidden()]
+        public static bool bub(global::Dynamics.AX.Application.GallalinLogInstance instance)
+        {
+            System.Collections.Generic.Stack<int> stack_ = instance.getMethodCounterStack("loggerTimeOut");
+            if (stack_ != null && global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.loggerTimeOutList != null && stack_.Count != 0)
+            {
+                int index_;
+                if ((index_ = stack_.Peek()) < global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.loggerTimeOutList.Count)
+                {
+                    while
+                    (
+                        index_ < global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.loggerTimeOutTypeList.Count
+                        && !(instance.GetType().Equals(global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.loggerTimeOutTypeList[index_]) || (instance.GetType().IsSubclassOf(global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.loggerTimeOutTypeList[index_])))
+                    )
+                    {
+                        ++index_;
+                    }
+                    if (index_ < global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.loggerTimeOutList.Count)
+                    {
+                        global::Dynamics.AX.Application.GallalinLogInstance.cq func_ = global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.loggerTimeOutList[index_];
+                        Dynamics.AX.Application.GallalinLogInstance param0_ = instance;
+                        System.Collections.Generic.Stack<int> parameter1_ = stack_;
+                        parameter1_.Pop();
+                        parameter1_.Push(index_ + 1);
+                        return func_(param0_);
+                    }
+                    else
+                    {
+                        stack_.Pop();
+                        stack_.Push(index_);
+                    }
+                }
+            }
+            return instance.asu();
+        }
+
+        [System.Diagnostics.DebuggerHidden()]
+        public static bool buc(global::Dynamics.AX.Application.GallalinLogInstance instance)
+        {
+            System.Collections.Generic.Stack<int> stack_ = instance.getMethodCounterStack("logTypeSelection");
+            if (stack_ != null && global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.logTypeSelectionList != null && stack_.Count != 0)
+            {
+                int index_;
+                if ((index_ = stack_.Peek()) < global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.logTypeSelectionList.Count)
+                {
+                    while
+                    (
+                        index_ < global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.logTypeSelectionTypeList.Count
+                        && !(instance.GetType().Equals(global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.logTypeSelectionTypeList[index_]) || (instance.GetType().IsSubclassOf(global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.logTypeSelectionTypeList[index_])))
+                    )
+                    {
+                        ++index_;
+                    }
+                    if (index_ < global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.logTypeSelectionList.Count)
+                    {
+                        global::Dynamics.AX.Application.GallalinLogInstance.cr func_ = global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.logTypeSelectionList[index_];
+                        Dynamics.AX.Application.GallalinLogInstance param0_ = instance;
+                        System.Collections.Generic.Stack<int> parameter1_ = stack_;
+                        parameter1_.Pop();
+                        parameter1_.Push(index_ + 1);
+                        return func_(param0_);
+                    }
+                    else
+                    {
+                        stack_.Pop();
+                        stack_.Push(index_);
+                    }
+                }
+            }
+            return instance.asv();
+        }
+
+        [System.Diagnostics.DebuggerHidden()]
+        public static bool bud(global::Dynamics.AX.Application.GallalinLogInstance instance, bool arg0, bool arg1)
+        {
+            System.Collections.Generic.Stack<int> stack_ = instance.getMethodCounterStack("otherLogsActive");
+            if (stack_ != null && global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.otherLogsActiveList != null && stack_.Count != 0)
+            {
+                int index_;
+                if ((index_ = stack_.Peek()) < global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.otherLogsActiveList.Count)
+                {
+                    while
+                    (
+                        index_ < global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.otherLogsActiveTypeList.Count
+                        && !(instance.GetType().Equals(global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.otherLogsActiveTypeList[index_]) || (instance.GetType().IsSubclassOf(global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.otherLogsActiveTypeList[index_])))
+                    )
+                    {
+                        ++index_;
+                    }
+                    if (index_ < global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.otherLogsActiveList.Count)
+                    {
+                        global::Dynamics.AX.Application.GallalinLogInstance.cs func_ = global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.otherLogsActiveList[index_];
+                        Dynamics.AX.Application.GallalinLogInstance param0_ = instance;
+                        System.Boolean param1_ = arg0;
+                        System.Collections.Generic.Stack<int> parameter2_ = stack_;
+                        parameter2_.Pop();
+                        parameter2_.Push(index_ + 1);
+                        return func_(param0_, param1_);
+                    }
+                    else
+                    {
+                        stack_.Pop();
+                        stack_.Push(index_);
+                    }
+                }
+            }
+            return instance.asw(arg0, arg1);
+        }
+    }
+
+    public partial class GallalinLogInstanceDebuggerProxy
+    {
+        public GallalinLogInstanceDebuggerProxy(global::Dynamics.AX.Application.GallalinLogInstance debuggedObject)
+        {
+            this.debuggedObject = debuggedObject;
+        }
+
+        public string Name
+        {
+            get
+            {
+                return (string)debuggedObject.GetDebuggerDisplay("Name");
+            }
+            set
+            {
+                debuggedObject.SetNullableFieldValue("Name", value);
+            }
+        }
+
+        public global::Microsoft.Dynamics.Ax.Xpp.NoYes? Active
+        {
+            get
+            {
+                object value = debuggedObject.GetDebuggerDisplay("Active");
+                return value == null ? (global::Microsoft.Dynamics.Ax.Xpp.NoYes?)null : (global::Microsoft.Dynamics.Ax.Xpp.NoYes?)((global::Microsoft.Dynamics.Ax.Xpp.NoYes)value);
+            }
+            set
+            {
+                debuggedObject.SetNullableFieldValue("Active", value);
+            }
+        }
+
+        public global::Microsoft.Dynamics.Ax.Xpp.NoYes? Process
+        {
+            get
+            {
+                object value = debuggedObject.GetDebuggerDisplay("Process");
+                return value == null ? (global::Microsoft.Dynamics.Ax.Xpp.NoYes?)null : (global::Microsoft.Dynamics.Ax.Xpp.NoYes?)((global::Microsoft.Dynamics.Ax.Xpp.NoYes)value);
+            }
+            set
+            {
+                debuggedObject.SetNullableFieldValue("Process", value);
+            }
+        }
+
+        public global::Microsoft.Dynamics.Ax.Xpp.NoYes? Query
+        {
+            get
+            {
+                object value = debuggedObject.GetDebuggerDisplay("Query");
+                return value == null ? (global::Microsoft.Dynamics.Ax.Xpp.NoYes?)null : (global::Microsoft.Dynamics.Ax.Xpp.NoYes?)((global::Microsoft.Dynamics.Ax.Xpp.NoYes)value);
+            }
+            set
+            {
+                debuggedObject.SetNullableFieldValue("Query", value);
+            }
+        }
+
+        public global::Microsoft.Dynamics.Ax.Xpp.NoYes? Metadata
+        {
+            get
+            {
+                object value = debuggedObject.GetDebuggerDisplay("Metadata");
+                return value == null ? (global::Microsoft.Dynamics.Ax.Xpp.NoYes?)null : (global::Microsoft.Dynamics.Ax.Xpp.NoYes?)((global::Microsoft.Dynamics.Ax.Xpp.NoYes)value);
+            }
+            set
+            {
+                debuggedObject.SetNullableFieldValue("Metadata", value);
+            }
+        }
+
+        public global::Microsoft.Dynamics.Ax.Xpp.NoYes? Details
+        {
+            get
+            {
+                object value = debuggedObject.GetDebuggerDisplay("Details");
+                return value == null ? (global::Microsoft.Dynamics.Ax.Xpp.NoYes?)null : (global::Microsoft.Dynamics.Ax.Xpp.NoYes?)((global::Microsoft.Dynamics.Ax.Xpp.NoYes)value);
+            }
+            set
+            {
+                debuggedObject.SetNullableFieldValue("Details", value);
+            }
+        }
+
+        public global::Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime? StartTime
+        {
+            get
+            {
+                return (global::Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime?)debuggedObject.GetDebuggerDisplay("StartTime");
+            }
+            set
+            {
+                debuggedObject.SetNullableFieldValue("StartTime", value);
+            }
+        }
+
+        public int? TimeToRunInHours
+        {
+            get
+            {
+                return (int?)debuggedObject.GetDebuggerDisplay("TimeToRunInHours");
+            }
+            set
+            {
+                debuggedObject.SetNullableFieldValue("TimeToRunInHours", value);
+            }
+        }
+
+        public object Base_Fields
+        {
+            get
+            {
+                global::Microsoft.Dynamics.Ax.Xpp.TableSystemFields fields_ = new global::Microsoft.Dynamics.Ax.Xpp.TableSystemFields(debuggedObject);
+                return fields_;
+            }
+        }
+
+        public object Extension_Fields
+        {
+            get
+            {
+                global::Microsoft.Dynamics.Ax.Xpp.TableExtensionFields fields_ = new global::Microsoft.Dynamics.Ax.Xpp.TableExtensionFields(debuggedObject);
+                return fields_;
+            }
+        }
+    }
+}

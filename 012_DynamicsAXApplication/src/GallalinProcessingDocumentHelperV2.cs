@@ -1,0 +1,8 @@
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace Dynamics.AX.Application
+{
+    public sealed partial class GallalinProcessingDocumentHelperV2 : XppObjectBase
+    {
+    }
+}

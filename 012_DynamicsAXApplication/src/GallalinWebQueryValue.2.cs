@@ -1,0 +1,18 @@
+namespace Dynamics.AX.Application
+{
+    public partial class GallalinWebQueryValue
+    {
+        /// <summary>
+        /// The base query is always built with true, whatever _readFirst is passed.
+        /// </summary>
+        protected internal override Query createQuery(bool _readFirst = false)
+        {
+            Query query = null;
+
+            query = base.createQuery(true);    
+    
+            return query;
+    
+        }
+    }
+}

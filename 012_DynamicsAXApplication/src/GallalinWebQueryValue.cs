@@ -1,0 +1,6 @@
+namespace Dynamics.AX.Application
+{
+    public partial class GallalinWebQueryValue : GallalinWebQuery
+    {
+    }
+}
