@@ -391,13 +391,13 @@ namespace Dynamics.AX.Application
                 GallalinBrgParameter BrgParameter = GallalinBrgParameter.find();
                 switch (BrgParameter.BomValueType)
                 {
-                    case GallalinBomValueType.UseBomLinePosition:
+                    case GallalinBomValueType.LineNumber:
                         // In line-number mode, num2PosValue turns the decimal LineNum into text.
                         // Because of that, the value stored in BomLinePosition has to be parsed
                         // back with Str2Num in getBomLineImpl.
                         value = EdtHelper.GetEdtStringTruncated(num2PosValue(_bom.LineNum), "GallalinBrgValueLinePos");
                         break;
-                    case GallalinBomValueType.UseEDefinedPosition:
+                    case GallalinBomValueType.Position:
                         value = EdtHelper.GetEdtStringTruncated(_bom.Position, "GallalinBrgValueLinePos");
                         break;
                     default:
@@ -504,7 +504,7 @@ namespace Dynamics.AX.Application
                 GallalinBrgParameter BrgParameter = GallalinBrgParameter.find();
                 switch (BrgParameter.BomValueType)
                 {
-                    case GallalinBomValueType.UseBomLinePosition:
+                    case GallalinBomValueType.LineNumber:
                         bomLine.Find(bomLine.__tablehandle());
                         bomLine.FirstOnly();
                         PredefinedFunctions.Where(
@@ -516,7 +516,7 @@ namespace Dynamics.AX.Application
                             bomLine);
                         bomLine.EndFind();
                         break;
-                    case GallalinBomValueType.UseEDefinedPosition:
+                    case GallalinBomValueType.Position:
                         bomLine.Find(bomLine.__tablehandle());
                         bomLine.FirstOnly();
                         PredefinedFunctions.Where(
@@ -1978,7 +1978,7 @@ namespace Dynamics.AX.Application
                     // In line-number mode, positions cannot be copied as they are. The target's
                     // lines are renumbered, so new positions are built from RecIds of the source
                     // and target BOM lines.
-                    if (GallalinBrgParameter.find().BomValueType == GallalinBomValueType.UseBomLinePosition)
+                    if (GallalinBrgParameter.find().BomValueType == GallalinBomValueType.LineNumber)
                     {
                         bom.Find(bom.__tablehandle());
                         FieldList bomFields = new FieldList();
@@ -2049,7 +2049,7 @@ namespace Dynamics.AX.Application
                             newBrgValue.BrgRangesSelector = oneBrgValue.BrgRangesSelector;
                             newBrgValue.ItemId = EdtHelper.GetEdtStringTruncated(oneBrgValue.ItemId, "ItemId");
 
-                            if (GallalinBrgParameter.find().BomValueType == GallalinBomValueType.UseBomLinePosition)
+                            if (GallalinBrgParameter.find().BomValueType == GallalinBomValueType.LineNumber)
                             {
                                 // j counts distinct source positions. It goes up on the first row
                                 // and whenever the position differs from the previous row, so rows

@@ -248,7 +248,7 @@ namespace Dynamics.AX.Application
                 if (migrateValueType != bomValueType)
                 {
                     GallalinBomValueType gallalinBomValueType = migrateValueType;
-                    switch (gallalinBomValueType) { case GallalinBomValueType.ItemValue: migrateTypeItem(bomValueType); break; case GallalinBomValueType.LineNumberValue: migrateTypeLineNum(bomValueType); break; case GallalinBomValueType.PositionValue: migrateTypePosition(bomValueType); break; }
+                    switch (gallalinBomValueType) { case GallalinBomValueType.Item: migrateTypeItem(bomValueType); break; case GallalinBomValueType.LineNumber: migrateTypeLineNum(bomValueType); break; case GallalinBomValueType.Position: migrateTypePosition(bomValueType); break; }
                     Global.info(LabelHelper.GetLabel("GallalinBrg", "GallalinMigrateBomValFin"));
                 }
                 else
@@ -304,7 +304,7 @@ namespace Dynamics.AX.Application
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(bomIdCondition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(bomForItemId, BOM.__k_ItemId_ID), new valueNode(gallalinBrgBomValue.ItemId), 18), 13), bom);
                     while (bom.NextRec())
                     {
-                        if (_typeTo == GallalinBomValueType.PositionValue)
+                        if (_typeTo == GallalinBomValueType.Position)
                         {
                             set.add(bom.Position);
                         }
@@ -396,7 +396,7 @@ namespace Dynamics.AX.Application
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(bomIdItemIdCondition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(bomForLineNum, BOM.__k_LineNum_ID), new valueNode(PredefinedFunctions.Str2Num(gallalinBrgBomValue.BomLinePosition)), 18), 13), bom);
                     while (bom.NextRec())
                     {
-                        if (_typeTo == GallalinBomValueType.ItemValue)
+                        if (_typeTo == GallalinBomValueType.Item)
                         {
                             set.add("");
                         }
@@ -502,7 +502,7 @@ namespace Dynamics.AX.Application
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(bomIdItemIdCondition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(bomForPosition, BOM.__k_Position_ID), new valueNode(gallalinBrgBomValue.BomLinePosition), 18), 13), bom);
                     while (bom.NextRec())
                     {
-                        if (_typeTo == GallalinBomValueType.ItemValue)
+                        if (_typeTo == GallalinBomValueType.Item)
                         {
                             set.add("");
                         }

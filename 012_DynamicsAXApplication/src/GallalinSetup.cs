@@ -276,7 +276,7 @@ namespace Dynamics.AX.Application
             this.IntApiUrl = EdtHelper.GetEdtStringTruncated("https://api.vendor.example", "String255");
             this.DeactivateBomConflict = NoYes.Yes;
             this.DeactivateRouteConflict = NoYes.Yes;
-            this.AllowQueries = GallalinAllowQueries.Forbidden;
+            this.AllowQueries = GallalinAllowQueries.Off;
         }
 
         /// <summary>

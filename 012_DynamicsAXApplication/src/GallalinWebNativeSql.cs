@@ -256,7 +256,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio Integrator\AxClass_GallalinWebNativeSql.xpp", @"Dynamics.AX.Application.GallalinWebNativeSql::constructFromRequestType", 93);
                 flag = ManagedSessionState.EnterPublisherScope("class:GallalinWebNativeSql.constructFromRequestType", 5, "Renlerio");
-                if (Dynamics.AX.Application.GallalinSetup.find().AllowQueries == Dynamics.AX.Application.GallalinAllowQueries.No)
+                if (Dynamics.AX.Application.GallalinSetup.find().AllowQueries == Dynamics.AX.Application.GallalinAllowQueries.Off)
                 {
                     throw XppExceptions.Throw((int)Dynamics.AX.Application.Global.error(LabelHelper.GetLabel("GALLALIN", "GallalinQueriesNotAllowed")));
                 }

@@ -279,7 +279,7 @@ namespace Dynamics.AX.Application.Forms
                             }
                             this.BOM = callerBom;
                             
-                            if (@params.BomValueType == GallalinBomValueType.Positions)
+                            if (@params.BomValueType == GallalinBomValueType.Position)
                             {
                                 
                                 if (!TrueFalseHelper.TrueFalse(this.BOM.Position))

@@ -1,0 +1,8 @@
+namespace Dynamics.AX.Application
+{
+    public enum GallalinOpenUI
+    {
+        NewTab = 0,
+        TryIframe = 1
+    }
+}

@@ -1,0 +1,9 @@
+namespace Dynamics.AX.Application
+{
+    public enum GallalinRelationType
+    {
+        None = 0,
+        Reference = 1,
+        Composition = 2
+    }
+}

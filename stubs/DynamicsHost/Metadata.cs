@@ -1,0 +1,268 @@
+// Stand-in of the host platform: the one registry of table, field, index, class and enum ids.
+// A table's fields are the public properties of its C# class; ids are handed out by name.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+
+namespace Microsoft.Dynamics.Ax.Xpp
+{
+    public static class Metadata
+    {
+        public const int RecIdFieldId = 65534;
+        public const int TableIdFieldId = 65535;
+        public const int DataAreaIdFieldId = 61440;
+        public const int RecVersionFieldId = 61439;
+
+        static readonly object gate = new object();
+        static readonly Dictionary<string, int> idsByName = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
+        static readonly Dictionary<int, string> namesById = new Dictionary<int, string>();
+        static readonly Dictionary<Type, TableInfo> tables = new Dictionary<Type, TableInfo>();
+        static readonly Dictionary<string, int> extensionSymbols = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
+        static int nextId = 10000;
+
+        /// <summary>The types of every loaded assembly that holds application or kernel code.</summary>
+        public static IEnumerable<Type> LoadedTypes()
+        {
+            foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
+            {
+                if (assembly.IsDynamic || assembly.FullName.StartsWith("System") || assembly.FullName.StartsWith("Microsoft.") || assembly.FullName.StartsWith("Newtonsoft") || assembly.FullName.StartsWith("xunit"))
+                {
+                    continue;
+                }
+                Type[] types;
+                try
+                {
+                    types = assembly.GetTypes();
+                }
+                catch (ReflectionTypeLoadException e)
+                {
+                    types = e.Types.Where(t => t != null).ToArray();
+                }
+                foreach (Type t in types)
+                {
+                    yield return t;
+                }
+            }
+        }
+
+        static Dictionary<string, List<Type>> typesByName;
+        static int assembliesSeen;
+
+        /// <summary>The application type of that name (X++ names are not case sensitive).</summary>
+        public static Type FindType(string name, Func<Type, bool> filter = null)
+        {
+            Dictionary<string, List<Type>> map;
+            lock (gate)
+            {
+                int count = AppDomain.CurrentDomain.GetAssemblies().Length;
+                if (typesByName == null || count != assembliesSeen)
+                {
+                    typesByName = new Dictionary<string, List<Type>>(StringComparer.OrdinalIgnoreCase);
+                    foreach (Type t in LoadedTypes())
+                    {
+                        if (!t.IsNested)
+                        {
+                            if (!typesByName.TryGetValue(t.Name, out List<Type> list))
+                            {
+                                typesByName[t.Name] = list = new List<Type>();
+                            }
+                            list.Add(t);
+                        }
+                    }
+                    assembliesSeen = count;
+                }
+                map = typesByName;
+            }
+            Type found = null;
+            if (name == null || !map.TryGetValue(name, out List<Type> candidates))
+            {
+                return null;
+            }
+            foreach (Type t in candidates)
+            {
+                if (filter == null || filter(t))
+                {
+                    // Application types win over kernel ones of the same name.
+                    if (found == null || (t.Namespace == "Dynamics.AX.Application" && found.Namespace != "Dynamics.AX.Application"))
+                    {
+                        found = t;
+                    }
+                }
+            }
+            return found;
+        }
+
+        public static int Id(string name)
+        {
+            if (string.IsNullOrEmpty(name))
+            {
+                return 0;
+            }
+            lock (gate)
+            {
+                if (!idsByName.TryGetValue(name, out int id))
+                {
+                    id = nextId++;
+                    idsByName[name] = id;
+                    namesById[id] = name;
+                }
+                return id;
+            }
+        }
+
+        public static string Name(int id)
+        {
+            lock (gate)
+            {
+                return namesById.TryGetValue(id, out string name) ? name : "";
+            }
+        }
+
+        public static int Tablename2id(string name) => FindType(name, t => typeof(Common).IsAssignableFrom(t)) == null ? 0 : Id(name);
+
+        public static int ClassName2Id(string name) => Id(name);
+
+        public static Type TableType(int tableId)
+        {
+            string name = Name(tableId);
+            return name == "" ? null : FindType(name, t => typeof(Common).IsAssignableFrom(t));
+        }
+
+        public static TableInfo Table(int tableId)
+        {
+            Type t = TableType(tableId);
+            return t == null ? null : Table(t);
+        }
+
+        public static TableInfo Table(Type type)
+        {
+            lock (gate)
+            {
+                if (!tables.TryGetValue(type, out TableInfo info))
+                {
+                    info = new TableInfo(type, Id(type.Name));
+                    tables[type] = info;
+                }
+                return info;
+            }
+        }
+
+        public static int Fieldname2id(int tableId, string fieldName)
+        {
+            TableInfo table = Table(tableId);
+            FieldInfo field = table?.Field(fieldName);
+            return field == null ? 0 : field.Id;
+        }
+
+        public static int Indexname2id(int tableId, string indexName) => Id(Name(tableId) + "." + indexName);
+
+        /// <summary>The value of an enum symbol; a symbol that an extending model adds gets the next free value.</summary>
+        public static int EnumSymbol2EnumValue(string enumName, string symbol)
+        {
+            Type enumType = FindType(enumName, t => t.IsEnum);
+            if (enumType == null)
+            {
+                throw new ArgumentException("Enum " + enumName + " does not exist.");
+            }
+            foreach (string defined in Enum.GetNames(enumType))
+            {
+                if (string.Equals(defined, symbol, StringComparison.OrdinalIgnoreCase))
+                {
+                    return Convert.ToInt32(Enum.Parse(enumType, defined));
+                }
+            }
+            lock (gate)
+            {
+                string key = enumName + "::" + symbol;
+                if (!extensionSymbols.TryGetValue(key, out int value))
+                {
+                    value = Enum.GetValues(enumType).Cast<object>().Select(Convert.ToInt32).DefaultIfEmpty(-1).Max() + 1;
+                    foreach (KeyValuePair<string, int> added in extensionSymbols)
+                    {
+                        if (added.Key.StartsWith(enumName + "::", StringComparison.OrdinalIgnoreCase))
+                        {
+                            value = Math.Max(value, added.Value + 1);
+                        }
+                    }
+                    extensionSymbols[key] = value;
+                }
+                return value;
+            }
+        }
+    }
+
+    /// <summary>What the registry knows of a table: its C# class and its fields.</summary>
+    public sealed class TableInfo
+    {
+        public readonly Type Type;
+        public readonly int Id;
+        public readonly string Name;
+        public readonly List<FieldInfo> Fields = new List<FieldInfo>();
+        readonly Dictionary<string, FieldInfo> byName = new Dictionary<string, FieldInfo>(StringComparer.OrdinalIgnoreCase);
+        readonly Dictionary<int, FieldInfo> byId = new Dictionary<int, FieldInfo>();
+
+        internal TableInfo(Type type, int id)
+        {
+            Type = type;
+            Id = id;
+            Name = type.Name;
+            Add(new FieldInfo("RecId", Metadata.RecIdFieldId, typeof(long)));
+            Add(new FieldInfo("TableId", Metadata.TableIdFieldId, typeof(int)));
+            Add(new FieldInfo("DataAreaId", Metadata.DataAreaIdFieldId, typeof(string)));
+            Add(new FieldInfo("RecVersion", Metadata.RecVersionFieldId, typeof(int)));
+            int next = 1;
+            IEnumerable<PropertyInfo> properties = type.GetProperties(BindingFlags.Public | BindingFlags.Instance)
+                .Where(p => p.DeclaringType != typeof(Common) && typeof(Common).IsAssignableFrom(p.DeclaringType) && p.CanRead && p.CanWrite && p.GetIndexParameters().Length == 0 && !p.Name.StartsWith("__"))
+                .OrderBy(p => p.MetadataToken);
+            foreach (PropertyInfo p in properties)
+            {
+                if (!byName.ContainsKey(p.Name))
+                {
+                    Add(new FieldInfo(p.Name, next++, p.PropertyType));
+                }
+            }
+        }
+
+        void Add(FieldInfo f)
+        {
+            Fields.Add(f);
+            byName[f.Name] = f;
+            byId[f.Id] = f;
+        }
+
+        public bool IsSystem(FieldInfo f) => f.Id >= Metadata.RecVersionFieldId;
+
+        public FieldInfo Field(string name) => name != null && byName.TryGetValue(name, out FieldInfo f) ? f : null;
+
+        public FieldInfo Field(int id) => byId.TryGetValue(id, out FieldInfo f) ? f : null;
+    }
+
+    public sealed class FieldInfo
+    {
+        public readonly string Name;
+        public readonly int Id;
+        public readonly Type Type;
+
+        public FieldInfo(string name, int id, Type type)
+        {
+            Name = name;
+            Id = id;
+            Type = type;
+        }
+
+        /// <summary>The value a field holds before anything is set: X++ fields are never null.</summary>
+        public object DefaultValue()
+        {
+            if (Type == typeof(string))
+            {
+                return "";
+            }
+            if (Type == typeof(object[]))
+            {
+                return new object[0];
+            }
+            return Type.IsValueType ? Activator.CreateInstance(Type) : null;
+        }
+    }
+}
