@@ -1,23 +1,51 @@
+using System;
 using System.IO;
+using System.Linq;
+using Microsoft.Dynamics.Ax.Xpp;
 using Renlerio.Host;
 using Xunit;
 
+// The stand-in keeps one database session and one company at a time, as a user's session does.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Renlerio.Tests
 {
-    /// <summary>Runs the start as a user would, on a fresh database file.</summary>
-    public static class Start
+    /// <summary>Runs the start as a user would, on a database file of the test's own.</summary>
+    public sealed class Start : IDisposable
     {
-        public static (int code, string output) Run(params string[] args)
+        public readonly string Db = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".db");
+
+        public Start()
         {
-            string db = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".db");
+            Program.Start();
+        }
+
+        /// <summary>Opens the test's database to seed or read rows; the start opens it itself.</summary>
+        public void Seed(Action action)
+        {
+            Database.Open(Db);
+            try
+            {
+                action();
+            }
+            finally
+            {
+                Database.Close();
+            }
+        }
+
+        public (int code, string output) Run(params string[] args)
+        {
             StringWriter output = new StringWriter();
             string[] all = new string[args.Length + 2];
             all[0] = "--db";
-            all[1] = db;
+            all[1] = Db;
             args.CopyTo(all, 2);
             int code = Program.Run(all, output);
             return (code, output.ToString());
         }
+
+        public void Dispose() => File.Delete(Db);
     }
 
     public class StartTests
@@ -25,11 +53,12 @@ namespace Renlerio.Tests
         [Fact]
         public void UnknownServiceAndOperationAreReported()
         {
-            var (code, output) = Start.Run("service", "NoSuchService", "about");
+            using Start start = new Start();
+            var (code, output) = start.Run("service", "NoSuchService", "about");
             Assert.Equal(1, code);
             Assert.Contains("Service NoSuchService does not exist.", output);
 
-            (code, output) = Start.Run("service", "GallalinRecordActions_Values", "noSuchOperation");
+            (code, output) = start.Run("service", "GallalinAboutService", "noSuchOperation");
             Assert.Equal(1, code);
             Assert.Contains("has no operation noSuchOperation", output);
         }

@@ -1250,8 +1250,44 @@ namespace Dynamics.AX.Application
 
         #region CoC class-level Helper
 
+        private static int __k_GallalinConversionHelperId;
+
+        private Dictionary<string, Stack<int>> rv;
+
+        public delegate object e(string _value, Microsoft.Dynamics.Ax.Xpp.Types _type, int len);
+
+        public delegate object f(DictField _df, string _value);
+
+        public delegate string g(object _value, Microsoft.Dynamics.Ax.Xpp.Types _type);
+
+        public delegate bool h(string _value);
+
+        public delegate string j(bool _value);
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate rl;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate rm;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate rn;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ro;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate rp;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate rq;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate rr;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate rs;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate rt;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ru;
+
         public partial class GallalinConversionHelperCoCHelper
         {
+            public static List<GallalinConversionHelper.e> stringToValueList;
+            public static List<System.Type> stringToValueTypeList = new List<System.Type>(4);
+            public static List<GallalinConversionHelper.f> stringToFieldValueList;
+            public static List<System.Type> stringToFieldValueTypeList = new List<System.Type>(4);
+            public static List<GallalinConversionHelper.g> valueToStringList;
+            public static List<System.Type> valueToStringTypeList = new List<System.Type>(4);
+            public static List<GallalinConversionHelper.h> stringToBooleanList;
+            public static List<System.Type> stringToBooleanTypeList = new List<System.Type>(4);
+            public static List<GallalinConversionHelper.j> booleanToStringList;
+            public static List<System.Type> booleanToStringTypeList = new List<System.Type>(4);
+
             static GallalinConversionHelperCoCHelper()
             {
                 stringToValueList   = new List<GallalinConversionHelper.e>(4);

@@ -58,6 +58,27 @@ namespace Dynamics.AX.Application
                 }
       }
         
+        public static int __k_GallalinLogEntryId;
+        public static int __k_LogId_ID;
+        public static int __k_TransactionId_ID;
+        public static int __k_Data_ID;
+        public static int __k_DurationMs_ID;
+        public static int __k_ConnectionType_ID;
+        public static int __k_DateTime_ID;
+        public static int __k_UserId_ID;
+        public static int __k_ProcessAllowed_ID;
+        public static int __k_Details_ID;
+        public static int __k_Failure_ID;
+        public static int __k_RequestType_ID;
+        public static int __k_Direction_ID;
+        public static int __k_CompanyId_ID;
+        public static int __k_LogIndex_Idx_ID;
+        public static int __k_DateTimeIdx_Idx_ID;
+        
+        private Dictionary<string, Stack<int>> atn;
+        
+        public delegate bool hk(long logId);
+        
         public GallalinLogEntry(int _tableBufferConnection)
             
         :        base(_tableBufferConnection)
@@ -436,7 +457,7 @@ namespace Dynamics.AX.Application
         /// If C# try catch logic generation has failed (X++: throw Exceptions::Generic())
         /// </exception>
         [GeneratedCode("xppc", "7.0.0.0")]
-        public override string getStringData()
+        public virtual string getStringData()
         {
             bool __esf__mth_current_stackframe_pushed = false;
             string/*System.String*/ ret;
@@ -466,7 +487,7 @@ namespace Dynamics.AX.Application
         /// If C# try catch logic generation has failed (X++: throw Exceptions::Generic())
         /// </exception>
         [GeneratedCode("xppc", "7.0.0.0")]
-        public override void setStringData([global::System.Runtime.InteropServices.In()]string theContent)
+        public virtual void setStringData([global::System.Runtime.InteropServices.In()]string theContent)
         {
             bool __esf__mth_current_stackframe_pushed = false;
             try
@@ -501,6 +522,47 @@ namespace Dynamics.AX.Application
         /// <returns>
         /// (Translated from X++ type: <c>GallalinLogEntry</c>)
         /// </returns>
+        /// <summary>
+        /// public static GallalinLogEntry find
+        /// </summary>
+        /// <param name = "_recId"></param>
+        /// <param name = "_forupdate"></param>
+        /// <param name = "_forupdateDefaultValue"></param>
+        /// <returns>
+        /// (Translated from X++ type: <c>GallalinLogEntry</c>)
+        /// </returns>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static Dynamics.AX.Application.GallalinLogEntry find(long _recId, bool _forupdate, bool _forupdateDefaultValue)
+        {
+            bool __esf__mth_current_stackframe_pushed = false;
+            try
+            {
+                global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio Integrator\AxTable_GallalinLogEntry.xpp", @"Dynamics.AX.Application.GallalinLogEntry::find", 25);
+                __esf__mth_current_stackframe_pushed = ManagedSessionState.EnterPublisherScope(@"table:GallalinLogEntry.find", 5, @"Renlerio");
+                if (_forupdateDefaultValue)
+                {
+                    _forupdate = false;
+                }
+                Dynamics.AX.Application.GallalinLogEntry logEntry = new Dynamics.AX.Application.GallalinLogEntry();
+                if (_recId != 0)
+                {
+                    logEntry.selectForUpdate(_forupdate);
+                    logEntry.Find(logEntry.__tablehandle());
+                    logEntry.FirstOnly();
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(logEntry, PredefinedFunctions.Fieldname2id(logEntry.__tablehandle(), @"RecId")), new valueNode(_recId), 18), logEntry);
+                    logEntry.EndFind();
+                }
+                return logEntry;
+            }
+            finally
+            {
+                global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/Renlerio Integrator\AxTable_GallalinLogEntry.xpp", @"Dynamics.AX.Application.GallalinLogEntry::find", 25);
+                if (__esf__mth_current_stackframe_pushed)
+                {
+                    ManagedSessionState.LeavePublisherScope(@"table:GallalinLogEntry.find", 5, @"Renlerio");
+                }
+            }
+        }
         [System.Diagnostics.DebuggerHidden()]
         public static Dynamics.AX.Application.GallalinLogEntry find(long _recId)
         {
@@ -551,6 +613,32 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        /// <summary>
+        /// public static boolean exist: whether entries were written for the log instance <c>logId</c>.
+        /// </summary>
+        public static bool ato(long logId)
+        {
+            bool __esf__mth_current_stackframe_pushed = false;
+            try
+            {
+                global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio Integrator\AxTable_GallalinLogEntry.xpp", @"Dynamics.AX.Application.GallalinLogEntry::exist", 40);
+                __esf__mth_current_stackframe_pushed = ManagedSessionState.EnterPublisherScope(@"table:GallalinLogEntry.exist", 5, @"Renlerio");
+                Dynamics.AX.Application.GallalinLogEntry logEntry = new Dynamics.AX.Application.GallalinLogEntry();
+                logEntry.Find(logEntry.__tablehandle());
+                logEntry.FirstOnly();
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(logEntry, __k_LogId_ID), new valueNode(logId), 18), logEntry);
+                logEntry.EndFind();
+                return logEntry.RecId != 0;
+            }
+            finally
+            {
+                global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/Renlerio Integrator\AxTable_GallalinLogEntry.xpp", @"Dynamics.AX.Application.GallalinLogEntry::exist", 40);
+                if (__esf__mth_current_stackframe_pushed)
+                {
+                    ManagedSessionState.LeavePublisherScope(@"table:GallalinLogEntry.exist", 5, @"Renlerio");
+                }
+            }
+        }
         private Stack<int> getMethodStack(string methodName)
         {
             if (atn == null)
@@ -591,6 +679,7 @@ namespace Dynamics.AX.Application
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1716:IdentifiersShouldNotMatchKeywords", Justification = "Need to be true to the associated X++ language construct.")]
         public partial class GallalinLogEntryCoCHelper
         {
+            public static readonly List<hk> existList;
             static GallalinLogEntryCoCHelper()
             {
                 existList = new List<hk>(4);
@@ -634,6 +723,7 @@ namespace Dynamics.AX.Application
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1709:IdentifiersShouldBeCasedCorrectly", MessageId = "Xpp", Justification = "Need to be true to the naming convention.")]
         public partial class GallalinLogEntryDebuggerProxy
         {
+            private global::Dynamics.AX.Application.GallalinLogEntry debuggedObject;
             public GallalinLogEntryDebuggerProxy(global::Dynamics.AX.Application.GallalinLogEntry debuggedObject)
             {
                 this.debuggedObject = debuggedObject;

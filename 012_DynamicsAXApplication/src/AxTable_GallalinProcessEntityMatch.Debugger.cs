@@ -9,6 +9,8 @@ namespace Dynamics.AX.Application
     {
         public partial class GallalinProcessEntityMatchDebuggerProxy
         {
+            private GallalinProcessEntityMatch debuggedObject;
+
             /// <summary>
             /// Debugger view of the table buffer; values are read and written by field name rather
             /// than through the typed properties.

@@ -7,6 +7,20 @@ namespace Dynamics.AX.Application
     [System.SerializableAttribute()]
     public partial class GallalinCustomRelationMapping : Common
     {
+        public static int __k_GallalinCustomRelationMappingId;
+        public static int __k_CustomRelationId_ID;
+        public static int __k_SeqNo_ID;
+        public static int __k_ParentFieldName_ID;
+        public static int __k_ChildFieldName_ID;
+        public static int __k_MappingKey_Idx_ID;
+
+        public delegate bool ShouldThrowExceptionOnZeroDeleteDelegate(GallalinCustomRelationMapping _instance);
+
+        public XppPrePostDelegate __eventHandlerPre;
+        public XppPrePostDelegate __eventHandlerOverwrite;
+
+        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> call_stacks;
+
         public GallalinCustomRelationMapping() : 
                 base(__k_GallalinCustomRelationMappingId)
         {
@@ -249,6 +263,8 @@ namespace Dynamics.AX.Application
 
         public partial class GallalinCustomRelationMappingDebuggerProxy
         {
+            private GallalinCustomRelationMapping debuggedObject;
+
             public GallalinCustomRelationMappingDebuggerProxy(GallalinCustomRelationMapping debuggedObject)
             {
                 this.debuggedObject = debuggedObject;
@@ -323,6 +339,9 @@ namespace Dynamics.AX.Application
         
         public partial class GallalinCustomRelationMappingCoCHelper
         {
+            public static System.Collections.Generic.List<ShouldThrowExceptionOnZeroDeleteDelegate> shouldThrowExceptionOnZeroDeleteList;
+            public static System.Collections.Generic.List<System.Type> shouldThrowExceptionOnZeroDeleteTypeList;
+
             static GallalinCustomRelationMappingCoCHelper()
             {
                 shouldThrowExceptionOnZeroDeleteList = new System.Collections.Generic.List<ShouldThrowExceptionOnZeroDeleteDelegate>(4);

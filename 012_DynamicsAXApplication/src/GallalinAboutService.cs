@@ -61,8 +61,8 @@ namespace Dynamics.AX.Application
 
             // The status is always "ok"; a module that is not installed shows up only as an empty
             // version, not as an error.
-            result.status("ok");
-            result.content(jsonWriter.getResult());
+            result.status("ok", false);
+            result.content(jsonWriter.getResult(), false);
 
             if (logger.detailsOn())
             {

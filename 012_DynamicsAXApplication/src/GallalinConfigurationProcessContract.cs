@@ -36,6 +36,25 @@ namespace Dynamics.AX.Application
 			}
 		}
 
+		public static int __k_GallalinConfigurationProcessContractId;
+
+		private string execCompany;
+		private string cCompression;
+		private StringBuilder contentSb;
+
+		public XppPrePostDelegate boa;
+		public XppPrePostDelegate bob;
+		public XppPrePostDelegate boc;
+		public XppPrePostDelegate bod;
+		public XppPrePostDelegate boe;
+		public XppPrePostDelegate bof;
+
+		private Dictionary<string, Stack<int>> bog;
+
+		public delegate string oi(GallalinConfigurationProcessContract _this, string _value);
+		public delegate string oj(GallalinConfigurationProcessContract _this, string _value);
+		public delegate string ok(GallalinConfigurationProcessContract _this, string _value);
+
 		private void __InitFields()
 		{
 			execCompany = PredefinedFunctions.GetNullString();
@@ -363,7 +382,7 @@ namespace Dynamics.AX.Application
 			}
 			set
 			{
-				company(value);
+				company(value, false);
 			}
 		}
 
@@ -377,7 +396,7 @@ namespace Dynamics.AX.Application
 			}
 			set
 			{
-				compression(value);
+				compression(value, false);
 			}
 		}
 
@@ -391,12 +410,19 @@ namespace Dynamics.AX.Application
 			}
 			set
 			{
-				content(value);
+				content(value, false);
 			}
 		}
 
 		public partial class GallalinConfigurationProcessContractCoCHelper
 		{
+			public static readonly List<GallalinConfigurationProcessContract.oi> companyList;
+			public static readonly List<Type> companyTypeList;
+			public static readonly List<GallalinConfigurationProcessContract.oj> compressionList;
+			public static readonly List<Type> compressionTypeList;
+			public static readonly List<GallalinConfigurationProcessContract.ok> contentList;
+			public static readonly List<Type> contentTypeList;
+
 			static GallalinConfigurationProcessContractCoCHelper()
 			{
 				companyList = new List<GallalinConfigurationProcessContract.oi>(4);

@@ -5,6 +5,19 @@ namespace Dynamics.AX.Application
     [System.Serializable]
     public partial class GallalinCustomRelation : Microsoft.Dynamics.Ax.Xpp.Common
     {
+        public static int __k_GallalinCustomRelationId;
+        public static int __k_ParentEntityName_ID;
+        public static int __k_ChildEntityName_ID;
+        public static int __k_RelationName_ID;
+        public static int __k_CompositionKey_Idx_ID;
+
+        public delegate bool ShouldThrowExceptionOnZeroDeleteDelegate(Dynamics.AX.Application.GallalinCustomRelation _instance);
+
+        public Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate shouldThrowExceptionOnZeroDelete_Wrapper_X_PreEventHandler;
+        public Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate shouldThrowExceptionOnZeroDelete_Wrapper_X_PostEventHandler;
+
+        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> stack_GallalinCustomRelation_Method_Count_Map;
+
         public GallalinCustomRelation() : base( __k_GallalinCustomRelationId )
         {
         }
@@ -233,6 +246,9 @@ namespace Dynamics.AX.Application
 
         public partial class GallalinCustomRelationCoCHelper
         {
+            public static System.Collections.Generic.List<GallalinCustomRelation.ShouldThrowExceptionOnZeroDeleteDelegate> shouldThrowExceptionOnZeroDeleteList;
+            public static System.Collections.Generic.List<System.Type> shouldThrowExceptionOnZeroDeleteTypeList;
+
             #region Constructor
             static GallalinCustomRelationCoCHelper()
             {
@@ -282,6 +298,8 @@ namespace Dynamics.AX.Application
 
         public partial class GallalinCustomRelationDebuggerProxy
         {
+            private Dynamics.AX.Application.GallalinCustomRelation debuggedObject;
+
             #region Constructor
             public GallalinCustomRelationDebuggerProxy(Dynamics.AX.Application.GallalinCustomRelation debuggedObject)
             {

@@ -41,6 +41,22 @@ namespace Dynamics.AX.Application
             }
         }
 
+        private static int __k_GallalinCustomRelationsBufferId;
+
+        private GallalinCustomRelation customRelation;
+        private GallalinCustomRelationMapping customMapping;
+        private bool mInitialized;
+        private bool mIsReference;
+
+        public XppPrePostDelegate initRelationsPreHandler;
+        public XppPrePostDelegate initRelationsPostHandler;
+
+        public delegate void InitRelationsDelegate(GallalinCustomRelationsBuffer _this);
+        public delegate string AddFieldsDelegate(GallalinCustomRelationsBuffer _this, string _fld1, string _fld2);
+        public delegate void AddCompositionDelegate(GallalinCustomRelationsBuffer _this, string _parentName, string _childName, string _relation, object[] _mapping);
+        public delegate void AddReferenceDelegate(GallalinCustomRelationsBuffer _this, string _parentName, string _childName, string _relation, object[] _mapping);
+        public delegate void AddMappingDelegate(GallalinCustomRelationsBuffer _this, object[] _mapping);
+
         private void __InitFields()
         {
             this.customRelation = new GallalinCustomRelation();
@@ -197,18 +213,18 @@ namespace Dynamics.AX.Application
                 this.addComposition("EcoResReleasedProductEntity", "EcoResReleasedProductVariantEntity", "InventTable", new object[]
                 {
                     PredefinedFunctions.ContainerPack(___local_X.addFlds("ItemNumber", "ProductMasterNumber"))
-                });
+                }, false, false);
                 this.addComposition("EcoResReleasedProductEntity", "EcoResProductAttributeValueEntity", "ProductAttributeValue", new object[]
                 {
                     PredefinedFunctions.ContainerPack(___local_X.addFlds("ItemNumber", "ProductNumber"))
-                });
+                }, false, false);
                 this.addComposition("EcoResReleasedProductEntity", "EcoResProductCategoryAssignmentEntity", "EcoResProductCategory", new object[]
                 {
                     PredefinedFunctions.ContainerPack(___local_X.addFlds("ItemNumber", "ProductNumber"))
-                });
-                this.addReference("EcoResReleasedProductVariantEntity", "BOMBillOfMaterialsHeaderEntity", "BOMHeader");
-                this.addReference("EcoResReleasedProductVariantEntity", "RouteHeaderEntity", "RouteHeader");
-                this.addComposition("EcoResReleasedProductVariantEntity", "BOMBillOfMaterialsVersionEntity", "BOMVersion");
+                }, false, false);
+                this.addReference("EcoResReleasedProductVariantEntity", "BOMBillOfMaterialsHeaderEntity", "BOMHeader", ContainerHelper.connull, false, true);
+                this.addReference("EcoResReleasedProductVariantEntity", "RouteHeaderEntity", "RouteHeader", ContainerHelper.connull, false, true);
+                this.addComposition("EcoResReleasedProductVariantEntity", "BOMBillOfMaterialsVersionEntity", "BOMVersion", ContainerHelper.connull, false, true);
                 this.addMapping(new object[]
                 {
                     PredefinedFunctions.ContainerPack(___local_X.addFlds("ProductMasterNumber", "ManufacturedItemNumber")),
@@ -218,7 +234,7 @@ namespace Dynamics.AX.Application
                     PredefinedFunctions.ContainerPack(___local_X.addFlds("ProductStyleId")),
                     PredefinedFunctions.ContainerPack(___local_X.addFlds("ProductVersionId"))
                 });
-                this.addComposition("EcoResReleasedProductVariantEntity", "RouteVersionEntity", "RouteVersion");
+                this.addComposition("EcoResReleasedProductVariantEntity", "RouteVersionEntity", "RouteVersion", ContainerHelper.connull, false, true);
                 this.addMapping(new object[]
                 {
                     PredefinedFunctions.ContainerPack(___local_X.addFlds("ProductMasterNumber", "ItemNumber")),
@@ -231,8 +247,8 @@ namespace Dynamics.AX.Application
                 this.addComposition("BOMBillOfMaterialsVersionEntity", "BOMBillOfMaterialsLineEntity", "BOMVersion", new object[]
                 {
                     PredefinedFunctions.ContainerPack(___local_X.addFlds("BOMId"))
-                });
-                this.addReference("BOMBillOfMaterialsLineEntity", "EcoResReleasedProductVariantEntity", "Variant");
+                }, false, false);
+                this.addReference("BOMBillOfMaterialsLineEntity", "EcoResReleasedProductVariantEntity", "Variant", ContainerHelper.connull, false, true);
                 this.addMapping(new object[]
                 {
                     PredefinedFunctions.ContainerPack(___local_X.addFlds("ItemNumber", "ProductMasterNumber")),
@@ -245,13 +261,13 @@ namespace Dynamics.AX.Application
                 this.addComposition("RouteVersionEntity", "RouteRouteOperationEntity", "RouteVersion", new object[]
                 {
                     PredefinedFunctions.ContainerPack(___local_X.addFlds("RouteId"))
-                });
+                }, false, false);
                 this.addComposition("RouteRouteOperationEntity", "RouteOperationPropertiesEntity", "Route", new object[]
                 {
                     PredefinedFunctions.ContainerPack(___local_X.addFlds("RouteId")),
                     PredefinedFunctions.ContainerPack(___local_X.addFlds("OperationId"))
-                });
-                this.addComposition("RouteOperationPropertiesEntity", "RouteOperationPropertiesResourceRequirementEntity", "RouteOperation");
+                }, false, false);
+                this.addComposition("RouteOperationPropertiesEntity", "RouteOperationPropertiesResourceRequirementEntity", "RouteOperation", ContainerHelper.connull, false, true);
                 this.addMapping(new object[]
                 {
                     PredefinedFunctions.ContainerPack(___local_X.addFlds("OperationId", "RouteOperationId")),
@@ -261,7 +277,7 @@ namespace Dynamics.AX.Application
                     PredefinedFunctions.ContainerPack(___local_X.addFlds("ProductionSiteId")),
                     PredefinedFunctions.ContainerPack(___local_X.addFlds("ProductGroupId"))
                 });
-                this.addReference("SalesOrderLineEntity", "EcoResReleasedProductVariantEntity", "Variant");
+                this.addReference("SalesOrderLineEntity", "EcoResReleasedProductVariantEntity", "Variant", ContainerHelper.connull, false, true);
                 this.addMapping(new object[]
                 {
                     PredefinedFunctions.ContainerPack(___local_X.addFlds("ItemNumber", "ProductMasterNumber")),
@@ -271,7 +287,7 @@ namespace Dynamics.AX.Application
                     PredefinedFunctions.ContainerPack(___local_X.addFlds("ProductStyleId")),
                     PredefinedFunctions.ContainerPack(___local_X.addFlds("ProductVersionId"))
                 });
-                this.addReference("SalesQuotationLineEntity", "EcoResReleasedProductVariantEntity", "Variant");
+                this.addReference("SalesQuotationLineEntity", "EcoResReleasedProductVariantEntity", "Variant", ContainerHelper.connull, false, true);
                 this.addMapping(new object[]
                 {
                     PredefinedFunctions.ContainerPack(___local_X.addFlds("ItemNumber", "ProductMasterNumber")),
@@ -284,15 +300,15 @@ namespace Dynamics.AX.Application
                 this.addComposition("ProjectEntity", "ProjectEntity", "Child", new object[]
                 {
                     PredefinedFunctions.ContainerPack(___local_X.addFlds("ProjectID", "ParentProject"))
-                });
+                }, false, false);
                 this.addComposition("ProjQuotationHeaderEntity", "ProjQuotationWbsEntity", "ProjQuoteWbs", new object[]
                 {
                     PredefinedFunctions.ContainerPack(___local_X.addFlds("ProjQuotationNumber", "QuotationId"))
-                });
+                }, false, false);
                 this.addComposition("CustCustomerEntity", "CustomerPostalAddressEntity", "PostalAddress", new object[]
                 {
                     PredefinedFunctions.ContainerPack(___local_X.addFlds("CustomerAccount", "CustomerAccountNumber"))
-                });
+                }, false, false);
                 PredefinedFunctions.ttscommit();
                 #endregion
                 if (this.initRelationsPostHandler != null)
@@ -459,7 +475,7 @@ namespace Dynamics.AX.Application
                 _childName = EdtHelper.GetEdtStringTruncated(_childName, "GallalinEntityName");
                 _relation = EdtHelper.GetEdtStringTruncated(_relation, "GallalinRelationName");
                 this.mIsReference = false;
-                this.addRelation(_parentName, _childName, _relation, _mapping);
+                this.addRelation(_parentName, _childName, _relation, _mapping, false, false);
             }
             finally
             {
@@ -539,7 +555,7 @@ namespace Dynamics.AX.Application
                 _childName = EdtHelper.GetEdtStringTruncated(_childName, "GallalinEntityName");
                 _relation = EdtHelper.GetEdtStringTruncated(_relation, "GallalinRelationName");
                 this.mIsReference = true;
-                this.addRelation(_childName, _parentName, _relation, _mapping);
+                this.addRelation(_childName, _parentName, _relation, _mapping, false, false);
             }
             finally
             {
@@ -877,6 +893,150 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
+        /// Gets the composition relation of the parent and the child entity.
+        /// </summary>
+        /// <param name="_parentEntity">The parent entity.</param>
+        /// <param name="_childEntity">The child entity.</param>
+        /// <returns>The RecId of the relation; 0 when there is none.</returns>
+        private long getCompositionRelation([In] string _parentEntity, [In] string _childEntity)
+        {
+            long result;
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinCustomRelationsBuffer.xpp", "Dynamics.AX.Application.GallalinCustomRelationsBuffer::getCompositionRelation", 330U);
+                _parentEntity = EdtHelper.GetEdtStringTruncated(_parentEntity, "GallalinEntityName");
+                _childEntity = EdtHelper.GetEdtStringTruncated(_childEntity, "GallalinEntityName");
+                result = this.findRelation(_parentEntity, _childEntity).RecId;
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinCustomRelationsBuffer.xpp", "Dynamics.AX.Application.GallalinCustomRelationsBuffer::getCompositionRelation", 330U);
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Gets the reference relation from the parent entity to the entity it refers to.
+        /// </summary>
+        /// <param name="_parentEntity">The referring entity.</param>
+        /// <param name="_childEntity">The referred entity.</param>
+        /// <returns>The RecId of the relation; 0 when there is none.</returns>
+        private long getReferenceRelation([In] string _parentEntity, [In] string _childEntity)
+        {
+            long result;
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinCustomRelationsBuffer.xpp", "Dynamics.AX.Application.GallalinCustomRelationsBuffer::getReferenceRelation", 338U);
+                _parentEntity = EdtHelper.GetEdtStringTruncated(_parentEntity, "GallalinEntityName");
+                _childEntity = EdtHelper.GetEdtStringTruncated(_childEntity, "GallalinEntityName");
+                // A reference is kept the other way round (see addReference): the referenced
+                // entity is the parent of the relation.
+                result = this.findRelation(_childEntity, _parentEntity).RecId;
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinCustomRelationsBuffer.xpp", "Dynamics.AX.Application.GallalinCustomRelationsBuffer::getReferenceRelation", 338U);
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Finds the relation row of a parent and a child entity in the buffer.
+        /// </summary>
+        /// <param name="_parentName">The parent entity name.</param>
+        /// <param name="_childName">The child entity name.</param>
+        /// <returns>The relation; an empty buffer when there is none.</returns>
+        private GallalinCustomRelation findRelation([In] string _parentName, [In] string _childName)
+        {
+            GallalinCustomRelation result;
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinCustomRelationsBuffer.xpp", "Dynamics.AX.Application.GallalinCustomRelationsBuffer::findRelation", 346U);
+                GallalinCustomRelation relation = new GallalinCustomRelation();
+                relation.setTmpData(this.customRelation);
+                relation.Find(relation.__tablehandle());
+                relation.FirstOnly();
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(relation, GallalinCustomRelation.__k_ParentEntityName_ID), new valueNode(_parentName), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(relation, GallalinCustomRelation.__k_ChildEntityName_ID), new valueNode(_childName), 18), 13), relation);
+                relation.EndFind();
+                result = relation;
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinCustomRelationsBuffer.xpp", "Dynamics.AX.Application.GallalinCustomRelationsBuffer::findRelation", 346U);
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Gets the field mapping of a relation: a packed Map from the parent field name to the
+        /// child field name, in the order of the mapping lines.
+        /// </summary>
+        /// <param name="_relationId">The RecId of the relation.</param>
+        /// <returns>The packed map; an empty map when the relation has no mapping.</returns>
+        private object[] getMapping([In] long _relationId)
+        {
+            object[] result;
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinCustomRelationsBuffer.xpp", "Dynamics.AX.Application.GallalinCustomRelationsBuffer::getMapping", 356U);
+                Map mapping = new Map(Types.String, Types.String);
+                GallalinCustomRelationMapping relationMapping = new GallalinCustomRelationMapping();
+                if (_relationId != 0)
+                {
+                    relationMapping.setTmpData(this.customMapping);
+                    relationMapping.Search(relationMapping.__tablehandle());
+                    FieldList orderFields = new FieldList();
+                    orderFields.Add(GallalinCustomRelationMapping.__k_SeqNo_ID, 0);
+                    relationMapping.Order(orderFields);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(relationMapping, GallalinCustomRelationMapping.__k_CustomRelationId_ID), new valueNode(_relationId), 18), relationMapping);
+                    while (relationMapping.NextRec())
+                    {
+                        mapping.insert(relationMapping.ParentFieldName, relationMapping.ChildFieldName);
+                    }
+                }
+                result = mapping.pack();
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinCustomRelationsBuffer.xpp", "Dynamics.AX.Application.GallalinCustomRelationsBuffer::getMapping", 356U);
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Deletes the relation of a parent and a child entity and its mapping lines, so that it
+        /// can be added again.
+        /// </summary>
+        /// <param name="_parentName">The parent entity name.</param>
+        /// <param name="_childName">The child entity name.</param>
+        private void deleteRelation([In] string _parentName, [In] string _childName)
+        {
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinCustomRelationsBuffer.xpp", "Dynamics.AX.Application.GallalinCustomRelationsBuffer::deleteRelation", 370U);
+                _parentName = EdtHelper.GetEdtStringTruncated(_parentName, "GallalinEntityName");
+                _childName = EdtHelper.GetEdtStringTruncated(_childName, "GallalinEntityName");
+                GallalinCustomRelation relation = this.findRelation(_parentName, _childName);
+                if (relation.RecId != 0)
+                {
+                    GallalinCustomRelationMapping relationMapping = new GallalinCustomRelationMapping();
+                    relationMapping.setTmpData(this.customMapping);
+                    relationMapping.Search(relationMapping.__tablehandle());
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(relationMapping, GallalinCustomRelationMapping.__k_CustomRelationId_ID), new valueNode(relation.RecId), 18), relationMapping);
+                    while (relationMapping.NextRec())
+                    {
+                        relationMapping.Delete();
+                    }
+                    relation.Delete();
+                }
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinCustomRelationsBuffer.xpp", "Dynamics.AX.Application.GallalinCustomRelationsBuffer::deleteRelation", 370U);
+            }
+        }
+
+        /// <summary>
         /// Shows the mapping
         /// </summary>
         public virtual void showContent()
@@ -960,6 +1120,27 @@ namespace Dynamics.AX.Application
 
         public partial class GallalinCustomRelationsBufferCoCHelper
         {
+            public static List<GallalinCustomRelationsBuffer.InitRelationsDelegate> initRelationsList;
+            public static List<Type> initRelationsTypeList;
+            public static List<GallalinCustomRelationsBuffer.AddFieldsDelegate> addFieldsList;
+            public static List<Type> addFieldsTypeList;
+            public static List<GallalinCustomRelationsBuffer.AddCompositionDelegate> addCompositionList;
+            public static List<Type> addCompositionTypeList;
+            public static List<GallalinCustomRelationsBuffer.AddReferenceDelegate> addReferenceList;
+            public static List<Type> addReferenceTypeList;
+            public static List<GallalinCustomRelationsBuffer.AddMappingDelegate> addMappingList;
+            public static List<Type> addMappingTypeList;
+
+            /// <summary>
+            /// The next() of an initRelations extension: the following extension, or the original
+            /// body when it was the last one.
+            /// </summary>
+            [DebuggerHidden]
+            public static void __na802cad29f2818bff70db4da(GallalinCustomRelationsBuffer instance)
+            {
+                GallalinCustomRelationsBufferCoCHelper.CoC_initRelations(instance);
+            }
+
             [DebuggerHidden]
             public static void CoC_initRelations(GallalinCustomRelationsBuffer instance)
             {
@@ -1136,6 +1317,7 @@ namespace Dynamics.AX.Application
 
         private sealed partial class AddFldsClosure
         {
+            private GallalinCustomRelationsBuffer owner;
 
             public AddFldsClosure(GallalinCustomRelationsBuffer c)
             {
@@ -1150,7 +1332,7 @@ namespace Dynamics.AX.Application
                 }
                 _fld1 = EdtHelper.GetEdtStringTruncated(_fld1, "FieldName");
                 _fld2 = EdtHelper.GetEdtStringTruncated(_fld2, "FieldName");
-                return this.owner.addFields(_fld1, _fld2);
+                return this.owner.addFields(_fld1, _fld2, false);
             }
 
             /// <summary>
@@ -1171,6 +1353,7 @@ namespace Dynamics.AX.Application
 
         private sealed partial class AddFieldsClosure
         {
+            private GallalinCustomRelationsBuffer owner;
 
             public AddFieldsClosure(GallalinCustomRelationsBuffer c)
             {

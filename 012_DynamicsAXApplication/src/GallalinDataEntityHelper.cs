@@ -11,6 +11,22 @@ namespace Dynamics.AX.Application
     public partial class GallalinDataEntityHelper : XppObjectBase
     {
         #region Class members
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static int __k_GallalinDataEntityHelperId;
+
+        public static XppPrePostDelegate bfi;
+        public static XppPrePostDelegate bfj;
+        public static XppPrePostDelegate bfk;
+        public static XppPrePostDelegate bfl;
+        public static XppPrePostDelegate bfm;
+        public static XppPrePostDelegate bfn;
+
+        private Dictionary<string, Stack<int>> bfo;
+
+        public delegate int lt(int _id);
+        public delegate object[] lu(string _deName);
+        public delegate void lv(FormStringControl _callingControl, string _deName);
+
         private Stack<int> getCallStack(string key)
         {
             if (bfo == null)
@@ -1235,6 +1251,10 @@ namespace Dynamics.AX.Application
         #region Chain of command helper
         public partial class GallalinDataEntityHelperCoCHelper
         {
+            public static List<lt> getEntityRootTableIdList;
+            public static List<lu> entityVersionMapList;
+            public static List<lv> entityVersionLookupList;
+
             static GallalinDataEntityHelperCoCHelper()
             {
                 getEntityRootTableIdList = new List<lt>(4);
@@ -1302,6 +1322,24 @@ namespace Dynamics.AX.Application
         #region Local function contexts
         private sealed partial class FieldMapContext
         {
+            public string _tableName;
+            public string _deName;
+            public Map _fieldMap;
+            public Map fieldsMap;
+            public MapEnumerator mapEm;
+            public Set deSet;
+            public DictDataEntity dictDE;
+            public DictDataEntityField dictFld;
+            public Types keyType;
+            public Types valType;
+            public int deTblId;
+            public int tblId;
+            public string tblFldName;
+            public int tblFldId;
+            public int deFldId;
+            public int i;
+            public int fldCnt;
+
             public FieldMapContext()
             {
             }
@@ -1331,6 +1369,14 @@ namespace Dynamics.AX.Application
 
         private sealed partial class BufferCopyContext
         {
+            public Common _source;
+            public Common _destination;
+            public DictDataEntity dictDE;
+            public DictDataEntityField dictFld;
+            public int deFldId;
+            public int i;
+            public int fldCnt;
+
             public BufferCopyContext()
             {
             }

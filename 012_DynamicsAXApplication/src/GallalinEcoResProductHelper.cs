@@ -14,6 +14,21 @@ namespace Dynamics.AX.Application
 {
 	public partial class GallalinEcoResProductHelper : XppObjectBase
 	{
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		public static int __k_GallalinEcoResProductHelperId;
+
+		public static XppPrePostDelegate addActiveProductDimValuePreEventHandler;
+		public static XppPrePostDelegate addActiveProductDimValuePostEventHandler;
+		public static XppPrePostDelegate getProductVariantPreEventHandler;
+		public static XppPrePostDelegate getProductVariantPostEventHandler;
+		public static XppPrePostDelegate releaseVariantInCompanyPreEventHandler;
+		public static XppPrePostDelegate releaseVariantInCompanyPostEventHandler;
+
+		private Dictionary<string, Stack<Int32>> instanceStateStacks;
+
+		public delegate void AddActiveProductDimValueDelegate(long _productRecId, string _attrName, int _inventDimFieldId);
+		public delegate Common GetProductVariantDelegate(string _itemId, string _inventDimId);
+		public delegate bool ReleaseVariantInCompanyDelegate(EcoResDistinctProductVariant _variantRecord, string _companyId);
 
 		[DebuggerHidden()]
 		public GallalinEcoResProductHelper()
@@ -544,7 +559,7 @@ namespace Dynamics.AX.Application
 
 						if (TrueFalseHelper.TrueFalse(_ModelGroupRec))
 						{
-							InventModelGroupItem.updateModelGroupForItem(_ItemId, _companyId, _ModelGroupRec.ModelGroupId, _ModelGroupRec.dataAreaId);
+							InventModelGroupItem.updateModelGroupForItem(_ItemId, _companyId, _ModelGroupRec.ModelGroupId, _ModelGroupRec.DataAreaId);
 						}
 					}
 
@@ -682,6 +697,209 @@ namespace Dynamics.AX.Application
 			return RETVAL;
 		}
 
+		public static bool itemReleasedInLegalEntity([In] long _productRecId,[In] string _companyId)
+		{
+			bool isEventfulPublisherScope = false;
+			try
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio Integrator\AxClass_GallalinEcoResProductHelper.xpp", "Dynamics.AX.Application.GallalinEcoResProductHelper::itemReleasedInLegalEntity", 410u);
+				
+				isEventfulPublisherScope = ManagedSessionState.EnterPublisherScope("class:GallalinEcoResProductHelper.itemReleasedInLegalEntity", 5, "Renlerio");
+				InventTable _inventTable = new InventTable();
+
+				_companyId = EdtHelper.GetEdtStringTruncated(_companyId, "CompanyId");
+
+				// The product is released in the company when an item of the company refers to it.
+				using (IDisposable _companyScope = PredefinedFunctions.changecompany(_companyId))
+				{
+					_inventTable.Find(_inventTable.__tablehandle());
+					_inventTable.FirstOnly();
+					PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_inventTable, InventTable.__k_Product_ID), new valueNode(_productRecId), 18), _inventTable);
+					_inventTable.EndFind();
+				}
+
+				return TrueFalseHelper.TrueFalse(_inventTable.RecId);
+			}
+			finally
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/Renlerio Integrator\AxClass_GallalinEcoResProductHelper.xpp", "Dynamics.AX.Application.GallalinEcoResProductHelper::itemReleasedInLegalEntity", 410u);
+				if (isEventfulPublisherScope)
+				{
+					ManagedSessionState.LeavePublisherScope("class:GallalinEcoResProductHelper.itemReleasedInLegalEntity", 5, "Renlerio");
+				}
+
+			}
+		}
+
+		public static bool variantReleasedInLegalEntity([In] long _variantRecId,[In] string _companyId)
+		{
+			bool isEventfulPublisherScope = false;
+			try
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio Integrator\AxClass_GallalinEcoResProductHelper.xpp", "Dynamics.AX.Application.GallalinEcoResProductHelper::variantReleasedInLegalEntity", 422u);
+				
+				isEventfulPublisherScope = ManagedSessionState.EnterPublisherScope("class:GallalinEcoResProductHelper.variantReleasedInLegalEntity", 5, "Renlerio");
+				InventDimCombination _inventDimCombination = new InventDimCombination();
+
+				_companyId = EdtHelper.GetEdtStringTruncated(_companyId, "CompanyId");
+
+				// The variant is released in the company when a variant of a released item refers to it.
+				using (IDisposable _companyScope = PredefinedFunctions.changecompany(_companyId))
+				{
+					_inventDimCombination.Find(_inventDimCombination.__tablehandle());
+					_inventDimCombination.FirstOnly();
+					PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_inventDimCombination, InventDimCombination.__k_DistinctProductVariant_ID), new valueNode(_variantRecId), 18), _inventDimCombination);
+					_inventDimCombination.EndFind();
+				}
+
+				return TrueFalseHelper.TrueFalse(_inventDimCombination.RecId);
+			}
+			finally
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/Renlerio Integrator\AxClass_GallalinEcoResProductHelper.xpp", "Dynamics.AX.Application.GallalinEcoResProductHelper::variantReleasedInLegalEntity", 422u);
+				if (isEventfulPublisherScope)
+				{
+					ManagedSessionState.LeavePublisherScope("class:GallalinEcoResProductHelper.variantReleasedInLegalEntity", 5, "Renlerio");
+				}
+
+			}
+		}
+
+		public static bool bomVersionActivate([In] BOMVersion _bomVersion)
+		{
+			bool isEventfulPublisherScope = false;
+			try
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio Integrator\AxClass_GallalinEcoResProductHelper.xpp", "Dynamics.AX.Application.GallalinEcoResProductHelper::bomVersionActivate", 434u);
+				
+				isEventfulPublisherScope = ManagedSessionState.EnterPublisherScope("class:GallalinEcoResProductHelper.bomVersionActivate", 5, "Renlerio");
+				BOMVersion _version = new BOMVersion();
+				BOMTable _bomTable = new BOMTable();
+				bool _activated = false;
+
+				PredefinedFunctions.ttsbegin();
+
+				_version = BOMVersion.findRecId(_bomVersion.RecId, true);
+
+				if (TrueFalseHelper.TrueFalse(_version.RecId))
+				{
+					// Only an approved version of an approved BOM can be active.
+					_bomTable = BOMTable.find(_version.BOMId, true);
+					if (TrueFalseHelper.TrueFalse(_bomTable.RecId) && _bomTable.Approved == NoYes.No)
+					{
+						_bomTable.Approved = NoYes.Yes;
+						_bomTable.Update();
+					}
+
+					_version.Approved = NoYes.Yes;
+					_version.Active = NoYes.Yes;
+
+					if (_version.validateWrite())
+					{
+						_version.Update();
+						_activated = true;
+					}
+				}
+
+				PredefinedFunctions.ttscommit();
+
+				return _activated;
+			}
+			finally
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/Renlerio Integrator\AxClass_GallalinEcoResProductHelper.xpp", "Dynamics.AX.Application.GallalinEcoResProductHelper::bomVersionActivate", 434u);
+				if (isEventfulPublisherScope)
+				{
+					ManagedSessionState.LeavePublisherScope("class:GallalinEcoResProductHelper.bomVersionActivate", 5, "Renlerio");
+				}
+
+			}
+		}
+
+		public static bool routeVersionActivate([In] RouteVersion _routeVersion)
+		{
+			bool isEventfulPublisherScope = false;
+			try
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio Integrator\AxClass_GallalinEcoResProductHelper.xpp", "Dynamics.AX.Application.GallalinEcoResProductHelper::routeVersionActivate", 466u);
+				
+				isEventfulPublisherScope = ManagedSessionState.EnterPublisherScope("class:GallalinEcoResProductHelper.routeVersionActivate", 5, "Renlerio");
+				RouteVersion _version = new RouteVersion();
+				RouteTable _routeTable = new RouteTable();
+				bool _activated = false;
+
+				PredefinedFunctions.ttsbegin();
+
+				_version = RouteVersion.findRecId(_routeVersion.RecId, true);
+
+				// A route version is activated only when every operation of the route can be carried out.
+				if (TrueFalseHelper.TrueFalse(_version.RecId) && new RouteVersionValidator().validateRouteVersion(_version))
+				{
+					_routeTable = RouteTable.find(_version.RouteId, true);
+					if (TrueFalseHelper.TrueFalse(_routeTable.RecId) && _routeTable.Approved == NoYes.No)
+					{
+						_routeTable.Approved = NoYes.Yes;
+						_routeTable.Update();
+					}
+
+					_version.Approved = NoYes.Yes;
+					_version.Active = NoYes.Yes;
+
+					if (_version.validateWrite())
+					{
+						_version.Update();
+						_activated = true;
+					}
+				}
+
+				PredefinedFunctions.ttscommit();
+
+				return _activated;
+			}
+			finally
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/Renlerio Integrator\AxClass_GallalinEcoResProductHelper.xpp", "Dynamics.AX.Application.GallalinEcoResProductHelper::routeVersionActivate", 466u);
+				if (isEventfulPublisherScope)
+				{
+					ManagedSessionState.LeavePublisherScope("class:GallalinEcoResProductHelper.routeVersionActivate", 5, "Renlerio");
+				}
+
+			}
+		}
+
+		public static string getTypeOfAttribute([In] string _attrName)
+		{
+			bool isEventfulPublisherScope = false;
+			try
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio Integrator\AxClass_GallalinEcoResProductHelper.xpp", "Dynamics.AX.Application.GallalinEcoResProductHelper::getTypeOfAttribute", 498u);
+				
+				isEventfulPublisherScope = ManagedSessionState.EnterPublisherScope("class:GallalinEcoResProductHelper.getTypeOfAttribute", 5, "Renlerio");
+				EcoResAttribute _attribute = new EcoResAttribute();
+				EcoResAttributeType _attributeType = new EcoResAttributeType();
+
+				_attrName = EdtHelper.GetEdtStringTruncated(_attrName, "Name");
+
+				_attribute.Find(_attribute.__tablehandle());
+				_attribute.FirstOnly();
+				PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_attribute, EcoResAttribute.__k_Name_ID), new valueNode(_attrName), 18), _attribute);
+				_attributeType.Join(0, _attribute, _attributeType.__tablehandle());
+				PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_attributeType, PredefinedFunctions.Fieldname2id(_attributeType.__tablehandle(), "RecId")), PredefinedFunctions.newFieldExpr(_attribute, EcoResAttribute.__k_AttributeType_ID), 18), _attributeType);
+				_attribute.EndFind();
+
+				return EdtHelper.GetEdtStringTruncated(_attributeType.Name, "Name");
+			}
+			finally
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/Renlerio Integrator\AxClass_GallalinEcoResProductHelper.xpp", "Dynamics.AX.Application.GallalinEcoResProductHelper::getTypeOfAttribute", 498u);
+				if (isEventfulPublisherScope)
+				{
+					ManagedSessionState.LeavePublisherScope("class:GallalinEcoResProductHelper.getTypeOfAttribute", 5, "Renlerio");
+				}
+
+			}
+		}
+
 
 		private Stack<Int32> getInstanceStateStack(string _xppMethodIdentifierString)
 		{
@@ -773,6 +991,10 @@ namespace Dynamics.AX.Application
 
 		public partial class GallalinEcoResProductHelperCoCHelper
 		{
+			public static System.Collections.Generic.List<AddActiveProductDimValueDelegate> addActiveProductDimValueList;
+			public static System.Collections.Generic.List<GetProductVariantDelegate> getProductVariantList;
+			public static System.Collections.Generic.List<ReleaseVariantInCompanyDelegate> releaseVariantInCompanyList;
+
 			static GallalinEcoResProductHelperCoCHelper()
 			{
 				addActiveProductDimValueList = new System.Collections.Generic.List<AddActiveProductDimValueDelegate>(4);

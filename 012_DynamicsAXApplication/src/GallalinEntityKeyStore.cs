@@ -6,6 +6,14 @@ namespace Dynamics.AX.Application
 
     public partial class GallalinEntityKeyStore : XppObjectBase
     {
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static int __k_GallalinEntityKeyStoreId;
+
+        long recId;
+        int tableId;
+        object[] keyFieldsContainer;
+        object[] keyDataMapContainer;
+
         [DebuggerHidden]
         protected GallalinEntityKeyStore()
         {
@@ -203,6 +211,99 @@ namespace Dynamics.AX.Application
                 if (scopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:GallalinEntityKeyStore.parmTableId", 5, "Renlerio");
+                }
+            }
+
+        }
+
+        [DebuggerHidden]
+        public virtual object[] parmKeyFields()
+        {
+            object[] _keyFields = ContainerHelper.connull;
+            return this.parmKeyFields(_keyFields, true);
+        }
+
+        [DebuggerHidden]
+        public virtual object[] parmKeyFields([global::System.Runtime.InteropServices.In] object[] _keyFields)
+        {
+            return this.parmKeyFields(_keyFields, false);
+        }
+
+        [DebuggerHidden]
+        public virtual object[] parmKeyData()
+        {
+            object[] _keyData = ContainerHelper.connull;
+            return this.parmKeyData(_keyData, true);
+        }
+
+        [DebuggerHidden]
+        public virtual object[] parmKeyData([global::System.Runtime.InteropServices.In] object[] _keyData)
+        {
+            return this.parmKeyData(_keyData, false);
+        }
+
+        [DebuggerHidden]
+        public virtual long parmRecId()
+        {
+            long _recId = 0;
+            return this.parmRecId(_recId, true);
+        }
+
+        [DebuggerHidden]
+        public virtual long parmRecId([global::System.Runtime.InteropServices.In] long _recId)
+        {
+            return this.parmRecId(_recId, false);
+        }
+
+        [DebuggerHidden]
+        public virtual int parmTableId()
+        {
+            int _tableId = 0;
+            return this.parmTableId(_tableId, true);
+        }
+
+        [DebuggerHidden]
+        public virtual int parmTableId([global::System.Runtime.InteropServices.In] int _tableId)
+        {
+            return this.parmTableId(_tableId, false);
+        }
+
+        /// <summary>
+        /// The value of the n-th key field (1-based) of the stored key, in the order of the key fields.
+        /// </summary>
+        public virtual object parmPrimaryKeyValue([global::System.Runtime.InteropServices.In] int _keyFieldNo)
+        {
+            bool scopeEntered = false;
+            try
+            {
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinEntityKeyStore.xpp", "Dynamics.AX.Application.GallalinEntityKeyStore::parmPrimaryKeyValue", 59);
+                scopeEntered = ManagedSessionState.EnterPublisherScope("class:GallalinEntityKeyStore.parmPrimaryKeyValue", 5, "Renlerio");
+                object[] keyFields = keyFieldsContainer;
+                if (EqualHelper.Equal(keyFields, (object[])ContainerHelper.connull))
+                {
+                    keyFields = GallalinTableHelper.uniqueIndexFieldIds(tableId);
+                }
+
+                Map keyDataMap = Map.create(keyDataMapContainer);
+                ListEnumerator keyFieldEnumerator = List.create(keyFields).getEnumerator();
+                int keyFieldNo = 0;
+                while (keyFieldEnumerator.Movenext())
+                {
+                    keyFieldNo++;
+                    if (keyFieldNo == _keyFieldNo)
+                    {
+                        return keyDataMap.exists(keyFieldEnumerator.Current()) ? keyDataMap.lookup(keyFieldEnumerator.Current()) : (object)"";
+                    }
+                }
+
+                return "";
+            }
+            finally
+            {
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinEntityKeyStore.xpp", "Dynamics.AX.Application.GallalinEntityKeyStore::parmPrimaryKeyValue", 59);
+                if (scopeEntered)
+                {
+                    ManagedSessionState.LeavePublisherScope("class:GallalinEntityKeyStore.parmPrimaryKeyValue", 5, "Renlerio");
                 }
             }
 

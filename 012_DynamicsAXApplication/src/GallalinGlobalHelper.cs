@@ -1480,8 +1480,8 @@ namespace Dynamics.AX.Application
                 string _iStr = global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullString();
                 int _v = 0;
                 global::Microsoft.Dynamics.Ax.Xpp.Map _map = new global::Microsoft.Dynamics.Ax.Xpp.Map(global::Microsoft.Dynamics.Ax.Xpp.Types.String, global::Microsoft.Dynamics.Ax.Xpp.Types.String);
-                global::Dynamics.AX.Application.FormRun _fr = null;
-                global::Dynamics.AX.Application.Args _args = null;
+                global::Microsoft.Dynamics.Ax.Xpp.FormRun _fr = null;
+                global::Microsoft.Dynamics.Ax.Xpp.Args _args = null;
                 _interfaceName = global::Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_interfaceName, @"ClassName");
                 _i = global::Dynamics.AX.Application.Global.className2Id(_interfaceName);
                 // Collects implementers of the interface and of its numbered variants "<name>V2",
@@ -1508,10 +1508,10 @@ namespace Dynamics.AX.Application
                 }
                 // The names are shown in the SysPick form, which the calling control opens as its
                 // lookup.
-                _args = new global::Dynamics.AX.Application.Args(@"SysPick");
+                _args = new global::Microsoft.Dynamics.Ax.Xpp.Args(@"SysPick");
                 _args.parm(@" 0");
                 _args.parmObject(_map);
-                _fr = (global::Dynamics.AX.Application.FormRun)((global::Dynamics.AX.Application.ClassFactory)global::Microsoft.Dynamics.Ax.Xpp.XppObjectBase.GetClassFactoryVar()).formRunClass(_args);
+                _fr = (global::Microsoft.Dynamics.Ax.Xpp.FormRun)((global::Dynamics.AX.Application.ClassFactory)global::Microsoft.Dynamics.Ax.Xpp.XppObjectBase.GetClassFactoryVar()).formRunClass(_args);
                 _fr.init();
                 _callingControl.performFormLookup(_fr);
             }
@@ -1786,6 +1786,80 @@ namespace Dynamics.AX.Application
         }
         
         /// <summary>
+        /// Returns the text held in _compressed: base64 of gzip (or raw deflate) compressed UTF-8
+        /// bytes, as the "CP" request files of the log trace hold it.
+        /// </summary>
+        public static string decompressString([global::System.Runtime.InteropServices.In()] string _compressed)
+        {
+            bool _setupSessionScopeCoC = false;
+            string _result;
+            try
+            {
+                global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio Integrator\AxClass_GallalinGlobalHelper.xpp", @"Dynamics.AX.Application.GallalinGlobalHelper::decompressString", 680);
+                _setupSessionScopeCoC = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:GallalinGlobalHelper.decompressString", 5, @"Renlerio");
+                string _result2 = global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullString();
+                if (!string.IsNullOrEmpty(_compressed))
+                {
+                    byte[] _bytes = global::System.Convert.FromBase64String(_compressed.Trim());
+                    System.IO.MemoryStream _is = new System.IO.MemoryStream(_bytes);
+                    // A gzip stream starts with the bytes 1F 8B; anything else is read as raw
+                    // deflate data.
+                    System.IO.Stream _zs = (_bytes.Length > 1 && _bytes[0] == 0x1f && _bytes[1] == 0x8b)
+                        ? (System.IO.Stream)new System.IO.Compression.GZipStream(_is, System.IO.Compression.CompressionMode.Decompress)
+                        : new System.IO.Compression.DeflateStream(_is, System.IO.Compression.CompressionMode.Decompress);
+                    System.IO.StreamReader _sr = new System.IO.StreamReader(_zs, global::System.Text.Encoding.UTF8, true);
+                    _result2 = _sr.ReadToEnd();
+                    _sr.Close();
+                    _zs.Close();
+                    _is.Close();
+                }
+                _result = _result2;
+            }
+            finally
+            {
+                global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/Renlerio Integrator\AxClass_GallalinGlobalHelper.xpp", @"Dynamics.AX.Application.GallalinGlobalHelper::decompressString", 680);
+                if (_setupSessionScopeCoC)
+                {
+                    global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:GallalinGlobalHelper.decompressString", 5, @"Renlerio");
+                }
+            }
+            return _result;
+        }
+        
+        private static int __k_GallalinGlobalHelperId;
+        
+        private global::System.Collections.Generic.Dictionary<string, global::System.Collections.Generic.Stack<int>> __tlsFldHCGallalinGlobalHelper_1;
+        
+        public delegate object[] m_getAOScacheContent(string _key);
+        public delegate void m_setAOScacheContent(string _key, object[] _content);
+        public delegate string m_guidToString(global::System.Guid _guidValue);
+        public delegate object[] m_str2con(string _value, string _sep);
+        public delegate bool m_containersAreEqual(object[] _con1, object[] _con2);
+        public delegate object[] m_text2con(string _value, int _divLen);
+        public delegate string m_getFirstFreeNo(string _numberSequence);
+        public delegate string m_infoCon2Str(object[] c);
+        public delegate string m_randomString(int len);
+        
+        public static global::Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate getAOScacheContentDelegate;
+        public static global::Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate getAOScacheContentDelegatePost;
+        public static global::Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate setAOScacheContentDelegate;
+        public static global::Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate setAOScacheContentDelegatePost;
+        public static global::Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate guidToStringDelegate;
+        public static global::Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate guidToStringDelegatePost;
+        public static global::Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate str2conDelegate;
+        public static global::Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate str2conDelegatePost;
+        public static global::Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate containersAreEqualDelegate;
+        public static global::Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate containersAreEqualDelegatePost;
+        public static global::Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate text2conDelegate;
+        public static global::Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate text2conDelegatePost;
+        public static global::Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate getFirstFreeNoDelegate;
+        public static global::Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate getFirstFreeNoDelegatePost;
+        public static global::Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate infoCon2StrDelegate;
+        public static global::Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate infoCon2StrDelegatePost;
+        public static global::Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate randomStringDelegate;
+        public static global::Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate randomStringDelegatePost;
+        
+        /// <summary>
         /// Returns the stack for key from the per-object dictionary, creating and storing an empty
         /// one on first use.
         /// </summary>
@@ -1936,6 +2010,25 @@ namespace Dynamics.AX.Application
         /// </summary>
         public partial class GallalinGlobalHelperCoCHelper
         {
+            public static global::System.Collections.Generic.List<global::Dynamics.AX.Application.GallalinGlobalHelper.m_getAOScacheContent> getAOScacheContentList;
+            public static global::System.Collections.Generic.List<global::System.Type> getAOScacheContentTypeList = new global::System.Collections.Generic.List<global::System.Type>(4);
+            public static global::System.Collections.Generic.List<global::Dynamics.AX.Application.GallalinGlobalHelper.m_setAOScacheContent> setAOScacheContentList;
+            public static global::System.Collections.Generic.List<global::System.Type> setAOScacheContentTypeList = new global::System.Collections.Generic.List<global::System.Type>(4);
+            public static global::System.Collections.Generic.List<global::Dynamics.AX.Application.GallalinGlobalHelper.m_guidToString> guidToStringList;
+            public static global::System.Collections.Generic.List<global::System.Type> guidToStringTypeList = new global::System.Collections.Generic.List<global::System.Type>(4);
+            public static global::System.Collections.Generic.List<global::Dynamics.AX.Application.GallalinGlobalHelper.m_str2con> str2conList;
+            public static global::System.Collections.Generic.List<global::System.Type> str2conTypeList = new global::System.Collections.Generic.List<global::System.Type>(4);
+            public static global::System.Collections.Generic.List<global::Dynamics.AX.Application.GallalinGlobalHelper.m_containersAreEqual> containersAreEqualList;
+            public static global::System.Collections.Generic.List<global::System.Type> containersAreEqualTypeList = new global::System.Collections.Generic.List<global::System.Type>(4);
+            public static global::System.Collections.Generic.List<global::Dynamics.AX.Application.GallalinGlobalHelper.m_text2con> text2conList;
+            public static global::System.Collections.Generic.List<global::System.Type> text2conTypeList = new global::System.Collections.Generic.List<global::System.Type>(4);
+            public static global::System.Collections.Generic.List<global::Dynamics.AX.Application.GallalinGlobalHelper.m_getFirstFreeNo> getFirstFreeNoList;
+            public static global::System.Collections.Generic.List<global::System.Type> getFirstFreeNoTypeList = new global::System.Collections.Generic.List<global::System.Type>(4);
+            public static global::System.Collections.Generic.List<global::Dynamics.AX.Application.GallalinGlobalHelper.m_infoCon2Str> infoCon2StrList;
+            public static global::System.Collections.Generic.List<global::System.Type> infoCon2StrTypeList = new global::System.Collections.Generic.List<global::System.Type>(4);
+            public static global::System.Collections.Generic.List<global::Dynamics.AX.Application.GallalinGlobalHelper.m_randomString> randomStringList;
+            public static global::System.Collections.Generic.List<global::System.Type> randomStringTypeList = new global::System.Collections.Generic.List<global::System.Type>(4);
+            
             /// <summary>
             /// Each extension list starts with capacity for 4 handlers. Lists grow as more are
             /// registered.

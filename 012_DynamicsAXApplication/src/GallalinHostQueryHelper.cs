@@ -53,7 +53,7 @@ namespace Dynamics.AX.Application
         /// A <c>Query</c> object.
         /// </returns>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static Dynamics.AX.Application.Query createEntityQuery([System.Runtime.InteropServices.In()] System.String _entityName, [System.Runtime.InteropServices.In()] Dynamics.AX.Application.GallalinHostQueryMetadata _mdHandler, [System.Runtime.InteropServices.In()] System.Boolean _readFirst, [System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool __Ax_ParamDefault1)
+        public static Microsoft.Dynamics.Ax.Xpp.Query createEntityQuery([System.Runtime.InteropServices.In()] System.String _entityName, [System.Runtime.InteropServices.In()] Dynamics.AX.Application.GallalinHostQueryMetadata _mdHandler, [System.Runtime.InteropServices.In()] System.Boolean _readFirst, [System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool __Ax_ParamDefault1)
         {
             bool publisherScopeEntered = false;
             try
@@ -65,7 +65,7 @@ namespace Dynamics.AX.Application
                     _readFirst = false;
                 }
                 Dynamics.AX.Application.GallalinProcessEntity entity = new Dynamics.AX.Application.GallalinProcessEntity();
-                Dynamics.AX.Application.Query query = null;
+                Microsoft.Dynamics.Ax.Xpp.Query query = null;
                 _entityName = ((System.String)(Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_entityName, "GallalinEntityName")));
                 entity = Dynamics.AX.Application.GallalinProcessEntity.findByName(_entityName);
                 query = Dynamics.AX.Application.GallalinQueryHelper.initTableQuery(!Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse( entity) ? _mdHandler.getQueryEntity() : entity.entityName(), _readFirst);
@@ -75,7 +75,7 @@ namespace Dynamics.AX.Application
                 }
                 Microsoft.Dynamics.Ax.Xpp.Map queryColumns = Microsoft.Dynamics.Ax.Xpp.Map.create(_mdHandler.queryColumns())   ;
                 Microsoft.Dynamics.Ax.Xpp.MapEnumerator queryColumnEnumerator = queryColumns.getEnumerator();
-                Dynamics.AX.Application.QueryBuildDataSource qBuild = query.dataSourceNo(1);
+                Microsoft.Dynamics.Ax.Xpp.QueryBuildDataSource qBuild = query.dataSourceNo(1);
                 while (queryColumnEnumerator.Movenext())
                 {
                     System.Int32 fieldId = _mdHandler.getFieldId(qBuild.table(), Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(queryColumnEnumerator.currentKey()));
@@ -85,7 +85,7 @@ namespace Dynamics.AX.Application
                     }
                     else if (!_mdHandler.hasQueryAggregates())
                     {
-                        Dynamics.AX.Application.QueryBuildFieldList fields = qBuild.fields();
+                        Microsoft.Dynamics.Ax.Xpp.QueryBuildFieldList fields = qBuild.fields();
                         fields.clearFieldList();
                         qBuild.addAllFields((Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tableid2name(qBuild.table())));
                         break;
@@ -104,7 +104,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public static Dynamics.AX.Application.Query createEntityQuery([System.Runtime.InteropServices.In()] System.String _entityName, [System.Runtime.InteropServices.In()] Dynamics.AX.Application.GallalinHostQueryMetadata _mdHandler)
+        public static Microsoft.Dynamics.Ax.Xpp.Query createEntityQuery([System.Runtime.InteropServices.In()] System.String _entityName, [System.Runtime.InteropServices.In()] Dynamics.AX.Application.GallalinHostQueryMetadata _mdHandler)
         {
             System.Boolean @__Ax_val = default(System.Boolean);
             
@@ -112,7 +112,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public static Dynamics.AX.Application.Query createEntityQuery([System.Runtime.InteropServices.In()] System.String _entityName, [System.Runtime.InteropServices.In()] Dynamics.AX.Application.GallalinHostQueryMetadata _mdHandler, [System.Runtime.InteropServices.In()] System.Boolean _readFirst)
+        public static Microsoft.Dynamics.Ax.Xpp.Query createEntityQuery([System.Runtime.InteropServices.In()] System.String _entityName, [System.Runtime.InteropServices.In()] Dynamics.AX.Application.GallalinHostQueryMetadata _mdHandler, [System.Runtime.InteropServices.In()] System.Boolean _readFirst)
         {
             return GallalinHostQueryHelper.createEntityQuery(_entityName, _mdHandler, _readFirst, false);
         }

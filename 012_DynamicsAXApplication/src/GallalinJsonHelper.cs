@@ -42,6 +42,21 @@ namespace Dynamics.AX.Application
             return GallalinJsonHelper.__k_GallalinJsonHelperId;
         }
 
+        public static int __k_GallalinJsonHelperId;
+
+        public static XppPrePostDelegate blf;
+        public static XppPrePostDelegate blg;
+        public static XppPrePostDelegate blh;
+        public static XppPrePostDelegate bli;
+        public static XppPrePostDelegate blj;
+        public static XppPrePostDelegate blk;
+
+        private Dictionary<string, Stack<int>> bll;
+
+        public delegate string ng(string path, JToken jToken);
+        public delegate string nh(object _value, Types _type);
+        public delegate string ni(string _json, string _path);
+
         
         public static int arrayCount([In] JToken jCurrentToken)
         {
@@ -1178,6 +1193,10 @@ namespace Dynamics.AX.Application
         }
         public partial class GallalinJsonHelperCoCHelper
         {
+            public static readonly List<ng> getStringValueList;
+            public static readonly List<nh> valueToJsonStringList;
+            public static readonly List<ni> getJsonValueAsStringList;
+
             static GallalinJsonHelperCoCHelper()
             {
                 getStringValueList = new List<ng>(4);

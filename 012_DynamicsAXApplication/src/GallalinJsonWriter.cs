@@ -5,6 +5,10 @@ namespace Dynamics.AX.Application
 {
     public partial class GallalinJsonWriter : XppObjectBase
     {
+        private JTokenWriter jsonWriter;
+        private int arrayCount;
+        private int objectCount;
+
         /// <summary>
         /// Protected, so instances are created through construct.
         /// </summary>

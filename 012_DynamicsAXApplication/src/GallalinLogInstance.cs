@@ -52,6 +52,46 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
     {
     }
 
+    public static int __k_GallalinLogInstanceId;
+    public static int __k_Name_ID;
+    public static int __k_Active_ID;
+    public static int __k_Process_ID;
+    public static int __k_Query_ID;
+    public static int __k_Metadata_ID;
+    public static int __k_Details_ID;
+    public static int __k_StartTime_ID;
+    public static int __k_TimeToRunInHours_ID;
+    public static int __k_NameIndex_Idx_ID;
+
+    public static XppPrePostDelegate arx;
+    public static XppPrePostDelegate ary;
+    public static XppPrePostDelegate arz;
+    public static XppPrePostDelegate asa;
+    public static XppPrePostDelegate asb;
+    public static XppPrePostDelegate asc;
+    public static XppPrePostDelegate asd;
+    public static XppPrePostDelegate ase;
+    public static XppPrePostDelegate asf;
+    public static XppPrePostDelegate asg;
+    public static XppPrePostDelegate ash;
+    public static XppPrePostDelegate asi;
+    public static XppPrePostDelegate asj;
+    public static XppPrePostDelegate ask;
+    public static XppPrePostDelegate asl;
+    public static XppPrePostDelegate asm;
+
+    private Dictionary<string, Stack<int>> asn;
+
+    public delegate global::Dynamics.AX.Application.GallalinLogInstance ck(long _logId, bool _forUpdate);
+    public delegate void cl(global::Dynamics.AX.Application.GallalinLogInstance logInstance, Map activeTraceMap);
+    public delegate string cm(global::Dynamics.AX.Application.GallalinLogTypes _logType);
+    public delegate void cn(global::Dynamics.AX.Application.GallalinLogInstance _this);
+    public delegate bool co(global::Dynamics.AX.Application.GallalinLogInstance _this, int _fieldIdToCheck);
+    public delegate bool cp(global::Dynamics.AX.Application.GallalinLogInstance _this);
+    public delegate bool cq(global::Dynamics.AX.Application.GallalinLogInstance _this);
+    public delegate bool cr(global::Dynamics.AX.Application.GallalinLogInstance _this);
+    public delegate bool cs(global::Dynamics.AX.Application.GallalinLogInstance _this, bool _warningsToInfolog);
+
     public GallalinLogInstance(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor _cursor)
         : base(_cursor)
     {
@@ -280,6 +320,61 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
         }
     }
 
+    public static global::Dynamics.AX.Application.GallalinLogInstance aso(
+        [In] long _logId,
+        [In] bool _forUpdate,
+        [In][global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _optimisticLocking)
+    {
+        XppPrePostArgs eventHandlerArgs_ = default(XppPrePostArgs);
+        bool publisherConnectorEntered_ = false;
+        global::Dynamics.AX.Application.GallalinLogInstance @return_;
+        try
+        {
+            Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinLogInstance.xpp", "Dynamics.AX.Application.GallalinLogInstance::find", 60);
+            publisherConnectorEntered_ = ManagedSessionState.EnterPublisherScope("table:GallalinLogInstance.find", 5, "Renlerio");
+            if (global::Dynamics.AX.Application.GallalinLogInstance.arx != null || global::Dynamics.AX.Application.GallalinLogInstance.ary != null)
+            {
+                eventHandlerArgs_ = new XppPrePostArgs(null);
+                if (global::Dynamics.AX.Application.GallalinLogInstance.arx != null)
+                {
+                    eventHandlerArgs_.addArg("_logId", _logId);
+                    eventHandlerArgs_.addArg("_forUpdate", _forUpdate);
+                    global::Dynamics.AX.Application.GallalinLogInstance.arx(eventHandlerArgs_);
+                    _logId = CastHelper.ObjectToInt64(eventHandlerArgs_.getArg("_logId"));
+                    _forUpdate = CastHelper.ToBoolean(eventHandlerArgs_.getArg("_forUpdate"));
+                }
+            }
+            global::Dynamics.AX.Application.GallalinLogInstance logInstance = new global::Dynamics.AX.Application.GallalinLogInstance();
+            if (_logId != 0)
+            {
+                logInstance.selectForUpdate(_forUpdate);
+                logInstance.Find(logInstance.__tablehandle());
+                logInstance.FirstOnly();
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(logInstance, PredefinedFunctions.Fieldname2id(logInstance.__tablehandle(), "RecId")), new valueNode(_logId), 18), logInstance);
+                logInstance.EndFind();
+            }
+            @return_ = logInstance;
+            if (global::Dynamics.AX.Application.GallalinLogInstance.ary != null)
+            {
+                eventHandlerArgs_.setArg("_logId", _logId);
+                eventHandlerArgs_.setArg("_forUpdate", _forUpdate);
+                eventHandlerArgs_.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                eventHandlerArgs_.setReturnValue(@return_);
+                global::Dynamics.AX.Application.GallalinLogInstance.ary(eventHandlerArgs_);
+                @return_ = (global::Dynamics.AX.Application.GallalinLogInstance)eventHandlerArgs_.getReturnValue();
+            }
+        }
+        finally
+        {
+            Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxTable_GallalinLogInstance.xpp", "Dynamics.AX.Application.GallalinLogInstance::find", 60);
+            if (publisherConnectorEntered_)
+            {
+                ManagedSessionState.LeavePublisherScope("table:GallalinLogInstance.find", 5, "Renlerio");
+            }
+        }
+        return @return_;
+    }
+
     [DebuggerHidden]
     public static global::Dynamics.AX.Application.GallalinLogInstance find([In] long _logId)
     {
@@ -300,6 +395,145 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
             _logId,
             _forUpdate,
             false);
+    }
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public static global::Dynamics.AX.Application.GallalinLogInstance findByName(
+        [In] string _logName,
+        [In] bool _forUpdate,
+        [In][global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _forUpdateIsDefault)
+    {
+        bool publisherConnectorEntered_ = false;
+        try
+        {
+            Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinLogInstance.xpp", "Dynamics.AX.Application.GallalinLogInstance::findByName", 80);
+            publisherConnectorEntered_ = ManagedSessionState.EnterPublisherScope("table:GallalinLogInstance.findByName", 5, "Renlerio");
+            if (_forUpdateIsDefault)
+            {
+                _forUpdate = false;
+            }
+            global::Dynamics.AX.Application.GallalinLogInstance logInstance = new global::Dynamics.AX.Application.GallalinLogInstance();
+            if (!string.IsNullOrEmpty(_logName))
+            {
+                logInstance.selectForUpdate(_forUpdate);
+                logInstance.Find(logInstance.__tablehandle());
+                logInstance.FirstOnly();
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(logInstance, __k_Name_ID), new valueNode(_logName), 18), logInstance);
+                logInstance.EndFind();
+            }
+            return logInstance;
+        }
+        finally
+        {
+            Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxTable_GallalinLogInstance.xpp", "Dynamics.AX.Application.GallalinLogInstance::findByName", 80);
+            if (publisherConnectorEntered_)
+            {
+                ManagedSessionState.LeavePublisherScope("table:GallalinLogInstance.findByName", 5, "Renlerio");
+            }
+        }
+    }
+
+    /// <summary>
+    /// The logger's cache content: every active log instance of the current company, entered by
+    /// SetActiveLogInstanceLines under the trace map id of each log type it traces. Instances whose
+    /// run time has passed are included too, so that the logger finds them and switches them off.
+    /// </summary>
+    public static Map checkIfLoggingInstanceIsActive()
+    {
+        bool publisherConnectorEntered_ = false;
+        try
+        {
+            Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinLogInstance.xpp", "Dynamics.AX.Application.GallalinLogInstance::checkIfLoggingInstanceIsActive", 85);
+            publisherConnectorEntered_ = ManagedSessionState.EnterPublisherScope("table:GallalinLogInstance.checkIfLoggingInstanceIsActive", 5, "Renlerio");
+            Map activeTraceMap = new Map(Types.String, Types.Record);
+            global::Dynamics.AX.Application.GallalinLogInstance logInstance = new global::Dynamics.AX.Application.GallalinLogInstance();
+            logInstance.Search(logInstance.__tablehandle());
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(logInstance, __k_Active_ID), new valueNode((int)global::Microsoft.Dynamics.Ax.Xpp.NoYes.Yes), 18), logInstance);
+            while (logInstance.NextRec())
+            {
+                global::Dynamics.AX.Application.GallalinLogInstance.SetActiveLogInstanceLines(logInstance.data(), activeTraceMap);
+            }
+            return activeTraceMap;
+        }
+        finally
+        {
+            Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxTable_GallalinLogInstance.xpp", "Dynamics.AX.Application.GallalinLogInstance::checkIfLoggingInstanceIsActive", 85);
+            if (publisherConnectorEntered_)
+            {
+                ManagedSessionState.LeavePublisherScope("table:GallalinLogInstance.checkIfLoggingInstanceIsActive", 5, "Renlerio");
+            }
+        }
+    }
+
+    /// <summary>
+    /// Whether log entries were written for the log instance.
+    /// </summary>
+    public static bool logEntryExists([In] long _logId)
+    {
+        return global::Dynamics.AX.Application.GallalinLogEntry.exist(_logId);
+    }
+
+    /// <summary>
+    /// Starts logging on the instance: its old entries are removed, it is set active from now on
+    /// (update drops the logger cache).
+    /// </summary>
+    public static void setActive([In] long _logId)
+    {
+        bool publisherConnectorEntered_ = false;
+        try
+        {
+            Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinLogInstance.xpp", "Dynamics.AX.Application.GallalinLogInstance::setActive", 90);
+            publisherConnectorEntered_ = ManagedSessionState.EnterPublisherScope("table:GallalinLogInstance.setActive", 5, "Renlerio");
+            PredefinedFunctions.ttsbegin();
+            global::Dynamics.AX.Application.GallalinLogInstance logInstance = global::Dynamics.AX.Application.GallalinLogInstance.find(_logId, true);
+            if (logInstance.RecId != 0)
+            {
+                logInstance.cleanUpEntries();
+                logInstance.Active = global::Microsoft.Dynamics.Ax.Xpp.NoYes.Yes;
+                logInstance.StartTime = global::Dynamics.AX.Application.DateTimeUtil.utcNow();
+                logInstance.update();
+            }
+            PredefinedFunctions.ttscommit();
+        }
+        finally
+        {
+            Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxTable_GallalinLogInstance.xpp", "Dynamics.AX.Application.GallalinLogInstance::setActive", 90);
+            if (publisherConnectorEntered_)
+            {
+                ManagedSessionState.LeavePublisherScope("table:GallalinLogInstance.setActive", 5, "Renlerio");
+            }
+        }
+    }
+
+    /// <summary>
+    /// Deletes the log entries written for this log instance.
+    /// </summary>
+    public virtual void cleanUpEntries()
+    {
+        bool publisherConnectorEntered_ = false;
+        try
+        {
+            Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinLogInstance.xpp", "Dynamics.AX.Application.GallalinLogInstance::cleanUpEntries", 95);
+            publisherConnectorEntered_ = ManagedSessionState.EnterPublisherScope("table:GallalinLogInstance.cleanUpEntries", 5, "Renlerio");
+            PredefinedFunctions.ttsbegin();
+            global::Dynamics.AX.Application.GallalinLogEntry logEntry = new global::Dynamics.AX.Application.GallalinLogEntry();
+            logEntry.selectForUpdate(true);
+            logEntry.Search(logEntry.__tablehandle());
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(logEntry, global::Dynamics.AX.Application.GallalinLogEntry.__k_LogId_ID), new valueNode(this.RecId), 18), logEntry);
+            while (logEntry.NextRec())
+            {
+                logEntry.Delete();
+            }
+            PredefinedFunctions.ttscommit();
+        }
+        finally
+        {
+            Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxTable_GallalinLogInstance.xpp", "Dynamics.AX.Application.GallalinLogInstance::cleanUpEntries", 95);
+            if (publisherConnectorEntered_)
+            {
+                ManagedSessionState.LeavePublisherScope("table:GallalinLogInstance.cleanUpEntries", 5, "Renlerio");
+            }
+        }
     }
 
     [DebuggerHidden]
@@ -685,7 +919,7 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
     }
 
     [DebuggerHidden]
-    public override bool isActive()
+    public virtual bool isActive()
     {
         if (GallalinLogInstanceCoCHelper.isActiveList.Count > 0)
         {
@@ -754,7 +988,7 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
     }
 
     [DebuggerHidden]
-    protected override bool loggerTimeOut()
+    protected virtual bool loggerTimeOut()
     {
         if (GallalinLogInstanceCoCHelper.loggerTimeOutList.Count > 0)
         {
@@ -812,7 +1046,7 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
     }
 
     [DebuggerHidden]
-    public override bool logTypeSelection()
+    public virtual bool logTypeSelection()
     {
         if (GallalinLogInstanceCoCHelper.logTypeSelectionList.Count > 0)
         {
@@ -885,7 +1119,7 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
 
     [DebuggerHidden]
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public override bool otherLogsActive(
+    public virtual bool otherLogsActive(
         [In] bool _warningsToInfolog,
         [In][global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _warningsToBox)
     {
@@ -921,6 +1155,92 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
         {
             return asw(_warningsToInfolog, _warningsToBox);
         }
+    }
+
+    [DebuggerHidden]
+    public bool otherLogsActive([In] bool _warningsToInfolog)
+    {
+        return otherLogsActive(_warningsToInfolog, false);
+    }
+
+    public bool asw(
+        [In] bool _warningsToInfolog,
+        [In][global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _warningsToBox)
+    {
+        XppPrePostArgs eventHandlerArgs_ = default(XppPrePostArgs);
+        bool publisherConnectorEntered_ = false;
+        bool @return_;
+        try
+        {
+            Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinLogInstance.xpp", "Dynamics.AX.Application.GallalinLogInstance::otherLogsActive", 215);
+            publisherConnectorEntered_ = ManagedSessionState.EnterPublisherScope("table:GallalinLogInstance.otherLogsActive", 5, "Renlerio");
+            if (global::Dynamics.AX.Application.GallalinLogInstance.asl != null || global::Dynamics.AX.Application.GallalinLogInstance.asm != null)
+            {
+                eventHandlerArgs_ = new XppPrePostArgs(this);
+                if (global::Dynamics.AX.Application.GallalinLogInstance.asl != null)
+                {
+                    eventHandlerArgs_.addArg("_warningsToInfolog", _warningsToInfolog);
+                    global::Dynamics.AX.Application.GallalinLogInstance.asl(eventHandlerArgs_);
+                    _warningsToInfolog = CastHelper.ToBoolean(eventHandlerArgs_.getArg("_warningsToInfolog"));
+                }
+            }
+            // Another active instance that traces one of the log types selected here; each one
+            // found is named in a warning when asked for.
+            bool hasActiveTraces = false;
+            if (this.Process != global::Microsoft.Dynamics.Ax.Xpp.NoYes.No)
+            {
+                hasActiveTraces = this.otherLogActive(__k_Process_ID, global::Dynamics.AX.Application.ExtensibleEnumValues.GallalinLogTypes_Values.Process, _warningsToInfolog) || hasActiveTraces;
+            }
+            if (this.Query != global::Microsoft.Dynamics.Ax.Xpp.NoYes.No)
+            {
+                hasActiveTraces = this.otherLogActive(__k_Query_ID, global::Dynamics.AX.Application.ExtensibleEnumValues.GallalinLogTypes_Values.Query, _warningsToInfolog) || hasActiveTraces;
+            }
+            if (this.Metadata != global::Microsoft.Dynamics.Ax.Xpp.NoYes.No)
+            {
+                hasActiveTraces = this.otherLogActive(__k_Metadata_ID, global::Dynamics.AX.Application.ExtensibleEnumValues.GallalinLogTypes_Values.Metadata, _warningsToInfolog) || hasActiveTraces;
+            }
+            @return_ = hasActiveTraces;
+            if (global::Dynamics.AX.Application.GallalinLogInstance.asm != null)
+            {
+                eventHandlerArgs_.setArg("_warningsToInfolog", _warningsToInfolog);
+                eventHandlerArgs_.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                eventHandlerArgs_.setReturnValue(@return_);
+                global::Dynamics.AX.Application.GallalinLogInstance.asm(eventHandlerArgs_);
+                @return_ = CastHelper.ToBoolean(eventHandlerArgs_.getReturnValue());
+            }
+        }
+        finally
+        {
+            Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxTable_GallalinLogInstance.xpp", "Dynamics.AX.Application.GallalinLogInstance::otherLogsActive", 215);
+            if (publisherConnectorEntered_)
+            {
+                ManagedSessionState.LeavePublisherScope("table:GallalinLogInstance.otherLogsActive", 5, "Renlerio");
+            }
+        }
+        return @return_;
+    }
+
+    private bool otherLogActive(int _logTypeFieldId, global::Dynamics.AX.Application.GallalinLogTypes _logType, bool _warningsToInfolog)
+    {
+        bool hasActiveTraces = false;
+        global::Dynamics.AX.Application.GallalinLogInstance gallalinLogInstance = new global::Dynamics.AX.Application.GallalinLogInstance();
+        gallalinLogInstance.Search(gallalinLogInstance.__tablehandle());
+        {
+            binNode activeMatch = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(gallalinLogInstance, __k_Active_ID), new valueNode((int)global::Microsoft.Dynamics.Ax.Xpp.NoYes.Yes), 18);
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(activeMatch, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(gallalinLogInstance, _logTypeFieldId), new valueNode((int)global::Microsoft.Dynamics.Ax.Xpp.NoYes.Yes), 18), 13), gallalinLogInstance);
+        }
+        while (gallalinLogInstance.NextRec())
+        {
+            if (gallalinLogInstance.isActive())
+            {
+                hasActiveTraces = true;
+                if (_warningsToInfolog)
+                {
+                    global::Dynamics.AX.Application.Global.warning(PredefinedFunctions.strfmt(LabelHelper.GetLabel("GALLALIN", "GallalinLogTypeActive"), new object[] { gallalinLogInstance.Name, _logType }));
+                }
+            }
+        }
+        return hasActiveTraces;
     }
 
     /// <summary>
@@ -997,6 +1317,22 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
 
     public partial class GallalinLogInstanceCoCHelper
     {
+        public static readonly System.Collections.Generic.List<ck> findList;
+        public static readonly System.Collections.Generic.List<cl> SetActiveLogInstanceLinesList;
+        public static readonly System.Collections.Generic.List<cm> getTraceMapIdList;
+        public static readonly System.Collections.Generic.List<cn> updateList;
+        public static readonly System.Collections.Generic.List<System.Type> updateTypeList;
+        public static readonly System.Collections.Generic.List<co> validateFieldList;
+        public static readonly System.Collections.Generic.List<System.Type> validateFieldTypeList;
+        public static readonly System.Collections.Generic.List<cp> isActiveList;
+        public static readonly System.Collections.Generic.List<System.Type> isActiveTypeList;
+        public static readonly System.Collections.Generic.List<cq> loggerTimeOutList;
+        public static readonly System.Collections.Generic.List<System.Type> loggerTimeOutTypeList;
+        public static readonly System.Collections.Generic.List<cr> logTypeSelectionList;
+        public static readonly System.Collections.Generic.List<System.Type> logTypeSelectionTypeList;
+        public static readonly System.Collections.Generic.List<cs> otherLogsActiveList;
+        public static readonly System.Collections.Generic.List<System.Type> otherLogsActiveTypeList;
+
         static GallalinLogInstanceCoCHelper()
         {
             // Each list starts with room for four wrappers; the type lists pair by index with the
@@ -1311,6 +1647,8 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
 
     public partial class GallalinLogInstanceDebuggerProxy
     {
+        private global::Dynamics.AX.Application.GallalinLogInstance debuggedObject;
+
         public GallalinLogInstanceDebuggerProxy(global::Dynamics.AX.Application.GallalinLogInstance debuggedObject)
         {
             this.debuggedObject = debuggedObject;

@@ -9,7 +9,6 @@ namespace Dynamics.AX.Application
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using Ax = Microsoft.Dynamics.Ax.Xpp;
-    using Global = Dynamics.AX.Application.Global;
     using XppExecutionTraces = Microsoft.Dynamics.AX.XppExecutionTraces;
     
     
@@ -50,6 +49,64 @@ namespace Dynamics.AX.Application
         {
             return __k_GallalinLoggerId;
         }
+        
+        public static int __k_GallalinLoggerId;
+        
+        private GallalinLogInstance instance;
+        
+        private GallalinLogTypes Logtype;
+        
+        private string transactionId;
+        
+        private string logCompany;
+        
+        private long logId;
+        
+        private long detailsId;
+        
+        private bool mLoggerOn;
+        
+        private GallalinProcessTimer processTimer;
+        
+        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> __methodExecutionCounts;
+        
+        public static XppPrePostDelegate constructpre;
+        public static XppPrePostDelegate constructrep;
+        public static XppPrePostDelegate writeLogpre;
+        public static XppPrePostDelegate writeLogrep;
+        public static XppPrePostDelegate writeLogOutboundpre;
+        public static XppPrePostDelegate writeLogOutboundrep;
+        public static XppPrePostDelegate writeLogInboundpre;
+        public static XppPrePostDelegate writeLogInboundrep;
+        public static XppPrePostDelegate writeDetailspre;
+        public static XppPrePostDelegate writeDetailsrep;
+        public static XppPrePostDelegate writeErrorpre;
+        public static XppPrePostDelegate writeErrorrep;
+        public static XppPrePostDelegate detailsOnpre;
+        public static XppPrePostDelegate detailsOnrep;
+        public static XppPrePostDelegate loggerOnpre;
+        public static XppPrePostDelegate loggerOnrep;
+        public static XppPrePostDelegate getCacheKeypre;
+        public static XppPrePostDelegate getCacheKeyrep;
+        public static XppPrePostDelegate writeInboundErrorpre;
+        public static XppPrePostDelegate writeInboundErrorrep;
+        public static XppPrePostDelegate writeOutboundErrorpre;
+        public static XppPrePostDelegate writeOutboundErrorrep;
+        public static XppPrePostDelegate writeProcessErrorpre;
+        public static XppPrePostDelegate writeProcessErrorrep;
+        
+        public delegate GallalinLogger constructDelegate(GallalinLogTypes Logtype);
+        public delegate long writeLogDelegate(GallalinLogger instance, string message, string JsonInText, bool processable, GallalinRequest requestType, GallalinLogDirection logDirection);
+        public delegate long writeLogOutboundDelegate(GallalinLogger instance, string message, string JsonInText);
+        public delegate long writeLogInboundDelegate(GallalinLogger instance, string message, string JsonInText, bool processable, GallalinRequest requestType);
+        public delegate long writeDetailsDelegate(GallalinLogger instance, string message, string JsonInText, bool _failed);
+        public delegate long writeErrorDelegate(GallalinLogger instance, string message, string JsonInText);
+        public delegate bool detailsOnDelegate(GallalinLogger instance);
+        public delegate bool loggerOnDelegate(GallalinLogger instance);
+        public delegate string getCacheKeyDelegate();
+        public delegate void writeInboundErrorDelegate(GallalinLogger instance, string _requestMessage, string _request, string _responseMessage, string _response);
+        public delegate void writeOutboundErrorDelegate(GallalinLogger instance, string _requestMessage, string _request, string _responseMessage, string _response);
+        public delegate void writeProcessErrorDelegate(GallalinLogger instance, string _requestMessage, string _responseMessage, string _response);
         
         [System.Diagnostics.DebuggerHidden()]
         public static GallalinLogger construct([InAttribute()] GallalinLogTypes Logtype)
@@ -270,7 +327,7 @@ namespace Dynamics.AX.Application
         
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [System.Diagnostics.DebuggerHidden()]
-        public virtual long writeLog([InAttribute()] string message, [InAttribute()] string JsonInText, [InAttribute()] bool processable, [InAttribute()] GallalinRequest requestType, [InAttribute()] GallalinLogDirection logDirection,  bool _JsonInTextDefaultValue = true,  bool _processableDefaultValue = true,  bool _requestTypeDefaultValue = true,  bool _logDirectionDefaultValue = true)
+        public virtual long writeLog([InAttribute()] string message, [InAttribute()] string JsonInText = "", [InAttribute()] bool processable = true, [InAttribute()] GallalinRequest requestType = GallalinRequest.Undefined, [InAttribute()] GallalinLogDirection logDirection = GallalinLogDirection.None,  bool _JsonInTextDefaultValue = false,  bool _processableDefaultValue = false,  bool _requestTypeDefaultValue = false,  bool _logDirectionDefaultValue = false)
         {
             if (_JsonInTextDefaultValue)
             {
@@ -380,7 +437,7 @@ namespace Dynamics.AX.Application
         
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [System.Diagnostics.DebuggerHidden()]
-        public virtual long writeLogOutbound([InAttribute()] string message, [InAttribute()] string JsonInText,  bool _JsonInTextDefaultValue = true)
+        public virtual long writeLogOutbound([InAttribute()] string message, [InAttribute()] string JsonInText = "",  bool _JsonInTextDefaultValue = false)
         {
             if (_JsonInTextDefaultValue)
             {
@@ -457,7 +514,7 @@ namespace Dynamics.AX.Application
         
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [System.Diagnostics.DebuggerHidden()]
-        public virtual long writeLogInbound([InAttribute()] string message, [InAttribute()] string JsonInText, [InAttribute()] bool processable, [InAttribute()] GallalinRequest requestType,  bool _JsonInTextDefaultValue = true,  bool _processableDefaultValue = true,  bool _requestTypeDefaultValue = true)
+        public virtual long writeLogInbound([InAttribute()] string message, [InAttribute()] string JsonInText = "", [InAttribute()] bool processable = false, [InAttribute()] GallalinRequest requestType = GallalinRequest.Undefined,  bool _JsonInTextDefaultValue = false,  bool _processableDefaultValue = false,  bool _requestTypeDefaultValue = false)
         {
             if (_JsonInTextDefaultValue)
             {
@@ -548,7 +605,7 @@ namespace Dynamics.AX.Application
         
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [System.Diagnostics.DebuggerHidden()]
-        public virtual long writeDetails([InAttribute()] string message, [InAttribute()] string JsonInText, [InAttribute()] bool _failed,  bool _JsonInTextDefaultValue = true,  bool _failedDefaultValue = true)
+        public virtual long writeDetails([InAttribute()] string message, [InAttribute()] string JsonInText = "", [InAttribute()] bool _failed = false,  bool _JsonInTextDefaultValue = false,  bool _failedDefaultValue = false)
         {
             if (_JsonInTextDefaultValue)
             {
@@ -643,7 +700,7 @@ namespace Dynamics.AX.Application
         }
         
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public virtual long writeResult([InAttribute()] string message, [InAttribute()] string JsonInText,  bool _JsonInTextDefaultValue = true)
+        public virtual long writeResult([InAttribute()] string message, [InAttribute()] string JsonInText = "",  bool _JsonInTextDefaultValue = false)
         {
             bool writeResultXppNotFromEqualOverrideCall = false;
             long retVal;
@@ -680,7 +737,7 @@ namespace Dynamics.AX.Application
         
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [System.Diagnostics.DebuggerHidden()]
-        public virtual long writeError([InAttribute()] string message, [InAttribute()] string JsonInText,  bool _JsonInTextDefaultValue = true)
+        public virtual long writeError([InAttribute()] string message, [InAttribute()] string JsonInText = "",  bool _JsonInTextDefaultValue = false)
         {
             if (_JsonInTextDefaultValue)
             {
@@ -845,10 +902,10 @@ namespace Dynamics.AX.Application
                 log.UserId = EdtHelper.GetEdtStringTruncated(PredefinedFunctions.getcurrentuserid(), @"GallalinUserId");
                 log.setStringData(jsonInText);
                 log.DateTime = DateTimeUtil.utcNow();
-                log.ProcessAllowed = ProcessAllowed;
+                log.ProcessAllowed = ProcessAllowed ? NoYes.Yes : NoYes.No;
                 log.Direction = logDirection;
                 log.DurationMs = processTimer.elapsedTime();
-                log.Failure = isError;
+                log.Failure = isError ? NoYes.Yes : NoYes.No;
                 log.RequestType = requestType;
                 log.setConnection(con);
                 
@@ -867,7 +924,7 @@ namespace Dynamics.AX.Application
         }
         
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public virtual void modifyLog([InAttribute()] long _entryId, [InAttribute()] string _message, [InAttribute()] string _content, [InAttribute()] int _deltaMs,  bool _contentDefaultValue = true,  bool _deltaMsDefaultValue = true)
+        public virtual void modifyLog([InAttribute()] long _entryId, [InAttribute()] string _message, [InAttribute()] string _content = "", [InAttribute()] int _deltaMs = 0,  bool _contentDefaultValue = false,  bool _deltaMsDefaultValue = false)
         {
             bool modifyLogXppNotFromEqualOverrideCall = false;
             try
@@ -904,6 +961,49 @@ namespace Dynamics.AX.Application
                 {
                     ManagedSessionState.LeavePublisherScope(@"class:GallalinLogger.modifyLog", 5, @"Renlerio");
                 }
+            }
+        }
+        
+        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+        private void modifyCompanyLog([InAttribute()] long _entryId, [InAttribute()] string _message, [InAttribute()] string _content, [InAttribute()] int _deltaMs)
+        {
+            try
+            {
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio Integrator\AxClass_GallalinLogger.xpp", @"Dynamics.AX.Application.GallalinLogger::modifyCompanyLog", 275);
+                UserConnection con = (UserConnection)new UserConnection().VerifyKernelClass();
+                
+                GallalinLogEntry log = new GallalinLogEntry();
+                log.setConnection(con);
+                
+                con.ttsbegin();
+                
+                log.selectForUpdate(true);
+                log.Find(log.__tablehandle());
+                log.FirstOnly();
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(log, PredefinedFunctions.Fieldname2id(log.__tablehandle(), @"RecId")), new valueNode(_entryId), 18), log);
+                log.EndFind();
+                
+                if (log.RecId != 0)
+                {
+                    log.Details = EdtHelper.GetEdtStringTruncated(_message, @"GallalinDescriptionLong");
+                    if (!(System.String.IsNullOrEmpty(_content)))
+                    {
+                        log.setStringData(_content);
+                    }
+                    if (_deltaMs != 0)
+                    {
+                        log.DurationMs = _deltaMs;
+                    }
+                    log.Update();
+                }
+                
+                con.ttscommit();
+                
+                con.finalize();
+            }
+            finally
+            {
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/Renlerio Integrator\AxClass_GallalinLogger.xpp", @"Dynamics.AX.Application.GallalinLogger::modifyCompanyLog", 275);
             }
         }
         
@@ -1134,7 +1234,7 @@ namespace Dynamics.AX.Application
         
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [System.Diagnostics.DebuggerHidden()]
-        public virtual void writeInboundError([InAttribute()] string _requestMessage, [InAttribute()] string _request, [InAttribute()] string _responseMessage, [InAttribute()] string _response,  bool _responseMessageDefaultValue = true,  bool _responseDefaultValue = true)
+        public virtual void writeInboundError([InAttribute()] string _requestMessage, [InAttribute()] string _request, [InAttribute()] string _responseMessage = "", [InAttribute()] string _response = "",  bool _responseMessageDefaultValue = false,  bool _responseDefaultValue = false)
         {
             if (_responseMessageDefaultValue)
             {
@@ -1217,7 +1317,7 @@ namespace Dynamics.AX.Application
         
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [System.Diagnostics.DebuggerHidden()]
-        public virtual void writeOutboundError([InAttribute()] string _requestMessage, [InAttribute()] string _request, [InAttribute()] string _responseMessage, [InAttribute()] string _response,  bool _responseMessageDefaultValue = true,  bool _responseDefaultValue = true)
+        public virtual void writeOutboundError([InAttribute()] string _requestMessage, [InAttribute()] string _request, [InAttribute()] string _responseMessage = "", [InAttribute()] string _response = "",  bool _responseMessageDefaultValue = false,  bool _responseDefaultValue = false)
         {
             if (_responseMessageDefaultValue)
             {
@@ -1300,7 +1400,7 @@ namespace Dynamics.AX.Application
         
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [System.Diagnostics.DebuggerHidden()]
-        public virtual void writeProcessError([InAttribute()] string _requestMessage, [InAttribute()] string _responseMessage, [InAttribute()] string _response,  bool _responseMessageDefaultValue = true,  bool _responseDefaultValue = true)
+        public virtual void writeProcessError([InAttribute()] string _requestMessage, [InAttribute()] string _responseMessage = "", [InAttribute()] string _response = "",  bool _responseMessageDefaultValue = false,  bool _responseDefaultValue = false)
         {
             if (_responseMessageDefaultValue)
             {
@@ -1379,7 +1479,7 @@ namespace Dynamics.AX.Application
         }
         
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        private void writeErrorLog([InAttribute()] GallalinLogDirection _direction, [InAttribute()] string _requestMessage, [InAttribute()] string _request, [InAttribute()] string _responseMessage, [InAttribute()] string _response,  bool _responseMessageDefaultValue = true,  bool _responseDefaultValue = true)
+        private void writeErrorLog([InAttribute()] GallalinLogDirection _direction, [InAttribute()] string _requestMessage, [InAttribute()] string _request, [InAttribute()] string _responseMessage, [InAttribute()] string _response,  bool _responseMessageDefaultValue = false,  bool _responseDefaultValue = false)
         {
             try
             {
@@ -1391,6 +1491,20 @@ namespace Dynamics.AX.Application
                 if (_responseDefaultValue)
                 {
                     _response = "";
+                }
+                
+                if (logId != 0 ? mLoggerOn : false)
+                {
+                    if (!processTimer.startTimeSet())
+                    {
+                        processTimer.startTime();
+                    }
+                    writeBaseLog(logId, _requestMessage, _request, true, false, ExtensibleEnumValues.GallalinRequest_Values.Undefined, _direction, false, false, false, false);
+                    
+                    if (!(System.String.IsNullOrEmpty(_responseMessage)) || !(System.String.IsNullOrEmpty(_response)))
+                    {
+                        writeBaseLog(logId, _responseMessage, _response, true, false, ExtensibleEnumValues.GallalinRequest_Values.Undefined, _direction, false, false, false, false);
+                    }
                 }
             }
             finally
@@ -1462,6 +1576,29 @@ namespace Dynamics.AX.Application
         
         public partial class GallalinLoggerCoCHelper
         {
+            public static readonly global::System.Collections.Generic.List<global::Dynamics.AX.Application.GallalinLogger.constructDelegate> constructList;
+            public static readonly global::System.Collections.Generic.List<global::Dynamics.AX.Application.GallalinLogger.writeLogDelegate> writeLogList;
+            public static readonly global::System.Collections.Generic.List<global::System.Type> writeLogTypeList;
+            public static readonly global::System.Collections.Generic.List<global::Dynamics.AX.Application.GallalinLogger.writeLogOutboundDelegate> writeLogOutboundList;
+            public static readonly global::System.Collections.Generic.List<global::System.Type> writeLogOutboundTypeList;
+            public static readonly global::System.Collections.Generic.List<global::Dynamics.AX.Application.GallalinLogger.writeLogInboundDelegate> writeLogInboundList;
+            public static readonly global::System.Collections.Generic.List<global::System.Type> writeLogInboundTypeList;
+            public static readonly global::System.Collections.Generic.List<global::Dynamics.AX.Application.GallalinLogger.writeDetailsDelegate> writeDetailsList;
+            public static readonly global::System.Collections.Generic.List<global::System.Type> writeDetailsTypeList;
+            public static readonly global::System.Collections.Generic.List<global::Dynamics.AX.Application.GallalinLogger.writeErrorDelegate> writeErrorList;
+            public static readonly global::System.Collections.Generic.List<global::System.Type> writeErrorTypeList;
+            public static readonly global::System.Collections.Generic.List<global::Dynamics.AX.Application.GallalinLogger.detailsOnDelegate> detailsOnList;
+            public static readonly global::System.Collections.Generic.List<global::System.Type> detailsOnTypeList;
+            public static readonly global::System.Collections.Generic.List<global::Dynamics.AX.Application.GallalinLogger.loggerOnDelegate> loggerOnList;
+            public static readonly global::System.Collections.Generic.List<global::System.Type> loggerOnTypeList;
+            public static readonly global::System.Collections.Generic.List<global::Dynamics.AX.Application.GallalinLogger.getCacheKeyDelegate> getCacheKeyList;
+            public static readonly global::System.Collections.Generic.List<global::Dynamics.AX.Application.GallalinLogger.writeInboundErrorDelegate> writeInboundErrorList;
+            public static readonly global::System.Collections.Generic.List<global::System.Type> writeInboundErrorTypeList;
+            public static readonly global::System.Collections.Generic.List<global::Dynamics.AX.Application.GallalinLogger.writeOutboundErrorDelegate> writeOutboundErrorList;
+            public static readonly global::System.Collections.Generic.List<global::System.Type> writeOutboundErrorTypeList;
+            public static readonly global::System.Collections.Generic.List<global::Dynamics.AX.Application.GallalinLogger.writeProcessErrorDelegate> writeProcessErrorList;
+            public static readonly global::System.Collections.Generic.List<global::System.Type> writeProcessErrorTypeList;
+            
             static GallalinLoggerCoCHelper()
             {
                 constructList = new global::System.Collections.Generic.List<global::Dynamics.AX.Application.GallalinLogger.constructDelegate>(4);

@@ -61,6 +61,52 @@ namespace Dynamics.AX.Application
             return matchString + "#";
         }
 
+        /// <summary>
+        /// Builds the match string of a stored record the way an incoming document is matched: the
+        /// record's own match fields and, when its entity match names a child entity, the match
+        /// strings of its child records.
+        /// </summary>
+        /// <param name="_record">
+        /// The record to build the match string for.
+        /// </param>
+        /// <returns>
+        /// The match string.
+        /// </returns>
+        public static string getMatchStr(Common _record)
+        {
+            string entityName = EdtHelper.GetEdtStringTruncated(GallalinDataEntityHelper.entityBaseName(PredefinedFunctions.Tableid2name(_record.TableId)), "TableName");
+            GallalinProcessEntityMatch entityMatch = GallalinProcessEntityMatch.findByProcessEntityName(entityName);
+
+            return getStructMatchStr(_record, entityMatch, getMatchFieldsMap(entityName));
+        }
+
+        /// <summary>
+        /// Finds the record whose stored match has the given hash for a process entity.
+        /// </summary>
+        /// <param name="_entityId">
+        /// The RecId of the process entity.
+        /// </param>
+        /// <param name="_hash">
+        /// The hash of the match string.
+        /// </param>
+        /// <returns>
+        /// The matched record; an empty buffer when no match exists or the match is ignored.
+        /// </returns>
+        public static Common findMatchRecord(long _entityId, string _hash)
+        {
+            Common record = new Common();
+            GallalinProcessEntityMatchObject matchObject = GallalinProcessEntityMatchObject.findByEntityAndHash(_entityId, _hash);
+
+            // An ignored match never stands for an existing record, so the caller creates a new
+            // one instead.
+            if (TrueFalseHelper.TrueFalse(matchObject) && matchObject.Ignore == NoYes.No)
+            {
+                record = matchObject.getObjectRef(false, true).getRecord();
+            }
+
+            return record;
+        }
+
         private static string getStructMatchStr(Common _record, GallalinProcessEntityMatch _entityMatch, object[] _matchFields)
         {
             string matchString = recordToMatchstring(_record, _matchFields);

@@ -40,7 +40,7 @@ namespace Dynamics.AX.Application
             return __k_GallalinMetadataInitializeId;
         }
 
-        public static void main([In] Dynamics.AX.Application.Args _args)
+        public static void main([In] Microsoft.Dynamics.Ax.Xpp.Args _args)
         {
             bool publisherScope = false;
             try

@@ -14,6 +14,49 @@ namespace Dynamics.AX.Application
 	[System.SerializableAttribute()]
 	public partial class GallalinObjectReference : Common
 	{
+		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+		public static System.Int32 __k_GallalinObjectReferenceId;
+		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+		public static System.Int32 __k_RefRecId_ID;
+		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+		public static System.Int32 __k_RefTableId_ID;
+		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+		public static System.Int32 __k_RecordKey_ID;
+		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+		public static System.Int32 __k_EntityName_ID;
+		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+		public static System.Int32 __k_RecordKeyIndx_Idx_ID;
+		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+		public static System.Int32 __k_RefRecordIdx_Idx_ID;
+
+		public static XppPrePostDelegate aab;
+		public static XppPrePostDelegate aac;
+		public static XppPrePostDelegate aad;
+		public static XppPrePostDelegate aae;
+		public static XppPrePostDelegate aaf;
+		public static XppPrePostDelegate aag;
+		public static XppPrePostDelegate aah;
+		public static XppPrePostDelegate aai;
+		public static XppPrePostDelegate aaj;
+		public static XppPrePostDelegate aak;
+		public static XppPrePostDelegate aal;
+		public static XppPrePostDelegate aam;
+		public static XppPrePostDelegate aan;
+		public static XppPrePostDelegate aao;
+
+		private System.Collections.Generic.Dictionary<System.String, System.Collections.Generic.Stack<System.Int32>> aap;
+
+		public delegate GallalinObjectReference az(System.Int64 _recId, System.Boolean _forUpdate);
+		public delegate GallalinObjectReference ba(System.Int32 _tableId, System.Int64 _recId, System.Boolean _forUpdate);
+		public delegate GallalinObjectReference bb(System.Int32 _tableId, System.String _recordKey, System.Boolean _forUpdate);
+		public delegate GallalinObjectReference bc(Common _record, System.Boolean _forUpdate);
+		public delegate GallalinObjectReference bd(Common _record, System.Boolean _updateKey);
+		public delegate Common be(GallalinObjectReference _instance);
+		public delegate Common bf(GallalinObjectReference _instance);
+		public delegate GallalinProcessEntity bg(GallalinObjectReference _instance);
+		public delegate System.Int32 bh(GallalinObjectReference _instance);
+		public delegate System.Int32 bi();
+
 		public GallalinObjectReference()
 			: base(GallalinObjectReference.__k_GallalinObjectReferenceId)
 		{
@@ -315,6 +358,98 @@ namespace Dynamics.AX.Application
 			return GallalinObjectReference.findByRecordKey(_tableId, _recordKey, _forUpdate, false);
 		}
 
+		public static GallalinObjectReference aaq(System.Int64 _recId, System.Boolean _forUpdate, [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)][System.Runtime.InteropServices.InAttribute()] System.Boolean updateInTransaction)
+		{
+			System.Boolean publisherScopeEntered = false;
+
+			try
+			{
+				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio Integrator\AxTable_GallalinObjectReference.xpp", "Dynamics.AX.Application.GallalinObjectReference::find", 45);
+				publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:GallalinObjectReference.find", 5, "Renlerio");
+				GallalinObjectReference _ref = new GallalinObjectReference();
+				if (TrueFalseHelper.TrueFalse(_recId))
+				{
+					_ref.selectForUpdate(_forUpdate);
+					_ref.Find(_ref.__tablehandle());
+					_ref.FirstOnly();
+					PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_ref, PredefinedFunctions.Fieldname2id(_ref.__tablehandle(), "RecId")), new valueNode(_recId), 18), _ref);
+					_ref.EndFind();
+				}
+				return _ref;
+			}
+			finally
+			{
+				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/Renlerio Integrator\AxTable_GallalinObjectReference.xpp", "Dynamics.AX.Application.GallalinObjectReference::find", 45);
+				if (publisherScopeEntered)
+				{
+					Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:GallalinObjectReference.find", 5, "Renlerio");
+				}
+			}
+		}
+
+		public static GallalinObjectReference aar(System.Int32 _tableId, System.Int64 _recId, System.Boolean _forUpdate, [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)][System.Runtime.InteropServices.InAttribute()] System.Boolean updateInTransaction)
+		{
+			System.Boolean publisherScopeEntered = false;
+
+			try
+			{
+				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio Integrator\AxTable_GallalinObjectReference.xpp", "Dynamics.AX.Application.GallalinObjectReference::findByTableRecId", 60);
+				publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:GallalinObjectReference.findByTableRecId", 5, "Renlerio");
+				// References are kept under the root table of an entity (see findOrCreate).
+				_tableId = GallalinDataEntityHelper.getEntityRootTableId(_tableId);
+				GallalinObjectReference _ref = new GallalinObjectReference();
+				if (TrueFalseHelper.TrueFalse(_tableId) && TrueFalseHelper.TrueFalse(_recId))
+				{
+					_ref.selectForUpdate(_forUpdate);
+					_ref.Find(_ref.__tablehandle());
+					_ref.FirstOnly();
+					PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_ref, GallalinObjectReference.__k_RefTableId_ID), new valueNode(_tableId), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_ref, GallalinObjectReference.__k_RefRecId_ID), new valueNode(_recId), 18), 13), _ref);
+					_ref.EndFind();
+				}
+				return _ref;
+			}
+			finally
+			{
+				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/Renlerio Integrator\AxTable_GallalinObjectReference.xpp", "Dynamics.AX.Application.GallalinObjectReference::findByTableRecId", 60);
+				if (publisherScopeEntered)
+				{
+					Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:GallalinObjectReference.findByTableRecId", 5, "Renlerio");
+				}
+			}
+		}
+
+		public static GallalinObjectReference aas(System.Int32 _tableId, System.String _recordKey, System.Boolean _forUpdate, [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)][System.Runtime.InteropServices.InAttribute()] System.Boolean updateInTransaction)
+		{
+			System.Boolean publisherScopeEntered = false;
+
+			try
+			{
+				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio Integrator\AxTable_GallalinObjectReference.xpp", "Dynamics.AX.Application.GallalinObjectReference::findByRecordKey", 80);
+				publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:GallalinObjectReference.findByRecordKey", 5, "Renlerio");
+				_recordKey = EdtHelper.GetEdtStringTruncated(_recordKey, "GallalinRecordKey");
+				// References are kept under the root table of an entity (see findOrCreate).
+				_tableId = GallalinDataEntityHelper.getEntityRootTableId(_tableId);
+				GallalinObjectReference _ref = new GallalinObjectReference();
+				if (TrueFalseHelper.TrueFalse(_tableId) && !System.String.IsNullOrEmpty(_recordKey))
+				{
+					_ref.selectForUpdate(_forUpdate);
+					_ref.Find(_ref.__tablehandle());
+					_ref.FirstOnly();
+					PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_ref, GallalinObjectReference.__k_RefTableId_ID), new valueNode(_tableId), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_ref, GallalinObjectReference.__k_RecordKey_ID), new valueNode(_recordKey), 18), 13), _ref);
+					_ref.EndFind();
+				}
+				return _ref;
+			}
+			finally
+			{
+				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/Renlerio Integrator\AxTable_GallalinObjectReference.xpp", "Dynamics.AX.Application.GallalinObjectReference::findByRecordKey", 80);
+				if (publisherScopeEntered)
+				{
+					Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:GallalinObjectReference.findByRecordKey", 5, "Renlerio");
+				}
+			}
+		}
+
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[System.Diagnostics.DebuggerHidden]
 		public static GallalinObjectReference findByRecord(Common _record, System.Boolean _forUpdate, [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)][System.Runtime.InteropServices.InAttribute()] System.Boolean updateInTransaction)
@@ -595,7 +730,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[System.Diagnostics.DebuggerHidden]
-		public override Common getRecord()
+		public virtual Common getRecord()
 		{
 			if (GallalinObjectReferenceCoCHelper.getRecordList.Count > 0)
 			{
@@ -674,7 +809,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[System.Diagnostics.DebuggerHidden]
-		public override Common getEntityRecord()
+		public virtual Common getEntityRecord()
 		{
 			if (GallalinObjectReferenceCoCHelper.getEntityRecordList.Count > 0)
 			{
@@ -754,7 +889,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[System.Diagnostics.DebuggerHidden]
-		public override GallalinProcessEntity getProcessEntity()
+		public virtual GallalinProcessEntity getProcessEntity()
 		{
 			if (GallalinObjectReferenceCoCHelper.getProcessEntityList.Count > 0)
 			{
@@ -829,7 +964,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[System.Diagnostics.DebuggerHidden]
-		public override System.Int32 entityTableId()
+		public virtual System.Int32 entityTableId()
 		{
 			if (GallalinObjectReferenceCoCHelper.entityTableIdList.Count > 0)
 			{
@@ -978,7 +1113,7 @@ namespace Dynamics.AX.Application
 			}
 		}
 
-		public override System.String recordTitle()
+		public virtual System.String recordTitle()
 		{
 			System.Boolean publisherScopeEntered = false;
 
@@ -1108,6 +1243,21 @@ namespace Dynamics.AX.Application
 
 		public partial class GallalinObjectReferenceCoCHelper
 		{
+			public static System.Collections.Generic.List<GallalinObjectReference.az> findList;
+			public static System.Collections.Generic.List<GallalinObjectReference.ba> findByTableRecIdList;
+			public static System.Collections.Generic.List<GallalinObjectReference.bb> findByRecordKeyList;
+			public static System.Collections.Generic.List<GallalinObjectReference.bc> findByRecordList;
+			public static System.Collections.Generic.List<GallalinObjectReference.bd> findOrCreateList;
+			public static System.Collections.Generic.List<GallalinObjectReference.be> getRecordList;
+			public static System.Collections.Generic.List<System.Type> getRecordTypeList;
+			public static System.Collections.Generic.List<GallalinObjectReference.bf> getEntityRecordList;
+			public static System.Collections.Generic.List<System.Type> getEntityRecordTypeList;
+			public static System.Collections.Generic.List<GallalinObjectReference.bg> getProcessEntityList;
+			public static System.Collections.Generic.List<System.Type> getProcessEntityTypeList;
+			public static System.Collections.Generic.List<GallalinObjectReference.bh> entityTableIdList;
+			public static System.Collections.Generic.List<System.Type> entityTableIdTypeList;
+			public static System.Collections.Generic.List<GallalinObjectReference.bi> cleanUpList;
+
 			static GallalinObjectReferenceCoCHelper()
 			{
 				findList = new System.Collections.Generic.List<GallalinObjectReference.az>(4);
@@ -1360,6 +1510,8 @@ namespace Dynamics.AX.Application
 
 		public partial class GallalinObjectReferenceDebuggerProxy
 		{
+			private GallalinObjectReference debuggedObject;
+
 			public GallalinObjectReferenceDebuggerProxy(GallalinObjectReference debuggedObject)
 			{
 				this.debuggedObject = debuggedObject;

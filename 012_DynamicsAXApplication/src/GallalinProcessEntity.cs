@@ -141,6 +141,48 @@ namespace Dynamics.AX.Application
             }
         }
         
+        public static System.Int32 __k_GallalinProcessEntityId;
+        
+        public static System.Int32 __k_Name_ID;
+        
+        public static System.Int32 __k_EntityName_ID;
+        
+        public static System.Int32 __k_Description_ID;
+        
+        public static System.Int32 __k_RootTable_ID;
+        
+        public static System.Int32 __k_AddFinDimensions_ID;
+        
+        public static System.Int32 __k_ConnectorHandler_ID;
+        
+        public static System.Int32 __k_Enabled_ID;
+        
+        public static System.Int32 __k_ConnectionTypes_ID;
+        
+        public static System.Int32 __k_AddPropertySet_ID;
+        
+        public static System.Int32 __k_AddDocuRef_ID;
+        
+        public static System.Int32 __k_LimitTransaction_ID;
+        
+        public static System.Int32 __k_NameIdx_Idx_ID;
+        
+        public static System.Int32 __k_RootTableIdx_Idx_ID;
+        
+        public Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate coc_est_bpre_validateField;
+        
+        public Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate coc_est_bpost_validateField;
+        
+        private System.Collections.Generic.Dictionary<System.String, System.Collections.Generic.Stack<System.Int32>> coc_guard_to_stack_map;
+        
+        public delegate Dynamics.AX.Application.GallalinProcessEntity InitProcessEntityDelegate(System.String _name, System.String _handlerName);
+        
+        public delegate Dynamics.AX.Application.GallalinProcessEntity FindByNameDelegate(System.String _entityName, bool _forUpdate);
+        
+        public delegate Dynamics.AX.Application.GallalinProcessEntity FindByRootTableDelegate(System.String _rootTableName, System.String _type, bool _forUpdate);
+        
+        public delegate bool ValidateFieldDelegate(Dynamics.AX.Application.GallalinProcessEntity _instance, System.Int32 _fieldIdToCheck);
+        
         public GallalinProcessEntity() : 
                 base(Dynamics.AX.Application.GallalinProcessEntity.__k_GallalinProcessEntityId)
         {
@@ -271,7 +313,7 @@ namespace Dynamics.AX.Application
             return _b;
         }
         
-        public override bool isDataEentity()
+        public virtual bool isDataEentity()
         {
             bool _a = false;
             try
@@ -290,7 +332,7 @@ namespace Dynamics.AX.Application
             }
         }
         
-        public override System.String entityName()
+        public virtual System.String entityName()
         {
             bool _a = false;
             try
@@ -309,7 +351,7 @@ namespace Dynamics.AX.Application
             }
         }
         
-        public override System.Int32 entityNameId()
+        public virtual System.Int32 entityNameId()
         {
             bool _a = false;
             try
@@ -329,7 +371,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public override void createEntityField([System.Runtime.InteropServices.InAttribute()] System.String _refTableName, [System.Runtime.InteropServices.InAttribute()] System.String _refFieldName, [System.Runtime.InteropServices.InAttribute()] System.String _prefix, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _prefixIsDefault)
+        public virtual void createEntityField([System.Runtime.InteropServices.InAttribute()] System.String _refTableName, [System.Runtime.InteropServices.InAttribute()] System.String _refFieldName, [System.Runtime.InteropServices.InAttribute()] System.String _prefix, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _prefixIsDefault)
         {
             bool _a = false;
             try
@@ -354,7 +396,7 @@ namespace Dynamics.AX.Application
             }
         }
         
-        public override void createEntityFieldName([System.Runtime.InteropServices.InAttribute()] System.String _name, [System.Runtime.InteropServices.InAttribute()] System.String _refTableName, [System.Runtime.InteropServices.InAttribute()] System.String _refFieldName)
+        public virtual void createEntityFieldName([System.Runtime.InteropServices.InAttribute()] System.String _name, [System.Runtime.InteropServices.InAttribute()] System.String _refTableName, [System.Runtime.InteropServices.InAttribute()] System.String _refFieldName)
         {
             bool _a = false;
             try
@@ -429,7 +471,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public override Dynamics.AX.Application.GallalinProcessEntityMatch getEntityMatch([System.Runtime.InteropServices.InAttribute()] bool _forupdate, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _forupdateIsDefault)
+        public virtual Dynamics.AX.Application.GallalinProcessEntityMatch getEntityMatch([System.Runtime.InteropServices.InAttribute()] bool _forupdate, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _forupdateIsDefault)
         {
             bool _a = false;
             Dynamics.AX.Application.GallalinProcessEntityMatch _result;
@@ -454,7 +496,19 @@ namespace Dynamics.AX.Application
             return _result;
         }
         
-        public override bool matchActive()
+        [System.Diagnostics.DebuggerHiddenAttribute()]
+        public Dynamics.AX.Application.GallalinProcessEntityMatch getEntityMatch()
+        {
+            return this.getEntityMatch(default(bool), true);
+        }
+        
+        [System.Diagnostics.DebuggerHiddenAttribute()]
+        public Dynamics.AX.Application.GallalinProcessEntityMatch getEntityMatch([System.Runtime.InteropServices.InAttribute()] bool _forupdate)
+        {
+            return this.getEntityMatch(_forupdate, false);
+        }
+        
+        public virtual bool matchActive()
         {
             bool _a = false;
             try
@@ -581,6 +635,207 @@ namespace Dynamics.AX.Application
             return Dynamics.AX.Application.GallalinProcessEntity.findByRootTable(_rootTableName, _type, _forUpdate, false, false);
         }
         
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public static Dynamics.AX.Application.GallalinProcessEntity find([System.Runtime.InteropServices.InAttribute()] System.Int64 _recId, [System.Runtime.InteropServices.InAttribute()] bool _forupdate, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _forupdateIsDefault)
+        {
+            bool _a = false;
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio Integrator\AxTable_GallalinProcessEntity.xpp", "Dynamics.AX.Application.GallalinProcessEntity::find", 155U);
+                _a = ManagedSessionState.EnterPublisherScope("table:GallalinProcessEntity.find", 5, "Renlerio");
+                if (_forupdateIsDefault)
+                {
+                    _forupdate = false;
+                }
+                Dynamics.AX.Application.GallalinProcessEntity _b = new Dynamics.AX.Application.GallalinProcessEntity();
+                if ((_recId != 0L))
+                {
+                    _b.selectForUpdate(_forupdate);
+                    _b.Find(_b.__tablehandle());
+                    _b.FirstOnly();
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_b, PredefinedFunctions.Fieldname2id(_b.__tablehandle(), "RecId")), new valueNode(_recId), 18), _b);
+                    _b.EndFind();
+                }
+                return _b;
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/Renlerio Integrator\AxTable_GallalinProcessEntity.xpp", "Dynamics.AX.Application.GallalinProcessEntity::find", 155U);
+                if (_a)
+                {
+                    ManagedSessionState.LeavePublisherScope("table:GallalinProcessEntity.find", 5, "Renlerio");
+                }
+            }
+        }
+        
+        public static Dynamics.AX.Application.GallalinProcessEntity initProcessEntityCore([System.Runtime.InteropServices.InAttribute()] System.String _name, [System.Runtime.InteropServices.InAttribute()] System.String _handlerName, [System.Runtime.InteropServices.InAttribute()] bool _handlerNameIsDefault)
+        {
+            bool _a = false;
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio Integrator\AxTable_GallalinProcessEntity.xpp", "Dynamics.AX.Application.GallalinProcessEntity::initProcessEntity", 62U);
+                _a = ManagedSessionState.EnterPublisherScope("table:GallalinProcessEntity.initProcessEntity", 5, "Renlerio");
+                if (_handlerNameIsDefault)
+                {
+                    _handlerName = "";
+                }
+                Dynamics.AX.Application.GallalinProcessEntity _b = new Dynamics.AX.Application.GallalinProcessEntity();
+                _name = EdtHelper.GetEdtStringTruncated(_name, "GallalinEntityName");
+                _handlerName = EdtHelper.GetEdtStringTruncated(_handlerName, "GallalinHandlerName");
+                PredefinedFunctions.ttsbegin();
+                _b = Dynamics.AX.Application.GallalinProcessEntity.findByName(_name, true);
+                if (!TrueFalseHelper.TrueFalse(_b))
+                {
+                    _b.Initvalue();
+                    _b.Name = EdtHelper.GetEdtStringTruncated(_name, "GallalinEntityName");
+                    _b.Enabled = Microsoft.Dynamics.Ax.Xpp.NoYes.Yes;
+                }
+                _b.RootTable = EdtHelper.GetEdtStringTruncated(Dynamics.AX.Application.GallalinDataEntityHelper.getEntityRootTableName(_b.entityName()), "TableName");
+                if (System.String.IsNullOrEmpty(_b.Description))
+                {
+                    SysDictTable _c = SysDictTable.newName(_b.entityName());
+                    if (TrueFalseHelper.TrueFalse(_c))
+                    {
+                        _b.Description = EdtHelper.GetEdtStringTruncated(_c.Label(), "Description");
+                    }
+                }
+                if (!System.String.IsNullOrEmpty(_handlerName))
+                {
+                    _b.ConnectorHandler = EdtHelper.GetEdtStringTruncated(_handlerName, "GallalinHandlerName");
+                }
+                _b.Write();
+                PredefinedFunctions.ttscommit();
+                return _b;
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/Renlerio Integrator\AxTable_GallalinProcessEntity.xpp", "Dynamics.AX.Application.GallalinProcessEntity::initProcessEntity", 62U);
+                if (_a)
+                {
+                    ManagedSessionState.LeavePublisherScope("table:GallalinProcessEntity.initProcessEntity", 5, "Renlerio");
+                }
+            }
+        }
+        
+        public static Dynamics.AX.Application.GallalinProcessEntity findByNameCore([System.Runtime.InteropServices.InAttribute()] System.String _entityName, [System.Runtime.InteropServices.InAttribute()] bool _forUpdate, [System.Runtime.InteropServices.InAttribute()] bool _forUpdateIsDefault)
+        {
+            bool _a = false;
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio Integrator\AxTable_GallalinProcessEntity.xpp", "Dynamics.AX.Application.GallalinProcessEntity::findByName", 171U);
+                _a = ManagedSessionState.EnterPublisherScope("table:GallalinProcessEntity.findByName", 5, "Renlerio");
+                if (_forUpdateIsDefault)
+                {
+                    _forUpdate = false;
+                }
+                Dynamics.AX.Application.GallalinProcessEntity _b = new Dynamics.AX.Application.GallalinProcessEntity();
+                _entityName = EdtHelper.GetEdtStringTruncated(_entityName, "GallalinEntityName");
+                _b.selectForUpdate(_forUpdate);
+                _b.Find(_b.__tablehandle());
+                _b.FirstOnly();
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_b, Dynamics.AX.Application.GallalinProcessEntity.__k_Name_ID), new valueNode(_entityName), 18), _b);
+                _b.EndFind();
+                return _b;
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/Renlerio Integrator\AxTable_GallalinProcessEntity.xpp", "Dynamics.AX.Application.GallalinProcessEntity::findByName", 171U);
+                if (_a)
+                {
+                    ManagedSessionState.LeavePublisherScope("table:GallalinProcessEntity.findByName", 5, "Renlerio");
+                }
+            }
+        }
+        
+        public static Dynamics.AX.Application.GallalinProcessEntity findByRootTableCore([System.Runtime.InteropServices.InAttribute()] System.String _rootTableName, [System.Runtime.InteropServices.InAttribute()] System.String _type, [System.Runtime.InteropServices.InAttribute()] bool _forUpdate, [System.Runtime.InteropServices.InAttribute()] bool _typeIsDefault, [System.Runtime.InteropServices.InAttribute()] bool _forUpdateIsDefault)
+        {
+            bool _a = false;
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio Integrator\AxTable_GallalinProcessEntity.xpp", "Dynamics.AX.Application.GallalinProcessEntity::findByRootTable", 187U);
+                _a = ManagedSessionState.EnterPublisherScope("table:GallalinProcessEntity.findByRootTable", 5, "Renlerio");
+                if (_typeIsDefault)
+                {
+                    _type = "";
+                }
+                if (_forUpdateIsDefault)
+                {
+                    _forUpdate = false;
+                }
+                Dynamics.AX.Application.GallalinProcessEntity _b = new Dynamics.AX.Application.GallalinProcessEntity();
+                _rootTableName = EdtHelper.GetEdtStringTruncated(_rootTableName, "TableName");
+                _b.selectForUpdate(_forUpdate);
+                _b.Search(_b.__tablehandle());
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_b, Dynamics.AX.Application.GallalinProcessEntity.__k_RootTable_ID), new valueNode(_rootTableName), 18), _b);
+                while (_b.NextRec())
+                {
+                    // With a type only the entities whose name starts with it are taken, e.g.
+                    // "Sales" picks the sales quotation entity of the quotation table.
+                    if ((System.String.IsNullOrEmpty(_type) || _b.Name.StartsWith(_type, System.StringComparison.OrdinalIgnoreCase)))
+                    {
+                        break;
+                    }
+                }
+                return _b;
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/Renlerio Integrator\AxTable_GallalinProcessEntity.xpp", "Dynamics.AX.Application.GallalinProcessEntity::findByRootTable", 187U);
+                if (_a)
+                {
+                    ManagedSessionState.LeavePublisherScope("table:GallalinProcessEntity.findByRootTable", 5, "Renlerio");
+                }
+            }
+        }
+        
+        public static Dynamics.AX.Application.GallalinProcessEntity getEnabledByName([System.Runtime.InteropServices.InAttribute()] System.String _entityName)
+        {
+            bool _a = false;
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio Integrator\AxTable_GallalinProcessEntity.xpp", "Dynamics.AX.Application.GallalinProcessEntity::getEnabledByName", 207U);
+                _a = ManagedSessionState.EnterPublisherScope("table:GallalinProcessEntity.getEnabledByName", 5, "Renlerio");
+                Dynamics.AX.Application.GallalinProcessEntity _b = new Dynamics.AX.Application.GallalinProcessEntity();
+                _entityName = EdtHelper.GetEdtStringTruncated(_entityName, "GallalinEntityName");
+                _b.Find(_b.__tablehandle());
+                _b.FirstOnly();
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_b, Dynamics.AX.Application.GallalinProcessEntity.__k_Name_ID), new valueNode(_entityName), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_b, Dynamics.AX.Application.GallalinProcessEntity.__k_Enabled_ID), new valueNode(((System.Int32)(Microsoft.Dynamics.Ax.Xpp.NoYes.Yes))), 18), 13), _b);
+                _b.EndFind();
+                return _b;
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/Renlerio Integrator\AxTable_GallalinProcessEntity.xpp", "Dynamics.AX.Application.GallalinProcessEntity::getEnabledByName", 207U);
+                if (_a)
+                {
+                    ManagedSessionState.LeavePublisherScope("table:GallalinProcessEntity.getEnabledByName", 5, "Renlerio");
+                }
+            }
+        }
+        
+        public virtual Dynamics.AX.Application.GallalinProcessEntityField getEntityFields()
+        {
+            bool _a = false;
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio Integrator\AxTable_GallalinProcessEntity.xpp", "Dynamics.AX.Application.GallalinProcessEntity::getEntityFields", 226U);
+                _a = ManagedSessionState.EnterPublisherScope("table:GallalinProcessEntity.getEntityFields", 5, "Renlerio");
+                Dynamics.AX.Application.GallalinProcessEntityField _b = new Dynamics.AX.Application.GallalinProcessEntityField();
+                _b.Find(_b.__tablehandle());
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_b, Dynamics.AX.Application.GallalinProcessEntityField.__k_ProcessEntity_ID), new valueNode(this.RecId), 18), _b);
+                _b.EndFind();
+                return _b;
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/Renlerio Integrator\AxTable_GallalinProcessEntity.xpp", "Dynamics.AX.Application.GallalinProcessEntity::getEntityFields", 226U);
+                if (_a)
+                {
+                    ManagedSessionState.LeavePublisherScope("table:GallalinProcessEntity.getEntityFields", 5, "Renlerio");
+                }
+            }
+        }
+        
         [System.Diagnostics.DebuggerHiddenAttribute()]
         public override bool validateField([System.Runtime.InteropServices.InAttribute()] System.Int32 _fieldIdToCheck)
         {
@@ -705,6 +960,8 @@ namespace Dynamics.AX.Application
         
         public partial class GallalinProcessEntityDebuggerProxy
         {
+            private Dynamics.AX.Application.GallalinProcessEntity debuggedObject;
+            
             public System.String Name
             {
                 get
@@ -923,6 +1180,16 @@ namespace Dynamics.AX.Application
         
         public partial class GallalinProcessEntityCoCHelper
         {
+            
+            public static System.Collections.Generic.List<Dynamics.AX.Application.GallalinProcessEntity.InitProcessEntityDelegate> initProcessEntityList;
+            
+            public static System.Collections.Generic.List<Dynamics.AX.Application.GallalinProcessEntity.FindByNameDelegate> findByNameList;
+            
+            public static System.Collections.Generic.List<Dynamics.AX.Application.GallalinProcessEntity.FindByRootTableDelegate> findByRootTableList;
+            
+            public static System.Collections.Generic.List<Dynamics.AX.Application.GallalinProcessEntity.ValidateFieldDelegate> validateFieldList;
+            
+            public static System.Collections.Generic.List<System.Type> validateFieldTypeList;
             
             static GallalinProcessEntityCoCHelper()
             {

@@ -5,12 +5,22 @@ using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.CodeDom.Compiler;
+using System.ComponentModel;
+using Microsoft.Dynamics.AX.XppExecutionTraces;
 
 namespace Dynamics.AX.Application
 {
 	[Serializable]
 	public partial class GallalinProcessEntityField : Common
 	{
+		public static int __k_GallalinProcessEntityFieldId;
+		public static int __k_ProcessEntity_ID;
+		public static int __k_AddFieldName_ID;
+		public static int __k_RefTableName_ID;
+		public static int __k_RefFieldName_ID;
+		public static int __k_IsGallalinField_ID;
+		public static int __k_EntityFieldIdx_Idx_ID;
+
 		public GallalinProcessEntityField()
 			: base(__k_GallalinProcessEntityFieldId)
 		{
@@ -194,6 +204,95 @@ namespace Dynamics.AX.Application
 			return findByNameAndEntity(_name, _entity, _forupdate, false);
 		}
 
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public static GallalinProcessEntityField find([In]long _recId, [In]bool _forupdate, [In, DefaultParameterValue(true)]bool _useDefault)
+		{
+			bool inScope = false;
+			try
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinProcessEntityField.xpp", "Dynamics.AX.Application.GallalinProcessEntityField::find", 40u);
+				inScope = ManagedSessionState.EnterPublisherScope("table:GallalinProcessEntityField.find", 5, "Renlerio");
+				if (_useDefault)
+				{
+					_forupdate = false;
+				}
+				GallalinProcessEntityField entityField = new GallalinProcessEntityField();
+				if (_recId != 0L)
+				{
+					entityField.selectForUpdate(_forupdate);
+					entityField.Find(entityField.__tablehandle());
+					entityField.FirstOnly();
+					PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(entityField, PredefinedFunctions.Fieldname2id(entityField.__tablehandle(), "RecId")), new valueNode(_recId), 18), entityField);
+					entityField.EndFind();
+				}
+				return entityField;
+			}
+			finally
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxTable_GallalinProcessEntityField.xpp", "Dynamics.AX.Application.GallalinProcessEntityField::find", 40u);
+				if (inScope)
+				{
+					ManagedSessionState.LeavePublisherScope("table:GallalinProcessEntityField.find", 5, "Renlerio");
+				}
+			}
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public static GallalinProcessEntityField findByNameAndEntityRecId([In]string _name, [In]long _entityRecId, [In]bool _forupdate, [In, DefaultParameterValue(true)]bool _useDefault)
+		{
+			bool inScope = false;
+			try
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinProcessEntityField.xpp", "Dynamics.AX.Application.GallalinProcessEntityField::findByNameAndEntityRecId", 53u);
+				inScope = ManagedSessionState.EnterPublisherScope("table:GallalinProcessEntityField.findByNameAndEntityRecId", 5, "Renlerio");
+				if (_useDefault)
+				{
+					_forupdate = false;
+				}
+				GallalinProcessEntityField entityField = new GallalinProcessEntityField();
+				_name = EdtHelper.GetEdtStringTruncated(_name, "GallalinFieldName");
+				entityField.selectForUpdate(_forupdate);
+				entityField.Find(entityField.__tablehandle());
+				entityField.FirstOnly();
+				PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(entityField, __k_ProcessEntity_ID), new valueNode(_entityRecId), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(entityField, __k_AddFieldName_ID), new valueNode(_name), 18), 13), entityField);
+				entityField.EndFind();
+				return entityField;
+			}
+			finally
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxTable_GallalinProcessEntityField.xpp", "Dynamics.AX.Application.GallalinProcessEntityField::findByNameAndEntityRecId", 53u);
+				if (inScope)
+				{
+					ManagedSessionState.LeavePublisherScope("table:GallalinProcessEntityField.findByNameAndEntityRecId", 5, "Renlerio");
+				}
+			}
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public static GallalinProcessEntityField findByNameAndEntity([In]string _name, [In]string _entity, [In]bool _forupdate, [In, DefaultParameterValue(true)]bool _useDefault)
+		{
+			bool inScope = false;
+			try
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinProcessEntityField.xpp", "Dynamics.AX.Application.GallalinProcessEntityField::findByNameAndEntity", 69u);
+				inScope = ManagedSessionState.EnterPublisherScope("table:GallalinProcessEntityField.findByNameAndEntity", 5, "Renlerio");
+				if (_useDefault)
+				{
+					_forupdate = false;
+				}
+				_entity = EdtHelper.GetEdtStringTruncated(_entity, "GallalinEntityName");
+				return findByNameAndEntityRecId(_name, GallalinProcessEntity.findByName(_entity).RecId, _forupdate);
+			}
+			finally
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxTable_GallalinProcessEntityField.xpp", "Dynamics.AX.Application.GallalinProcessEntityField::findByNameAndEntity", 69u);
+				if (inScope)
+				{
+					ManagedSessionState.LeavePublisherScope("table:GallalinProcessEntityField.findByNameAndEntity", 5, "Renlerio");
+				}
+			}
+		}
+
 		#endregion
 
 #pragma warning disable
@@ -217,6 +316,8 @@ namespace Dynamics.AX.Application
 
         public partial class GallalinProcessEntityFieldDebuggerProxy
         {
+            private GallalinProcessEntityField debuggedObject;
+
             public GallalinProcessEntityFieldDebuggerProxy(GallalinProcessEntityField debuggedObject)
             {
                 this.debuggedObject = debuggedObject;

@@ -12,6 +12,14 @@ namespace Dynamics.AX.Application
     {
         public partial class GallalinProcessEntityMatchCoCHelper
         {
+            public static System.Collections.Generic.List<ValidateFieldHandler> validateFieldList;
+
+            public static System.Collections.Generic.List<Type> validateFieldTypeList;
+
+            public static System.Collections.Generic.List<UpdateHandler> updateList;
+
+            public static System.Collections.Generic.List<Type> updateTypeList;
+
             /// <summary>
             /// Each handler list is paired by index with a type list; both must grow together, so
             /// index n in one refers to the same extension as index n in the other.

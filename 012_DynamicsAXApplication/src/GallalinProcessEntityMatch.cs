@@ -14,6 +14,36 @@ namespace Dynamics.AX.Application
     [Serializable()]
     public partial class GallalinProcessEntityMatch : Common
     {
+        public static int __k_GallalinProcessEntityMatchId;
+
+        public static int __k_ProcessEntity_ID;
+
+        public static int __k_Active_ID;
+
+        public static int __k_Recalculate_ID;
+
+        public static int __k_MatchVersion_ID;
+
+        public static int __k_ChildEntity_ID;
+
+        public static int __k_StructureMatch_ID;
+
+        public static int __k_EntityIdx_Idx_ID;
+
+        public XppPrePostDelegate GallalinProcessEntityMatchCoC_Pre_validateField;
+
+        public XppPrePostDelegate GallalinProcessEntityMatchCoC_Post_validateField;
+
+        public XppPrePostDelegate GallalinProcessEntityMatchCoC_Pre_update;
+
+        public XppPrePostDelegate GallalinProcessEntityMatchCoC_Post_update;
+
+        private Dictionary<string, Stack<int>> GallalinProcessEntityMatchCoC_stackList;
+
+        public delegate bool ValidateFieldHandler(GallalinProcessEntityMatch _instance, int _fieldIdToCheck);
+
+        public delegate void UpdateHandler(GallalinProcessEntityMatch _instance);
+
         public GallalinProcessEntityMatch() : base(__k_GallalinProcessEntityMatchId)
         {
         }
@@ -236,7 +266,104 @@ namespace Dynamics.AX.Application
             return findByProcessEntityName(_entity, _forupdate, false);
         }
 
-        public override bool rootMatchedRecordsExist()
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static GallalinProcessEntityMatch find(
+            [In()] Int64 _recId,
+            [In()] bool _forupdate,
+            [In()] [DefaultParameterValueAttribute(true)] bool forupdateIsDefaulted)
+        {
+            bool publisherScopeEntered = false;
+            XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinProcessEntityMatch.xpp", "Dynamics.AX.Application.GallalinProcessEntityMatch::find", 86);
+            try
+            {
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:GallalinProcessEntityMatch.find", 5, "Renlerio");
+                if (forupdateIsDefaulted)
+                {
+                    _forupdate = false;
+                }
+                GallalinProcessEntityMatch match = new GallalinProcessEntityMatch();
+                if ((_recId != 0))
+                {
+                    match.selectForUpdate(_forupdate);
+                    match.Find(match.__tablehandle());
+                    match.FirstOnly();
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(match, PredefinedFunctions.Fieldname2id(match.__tablehandle(), "RecId")), new valueNode(_recId), 18), match);
+                    match.EndFind();
+                }
+                return match;
+            }
+            finally
+            {
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxTable_GallalinProcessEntityMatch.xpp", "Dynamics.AX.Application.GallalinProcessEntityMatch::find", 86);
+                if (publisherScopeEntered)
+                {
+                    ManagedSessionState.LeavePublisherScope("table:GallalinProcessEntityMatch.find", 5, "Renlerio");
+                }
+            }
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static GallalinProcessEntityMatch findByProcessEntityRecId(
+            [In()] Int64 _entityRecId,
+            [In()] bool _forupdate,
+            [In()] [DefaultParameterValueAttribute(true)] bool forupdateIsDefaulted)
+        {
+            bool publisherScopeEntered = false;
+            XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinProcessEntityMatch.xpp", "Dynamics.AX.Application.GallalinProcessEntityMatch::findByProcessEntityRecId", 98);
+            try
+            {
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:GallalinProcessEntityMatch.findByProcessEntityRecId", 5, "Renlerio");
+                if (forupdateIsDefaulted)
+                {
+                    _forupdate = false;
+                }
+                GallalinProcessEntityMatch match = new GallalinProcessEntityMatch();
+                match.selectForUpdate(_forupdate);
+                match.Find(match.__tablehandle());
+                match.FirstOnly();
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(match, __k_ProcessEntity_ID), new valueNode(_entityRecId), 18), match);
+                match.EndFind();
+                return match;
+            }
+            finally
+            {
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxTable_GallalinProcessEntityMatch.xpp", "Dynamics.AX.Application.GallalinProcessEntityMatch::findByProcessEntityRecId", 98);
+                if (publisherScopeEntered)
+                {
+                    ManagedSessionState.LeavePublisherScope("table:GallalinProcessEntityMatch.findByProcessEntityRecId", 5, "Renlerio");
+                }
+            }
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static GallalinProcessEntityMatch findByProcessEntityName(
+            [In()] string _entity,
+            [In()] bool _forupdate,
+            [In()] [DefaultParameterValueAttribute(true)] bool forupdateIsDefaulted)
+        {
+            bool publisherScopeEntered = false;
+            XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinProcessEntityMatch.xpp", "Dynamics.AX.Application.GallalinProcessEntityMatch::findByProcessEntityName", 110);
+            try
+            {
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:GallalinProcessEntityMatch.findByProcessEntityName", 5, "Renlerio");
+                if (forupdateIsDefaulted)
+                {
+                    _forupdate = false;
+                }
+                _entity = EdtHelper.GetEdtStringTruncated(_entity, "GallalinEntityName");
+                return findByProcessEntityRecId(GallalinProcessEntity.findByName(_entity).RecId, _forupdate);
+            }
+            finally
+            {
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxTable_GallalinProcessEntityMatch.xpp", "Dynamics.AX.Application.GallalinProcessEntityMatch::findByProcessEntityName", 110);
+                if (publisherScopeEntered)
+                {
+                    ManagedSessionState.LeavePublisherScope("table:GallalinProcessEntityMatch.findByProcessEntityName", 5, "Renlerio");
+                }
+            }
+        }
+
+        public virtual bool rootMatchedRecordsExist()
         {
             bool publisherScopeEntered = false;
             bool ret;
@@ -265,7 +392,7 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public override GallalinProcessEntity getProcessEntity(
+        public virtual GallalinProcessEntity getProcessEntity(
             [In()] bool _update,
             [In()] [DefaultParameterValueAttribute(true)] bool updateIsDefaulted)
         {
@@ -293,7 +420,7 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public override GallalinProcessEntity getProcessChildEntity(
+        public virtual GallalinProcessEntity getProcessChildEntity(
             [In()] bool _update,
             [In()] [DefaultParameterValueAttribute(true)] bool updateIsDefaulted)
         {
@@ -320,7 +447,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public override object[] getRootMatchIdList()
+        public virtual object[] getRootMatchIdList()
         {
             bool publisherScopeEntered = false;
             object[] ret;
@@ -372,7 +499,7 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public override GallalinProcessEntityMatch getChildMatch(
+        public virtual GallalinProcessEntityMatch getChildMatch(
             [In()] bool _update,
             [In()] [DefaultParameterValueAttribute(true)] bool updateIsDefaulted)
         {
@@ -399,7 +526,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public override object[] getMatchFieldsList()
+        public virtual object[] getMatchFieldsList()
         {
             bool publisherScopeEntered = false;
             object[] ret;
@@ -428,7 +555,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public override object[] getMatchFieldsIdMap()
+        public virtual object[] getMatchFieldsIdMap()
         {
             bool publisherScopeEntered = false;
             object[] ret;
@@ -458,7 +585,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public override object[] getMatchFieldsDefaultSet()
+        public virtual object[] getMatchFieldsDefaultSet()
         {
             bool publisherScopeEntered = false;
             object[] ret;
@@ -490,7 +617,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public override object[] getMatchRefsList()
+        public virtual object[] getMatchRefsList()
         {
             bool publisherScopeEntered = false;
             object[] ret;
@@ -551,7 +678,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public override void setChildEntity(
+        public virtual void setChildEntity(
             [In()] Int64 _childId)
         {
             bool publisherScopeEntered = false;
@@ -744,7 +871,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public override void writeMatchObject(
+        public virtual void writeMatchObject(
             [In()] Common _record,
             [In()] string _matchStr)
         {
@@ -811,11 +938,11 @@ namespace Dynamics.AX.Application
                 base.Update();
                 if ((this.Recalculate != NoYes.No))
                 {
-                    this.setRecalculate(this.RecId);
+                    GallalinProcessEntityMatch.setRecalculate(this.RecId);
                 }
                 else
                 {
-                    this.unsetRecalculate(this.RecId);
+                    GallalinProcessEntityMatch.unsetRecalculate(this.RecId);
                 }
                 if ((this.GallalinProcessEntityMatchCoC_Post_update != null))
                 {
@@ -833,7 +960,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public override bool isActive()
+        public virtual bool isActive()
         {
             bool publisherScopeEntered = false;
             bool ret;
@@ -924,6 +1051,316 @@ namespace Dynamics.AX.Application
             [In()] bool _crossCompany)
         {
             return existsActiveMatch(_crossCompany, false);
+        }
+
+        [DebuggerHidden()]
+        public GallalinProcessEntity getProcessEntity()
+        {
+            bool _update = false;
+            return this.getProcessEntity(_update, true);
+        }
+
+        [DebuggerHidden()]
+        public GallalinProcessEntity getProcessEntity(
+            [In()] bool _update)
+        {
+            return this.getProcessEntity(_update, false);
+        }
+
+        [DebuggerHidden()]
+        public GallalinProcessEntity getProcessChildEntity()
+        {
+            bool _update = false;
+            return this.getProcessChildEntity(_update, true);
+        }
+
+        [DebuggerHidden()]
+        public GallalinProcessEntity getProcessChildEntity(
+            [In()] bool _update)
+        {
+            return this.getProcessChildEntity(_update, false);
+        }
+
+        [DebuggerHidden()]
+        public GallalinProcessEntityMatch getChildMatch()
+        {
+            bool _update = false;
+            return this.getChildMatch(_update, true);
+        }
+
+        [DebuggerHidden()]
+        public GallalinProcessEntityMatch getChildMatch(
+            [In()] bool _update)
+        {
+            return this.getChildMatch(_update, false);
+        }
+
+        public virtual bool matchedRecordsExist()
+        {
+            bool publisherScopeEntered = false;
+            XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinProcessEntityMatch.xpp", "Dynamics.AX.Application.GallalinProcessEntityMatch::matchedRecordsExist", 122);
+            try
+            {
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:GallalinProcessEntityMatch.matchedRecordsExist", 5, "Renlerio");
+                GallalinProcessEntityMatchObject matchObject = new GallalinProcessEntityMatchObject();
+                matchObject.Find(matchObject.__tablehandle());
+                matchObject.FirstOnly();
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(matchObject, GallalinProcessEntityMatchObject.__k_ProcessEntity_ID), new valueNode(this.ProcessEntity), 18), matchObject);
+                matchObject.EndFind();
+                return (matchObject.RecId != 0);
+            }
+            finally
+            {
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxTable_GallalinProcessEntityMatch.xpp", "Dynamics.AX.Application.GallalinProcessEntityMatch::matchedRecordsExist", 122);
+                if (publisherScopeEntered)
+                {
+                    ManagedSessionState.LeavePublisherScope("table:GallalinProcessEntityMatch.matchedRecordsExist", 5, "Renlerio");
+                }
+            }
+        }
+
+        public virtual GallalinProcessEntityMatch getParentMatch()
+        {
+            bool publisherScopeEntered = false;
+            XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinProcessEntityMatch.xpp", "Dynamics.AX.Application.GallalinProcessEntityMatch::getParentMatch", 150);
+            try
+            {
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:GallalinProcessEntityMatch.getParentMatch", 5, "Renlerio");
+                // Every match whose child entity is this match's entity is a parent; the caller
+                // walks them with next().
+                GallalinProcessEntityMatch parentMatch = new GallalinProcessEntityMatch();
+                parentMatch.Find(parentMatch.__tablehandle());
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(parentMatch, __k_ChildEntity_ID), new valueNode(this.ProcessEntity), 18), parentMatch);
+                parentMatch.EndFind();
+                return parentMatch;
+            }
+            finally
+            {
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxTable_GallalinProcessEntityMatch.xpp", "Dynamics.AX.Application.GallalinProcessEntityMatch::getParentMatch", 150);
+                if (publisherScopeEntered)
+                {
+                    ManagedSessionState.LeavePublisherScope("table:GallalinProcessEntityMatch.getParentMatch", 5, "Renlerio");
+                }
+            }
+        }
+
+        public virtual GallalinProcessEntityMatchField getMatchFields()
+        {
+            bool publisherScopeEntered = false;
+            XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinProcessEntityMatch.xpp", "Dynamics.AX.Application.GallalinProcessEntityMatch::getMatchFields", 187);
+            try
+            {
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:GallalinProcessEntityMatch.getMatchFields", 5, "Renlerio");
+                GallalinProcessEntityMatchField matchField = new GallalinProcessEntityMatchField();
+                matchField.Find(matchField.__tablehandle());
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(matchField, GallalinProcessEntityMatchField.__k_EntityMatchId_ID), new valueNode(this.RecId), 18), matchField);
+                matchField.EndFind();
+                return matchField;
+            }
+            finally
+            {
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxTable_GallalinProcessEntityMatch.xpp", "Dynamics.AX.Application.GallalinProcessEntityMatch::getMatchFields", 187);
+                if (publisherScopeEntered)
+                {
+                    ManagedSessionState.LeavePublisherScope("table:GallalinProcessEntityMatch.getMatchFields", 5, "Renlerio");
+                }
+            }
+        }
+
+        public virtual GallalinProcessEntityMatchRef getMatchRefs()
+        {
+            bool publisherScopeEntered = false;
+            XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinProcessEntityMatch.xpp", "Dynamics.AX.Application.GallalinProcessEntityMatch::getMatchRefs", 192);
+            try
+            {
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:GallalinProcessEntityMatch.getMatchRefs", 5, "Renlerio");
+                GallalinProcessEntityMatchRef matchRef = new GallalinProcessEntityMatchRef();
+                matchRef.Find(matchRef.__tablehandle());
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(matchRef, GallalinProcessEntityMatchRef.__k_EntityMatchId_ID), new valueNode(this.RecId), 18), matchRef);
+                matchRef.EndFind();
+                return matchRef;
+            }
+            finally
+            {
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxTable_GallalinProcessEntityMatch.xpp", "Dynamics.AX.Application.GallalinProcessEntityMatch::getMatchRefs", 192);
+                if (publisherScopeEntered)
+                {
+                    ManagedSessionState.LeavePublisherScope("table:GallalinProcessEntityMatch.getMatchRefs", 5, "Renlerio");
+                }
+            }
+        }
+
+        public virtual bool matchFieldsExist()
+        {
+            bool publisherScopeEntered = false;
+            XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinProcessEntityMatch.xpp", "Dynamics.AX.Application.GallalinProcessEntityMatch::matchFieldsExist", 285);
+            try
+            {
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:GallalinProcessEntityMatch.matchFieldsExist", 5, "Renlerio");
+                GallalinProcessEntityMatchField matchField = new GallalinProcessEntityMatchField();
+                matchField.Find(matchField.__tablehandle());
+                matchField.FirstOnly();
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(matchField, GallalinProcessEntityMatchField.__k_EntityMatchId_ID), new valueNode(this.RecId), 18), matchField);
+                matchField.EndFind();
+                return (matchField.RecId != 0);
+            }
+            finally
+            {
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxTable_GallalinProcessEntityMatch.xpp", "Dynamics.AX.Application.GallalinProcessEntityMatch::matchFieldsExist", 285);
+                if (publisherScopeEntered)
+                {
+                    ManagedSessionState.LeavePublisherScope("table:GallalinProcessEntityMatch.matchFieldsExist", 5, "Renlerio");
+                }
+            }
+        }
+
+        public virtual void setMatchFieldsList(
+            [In()] object[] _fieldsList,
+            [In()] object[] _defaultSet)
+        {
+            bool publisherScopeEntered = false;
+            XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinProcessEntityMatch.xpp", "Dynamics.AX.Application.GallalinProcessEntityMatch::setMatchFieldsList", 296);
+            try
+            {
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:GallalinProcessEntityMatch.setMatchFieldsList", 5, "Renlerio");
+                GallalinProcessEntityMatchField matchField = new GallalinProcessEntityMatchField();
+                List fieldsList = List.create(_fieldsList);
+                Set defaultSet = (TrueFalseHelper.TrueFalse(_defaultSet) ? Set.create(_defaultSet) : new Set(Types.String));
+                ListEnumerator leFields = fieldsList.getEnumerator();
+                PredefinedFunctions.ttsbegin();
+                matchField.Search(matchField.__tablehandle());
+                matchField.ForUpdate();
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(matchField, GallalinProcessEntityMatchField.__k_EntityMatchId_ID), new valueNode(this.RecId), 18), matchField);
+                while (matchField.NextRec())
+                {
+                    matchField.Delete();
+                }
+                while (leFields.Movenext())
+                {
+                    string fieldName = EdtHelper.GetEdtStringTruncated(CastHelper.ObjectToString(leFields.Current()), "FieldName");
+                    matchField = new GallalinProcessEntityMatchField();
+                    matchField.EntityMatchId = this.RecId;
+                    matchField.MatchField = fieldName;
+                    matchField.IsGallalinField = (defaultSet.In(fieldName) ? NoYes.Yes : NoYes.No);
+                    matchField.Insert();
+                }
+                PredefinedFunctions.ttscommit();
+            }
+            finally
+            {
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxTable_GallalinProcessEntityMatch.xpp", "Dynamics.AX.Application.GallalinProcessEntityMatch::setMatchFieldsList", 296);
+                if (publisherScopeEntered)
+                {
+                    ManagedSessionState.LeavePublisherScope("table:GallalinProcessEntityMatch.setMatchFieldsList", 5, "Renlerio");
+                }
+            }
+        }
+
+        public virtual void setMatchRefsList(
+            [In()] object[] _refsList)
+        {
+            bool publisherScopeEntered = false;
+            XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinProcessEntityMatch.xpp", "Dynamics.AX.Application.GallalinProcessEntityMatch::setMatchRefsList", 323);
+            try
+            {
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:GallalinProcessEntityMatch.setMatchRefsList", 5, "Renlerio");
+                GallalinProcessEntityMatchRef matchRef = new GallalinProcessEntityMatchRef();
+                List refsList = List.create(_refsList);
+                ListEnumerator leRefs = refsList.getEnumerator();
+                PredefinedFunctions.ttsbegin();
+                matchRef.Search(matchRef.__tablehandle());
+                matchRef.ForUpdate();
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(matchRef, GallalinProcessEntityMatchRef.__k_EntityMatchId_ID), new valueNode(this.RecId), 18), matchRef);
+                while (matchRef.NextRec())
+                {
+                    matchRef.Delete();
+                }
+                while (leRefs.Movenext())
+                {
+                    matchRef = new GallalinProcessEntityMatchRef();
+                    matchRef.EntityMatchId = this.RecId;
+                    matchRef.RefEntityName = EdtHelper.GetEdtStringTruncated(CastHelper.ObjectToString(leRefs.Current()), "GallalinEntityName");
+                    matchRef.Insert();
+                }
+                PredefinedFunctions.ttscommit();
+            }
+            finally
+            {
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxTable_GallalinProcessEntityMatch.xpp", "Dynamics.AX.Application.GallalinProcessEntityMatch::setMatchRefsList", 323);
+                if (publisherScopeEntered)
+                {
+                    ManagedSessionState.LeavePublisherScope("table:GallalinProcessEntityMatch.setMatchRefsList", 5, "Renlerio");
+                }
+            }
+        }
+
+        public static void setRecalculate(
+            [In()] Int64 _recId)
+        {
+            bool publisherScopeEntered = false;
+            XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinProcessEntityMatch.xpp", "Dynamics.AX.Application.GallalinProcessEntityMatch::setRecalculate", 601);
+            try
+            {
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:GallalinProcessEntityMatch.setRecalculate", 5, "Renlerio");
+                PredefinedFunctions.ttsbegin();
+                GallalinProcessEntityMatch match = find(_recId, true);
+                if (TrueFalseHelper.TrueFalse(match))
+                {
+                    // The roots of the structure are flagged with the match itself: their match
+                    // strings hold the records of this entity, so they are stale as well. A new
+                    // version marks every match object written so far as out of date.
+                    List matchIds = new List(Types.Int64);
+                    matchIds.addEnd(match.RecId);
+                    matchIds = List.merge(matchIds, List.create(match.getRootMatchIdList()));
+                    ListEnumerator leMatchIds = matchIds.getEnumerator();
+                    while (leMatchIds.Movenext())
+                    {
+                        GallalinProcessEntityMatch recalcMatch = find(CastHelper.ObjectToInt64(leMatchIds.Current()), true);
+                        if ((TrueFalseHelper.TrueFalse(recalcMatch) && (recalcMatch.Recalculate == NoYes.No)))
+                        {
+                            recalcMatch.Recalculate = NoYes.Yes;
+                            recalcMatch.MatchVersion = (recalcMatch.MatchVersion + 1);
+                            recalcMatch.doUpdate();
+                        }
+                    }
+                }
+                PredefinedFunctions.ttscommit();
+            }
+            finally
+            {
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxTable_GallalinProcessEntityMatch.xpp", "Dynamics.AX.Application.GallalinProcessEntityMatch::setRecalculate", 601);
+                if (publisherScopeEntered)
+                {
+                    ManagedSessionState.LeavePublisherScope("table:GallalinProcessEntityMatch.setRecalculate", 5, "Renlerio");
+                }
+            }
+        }
+
+        public static void unsetRecalculate(
+            [In()] Int64 _recId)
+        {
+            bool publisherScopeEntered = false;
+            XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinProcessEntityMatch.xpp", "Dynamics.AX.Application.GallalinProcessEntityMatch::unsetRecalculate", 625);
+            try
+            {
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:GallalinProcessEntityMatch.unsetRecalculate", 5, "Renlerio");
+                PredefinedFunctions.ttsbegin();
+                GallalinProcessEntityMatch match = find(_recId, true);
+                if ((TrueFalseHelper.TrueFalse(match) && (match.Recalculate != NoYes.No)))
+                {
+                    match.Recalculate = NoYes.No;
+                    match.doUpdate();
+                }
+                PredefinedFunctions.ttscommit();
+            }
+            finally
+            {
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxTable_GallalinProcessEntityMatch.xpp", "Dynamics.AX.Application.GallalinProcessEntityMatch::unsetRecalculate", 625);
+                if (publisherScopeEntered)
+                {
+                    ManagedSessionState.LeavePublisherScope("table:GallalinProcessEntityMatch.unsetRecalculate", 5, "Renlerio");
+                }
+            }
         }
 
         private Stack<int> GallalinProcessEntityMatchCoC_pushCurrentList(string _fnName)

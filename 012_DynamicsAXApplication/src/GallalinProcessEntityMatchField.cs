@@ -13,6 +13,12 @@ namespace Dynamics.AX.Application
         private static readonly int isGallalinFieldFieldId;
         private static readonly int matchFieldIdxIndexId;
 
+        public static int __k_GallalinProcessEntityMatchFieldId => tableId;
+        public static int __k_EntityMatchId_ID => entityMatchIdFieldId;
+        public static int __k_MatchField_ID => matchFieldFieldId;
+        public static int __k_IsGallalinField_ID => isGallalinFieldFieldId;
+        public static int __k_MatchFieldIdx_Idx_ID => matchFieldIdxIndexId;
+
         /// <summary>
         /// Table, field and index ids are resolved by name once at runtime; any lookup failure
         /// surfaces as one ApplicationException wrapping the cause.

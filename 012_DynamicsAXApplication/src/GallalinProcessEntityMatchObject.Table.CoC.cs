@@ -9,6 +9,10 @@ namespace Dynamics.AX.Application
     {
         public partial class GallalinProcessEntityMatchObjectCoCHelper
         {
+            public static List<GallalinProcessEntityMatchObject.GetObjectRefDelegate> getObjectRefList;
+
+            public static List<System.Type> getObjectRefTypeList;
+
             /// <summary>
             /// Wrapper delegates and the types that own them are kept in matching lists: each index
             /// in one list pairs with the same index in the other.

@@ -8,6 +8,32 @@ namespace Dynamics.AX.Application
         global::System.SerializableAttribute()]
     public partial class GallalinProcessEntityMatchObject : Microsoft.Dynamics.Ax.Xpp.Common
     {
+        public static Int32 __k_GallalinProcessEntityMatchObjectId;
+
+        public static Int32 __k_ProcessEntity_ID;
+
+        public static Int32 __k_MDObjectId_ID;
+
+        public static Int32 __k_Hash_ID;
+
+        public static Int32 __k_MatchVersion_ID;
+
+        public static Int32 __k_Ignore_ID;
+
+        public static Int32 __k_InUse_ID;
+
+        public static Int32 __k_MDObjectIdx_Idx_ID;
+
+        public static Int32 __k_HashIdx_Idx_ID;
+
+        public Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate xPreGetObjectRef;
+
+        public Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate xPostGetObjectRef;
+
+        private global::System.Collections.Generic.Dictionary<string, Stack<int>> cocMethodCallInstances;
+
+        public delegate Dynamics.AX.Application.GallalinObjectReference GetObjectRefDelegate(GallalinProcessEntityMatchObject _instance, Boolean _forUpdate);
+
         /// <summary>
         /// Creates an empty buffer bound to this table's id, which the static constructor resolves
         /// before any instance exists.
@@ -226,6 +252,54 @@ namespace Dynamics.AX.Application
             return GallalinProcessEntityMatchObject.find(_recId, _forupdate, false);
         } 
 
+        [
+            System.ComponentModel.EditorBrowsable(
+                System.ComponentModel.EditorBrowsableState.Never)]
+        public static GallalinProcessEntityMatchObject find(
+            [
+                global::System.Runtime.InteropServices.In()]
+            Int64 _recId, 
+            [
+                global::System.Runtime.InteropServices.In()]
+            Boolean _forupdate, 
+            [
+                global::System.Runtime.InteropServices.In(),
+                global::System.Runtime.InteropServices.DefaultParameterValue(true)]
+            Boolean _useDefaultValues)
+        {
+            Boolean __publisherScopeEntered = default(Boolean);
+            Dynamics.AX.Application.GallalinProcessEntityMatchObject matchObject;
+    
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinProcessEntityMatchObject.xpp", "Dynamics.AX.Application.GallalinProcessEntityMatchObject::find", 23U);
+                __publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:GallalinProcessEntityMatchObject.find", 5, "Renlerio");
+                if (_useDefaultValues)
+                {
+                    _forupdate = false;
+                }
+    
+                matchObject = new Dynamics.AX.Application.GallalinProcessEntityMatchObject();
+                if (_recId != 0)
+                {
+                    matchObject.selectForUpdate(_forupdate);
+                    matchObject.Find(matchObject.__tablehandle());
+                    matchObject.FirstOnly();
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(matchObject, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(matchObject.__tablehandle(), "RecId")), new Microsoft.Dynamics.Ax.Xpp.valueNode(_recId), 18), matchObject);
+                    matchObject.EndFind();
+                }
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxTable_GallalinProcessEntityMatchObject.xpp", "Dynamics.AX.Application.GallalinProcessEntityMatchObject::find", 23U);
+                if (__publisherScopeEntered)
+                {
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:GallalinProcessEntityMatchObject.find", 5, "Renlerio");
+                }
+            }
+            return matchObject;
+        }
+
         /// <summary>
         /// Maps the business record to its GallalinObjectReference row, then looks up the match by
         /// entity and that reference's RecId. The result is empty when either lookup finds nothing.
@@ -337,6 +411,54 @@ namespace Dynamics.AX.Application
         } 
 
         [
+            System.ComponentModel.EditorBrowsable(
+                System.ComponentModel.EditorBrowsableState.Never)]
+        public static GallalinProcessEntityMatchObject findByEntityAndObjectId(
+            [
+                global::System.Runtime.InteropServices.In()]
+            Int64 _entityId, 
+            [
+                global::System.Runtime.InteropServices.In()]
+            Int64 _objectId, 
+            [
+                global::System.Runtime.InteropServices.In()]
+            Boolean _forupdate, 
+            [
+                global::System.Runtime.InteropServices.In(),
+                global::System.Runtime.InteropServices.DefaultParameterValue(true)]
+            Boolean _useDefaultValues)
+        {
+            Boolean __publisherScopeEntered = default(Boolean);
+            Dynamics.AX.Application.GallalinProcessEntityMatchObject matchObject;
+    
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinProcessEntityMatchObject.xpp", "Dynamics.AX.Application.GallalinProcessEntityMatchObject::findByEntityAndObjectId", 72U);
+                __publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:GallalinProcessEntityMatchObject.findByEntityAndObjectId", 5, "Renlerio");
+                if (_useDefaultValues)
+                {
+                    _forupdate = false;
+                }
+    
+                matchObject = new Dynamics.AX.Application.GallalinProcessEntityMatchObject();
+                matchObject.selectForUpdate(_forupdate);
+                matchObject.Find(matchObject.__tablehandle());
+                matchObject.FirstOnly();
+                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(matchObject, __k_ProcessEntity_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_entityId), 18), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(matchObject, __k_MDObjectId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_objectId), 18), 13), matchObject);
+                matchObject.EndFind();
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxTable_GallalinProcessEntityMatchObject.xpp", "Dynamics.AX.Application.GallalinProcessEntityMatchObject::findByEntityAndObjectId", 72U);
+                if (__publisherScopeEntered)
+                {
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:GallalinProcessEntityMatchObject.findByEntityAndObjectId", 5, "Renlerio");
+                }
+            }
+            return matchObject;
+        }
+
+        [
             global::System.Diagnostics.DebuggerHidden()]
         public static GallalinProcessEntityMatchObject findByEntityAndHash(
             [
@@ -364,6 +486,55 @@ namespace Dynamics.AX.Application
         {
             return GallalinProcessEntityMatchObject.findByEntityAndHash(_entityId, _hash, _forupdate, false);
         } 
+
+        [
+            System.ComponentModel.EditorBrowsable(
+                System.ComponentModel.EditorBrowsableState.Never)]
+        public static GallalinProcessEntityMatchObject findByEntityAndHash(
+            [
+                global::System.Runtime.InteropServices.In()]
+            Int64 _entityId, 
+            [
+                global::System.Runtime.InteropServices.In()]
+            String _hash, 
+            [
+                global::System.Runtime.InteropServices.In()]
+            Boolean _forupdate, 
+            [
+                global::System.Runtime.InteropServices.In(),
+                global::System.Runtime.InteropServices.DefaultParameterValue(true)]
+            Boolean _useDefaultValues)
+        {
+            Boolean __publisherScopeEntered = default(Boolean);
+            Dynamics.AX.Application.GallalinProcessEntityMatchObject matchObject;
+    
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinProcessEntityMatchObject.xpp", "Dynamics.AX.Application.GallalinProcessEntityMatchObject::findByEntityAndHash", 101U);
+                __publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:GallalinProcessEntityMatchObject.findByEntityAndHash", 5, "Renlerio");
+                if (_useDefaultValues)
+                {
+                    _forupdate = false;
+                }
+    
+                matchObject = new Dynamics.AX.Application.GallalinProcessEntityMatchObject();
+                _hash = (String)Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_hash, "GallalinHash");
+                matchObject.selectForUpdate(_forupdate);
+                matchObject.Find(matchObject.__tablehandle());
+                matchObject.FirstOnly();
+                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(matchObject, __k_ProcessEntity_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_entityId), 18), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(matchObject, __k_Hash_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_hash), 18), 13), matchObject);
+                matchObject.EndFind();
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxTable_GallalinProcessEntityMatchObject.xpp", "Dynamics.AX.Application.GallalinProcessEntityMatchObject::findByEntityAndHash", 101U);
+                if (__publisherScopeEntered)
+                {
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:GallalinProcessEntityMatchObject.findByEntityAndHash", 5, "Renlerio");
+                }
+            }
+            return matchObject;
+        }
 
         /// <summary>
         /// Looks up by match text rather than by hash. The text is hashed the same way writeMatch
@@ -471,9 +642,60 @@ namespace Dynamics.AX.Application
         [
             System.ComponentModel.EditorBrowsable(
                 System.ComponentModel.EditorBrowsableState.Never)]
+        public static GallalinProcessEntityMatchObject findByRecord(
+            [
+                global::System.Runtime.InteropServices.In()]
+            Microsoft.Dynamics.Ax.Xpp.Common _record, 
+            [
+                global::System.Runtime.InteropServices.In()]
+            Boolean _forupdate, 
+            [
+                global::System.Runtime.InteropServices.In(),
+                global::System.Runtime.InteropServices.DefaultParameterValue(true)]
+            Boolean _useDefaultValues)
+        {
+            Boolean __publisherScopeEntered = default(Boolean);
+            Dynamics.AX.Application.GallalinProcessEntityMatchObject matchObject;
+    
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinProcessEntityMatchObject.xpp", "Dynamics.AX.Application.GallalinProcessEntityMatchObject::findByRecord", 150U);
+                __publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:GallalinProcessEntityMatchObject.findByRecord", 5, "Renlerio");
+                if (_useDefaultValues)
+                {
+                    _forupdate = false;
+                }
+    
+                matchObject = new Dynamics.AX.Application.GallalinProcessEntityMatchObject();
+                // The record is mapped to its object reference; the first match of that object is
+                // returned, whatever entity it was written for.
+                Int64 objectId = Dynamics.AX.Application.GallalinObjectReference.findByRecord(_record).RecId;
+                if (objectId != 0)
+                {
+                    matchObject.selectForUpdate(_forupdate);
+                    matchObject.Find(matchObject.__tablehandle());
+                    matchObject.FirstOnly();
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(matchObject, __k_MDObjectId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(objectId), 18), matchObject);
+                    matchObject.EndFind();
+                }
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxTable_GallalinProcessEntityMatchObject.xpp", "Dynamics.AX.Application.GallalinProcessEntityMatchObject::findByRecord", 150U);
+                if (__publisherScopeEntered)
+                {
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:GallalinProcessEntityMatchObject.findByRecord", 5, "Renlerio");
+                }
+            }
+            return matchObject;
+        }
+
+        [
+            System.ComponentModel.EditorBrowsable(
+                System.ComponentModel.EditorBrowsableState.Never)]
         [
             global::System.Diagnostics.DebuggerHidden()]
-        public override Dynamics.AX.Application.GallalinObjectReference getObjectRef(
+        public virtual Dynamics.AX.Application.GallalinObjectReference getObjectRef(
             [
                 global::System.Runtime.InteropServices.In()]
             Boolean _forUpdate, 
@@ -882,6 +1104,8 @@ namespace Dynamics.AX.Application
 
         public partial class GallalinProcessEntityMatchObjectDebuggerProxy
         {
+            private GallalinProcessEntityMatchObject debuggedObject;
+
             public GallalinProcessEntityMatchObjectDebuggerProxy(GallalinProcessEntityMatchObject debuggedObject)
             {
                 this.debuggedObject = debuggedObject;

@@ -9,6 +9,10 @@ namespace Dynamics.AX.Application
     {
         public partial class GallalinProcessEntityMatchRefCoCHelper
         {
+            public static List<ValidateFieldDelegate> validateFieldList;
+
+            public static List<Type> validateFieldTypeList;
+
             static GallalinProcessEntityMatchRefCoCHelper()
             {
                 // Initial capacity of four is only a sizing hint; the lists grow as extensions
@@ -74,6 +78,8 @@ namespace Dynamics.AX.Application
 
         public partial class GallalinProcessEntityMatchRefDebuggerProxy
         {
+            private GallalinProcessEntityMatchRef debuggedObject;
+
             public GallalinProcessEntityMatchRefDebuggerProxy(GallalinProcessEntityMatchRef debuggedObject)
             {
                 this.debuggedObject = debuggedObject;

@@ -16,6 +16,16 @@ namespace Dynamics.AX.Application
     [Serializable]
     public partial class GallalinProcessEntityMatchRef : Common
     {
+        public static int __k_GallalinProcessEntityMatchRefId;
+        public static int __k_EntityMatchId_ID;
+        public static int __k_RefEntityName_ID;
+        public static int __k_MatchRefIdx_Idx_ID;
+
+        public XppPrePostDelegate validateFieldPreHandler;
+        public XppPrePostDelegate validateFieldPostHandler;
+
+        public delegate bool ValidateFieldDelegate(GallalinProcessEntityMatchRef _instance, int _fieldIdToCheck);
+
         public GallalinProcessEntityMatchRef() : base(__k_GallalinProcessEntityMatchRefId)
         {
         }
@@ -164,6 +174,99 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
+        public static GallalinProcessEntityMatchRef find(long _recId, bool _forupdate, [DefaultParameterValue(true)] bool _readOnly)
+        {
+            bool inPublisherScope = false;
+            GallalinProcessEntityMatchRef ret;
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinProcessEntityMatchRef.xpp", "Dynamics.AX.Application.GallalinProcessEntityMatchRef::find", 44u);
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("table:GallalinProcessEntityMatchRef.find", 5, "Renlerio");
+                if (_readOnly)
+                {
+                    _forupdate = false;
+                }
+                ret = new GallalinProcessEntityMatchRef();
+                if (_recId != 0)
+                {
+                    ret.selectForUpdate(_forupdate);
+                    ret.Find(ret.__tablehandle());
+                    ret.FirstOnly();
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(ret, PredefinedFunctions.Fieldname2id(ret.__tablehandle(), "RecId")), new valueNode(_recId), 18), ret);
+                    ret.EndFind();
+                }
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxTable_GallalinProcessEntityMatchRef.xpp", "Dynamics.AX.Application.GallalinProcessEntityMatchRef::find", 44u);
+                if (inPublisherScope)
+                {
+                    ManagedSessionState.LeavePublisherScope("table:GallalinProcessEntityMatchRef.find", 5, "Renlerio");
+                }
+            }
+            return ret;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static GallalinProcessEntityMatchRef findByNameAndMatchId(string _name, long _matchRecId, bool _forupdate, [DefaultParameterValue(true)] bool _readOnly)
+        {
+            bool inPublisherScope = false;
+            GallalinProcessEntityMatchRef ret;
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinProcessEntityMatchRef.xpp", "Dynamics.AX.Application.GallalinProcessEntityMatchRef::findByNameAndMatchId", 57u);
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("table:GallalinProcessEntityMatchRef.findByNameAndMatchId", 5, "Renlerio");
+                if (_readOnly)
+                {
+                    _forupdate = false;
+                }
+                ret = new GallalinProcessEntityMatchRef();
+                _name = EdtHelper.GetEdtStringTruncated(_name, "GallalinEntityName");
+                ret.selectForUpdate(_forupdate);
+                ret.Find(ret.__tablehandle());
+                ret.FirstOnly();
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(ret, __k_EntityMatchId_ID), new valueNode(_matchRecId), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(ret, __k_RefEntityName_ID), new valueNode(_name), 18), 13), ret);
+                ret.EndFind();
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxTable_GallalinProcessEntityMatchRef.xpp", "Dynamics.AX.Application.GallalinProcessEntityMatchRef::findByNameAndMatchId", 57u);
+                if (inPublisherScope)
+                {
+                    ManagedSessionState.LeavePublisherScope("table:GallalinProcessEntityMatchRef.findByNameAndMatchId", 5, "Renlerio");
+                }
+            }
+            return ret;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static GallalinProcessEntityMatchRef findByNameAndEntity(string _name, string _entity, bool _forupdate, [DefaultParameterValue(true)] bool _readOnly)
+        {
+            bool inPublisherScope = false;
+            GallalinProcessEntityMatchRef ret;
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinProcessEntityMatchRef.xpp", "Dynamics.AX.Application.GallalinProcessEntityMatchRef::findByNameAndEntity", 75u);
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("table:GallalinProcessEntityMatchRef.findByNameAndEntity", 5, "Renlerio");
+                if (_readOnly)
+                {
+                    _forupdate = false;
+                }
+                _entity = EdtHelper.GetEdtStringTruncated(_entity, "GallalinEntityName");
+                ret = findByNameAndMatchId(_name, GallalinProcessEntityMatch.findByProcessEntityName(_entity).RecId, _forupdate);
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxTable_GallalinProcessEntityMatchRef.xpp", "Dynamics.AX.Application.GallalinProcessEntityMatchRef::findByNameAndEntity", 75u);
+                if (inPublisherScope)
+                {
+                    ManagedSessionState.LeavePublisherScope("table:GallalinProcessEntityMatchRef.findByNameAndEntity", 5, "Renlerio");
+                }
+            }
+            return ret;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
         public virtual GallalinProcessEntityMatch getEntityMatch(bool _update, [DefaultParameterValue(true)] bool _readOnly)
         {
             bool inPublisherScope = false;
@@ -239,6 +342,43 @@ namespace Dynamics.AX.Application
                 }
             }
             return ret;
+        }
+
+
+        [DebuggerHidden()]
+        public GallalinProcessEntityMatch getEntityMatch()
+        {
+            return this.getEntityMatch(false, true);
+        }
+
+        [DebuggerHidden()]
+        public GallalinProcessEntityMatch getEntityMatch(bool _update)
+        {
+            return this.getEntityMatch(_update, false);
+        }
+
+        [DebuggerHidden()]
+        public GallalinProcessEntity getProcessEntity()
+        {
+            return this.getProcessEntity(false, true);
+        }
+
+        [DebuggerHidden()]
+        public GallalinProcessEntity getProcessEntity(bool _update)
+        {
+            return this.getProcessEntity(_update, false);
+        }
+
+        [DebuggerHidden()]
+        public GallalinProcessEntity getRefEntity()
+        {
+            return this.getRefEntity(false, true);
+        }
+
+        [DebuggerHidden()]
+        public GallalinProcessEntity getRefEntity(bool _update)
+        {
+            return this.getRefEntity(_update, false);
         }
 
         [DebuggerHidden()]

@@ -33,6 +33,27 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public static int __k_GallalinProcessResultContractId;
+
+        private string processData;
+        private string processMessage;
+        private string axc;
+        private string resultKey;
+        private GallalinProcessStatuses intProcessStatus;
+
+        public XppPrePostDelegate axd;
+        public XppPrePostDelegate axe;
+        public XppPrePostDelegate axf;
+        public XppPrePostDelegate axg;
+        public XppPrePostDelegate axh;
+        public XppPrePostDelegate axi;
+
+        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> axj;
+
+        public delegate string il(GallalinProcessResultContract _this, string _value);
+        public delegate string im(GallalinProcessResultContract _this, string _value);
+        public delegate string io(GallalinProcessResultContract _this, string _value);
+
         void __InitFields()
         {
             processData = PredefinedFunctions.GetNullString();
@@ -409,19 +430,19 @@ namespace Dynamics.AX.Application
 
                 if (EqualHelper.Equal((Enum)(object)_status, (Enum)(object)global::Dynamics.AX.Application.ExtensibleEnumValues.GallalinProcessStatuses_Values.New))
                 {
-                    status("");
+                    status("", false);
                 }
                 else if (EqualHelper.Equal((Enum)(object)_status, (Enum)(object)global::Dynamics.AX.Application.ExtensibleEnumValues.GallalinProcessStatuses_Values.Success))
                 {
-                    status("ok" /* 'ok' */);
+                    status("ok" /* 'ok' */, false);
                 }
                 else if (EqualHelper.Equal((Enum)(object)_status, (Enum)(object)global::Dynamics.AX.Application.ExtensibleEnumValues.GallalinProcessStatuses_Values.PartlyProcessed))
                 {
-                    status("error" /* 'error' */);
+                    status("error" /* 'error' */, false);
                 }
                 else
                 {
-                    status(PredefinedFunctions.Enum2Str(_status));
+                    status(PredefinedFunctions.Enum2Str(_status), false);
                 }
             }
             finally
@@ -480,7 +501,7 @@ namespace Dynamics.AX.Application
 
             set
             {
-                status(value);
+                status(value, false);
             }
         }
 
@@ -495,7 +516,7 @@ namespace Dynamics.AX.Application
 
             set
             {
-                message(value);
+                message(value, false);
             }
         }
 
@@ -510,12 +531,19 @@ namespace Dynamics.AX.Application
 
             set
             {
-                content(value);
+                content(value, false);
             }
         }
 
         public partial class GallalinProcessResultContractCoCHelper
         {
+            public static readonly System.Collections.Generic.List<global::Dynamics.AX.Application.GallalinProcessResultContract.il> statusList;
+            public static readonly System.Collections.Generic.List<System.Type> statusTypeList;
+            public static readonly System.Collections.Generic.List<global::Dynamics.AX.Application.GallalinProcessResultContract.im> messageList;
+            public static readonly System.Collections.Generic.List<System.Type> messageTypeList;
+            public static readonly System.Collections.Generic.List<global::Dynamics.AX.Application.GallalinProcessResultContract.io> contentList;
+            public static readonly System.Collections.Generic.List<System.Type> contentTypeList;
+
             static GallalinProcessResultContractCoCHelper()
             {
                 statusList = new System.Collections.Generic.List<global::Dynamics.AX.Application.GallalinProcessResultContract.il>(4);

@@ -391,7 +391,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public static void main([System.Runtime.InteropServices.In]Dynamics.AX.Application.Args args)
+        public static void main([System.Runtime.InteropServices.In]Microsoft.Dynamics.Ax.Xpp.Args args)
         {
             if(Dynamics.AX.Application.GallalinProcessingEntityWizard.GallalinProcessingEntityWizardCoCHelper.mainList.Count > 0)
             {
@@ -418,7 +418,7 @@ namespace Dynamics.AX.Application
                 main_body(args);
             }
         }
-        public static void main_body([System.Runtime.InteropServices.In]Dynamics.AX.Application.Args args)
+        public static void main_body([System.Runtime.InteropServices.In]Microsoft.Dynamics.Ax.Xpp.Args args)
         {
             bool xppFunctionProfilerEnabled = false;
             XppPrePostArgs coCMemberPrePostArgs = default(XppPrePostArgs);
@@ -433,7 +433,7 @@ namespace Dynamics.AX.Application
                     {
                         coCMemberPrePostArgs.addArg("args", args);
                         main_pre(coCMemberPrePostArgs);
-                        args = (Dynamics.AX.Application.Args)coCMemberPrePostArgs.getArg("args");
+                        args = (Microsoft.Dynamics.Ax.Xpp.Args)coCMemberPrePostArgs.getArg("args");
                     }
                 }
 
@@ -720,7 +720,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static void mainDispatch(GallalinProcessingEntityWizard instance, Dynamics.AX.Application.Args arg0)
+            public static void mainDispatch(GallalinProcessingEntityWizard instance, Microsoft.Dynamics.Ax.Xpp.Args arg0)
             {
                 System.Collections.Generic.Stack<int> stackInUse = GallalinProcessingEntityWizard.__internalGallalinProcessingEntityWizard_EnterCoCClassStaticMethodStack();
                 if(stackInUse != null && mainList != null && stackInUse.Count != 0)

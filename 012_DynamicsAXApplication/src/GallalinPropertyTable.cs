@@ -33,6 +33,9 @@ namespace Dynamics.AX.Application
         [GeneratedCode("xppc", "7.0.0.0")]
         internal static int __k_SetIndex_Idx_ID;
 
+        public static XppPrePostDelegate getTableFieldId_Pre;
+        public static XppPrePostDelegate getTableFieldId_Post;
+
         private Dictionary<string, Stack<int>> callSequencePositions;
 
         public GallalinPropertyTable() : base(__k_GallalinPropertyTableId)
@@ -265,7 +268,7 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public override object[] getTableField([In] object[] _defTableNames, [In] [DefaultParameterValue(true)] bool c)
+        public virtual object[] getTableField([In] object[] _defTableNames, [In] [DefaultParameterValue(true)] bool c)
         {
             if (c)
             {
@@ -320,7 +323,7 @@ namespace Dynamics.AX.Application
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerHidden]
-        public override object[] getTableFieldId([In] object[] _defTableNames, [In] [DefaultParameterValue(true)] bool c)
+        public virtual object[] getTableFieldId([In] object[] _defTableNames, [In] [DefaultParameterValue(true)] bool c)
         {
             if (c)
             {
@@ -347,6 +350,44 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public object[] getTableFieldId([In] object[] _defTableNames)
+        {
+            return getTableFieldId(_defTableNames, false);
+        }
+
+        public static bool propertyValuesExistOriginal([In] string _setId)
+        {
+            _setId = EdtHelper.GetEdtStringTruncated(_setId, "GallalinPropertySetId");
+            GallalinPropertyTable property = new GallalinPropertyTable();
+            property.Find(property.__tablehandle());
+            property.FirstOnly();
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(property, __k_SetId_ID), new valueNode(_setId), 18), property);
+            property.EndFind();
+            return TrueFalseHelper.TrueFalse(property.RecId);
+        }
+
+        public static GallalinPropertyTable getPropertyValuesOriginal([In] string _setId)
+        {
+            _setId = EdtHelper.GetEdtStringTruncated(_setId, "GallalinPropertySetId");
+            GallalinPropertyTable property = new GallalinPropertyTable();
+            property.Find(property.__tablehandle());
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(property, __k_SetId_ID), new valueNode(_setId), 18), property);
+            property.EndFind();
+            return property;
+        }
+
+        public static void deletePropertyValuesOriginal([In] string _setId)
+        {
+            _setId = EdtHelper.GetEdtStringTruncated(_setId, "GallalinPropertySetId");
+            GallalinPropertyTable property = new GallalinPropertyTable();
+            PredefinedFunctions.ttsbegin();
+            property.Find(property.__tablehandle());
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(property, __k_SetId_ID), new valueNode(_setId), 18), property);
+            property.DeleteAll();
+            PredefinedFunctions.ttscommit();
+        }
+
         public object[] getTableFieldIdOriginal([In] object[] _defTableNames, [In] [DefaultParameterValue(true)] bool c)
         {
             XppPrePostArgs args = null;
@@ -367,7 +408,7 @@ namespace Dynamics.AX.Application
             int tableId = 0;
             int fieldId = 0;
 
-            object[] tableField = getTableField(_defTableNames);
+            object[] tableField = getTableField(_defTableNames, false);
             tableName = EdtHelper.GetEdtStringTruncated(CastHelper.ObjectToString(PredefinedFunctions.qpeek(tableField, 1)), "GallalinEntityName");
             fieldName = EdtHelper.GetEdtStringTruncated(CastHelper.ObjectToString(PredefinedFunctions.qpeek(tableField, 2)), "GallalinFieldName");
 

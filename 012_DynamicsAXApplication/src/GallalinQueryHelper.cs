@@ -442,6 +442,8 @@ namespace Dynamics.AX.Application
             }
         }
 
+        private static int __k_GallalinQueryHelperId;
+
         public class GallalinQueryHelperCoCHelper
         {
             static GallalinQueryHelperCoCHelper()
@@ -451,6 +453,11 @@ namespace Dynamics.AX.Application
 
         private sealed partial class FilterValueContext
         {
+            public DictField df;
+            public string s;
+            public string retVal;
+            public bool fixedValue;
+
             public FilterValueContext()
             {
             }
@@ -682,6 +689,21 @@ namespace Dynamics.AX.Application
 
         private sealed partial class DetailsQueryContext
         {
+            public Common _masterRecord;
+            public int _detailId;
+            public object[] _mapping;
+            public bool onlyKeyFields;
+            public bool useDefault;
+            public Query qry;
+            public QueryBuildDataSource qbds;
+            public Map relationMapping;
+            public MapEnumerator mapping;
+            public List indexFieldsList;
+            public ListEnumerator indexField;
+            public string masterField;
+            public string detailField;
+            public int masterfldId;
+
             public DetailsQueryContext()
             {
             }

@@ -1199,9 +1199,32 @@ namespace Dynamics.AX.Application
         }
 
 
+        public delegate long GetValueRecIdDelegate(DictField _field, string _value);
+        public delegate object GetFieldValueDelegate(Common _record, string _field, Types _type);
+        public delegate string GetFieldValueStrDelegate(Common _record, string _field);
+        public delegate void SetFieldValueDelegate(Common _record, string _field, object _value);
+
+        public static XppPrePostDelegate getValueRecIdPreHandler;
+        public static XppPrePostDelegate getValueRecIdPostHandler;
+        public static XppPrePostDelegate getFieldValuePreHandler;
+        public static XppPrePostDelegate getFieldValuePostHandler;
+        public static XppPrePostDelegate getFieldValueStrPreHandler;
+        public static XppPrePostDelegate getFieldValueStrPostHandler;
+        public static XppPrePostDelegate setFieldValuePreHandler;
+        public static XppPrePostDelegate setFieldValuePostHandler;
+
         /// <summary></summary>
         public partial class GallalinTableFieldHelperCoCHelper
         {
+            public static List<GallalinTableFieldHelper.GetValueRecIdDelegate> getValueRecIdList;
+            public static List<Type> getValueRecIdTypeList = new List<Type>(4);
+            public static List<GallalinTableFieldHelper.GetFieldValueDelegate> getFieldValueList;
+            public static List<Type> getFieldValueTypeList = new List<Type>(4);
+            public static List<GallalinTableFieldHelper.GetFieldValueStrDelegate> getFieldValueStrList;
+            public static List<Type> getFieldValueStrTypeList = new List<Type>(4);
+            public static List<GallalinTableFieldHelper.SetFieldValueDelegate> setFieldValueList;
+            public static List<Type> setFieldValueTypeList = new List<Type>(4);
+
             static GallalinTableFieldHelperCoCHelper()
             {
                 getValueRecIdList = new List<GallalinTableFieldHelper.GetValueRecIdDelegate>(4);

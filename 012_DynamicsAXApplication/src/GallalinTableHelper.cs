@@ -1656,8 +1656,38 @@ namespace Dynamics.AX.Application
             }
         }
         
+        private static int __k_GallalinTableHelperId;
+
+        private Dictionary<string, Stack<int>> afv;
+
+        public delegate string cu(Common _record, bool _checkNull, object[] _cfields);
+
+        public delegate string cv(Common _record, string _entityName);
+
+        public delegate string cw(Common _record, string _entityName);
+
+        public delegate int cx(DictField _fieldInfo);
+
+        public static XppPrePostDelegate afn;
+        public static XppPrePostDelegate afo;
+        public static XppPrePostDelegate afp;
+        public static XppPrePostDelegate afq;
+        public static XppPrePostDelegate afr;
+        public static XppPrePostDelegate afs;
+        public static XppPrePostDelegate aft;
+        public static XppPrePostDelegate afu;
+
         public partial class GallalinTableHelperCoCHelper
         {
+            public static System.Collections.Generic.List<cu> getRecordKeyList;
+            public static System.Collections.Generic.List<Type> getRecordKeyTypeList = new System.Collections.Generic.List<Type>(4);
+            public static System.Collections.Generic.List<cv> recordToEntityKeyList;
+            public static System.Collections.Generic.List<Type> recordToEntityKeyTypeList = new System.Collections.Generic.List<Type>(4);
+            public static System.Collections.Generic.List<cw> getEntityRecordKeyList;
+            public static System.Collections.Generic.List<Type> getEntityRecordKeyTypeList = new System.Collections.Generic.List<Type>(4);
+            public static System.Collections.Generic.List<cx> getRelatedTableList;
+            public static System.Collections.Generic.List<Type> getRelatedTableTypeList = new System.Collections.Generic.List<Type>(4);
+
             static GallalinTableHelperCoCHelper()
             {
                 getRecordKeyList = new System.Collections.Generic.List<cu>(4);
@@ -1765,6 +1795,11 @@ namespace Dynamics.AX.Application
         
         private sealed partial class SetEntityKeyClosure
         {
+            public GallalinEntityKeyStore entityKey;
+            public Common record;
+            public Map keyDataMap;
+            public MapEnumerator mapEnum;
+
             public SetEntityKeyClosure()
             {
             }
@@ -1782,6 +1817,11 @@ namespace Dynamics.AX.Application
         
         private sealed partial class IsValidKeyDataClosure
         {
+            public object[] _keyData;
+            public Map keyDataMap;
+            public MapEnumerator key;
+            public bool validKey;
+
             public IsValidKeyDataClosure()
             {
             }
@@ -1799,6 +1839,13 @@ namespace Dynamics.AX.Application
         
         private sealed partial class MapRecordKey2ValuesClosure
         {
+            public Map _keyFieldsTypes;
+            public string _recordKey;
+            public Map keyMap;
+            public MapEnumerator me;
+            public object[] values;
+            public int vc;
+
             public MapRecordKey2ValuesClosure()
             {
             }
@@ -1818,6 +1865,14 @@ namespace Dynamics.AX.Application
         
         private sealed partial class UniqueIndexFieldIdsClosure
         {
+            public int _tableId;
+            public SysDictTable tableInfo;
+            public DictIndex indexInfo;
+            public List indexFieldList;
+            public int indexFieldId;
+            public int indexNo;
+            public int idx;
+
             public UniqueIndexFieldIdsClosure()
             {
             }
@@ -1843,6 +1898,10 @@ namespace Dynamics.AX.Application
         
         private sealed partial class FindUniqueIndexClosure
         {
+            public SysDictTable _tableInfo;
+            public DictIndex uniqueIndex;
+            public int indexId;
+
             public FindUniqueIndexClosure()
             {
             }

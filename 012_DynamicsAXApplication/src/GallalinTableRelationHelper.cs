@@ -179,6 +179,66 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
+        /// Returns the packed Map (parent field name to child field name) of the composition relation
+        /// between the two entities, as the custom relations catalogue holds it. The map is empty
+        /// when the catalogue has no such relation.
+        /// </summary>
+        public static object[] getCompositionMapping(string _parentEntity,string _childEntity)
+        {
+            bool E_Leave_GallalinTableRelationHelper_getCompositionMapping = false;
+            object[] ret;
+
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio Integrator\AxClass_GallalinTableRelationHelper.xpp", "Dynamics.AX.Application.GallalinTableRelationHelper::getCompositionMapping", 44);
+                E_Leave_GallalinTableRelationHelper_getCompositionMapping = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:GallalinTableRelationHelper.getCompositionMapping", 5, "Renlerio");
+                GallalinCustomRelationsBuffer customRelations = GallalinCustomRelationsBuffer.construct();
+                ret = customRelations.getCompositionMapping(_parentEntity,_childEntity);
+                return ret;
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/Renlerio Integrator\AxClass_GallalinTableRelationHelper.xpp", "Dynamics.AX.Application.GallalinTableRelationHelper::getCompositionMapping", 44);
+                if(E_Leave_GallalinTableRelationHelper_getCompositionMapping)
+                {
+                    global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:GallalinTableRelationHelper.getCompositionMapping", 5, "Renlerio");
+                }
+            }
+        }
+
+        /// <summary>
+        /// Returns the packed Map (field name of the referring entity to field name of the referred
+        /// entity) of the reference relation between the two entities in the custom relations
+        /// catalogue. The map is empty when the catalogue has no such relation.
+        /// </summary>
+        public static object[] getReferenceMapping(string _parentEntity,string _childEntity)
+        {
+            bool E_Leave_GallalinTableRelationHelper_getReferenceMapping = false;
+            object[] ret;
+
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio Integrator\AxClass_GallalinTableRelationHelper.xpp", "Dynamics.AX.Application.GallalinTableRelationHelper::getReferenceMapping", 49);
+                E_Leave_GallalinTableRelationHelper_getReferenceMapping = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:GallalinTableRelationHelper.getReferenceMapping", 5, "Renlerio");
+                GallalinCustomRelationsBuffer customRelations = GallalinCustomRelationsBuffer.construct();
+                // The catalogue keeps a reference the other way round (the referred entity as the
+                // parent), so its map is inverted to run from the referring entity's fields to the
+                // referred entity's, as the composition map runs from parent to child.
+                GallalinTableRelationHelper.MapInverter mapInverter = new GallalinTableRelationHelper.MapInverter();
+                ret = mapInverter.invertMap(Map.create(customRelations.getReferenceMapping(_parentEntity,_childEntity)));
+                return ret;
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/Renlerio Integrator\AxClass_GallalinTableRelationHelper.xpp", "Dynamics.AX.Application.GallalinTableRelationHelper::getReferenceMapping", 49);
+                if(E_Leave_GallalinTableRelationHelper_getReferenceMapping)
+                {
+                    global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:GallalinTableRelationHelper.getReferenceMapping", 5, "Renlerio");
+                }
+            }
+        }
+
+        /// <summary>
         /// Reads the named relation on the parent table from metadata. Returns a packed Map from
         /// parent field name to child field name. The map is empty when the relation has no field
         /// lines or the parent table yields no dictionary object.
@@ -397,6 +457,8 @@ namespace Dynamics.AX.Application
                 return Microsoft.Dynamics.Ax.Xpp.ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(GallalinTableRelationHelper), this);
             }
         }
+
+        private static int __k_GallalinTableRelationHelperId;
 
         public class GallalinTableRelationHelperCoCHelper
         {

@@ -12,6 +12,19 @@ namespace Dynamics.AX.Application
     [Serializable]
     public partial class GallalinTmpLookupTable : Common
     {
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static int __k_GallalinTmpLookupTableId;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static int __k_Counter_ID;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static int __k_Description_ID;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static int __k_Value_ID;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static int __k_PrimKey_Idx_ID;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static int __k_ValueIdx_Idx_ID;
+
         public GallalinTmpLookupTable() : base(__k_GallalinTmpLookupTableId)
         {
         }
@@ -153,6 +166,8 @@ namespace Dynamics.AX.Application
 
         public partial class GallalinTmpLookupTableDebuggerProxy
         {
+            private GallalinTmpLookupTable debuggedObject;
+
             public GallalinTmpLookupTableDebuggerProxy(GallalinTmpLookupTable debuggedObject)
             {
                 this.debuggedObject = debuggedObject;

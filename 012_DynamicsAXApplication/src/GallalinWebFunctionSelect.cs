@@ -460,8 +460,8 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio Integrator\AxClass_GallalinWebFunctionSelect.xpp", @"Dynamics.AX.Application.GallalinWebFunctionSelect::getItemsByAttributes", (ushort)(398));
                 global::Dynamics.AX.Application.EcoResAttributeValue ecoResAttVal;
                 ecoResAttVal = new global::Dynamics.AX.Application.EcoResAttributeValue();
-                global::Dynamics.AX.Application.Query query;
-                global::Dynamics.AX.Application.QueryRun queryRun;
+                global::Microsoft.Dynamics.Ax.Xpp.Query query;
+                global::Microsoft.Dynamics.Ax.Xpp.QueryRun queryRun;
                 global::Microsoft.Dynamics.Ax.Xpp.Set instanceValues;
                 global::Microsoft.Dynamics.Ax.Xpp.Set products;
                 System.String attributeName;
@@ -504,7 +504,7 @@ namespace Dynamics.AX.Application
                     query = this.getAttrValueQuery(attributeName, type, value, unit);
                     if (global::Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((global::Microsoft.Dynamics.Ax.Xpp.XppObjectBase)query) && global::Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(query.dataSourceCount()))
                     {
-                        queryRun = (global::Dynamics.AX.Application.QueryRun)global::Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.MakeNewQueryRunObj(@"", new global::Dynamics.AX.Application.Args((System.Object)null, (global::Microsoft.Dynamics.Ax.Xpp.XppObjectBase)query));
+                        queryRun = (global::Microsoft.Dynamics.Ax.Xpp.QueryRun)global::Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.MakeNewQueryRunObj(@"", new global::Microsoft.Dynamics.Ax.Xpp.Args((System.Object)null, (global::Microsoft.Dynamics.Ax.Xpp.XppObjectBase)query));
                         while (queryRun.next())
                         {
                             ecoResAttVal = (global::Dynamics.AX.Application.EcoResAttributeValue)((global::Microsoft.Dynamics.Ax.Xpp.Common)queryRun.getNo(1).GetMapTable());
@@ -523,10 +523,10 @@ namespace Dynamics.AX.Application
 
                 if (global::Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(products.elements()))
                 {
-                    global::Dynamics.AX.Application.Query itemListQuery;
-                    global::Dynamics.AX.Application.QueryBuildDataSource qbds1;
-                    global::Dynamics.AX.Application.QueryBuildDataSource qbds2;
-                    global::Dynamics.AX.Application.QueryBuildDataSource qbds3;
+                    global::Microsoft.Dynamics.Ax.Xpp.Query itemListQuery;
+                    global::Microsoft.Dynamics.Ax.Xpp.QueryBuildDataSource qbds1;
+                    global::Microsoft.Dynamics.Ax.Xpp.QueryBuildDataSource qbds2;
+                    global::Microsoft.Dynamics.Ax.Xpp.QueryBuildDataSource qbds3;
                     global::Microsoft.Dynamics.Ax.Xpp.Common inventTable;
                     System.String tableName;
                     global::Microsoft.Dynamics.Ax.Xpp.SetEnumerator enumerator;
@@ -551,7 +551,7 @@ namespace Dynamics.AX.Application
                     {
                         qbds3.clearRanges();
                         qbds3.addRange(RecIdFieldId).value(global::Dynamics.AX.Application.SysQuery.value((global::System.Object)enumerator.Current()));
-                        queryRun = (global::Dynamics.AX.Application.QueryRun)global::Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.MakeNewQueryRunObj(@"", new global::Dynamics.AX.Application.Args((System.Object)null, (global::Microsoft.Dynamics.Ax.Xpp.XppObjectBase)itemListQuery));
+                        queryRun = (global::Microsoft.Dynamics.Ax.Xpp.QueryRun)global::Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.MakeNewQueryRunObj(@"", new global::Microsoft.Dynamics.Ax.Xpp.Args((System.Object)null, (global::Microsoft.Dynamics.Ax.Xpp.XppObjectBase)itemListQuery));
                         while (queryRun.next())
                         {
                             resReleasedProductEntity.Initvalue();

@@ -2,6 +2,7 @@
 // database side (select statements, insert, update, delete) is in Common.Data.cs.
 using System;
 using System.Collections.Generic;
+using Microsoft.Dynamics.AX.DataAccess.Kernel;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
@@ -47,6 +48,22 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public void FieldSet(object value, int fieldId)
         {
             values[fieldId] = value;
+            if (trackFieldsSet)
+            {
+                (fieldsSet ??= new HashSet<int>()).Add(fieldId);
+            }
+        }
+
+        HashSet<int> fieldsSet;
+        bool trackFieldsSet = true;
+
+        /// <summary>Whether a field was set since the record was read or emptied (data entities ask it).</summary>
+        public bool isFieldSet(int fieldId) => fieldsSet != null && fieldsSet.Contains(fieldId);
+
+        /// <summary>Whether later field assignments count as set from outside (isFieldSet).</summary>
+        public void trackFieldExternallySet(bool track)
+        {
+            trackFieldsSet = track;
         }
 
         public long RecId
@@ -79,13 +96,14 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public void SetNullCursor()
         {
             values.Clear();
-            origValues = null;
+            this.ClearRead();
         }
 
         /// <summary>The record as it was last read from the database.</summary>
         public virtual Common orig()
         {
             Common copy = this.makeRecord();
+            copy.ShareStorage(this);
             if (origValues != null)
             {
                 copy.values = new Dictionary<int, object>(origValues);
@@ -97,6 +115,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public virtual Common data()
         {
             Common copy = this.makeRecord();
+            copy.CopyReadState(this);
             copy.values = new Dictionary<int, object>(values);
             copy.origValues = origValues == null ? null : new Dictionary<int, object>(origValues);
             return copy;
@@ -113,7 +132,18 @@ namespace Microsoft.Dynamics.Ax.Xpp
         protected internal void SetRead()
         {
             origValues = new Dictionary<int, object>(values);
+            fieldsSet = null;
         }
+
+        /// <summary>Forgets what was read: the buffer holds no record of the database.</summary>
+        internal void ClearRead()
+        {
+            origValues = null;
+            fieldsSet = null;
+        }
+
+        /// <summary>The values as they were last read or written (null when nothing was).</summary>
+        internal IDictionary<int, object> ReadValues => origValues;
 
         protected internal IDictionary<int, object> Values => values;
     }

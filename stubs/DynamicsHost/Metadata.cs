@@ -155,7 +155,70 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return field == null ? 0 : field.Id;
         }
 
-        public static int Indexname2id(int tableId, string indexName) => Id(Name(tableId) + "." + indexName);
+        public static int Indexname2id(int tableId, string indexName)
+        {
+            int id = Id(Name(tableId) + "." + indexName);
+            lock (gate)
+            {
+                if (!indexNames.TryGetValue(tableId, out List<string> names))
+                {
+                    indexNames[tableId] = names = new List<string>();
+                }
+                if (id != 0 && !names.Contains(indexName, StringComparer.OrdinalIgnoreCase))
+                {
+                    names.Add(indexName);
+                }
+            }
+            return id;
+        }
+
+        static readonly Dictionary<int, List<string>> indexNames = new Dictionary<int, List<string>>();
+
+        /// <summary>The index names a table's class has asked ids for (its static constructor does), in that order.</summary>
+        public static List<string> IndexNames(int tableId)
+        {
+            lock (gate)
+            {
+                return indexNames.TryGetValue(tableId, out List<string> names) ? new List<string>(names) : new List<string>();
+            }
+        }
+
+        static readonly HashSet<string> typeNames = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+
+        /// <summary>The id of an extended data type; its metadata is absent, so the name is all that is known of it.</summary>
+        public static int Typename2id(string name)
+        {
+            int id = Id(name);
+            if (id != 0)
+            {
+                lock (gate)
+                {
+                    typeNames.Add(name);
+                }
+            }
+            return id;
+        }
+
+        public static bool IsTypeId(int id)
+        {
+            string name = Name(id);
+            lock (gate)
+            {
+                return name != "" && typeNames.Contains(name);
+            }
+        }
+
+        /// <summary>The symbols that extending models have added to an enum, with their values.</summary>
+        public static List<KeyValuePair<string, int>> ExtensionSymbols(string enumName)
+        {
+            lock (gate)
+            {
+                return extensionSymbols.Where(e => e.Key.StartsWith(enumName + "::", StringComparison.OrdinalIgnoreCase))
+                    .Select(e => new KeyValuePair<string, int>(e.Key.Substring(enumName.Length + 2), e.Value))
+                    .OrderBy(e => e.Value)
+                    .ToList();
+            }
+        }
 
         /// <summary>The value of an enum symbol; a symbol that an extending model adds gets the next free value.</summary>
         public static int EnumSymbol2EnumValue(string enumName, string symbol)

@@ -10,10 +10,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
 {
     public static class MetadataSupport
     {
-        /// <summary>A model assembly holds application code and stands on this stand-in.</summary>
+        /// <summary>The loaded model assemblies: their build marks them with the metadata Model=true.</summary>
         static IEnumerable<Assembly> Models() => AppDomain.CurrentDomain.GetAssemblies()
-            .Where(a => !a.IsDynamic && a != typeof(MetadataSupport).Assembly && a.GetReferencedAssemblies().Any(r => r.Name == typeof(MetadataSupport).Assembly.GetName().Name))
-            .Where(a => a.GetTypes().Any(t => t.Namespace != null && t.Namespace.StartsWith("Dynamics.AX.Application")));
+            .Where(a => !a.IsDynamic && a.GetCustomAttributes<AssemblyMetadataAttribute>().Any(m => m.Key == "Model" && m.Value == "true"));
 
         public static IEnumerable<string> GetInstalledModuleNamesInSortedOrder() => Models().Select(a => a.GetName().Name).OrderBy(n => n, StringComparer.OrdinalIgnoreCase).ToList();
 

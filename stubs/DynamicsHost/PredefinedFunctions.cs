@@ -20,7 +20,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static string curusrid() => Session.User;
     }
 
-    public static class ReflectionCallHelper
+    public static partial class ReflectionCallHelper
     {
         /// <summary>The runtime registers a type before its ids are asked for; the registry here needs no step.</summary>
         public static void InitializeXppType(string name)

@@ -46,6 +46,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
     public static class XppExceptions
     {
         public static System.Exception Throw(int exceptionValue) => new XppException(exceptionValue);
+
+        public static System.Exception Throw(Kernel.Exception exceptionValue) => new XppException((int)exceptionValue);
     }
 
     public enum InfologLevel

@@ -1,0 +1,61 @@
+// Stand-in of the host platform: the standard table BOMTable (bill of materials headers of a company).
+using System;
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace Dynamics.AX.Application
+{
+    public partial class BOMTable : Common
+    {
+        public static int __k_BOMTableId;
+        public static int __k_BOMId_ID;
+        public static int __k_Approved_ID;
+
+        static BOMTable()
+        {
+            __k_BOMTableId = PredefinedFunctions.Tablename2id("BOMTable");
+            __k_BOMId_ID = PredefinedFunctions.Fieldname2id(__k_BOMTableId, "BOMId");
+            __k_Approved_ID = PredefinedFunctions.Fieldname2id(__k_BOMTableId, "Approved");
+        }
+
+        public BOMTable() : base(__k_BOMTableId)
+        {
+        }
+
+        public BOMTable(int tableId) : base(tableId)
+        {
+        }
+
+        public override Common makeRecord()
+        {
+            return new BOMTable();
+        }
+
+        public override int __tablehandle()
+        {
+            return __k_BOMTableId;
+        }
+
+        public string BOMId
+        {
+            get { return (string)this.Field(__k_BOMId_ID); }
+            set { this.FieldSet(value, __k_BOMId_ID); }
+        }
+
+        public NoYes Approved
+        {
+            get { return (NoYes)this.Field(__k_Approved_ID); }
+            set { this.FieldSet(value, __k_Approved_ID); }
+        }
+
+        public static BOMTable find(string _bomId, bool _forUpdate = false)
+        {
+            BOMTable bomTable = new BOMTable();
+            bomTable.selectForUpdate(_forUpdate);
+            bomTable.Find(bomTable.__tablehandle());
+            bomTable.FirstOnly();
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(bomTable, __k_BOMId_ID), new valueNode(_bomId), 18), bomTable);
+            bomTable.EndFind();
+            return bomTable;
+        }
+    }
+}

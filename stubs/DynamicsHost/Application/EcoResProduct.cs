@@ -1,0 +1,203 @@
+// Stand-in of the host platform: the product tables EcoResProduct and the concrete tables derived
+// from it (EcoResProductMaster, EcoResDistinctProduct, EcoResDistinctProductVariant). They are kept in
+// one file, base first, so that the inherited fields come first in every derived table.
+using System;
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace Dynamics.AX.Application
+{
+    /// <summary>The base of every product (shared table); its rows are those of the concrete product tables below.</summary>
+    [SaveDataPerCompany(false)]
+    public partial class EcoResProduct : Common
+    {
+        public static int __k_EcoResProductId;
+        public static int __k_DisplayProductNumber_ID;
+        public static int __k_SearchName_ID;
+
+        static EcoResProduct()
+        {
+            __k_EcoResProductId = PredefinedFunctions.Tablename2id("EcoResProduct");
+            __k_DisplayProductNumber_ID = PredefinedFunctions.Fieldname2id(__k_EcoResProductId, "DisplayProductNumber");
+            __k_SearchName_ID = PredefinedFunctions.Fieldname2id(__k_EcoResProductId, "SearchName");
+        }
+
+        public EcoResProduct() : base(__k_EcoResProductId)
+        {
+        }
+
+        public EcoResProduct(int tableId) : base(tableId)
+        {
+        }
+
+        public override Common makeRecord()
+        {
+            return new EcoResProduct();
+        }
+
+        public override int __tablehandle()
+        {
+            return __k_EcoResProductId;
+        }
+
+        public string DisplayProductNumber
+        {
+            get { return (string)this.Field(__k_DisplayProductNumber_ID); }
+            set { this.FieldSet(value, __k_DisplayProductNumber_ID); }
+        }
+
+        public string SearchName
+        {
+            get { return (string)this.Field(__k_SearchName_ID); }
+            set { this.FieldSet(value, __k_SearchName_ID); }
+        }
+
+        public static EcoResProduct find(long _recId, bool _forUpdate = false)
+        {
+            // A product lives in the table of its concrete type; the base buffer answers for all of them.
+            foreach (EcoResProduct product in new EcoResProduct[] { new EcoResProductMaster(), new EcoResDistinctProductVariant(), new EcoResDistinctProduct() })
+            {
+                if (_recId != 0 && EcoResProduct.selectRecId(product, _recId, _forUpdate))
+                {
+                    return product;
+                }
+            }
+            return new EcoResProduct();
+        }
+
+        internal static bool selectRecId(Common _buffer, long _recId, bool _forUpdate)
+        {
+            _buffer.selectForUpdate(_forUpdate);
+            _buffer.Find(_buffer.__tablehandle());
+            _buffer.FirstOnly();
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_buffer, Metadata.RecIdFieldId), new valueNode(_recId), 18), _buffer);
+            _buffer.EndFind();
+            return _buffer.RecId != 0;
+        }
+
+        /// <summary>The product number the product is released under as an item.</summary>
+        public virtual string productNumber()
+        {
+            return this.DisplayProductNumber;
+        }
+
+        public virtual bool isProductMaster()
+        {
+            return this is EcoResProductMaster;
+        }
+    }
+
+    /// <summary>A product master: a product with variants.</summary>
+    public partial class EcoResProductMaster : EcoResProduct
+    {
+        public static int __k_EcoResProductMasterId;
+        public static int __k_VariantConfigurationTechnology_ID;
+
+        static EcoResProductMaster()
+        {
+            __k_EcoResProductMasterId = PredefinedFunctions.Tablename2id("EcoResProductMaster");
+            __k_VariantConfigurationTechnology_ID = PredefinedFunctions.Fieldname2id(__k_EcoResProductMasterId, "VariantConfigurationTechnology");
+        }
+
+        public EcoResProductMaster() : base(__k_EcoResProductMasterId)
+        {
+        }
+
+        public EcoResProductMaster(int tableId) : base(tableId)
+        {
+        }
+
+        public override Common makeRecord()
+        {
+            return new EcoResProductMaster();
+        }
+
+        public override int __tablehandle()
+        {
+            return __k_EcoResProductMasterId;
+        }
+
+        public EcoResVariantConfigurationTechnologyType VariantConfigurationTechnology
+        {
+            get { return (EcoResVariantConfigurationTechnologyType)this.Field(__k_VariantConfigurationTechnology_ID); }
+            set { this.FieldSet(value, __k_VariantConfigurationTechnology_ID); }
+        }
+
+        public static new EcoResProductMaster find(long _recId, bool _forUpdate = false)
+        {
+            EcoResProductMaster productMaster = new EcoResProductMaster();
+            if (_recId != 0)
+            {
+                EcoResProduct.selectRecId(productMaster, _recId, _forUpdate);
+            }
+            return productMaster;
+        }
+    }
+
+    /// <summary>A product without variants.</summary>
+    public partial class EcoResDistinctProduct : EcoResProduct
+    {
+        public static int __k_EcoResDistinctProductId;
+
+
+        static EcoResDistinctProduct()
+        {
+            __k_EcoResDistinctProductId = PredefinedFunctions.Tablename2id("EcoResDistinctProduct");
+
+        }
+
+        public EcoResDistinctProduct() : base(__k_EcoResDistinctProductId)
+        {
+        }
+
+        public EcoResDistinctProduct(int tableId) : base(tableId)
+        {
+        }
+
+        public override Common makeRecord()
+        {
+            return new EcoResDistinctProduct();
+        }
+
+        public override int __tablehandle()
+        {
+            return __k_EcoResDistinctProductId;
+        }
+    }
+
+    /// <summary>A variant of a product master.</summary>
+    public partial class EcoResDistinctProductVariant : EcoResDistinctProduct
+    {
+        public static int __k_EcoResDistinctProductVariantId;
+        public static int __k_ProductMaster_ID;
+
+        static EcoResDistinctProductVariant()
+        {
+            __k_EcoResDistinctProductVariantId = PredefinedFunctions.Tablename2id("EcoResDistinctProductVariant");
+            __k_ProductMaster_ID = PredefinedFunctions.Fieldname2id(__k_EcoResDistinctProductVariantId, "ProductMaster");
+        }
+
+        public EcoResDistinctProductVariant() : base(__k_EcoResDistinctProductVariantId)
+        {
+        }
+
+        public EcoResDistinctProductVariant(int tableId) : base(tableId)
+        {
+        }
+
+        public override Common makeRecord()
+        {
+            return new EcoResDistinctProductVariant();
+        }
+
+        public override int __tablehandle()
+        {
+            return __k_EcoResDistinctProductVariantId;
+        }
+
+        public long ProductMaster
+        {
+            get { return (long)this.Field(__k_ProductMaster_ID); }
+            set { this.FieldSet(value, __k_ProductMaster_ID); }
+        }
+    }
+}

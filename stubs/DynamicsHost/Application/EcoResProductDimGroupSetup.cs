@@ -1,0 +1,32 @@
+// Stand-in of the host platform: EcoResProductDimGroupSetup, the setup of a product dimension group.
+using System;
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace Dynamics.AX.Application
+{
+    public class EcoResProductDimGroupSetup : XppObjectBase
+    {
+        long productDimensionGroup;
+
+        public static EcoResProductDimGroupSetup newDimensionGroup(long _productDimensionGroup)
+        {
+            EcoResProductDimGroupSetup setup = new EcoResProductDimGroupSetup();
+            setup.productDimensionGroup = _productDimensionGroup;
+            return setup;
+        }
+
+        /// <summary>The setup of one inventory dimension field in the group; an empty buffer (not active)
+        /// when the group does not set the field up.</summary>
+        public virtual EcoResProductDimensionGroupFldSetup getFieldSetup(int _inventDimFieldId)
+        {
+            EcoResProductDimensionGroupFldSetup fieldSetup = new EcoResProductDimensionGroupFldSetup();
+            bool _forUpdate = false;
+            fieldSetup.selectForUpdate(_forUpdate);
+            fieldSetup.Find(fieldSetup.__tablehandle());
+            fieldSetup.FirstOnly();
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(fieldSetup, EcoResProductDimensionGroupFldSetup.__k_ProductDimensionGroup_ID), new valueNode(productDimensionGroup), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(fieldSetup, EcoResProductDimensionGroupFldSetup.__k_DimensionFieldId_ID), new valueNode(_inventDimFieldId), 18), 13), fieldSetup);
+            fieldSetup.EndFind();
+            return fieldSetup;
+        }
+    }
+}

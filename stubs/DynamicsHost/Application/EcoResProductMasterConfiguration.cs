@@ -1,0 +1,71 @@
+// Stand-in of the host platform: the standard table EcoResProductMasterConfiguration (the configuration values a product master may have; shared).
+using System;
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace Dynamics.AX.Application
+{
+    [SaveDataPerCompany(false)]
+    public partial class EcoResProductMasterConfiguration : Common
+    {
+        public static int __k_EcoResProductMasterConfigurationId;
+        public static int __k_ConfigProductMaster_ID;
+        public static int __k_ConfigProductDimensionAttribute_ID;
+        public static int __k_Configuration_ID;
+
+        static EcoResProductMasterConfiguration()
+        {
+            __k_EcoResProductMasterConfigurationId = PredefinedFunctions.Tablename2id("EcoResProductMasterConfiguration");
+            __k_ConfigProductMaster_ID = PredefinedFunctions.Fieldname2id(__k_EcoResProductMasterConfigurationId, "ConfigProductMaster");
+            __k_ConfigProductDimensionAttribute_ID = PredefinedFunctions.Fieldname2id(__k_EcoResProductMasterConfigurationId, "ConfigProductDimensionAttribute");
+            __k_Configuration_ID = PredefinedFunctions.Fieldname2id(__k_EcoResProductMasterConfigurationId, "Configuration");
+        }
+
+        public EcoResProductMasterConfiguration() : base(__k_EcoResProductMasterConfigurationId)
+        {
+        }
+
+        public EcoResProductMasterConfiguration(int tableId) : base(tableId)
+        {
+        }
+
+        public override Common makeRecord()
+        {
+            return new EcoResProductMasterConfiguration();
+        }
+
+        public override int __tablehandle()
+        {
+            return __k_EcoResProductMasterConfigurationId;
+        }
+
+        public long ConfigProductMaster
+        {
+            get { return (long)this.Field(__k_ConfigProductMaster_ID); }
+            set { this.FieldSet(value, __k_ConfigProductMaster_ID); }
+        }
+
+        public long ConfigProductDimensionAttribute
+        {
+            get { return (long)this.Field(__k_ConfigProductDimensionAttribute_ID); }
+            set { this.FieldSet(value, __k_ConfigProductDimensionAttribute_ID); }
+        }
+
+        public long Configuration
+        {
+            get { return (long)this.Field(__k_Configuration_ID); }
+            set { this.FieldSet(value, __k_Configuration_ID); }
+        }
+
+        public static bool existByProductConfiguration(long _productMaster, long _productDimensionAttribute, long _configuration)
+        {
+            EcoResProductMasterConfiguration masterValue = new EcoResProductMasterConfiguration();
+            bool _forUpdate = false;
+            masterValue.selectForUpdate(_forUpdate);
+            masterValue.Find(masterValue.__tablehandle());
+            masterValue.FirstOnly();
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(masterValue, __k_ConfigProductMaster_ID), new valueNode(_productMaster), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(masterValue, __k_ConfigProductDimensionAttribute_ID), new valueNode(_productDimensionAttribute), 18), 13), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(masterValue, __k_Configuration_ID), new valueNode(_configuration), 18), 13), masterValue);
+            masterValue.EndFind();
+            return masterValue.RecId != 0;
+        }
+    }
+}

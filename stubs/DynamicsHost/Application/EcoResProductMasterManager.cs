@@ -1,0 +1,98 @@
+// Stand-in of the host platform: EcoResProductMasterManager, which maintains the dimension values of product masters.
+using System;
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace Dynamics.AX.Application
+{
+    public class EcoResProductMasterManager : XppObjectBase
+    {
+        /// <summary>Adds a value of a product dimension to a product master: the value itself (in the
+        /// dimension's table) when it does not exist yet, and the master's row for it.</summary>
+        public static void addNewProductDimensionValue(long _productMaster, long _productDimensionAttribute, string _value, string _name, string _description)
+        {
+            EcoResProductDimensionAttribute attribute = EcoResProductDimensionAttribute.find(_productDimensionAttribute);
+            int dimensionTableId = attribute.getDimensionTableId();
+            if (dimensionTableId == 0 || string.IsNullOrEmpty(_value))
+            {
+                return;
+            }
+
+            PredefinedFunctions.ttsbegin();
+            long valueRecId = EcoResProductMasterManager.findOrCreateDimensionValue(dimensionTableId, _value);
+            if (dimensionTableId == EcoResColor.__k_EcoResColorId)
+            {
+                if (!EcoResProductMasterColor.existByProductColor(_productMaster, _productDimensionAttribute, valueRecId))
+                {
+                    EcoResProductMasterColor masterValue = new EcoResProductMasterColor();
+                    masterValue.ColorProductMaster = _productMaster;
+                    masterValue.ColorProductDimensionAttribute = _productDimensionAttribute;
+                    masterValue.Color = valueRecId;
+                    masterValue.Insert();
+                }
+            }
+            else if (dimensionTableId == EcoResSize.__k_EcoResSizeId)
+            {
+                if (!EcoResProductMasterSize.existByProductSize(_productMaster, _productDimensionAttribute, valueRecId))
+                {
+                    EcoResProductMasterSize masterValue = new EcoResProductMasterSize();
+                    masterValue.SizeProductMaster = _productMaster;
+                    masterValue.SizeProductDimensionAttribute = _productDimensionAttribute;
+                    masterValue.Size = valueRecId;
+                    masterValue.Insert();
+                }
+            }
+            else if (dimensionTableId == EcoResStyle.__k_EcoResStyleId)
+            {
+                if (!EcoResProductMasterStyle.existByProductStyle(_productMaster, _productDimensionAttribute, valueRecId))
+                {
+                    EcoResProductMasterStyle masterValue = new EcoResProductMasterStyle();
+                    masterValue.StyleProductMaster = _productMaster;
+                    masterValue.StyleProductDimensionAttribute = _productDimensionAttribute;
+                    masterValue.Style = valueRecId;
+                    masterValue.Insert();
+                }
+            }
+            else if (dimensionTableId == EcoResConfiguration.__k_EcoResConfigurationId)
+            {
+                if (!EcoResProductMasterConfiguration.existByProductConfiguration(_productMaster, _productDimensionAttribute, valueRecId))
+                {
+                    EcoResProductMasterConfiguration masterValue = new EcoResProductMasterConfiguration();
+                    masterValue.ConfigProductMaster = _productMaster;
+                    masterValue.ConfigProductDimensionAttribute = _productDimensionAttribute;
+                    masterValue.Configuration = valueRecId;
+                    masterValue.Insert();
+                }
+            }
+            else if (dimensionTableId == EcoResVersion.__k_EcoResVersionId)
+            {
+                if (!EcoResProductMasterVersion.existByProductVersion(_productMaster, _productDimensionAttribute, valueRecId))
+                {
+                    EcoResProductMasterVersion masterValue = new EcoResProductMasterVersion();
+                    masterValue.VersionProductMaster = _productMaster;
+                    masterValue.VersionProductDimensionAttribute = _productDimensionAttribute;
+                    masterValue.Version = valueRecId;
+                    masterValue.Insert();
+                }
+            }
+            PredefinedFunctions.ttscommit();
+        }
+
+        static long findOrCreateDimensionValue(int _dimensionTableId, string _value)
+        {
+            Common dimensionValue = Metadata.TableType(_dimensionTableId) == null ? new Common(_dimensionTableId) : (Common)Activator.CreateInstance(Metadata.TableType(_dimensionTableId));
+            int nameFieldId = PredefinedFunctions.Fieldname2id(_dimensionTableId, "Name");
+            bool _forUpdate = false;
+            dimensionValue.selectForUpdate(_forUpdate);
+            dimensionValue.Find(dimensionValue.__tablehandle());
+            dimensionValue.FirstOnly();
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(dimensionValue, nameFieldId), new valueNode(_value), 18), dimensionValue);
+            dimensionValue.EndFind();
+            if (dimensionValue.RecId == 0)
+            {
+                dimensionValue.FieldSet(_value, nameFieldId);
+                dimensionValue.Insert();
+            }
+            return dimensionValue.RecId;
+        }
+    }
+}

@@ -1,0 +1,40 @@
+// Stand-in of the host platform: EcoResProductVariantReleaseManager, which releases a product variant
+// to a legal entity: the company gets a variant (InventDimCombination) of the item of its product
+// master, and the product master is released first when it is not yet.
+using System;
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace Dynamics.AX.Application
+{
+    public class EcoResProductVariantReleaseManager : EcoResProductReleaseManager
+    {
+        public override void init()
+        {
+        }
+
+        public override void release()
+        {
+            EcoResDistinctProductVariant variant = (EcoResDistinctProductVariant)product;
+            EcoResProduct productMaster = EcoResProduct.find(variant.ProductMaster);
+            using (IDisposable companyScope = PredefinedFunctions.changecompany(this.releaseCompany()))
+            {
+                InventTable inventTable = EcoResProductReleaseManager.releasedItem(productMaster.RecId, productMaster.productNumber());
+                InventDimCombination combination = new InventDimCombination();
+                bool _forUpdate = false;
+                combination.selectForUpdate(_forUpdate);
+                combination.Find(combination.__tablehandle());
+                combination.FirstOnly();
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(combination, InventDimCombination.__k_DistinctProductVariant_ID), new valueNode(variant.RecId), 18), combination);
+                combination.EndFind();
+                if (combination.RecId == 0)
+                {
+                    PredefinedFunctions.ttsbegin();
+                    combination.ItemId = inventTable.ItemId;
+                    combination.DistinctProductVariant = variant.RecId;
+                    combination.Insert();
+                    PredefinedFunctions.ttscommit();
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,69 @@
+// Stand-in of the host platform: the standard table InventDimCombination (released product variants of a company).
+using System;
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace Dynamics.AX.Application
+{
+    public partial class InventDimCombination : Common
+    {
+        public static int __k_InventDimCombinationId;
+        public static int __k_ItemId_ID;
+        public static int __k_InventDimId_ID;
+        public static int __k_DistinctProductVariant_ID;
+
+        static InventDimCombination()
+        {
+            __k_InventDimCombinationId = PredefinedFunctions.Tablename2id("InventDimCombination");
+            __k_ItemId_ID = PredefinedFunctions.Fieldname2id(__k_InventDimCombinationId, "ItemId");
+            __k_InventDimId_ID = PredefinedFunctions.Fieldname2id(__k_InventDimCombinationId, "InventDimId");
+            __k_DistinctProductVariant_ID = PredefinedFunctions.Fieldname2id(__k_InventDimCombinationId, "DistinctProductVariant");
+        }
+
+        public InventDimCombination() : base(__k_InventDimCombinationId)
+        {
+        }
+
+        public InventDimCombination(int tableId) : base(tableId)
+        {
+        }
+
+        public override Common makeRecord()
+        {
+            return new InventDimCombination();
+        }
+
+        public override int __tablehandle()
+        {
+            return __k_InventDimCombinationId;
+        }
+
+        public string ItemId
+        {
+            get { return (string)this.Field(__k_ItemId_ID); }
+            set { this.FieldSet(value, __k_ItemId_ID); }
+        }
+
+        public string InventDimId
+        {
+            get { return (string)this.Field(__k_InventDimId_ID); }
+            set { this.FieldSet(value, __k_InventDimId_ID); }
+        }
+
+        public long DistinctProductVariant
+        {
+            get { return (long)this.Field(__k_DistinctProductVariant_ID); }
+            set { this.FieldSet(value, __k_DistinctProductVariant_ID); }
+        }
+
+        public static InventDimCombination findByInventDim(string _itemId, InventDim _inventDim, bool _forUpdate = false)
+        {
+            InventDimCombination combination = new InventDimCombination();
+            combination.selectForUpdate(_forUpdate);
+            combination.Find(combination.__tablehandle());
+            combination.FirstOnly();
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(combination, __k_ItemId_ID), new valueNode(_itemId), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(combination, __k_InventDimId_ID), new valueNode(_inventDim.inventDimId), 18), 13), combination);
+            combination.EndFind();
+            return combination;
+        }
+    }
+}

@@ -1,0 +1,53 @@
+// Stand-in of the host platform: the standard table InventModelGroup (item model groups of a company).
+using System;
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace Dynamics.AX.Application
+{
+    public partial class InventModelGroup : Common
+    {
+        public static int __k_InventModelGroupId;
+        public static int __k_ModelGroupId_ID;
+
+        static InventModelGroup()
+        {
+            __k_InventModelGroupId = PredefinedFunctions.Tablename2id("InventModelGroup");
+            __k_ModelGroupId_ID = PredefinedFunctions.Fieldname2id(__k_InventModelGroupId, "ModelGroupId");
+        }
+
+        public InventModelGroup() : base(__k_InventModelGroupId)
+        {
+        }
+
+        public InventModelGroup(int tableId) : base(tableId)
+        {
+        }
+
+        public override Common makeRecord()
+        {
+            return new InventModelGroup();
+        }
+
+        public override int __tablehandle()
+        {
+            return __k_InventModelGroupId;
+        }
+
+        public string ModelGroupId
+        {
+            get { return (string)this.Field(__k_ModelGroupId_ID); }
+            set { this.FieldSet(value, __k_ModelGroupId_ID); }
+        }
+
+        public static InventModelGroup find(string _modelGroupId, bool _forUpdate = false)
+        {
+            InventModelGroup modelGroup = new InventModelGroup();
+            modelGroup.selectForUpdate(_forUpdate);
+            modelGroup.Find(modelGroup.__tablehandle());
+            modelGroup.FirstOnly();
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(modelGroup, __k_ModelGroupId_ID), new valueNode(_modelGroupId), 18), modelGroup);
+            modelGroup.EndFind();
+            return modelGroup;
+        }
+    }
+}

@@ -1,0 +1,64 @@
+// Stand-in of the host platform: the standard table InventTable (released products of a company).
+using System;
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace Dynamics.AX.Application
+{
+    public partial class InventTable : Common
+    {
+        public static int __k_InventTableId;
+        public static int __k_ItemId_ID;
+        public static int __k_Product_ID;
+
+        static InventTable()
+        {
+            __k_InventTableId = PredefinedFunctions.Tablename2id("InventTable");
+            __k_ItemId_ID = PredefinedFunctions.Fieldname2id(__k_InventTableId, "ItemId");
+            __k_Product_ID = PredefinedFunctions.Fieldname2id(__k_InventTableId, "Product");
+        }
+
+        public InventTable() : base(__k_InventTableId)
+        {
+        }
+
+        public InventTable(int tableId) : base(tableId)
+        {
+        }
+
+        public override Common makeRecord()
+        {
+            return new InventTable();
+        }
+
+        public override int __tablehandle()
+        {
+            return __k_InventTableId;
+        }
+
+        public string ItemId
+        {
+            get { return (string)this.Field(__k_ItemId_ID); }
+            set { this.FieldSet(value, __k_ItemId_ID); }
+        }
+
+        public long Product
+        {
+            get { return (long)this.Field(__k_Product_ID); }
+            set { this.FieldSet(value, __k_Product_ID); }
+        }
+
+        public static InventTable findRecId(long _recId, bool _forUpdate = false)
+        {
+            InventTable inventTable = new InventTable();
+            if (_recId != 0)
+            {
+                inventTable.selectForUpdate(_forUpdate);
+                inventTable.Find(inventTable.__tablehandle());
+                inventTable.FirstOnly();
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(inventTable, Metadata.RecIdFieldId), new valueNode(_recId), 18), inventTable);
+                inventTable.EndFind();
+            }
+            return inventTable;
+        }
+    }
+}

@@ -1,0 +1,61 @@
+// Stand-in of the host platform: the standard table RouteTable (route headers of a company).
+using System;
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace Dynamics.AX.Application
+{
+    public partial class RouteTable : Common
+    {
+        public static int __k_RouteTableId;
+        public static int __k_RouteId_ID;
+        public static int __k_Approved_ID;
+
+        static RouteTable()
+        {
+            __k_RouteTableId = PredefinedFunctions.Tablename2id("RouteTable");
+            __k_RouteId_ID = PredefinedFunctions.Fieldname2id(__k_RouteTableId, "RouteId");
+            __k_Approved_ID = PredefinedFunctions.Fieldname2id(__k_RouteTableId, "Approved");
+        }
+
+        public RouteTable() : base(__k_RouteTableId)
+        {
+        }
+
+        public RouteTable(int tableId) : base(tableId)
+        {
+        }
+
+        public override Common makeRecord()
+        {
+            return new RouteTable();
+        }
+
+        public override int __tablehandle()
+        {
+            return __k_RouteTableId;
+        }
+
+        public string RouteId
+        {
+            get { return (string)this.Field(__k_RouteId_ID); }
+            set { this.FieldSet(value, __k_RouteId_ID); }
+        }
+
+        public NoYes Approved
+        {
+            get { return (NoYes)this.Field(__k_Approved_ID); }
+            set { this.FieldSet(value, __k_Approved_ID); }
+        }
+
+        public static RouteTable find(string _routeId, bool _forUpdate = false)
+        {
+            RouteTable routeTable = new RouteTable();
+            routeTable.selectForUpdate(_forUpdate);
+            routeTable.Find(routeTable.__tablehandle());
+            routeTable.FirstOnly();
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(routeTable, __k_RouteId_ID), new valueNode(_routeId), 18), routeTable);
+            routeTable.EndFind();
+            return routeTable;
+        }
+    }
+}
