@@ -15,7 +15,11 @@ namespace Renlerio.Host
     public static class Program
     {
         public static readonly string[] Models = { "RenlerioIntegrator", "BelteDex", "RenlerioCPQ", "RenlerioGlobalUnifiedPricing", "RenlerioDigitalCommerce" };
-        const string Usage = "usage: --db FILE service CLASS OPERATION [request.json]";
+        const string Usage = "usage: --db FILE service CLASS OPERATION [request.json]\n" +
+            "       --db FILE run CLASS [--record TABLE RECID] [--parm TEXT]\n" +
+            "       --db FILE form NAME [--record TABLE RECID] [new DATASOURCE | set CONTROL|DATASOURCE.FIELD VALUE | click CONTROL | save]...\n" +
+            "       --db FILE entity import|export ENTITY [DEFINITIONGROUP]\n" +
+            "       --db FILE batch";
         static bool started;
 
         public static int Main(string[] args) => Run(args, Console.Out);
@@ -40,10 +44,27 @@ namespace Renlerio.Host
                 {
                     case "service":
                         return Service(rest.Skip(1).ToArray(), output);
+                    case "run":
+                        return MenuItem(rest.Skip(1).ToArray(), output);
+                    case "form":
+                        return Form(rest.Skip(1).ToArray(), output);
+                    case "entity" when rest.Count >= 3 && (rest[1] == "import" || rest[1] == "export"):
+                        string group = rest.Count > 3 ? rest[3] : "Default";
+                        output.WriteLine(rest[1] == "import" ? DataEntityTransfer.import(rest[2], group) : DataEntityTransfer.export(rest[2], group));
+                        return 0;
+                    case "batch":
+                        output.WriteLine(Dynamics.AX.Application.BatchRunner.runWaiting() + " batch tasks ran.");
+                        return 0;
                     default:
                         output.WriteLine("Unknown command " + rest[0] + ". " + Usage);
                         return 2;
                 }
+            }
+            catch (Exception e) when (e is TargetInvocationException || e is XppException)
+            {
+                // An X++ error ends the call as it ends a user's action: reported, with the infolog.
+                output.WriteLine("Stopped: " + (e.InnerException ?? e).Message);
+                return 1;
             }
             finally
             {
@@ -100,6 +121,123 @@ namespace Renlerio.Host
             object result = operation.Invoke(Activator.CreateInstance(type), parameters);
             output.WriteLine(ToJson(result).ToString(Formatting.Indented));
             return 0;
+        }
+
+        /// <summary>A menu item: the class's main(Args), with the record and parameter the menu item hands on.</summary>
+        static int MenuItem(string[] args, TextWriter output)
+        {
+            Type type = Metadata.FindType(args.Length > 0 ? args[0] : "", t => t.IsClass && t.Namespace != null && t.Namespace.StartsWith("Dynamics.AX.Application"));
+            MethodInfo main = type?.GetMethods(BindingFlags.Public | BindingFlags.Static)
+                .FirstOrDefault(m => string.Equals(m.Name, "main", StringComparison.OrdinalIgnoreCase) && m.GetParameters().Length == 1);
+            if (main == null)
+            {
+                output.WriteLine("Class " + (args.Length > 0 ? args[0] : "") + " has no main(Args).");
+                return 1;
+            }
+            Args menuArgs = MenuArgs(type.Name, args, 1, output, out _);
+            if (menuArgs == null)
+            {
+                return 1;
+            }
+            main.Invoke(null, new object[] { menuArgs });
+            return 0;
+        }
+
+        /// <summary>The Args a menu item hands on: --record TABLE RECID, --parm TEXT; next is the first other argument.</summary>
+        static Args MenuArgs(string name, string[] args, int from, TextWriter output, out int next)
+        {
+            Args menuArgs = new Args(name);
+            for (next = from; next < args.Length; next++)
+            {
+                if (args[next] == "--parm" && next + 1 < args.Length)
+                {
+                    menuArgs.parm(args[++next]);
+                }
+                else if (args[next] == "--record" && next + 2 < args.Length)
+                {
+                    Common record = Record(args[next + 1], long.Parse(args[next + 2]));
+                    if (record == null)
+                    {
+                        output.WriteLine("No record " + args[next + 1] + " " + args[next + 2] + ".");
+                        return null;
+                    }
+                    menuArgs.record(record);
+                    next += 2;
+                }
+                else
+                {
+                    break;
+                }
+            }
+            return menuArgs;
+        }
+
+        /// <summary>A form: opened as its menu item does, then the user's steps, then its data sources' records.</summary>
+        static int Form(string[] args, TextWriter output)
+        {
+            if (args.Length == 0)
+            {
+                output.WriteLine(Usage);
+                return 2;
+            }
+            Args formArgs = MenuArgs(args[0], args, 1, output, out int i);
+            if (formArgs == null)
+            {
+                return 1;
+            }
+            Microsoft.Dynamics.Ax.Xpp.FormRun form = Microsoft.Dynamics.Ax.Xpp.FormRun.open(args[0], formArgs);
+            for (; i < args.Length; i++)
+            {
+                switch (args[i])
+                {
+                    case "set" when i + 2 < args.Length:
+                        form.userInput(args[i + 1], args[i + 2]);
+                        i += 2;
+                        break;
+                    case "click" when i + 1 < args.Length:
+                        form.userClick(args[++i]);
+                        break;
+                    case "new" when i + 1 < args.Length:
+                        form.dataSource(args[++i]).create();
+                        break;
+                    case "save":
+                        form.userSave();
+                        break;
+                    default:
+                        output.WriteLine("Unknown step " + args[i] + ". " + Usage);
+                        return 2;
+                }
+            }
+            form.userSave();
+            for (int n = 1; n <= form.dataSourceCount(); n++)
+            {
+                Microsoft.Dynamics.Ax.Xpp.FormDataSource dataSource = form.dataSource(n);
+                output.WriteLine(dataSource.name() + ":");
+                foreach (Common record in dataSource.records().Where(r => r != null))
+                {
+                    output.WriteLine("  " + RecordText(record));
+                }
+            }
+            return 0;
+        }
+
+        static string RecordText(Common record) => string.Join(", ", record.TableInfo.Fields
+            .Where(f => f.Id == Metadata.RecIdFieldId || !record.TableInfo.IsSystem(f))
+            .Select(f => f.Name + "=" + PredefinedFunctions.ObjectToString(record.Field(f.Id))));
+
+        static Common Record(string table, long recId)
+        {
+            int tableId = PredefinedFunctions.Tablename2id(table);
+            Type type = Metadata.TableType(tableId);
+            if (type == null)
+            {
+                return null;
+            }
+            Common record = (Common)Activator.CreateInstance(type);
+            record.Find(tableId);
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, Metadata.RecIdFieldId), new valueNode(recId), 18), record);
+            record.EndFind();
+            return record.RecId == 0 ? null : record;
         }
 
         static IEnumerable<PropertyInfo> Members(Type type) => type.GetProperties(BindingFlags.Public | BindingFlags.Instance)

@@ -817,7 +817,7 @@ namespace Dynamics.AX.Application
                     {
                         // Data source 'GallalinBrgBomValue'
                         case 1:
-                            ret = this.isAnyMappedDataSourceFieldSet_DS1(toGallalinBrgBomValueEntity(_entityCtx.getEntityRecord()));
+                            ret = this.isAnyMappedDataSourceFieldSet_DS1(toGallalinBrgBomValueEntity(_entityCtx.getEntityRecord()), null, true);
                             break;
 
                         default:

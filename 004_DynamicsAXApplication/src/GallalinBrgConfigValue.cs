@@ -398,7 +398,7 @@ namespace Dynamics.AX.Application
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
-        public override GallalinBrgVariable getVariable([In] bool _update, [In, DefaultParameterValue(true)] bool _optimisticLock)
+        public virtual GallalinBrgVariable getVariable([In] bool _update, [In, DefaultParameterValue(true)] bool _optimisticLock)
         {
             if (_optimisticLock)
             {

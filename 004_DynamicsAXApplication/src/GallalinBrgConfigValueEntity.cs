@@ -1076,7 +1076,7 @@ namespace Dynamics.AX.Application
                             entity = new GallalinBrgConfigValueEntity();
                             entity.SetNullCursor();
                         }
-                        flag1 = this.isAnyMappedDataSourceFieldSet_DS1(entity);
+                        flag1 = this.isAnyMappedDataSourceFieldSet_DS1(entity, null, true);
                     }
                     else if (EqualHelper.Equal(dataSourceId, 2))
                     {
@@ -1096,7 +1096,7 @@ namespace Dynamics.AX.Application
                             entity2 = new GallalinBrgConfigValueEntity();
                             entity2.SetNullCursor();
                         }
-                        flag1 = this.isAnyMappedDataSourceFieldSet_DS2(entity2);
+                        flag1 = this.isAnyMappedDataSourceFieldSet_DS2(entity2, null, true);
                     }
                     else
                     {

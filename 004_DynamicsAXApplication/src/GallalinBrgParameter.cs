@@ -430,7 +430,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool valueTypeChanged()
+        public virtual bool valueTypeChanged()
         {
             if (GallalinBrgParameterCoCHelper.valueTypeChangedList.Count <= 0)
             {

@@ -400,7 +400,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[System.Diagnostics.DebuggerHidden]
-		public override GallalinBrgVariable getVariable()
+		public virtual GallalinBrgVariable getVariable()
 		{
 			if (GallalinBrgRouteValueCoCHelper.getVariableList.Count <= 0)
 			{
@@ -745,7 +745,7 @@ namespace Dynamics.AX.Application
 			return ret;
 		}
 
-		public override bool specialTypeValue()
+		public virtual bool specialTypeValue()
 		{
 			bool __xpp__manager_scope_initialised = false;
 			bool ret;
@@ -775,7 +775,7 @@ namespace Dynamics.AX.Application
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
 		[System.Diagnostics.DebuggerHidden]
-		public override Route getRoute([System.Runtime.InteropServices.In] bool _forUpdate, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.DefaultParameterValue(true)] bool __forUpdateDefault)
+		public virtual Route getRoute([System.Runtime.InteropServices.In] bool _forUpdate, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.DefaultParameterValue(true)] bool __forUpdateDefault)
 		{
 			if (__forUpdateDefault)
 			{

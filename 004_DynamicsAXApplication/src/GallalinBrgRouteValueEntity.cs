@@ -681,7 +681,7 @@ namespace Dynamics.AX.Application
                             gallalinBrgRouteValueEntity = new GallalinBrgRouteValueEntity();
                             gallalinBrgRouteValueEntity.SetNullCursor();
                         }
-                        return this.isAnyMappedDataSourceFieldSet_DS1(gallalinBrgRouteValueEntity);
+                        return this.isAnyMappedDataSourceFieldSet_DS1(gallalinBrgRouteValueEntity, null, true);
                     }
                     return this.isAnyMappedDataSourceFieldSet_DSExtensions(_entityCtx, _dataSourceCtx);
                 }

@@ -417,7 +417,7 @@ namespace Dynamics.AX.Application
                     {
                         // The extra parameters take their defaults here, so no disabled
                         // configuration key is passed.
-                        _retVal = this.isAnyMappedDataSourceFieldSet_DS1(asGallalinBrgVarEnumValueEntity(nullRecordIfMissing(_entityCtx.getEntityRecord())));
+                        _retVal = this.isAnyMappedDataSourceFieldSet_DS1(asGallalinBrgVarEnumValueEntity(nullRecordIfMissing(_entityCtx.getEntityRecord())), null, true);
                     }
                     else
                     {

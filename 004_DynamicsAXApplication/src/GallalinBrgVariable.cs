@@ -666,7 +666,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override bool checkDataType()
+        public virtual bool checkDataType()
         {
             bool result;
             if (GallalinBrgVariable.GallalinBrgVariableCoCHelper.checkDataTypeList.Count > 0)

@@ -630,7 +630,7 @@ namespace Dynamics.AX.Application
                     int tmpSwitchCase = _dataSourceCtx.id();
                     if (EqualHelper.Equal(tmpSwitchCase, 1))
                     {
-                        _returnValue = this.isAnyMappedDataSourceFieldSet_DS1(toGallalinBrgVariableEntity(nonNullBuffer(_entityCtx.getEntityRecord())));
+                        _returnValue = this.isAnyMappedDataSourceFieldSet_DS1(toGallalinBrgVariableEntity(nonNullBuffer(_entityCtx.getEntityRecord())), null, true);
                     }
                     else
                     {

@@ -29,6 +29,9 @@ namespace Dynamics.AX.Application.Forms
         private global::Microsoft.Dynamics.Ax.Xpp.Query _CustTable_q;
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private global::Microsoft.Dynamics.Ax.Xpp.QueryRun _CustTable_qr;
+        private global::Dynamics.AX.Application.Forms.GallalinProjectQuoteTable.SalesQuotationTable_DataSource SalesQuotationTable_ds;
+        private global::Dynamics.AX.Application.Forms.GallalinProjectQuoteTable.smmBusRelTable_DataSource smmBusRelTable_ds;
+        private global::Dynamics.AX.Application.Forms.GallalinProjectQuoteTable.CustTable_DataSource CustTable_ds;
         private global::Microsoft.Dynamics.Ax.Xpp.xArgs xArgs;
         private static global::System.Action<global::Microsoft.Dynamics.Ax.Xpp.xFormRun> CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions;
 
@@ -508,7 +511,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
-            public override void __nedf5550e2b3a412e32b4d4bc()
+            public virtual void __nedf5550e2b3a412e32b4d4bc()
             {
                 bool publisherScope = false;
                 try
@@ -602,7 +605,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
-            public override void __nedf5550e2b3a412e32b4d4bc()
+            public virtual void __nedf5550e2b3a412e32b4d4bc()
             {
                 bool publisherScope = false;
                 try
@@ -673,7 +676,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
-            public override void __nedf5550e2b3a412e32b4d4bc()
+            public virtual void __nedf5550e2b3a412e32b4d4bc()
             {
                 bool publisherScope = false;
                 try

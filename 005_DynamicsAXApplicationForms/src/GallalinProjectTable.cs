@@ -15,6 +15,8 @@ namespace Dynamics.AX.Application.Forms
 		public string projId;
 		public ProjTable project;
 	[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)] private ProjTable _ProjTable;
+
+		private ProjTableDataSource ProjTable_ds;
 	[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)] private Query _ProjTable_q;
 	[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)] private QueryRun _ProjTable_qr;
 	[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)] private CustTable _CustTable;
@@ -23,6 +25,8 @@ namespace Dynamics.AX.Application.Forms
 	[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)] private Query _CustTable_q;
 	[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)] private QueryRun _CustTable_qr;
 	[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)] private DirPartyTable _DirPartyTable;
+
+		private DirPartyTableDataSource DirPartyTable_ds;
 	[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)] private Query _DirPartyTable_q;
 	[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)] private QueryRun _DirPartyTable_qr;
 	[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)] private DirPerson _DirPartyTable_DirPerson;
@@ -1163,7 +1167,7 @@ namespace Dynamics.AX.Application.Forms
 			__nedf5550e2b3a412e32b4d4bc();
 		}
 
-		public override void __nedf5550e2b3a412e32b4d4bc()
+		public virtual void __nedf5550e2b3a412e32b4d4bc()
 		{
 			bool pushPublisher = false;
 			try
@@ -1249,7 +1253,7 @@ namespace Dynamics.AX.Application.Forms
 			__nedf5550e2b3a412e32b4d4bc();
 		}
 
-		public override void __nedf5550e2b3a412e32b4d4bc()
+		public virtual void __nedf5550e2b3a412e32b4d4bc()
 		{
 			bool pushPublisher = false;
 			try

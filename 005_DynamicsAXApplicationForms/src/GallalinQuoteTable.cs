@@ -48,6 +48,12 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private QueryRun _CustTable_qr;
 
+        private SalesQuotationTableDataSource SalesQuotationTable_ds;
+
+        private smmBusRelTableDataSource smmBusRelTable_ds;
+
+        private CustTableDataSource CustTable_ds;
+
         public FormComboBoxControl SalesQuotationTable_QuotationType;
 
         public Form form;
@@ -578,7 +584,7 @@ namespace Dynamics.AX.Application.Forms
                 this.__nedf5550e2b3a412e32b4d4bc();
             }
 
-            public override void __nedf5550e2b3a412e32b4d4bc()
+            public virtual void __nedf5550e2b3a412e32b4d4bc()
             {
                 bool _state = false;
                 try
@@ -684,7 +690,7 @@ namespace Dynamics.AX.Application.Forms
                 this.__nedf5550e2b3a412e32b4d4bc();
             }
 
-            public override void __nedf5550e2b3a412e32b4d4bc()
+            public virtual void __nedf5550e2b3a412e32b4d4bc()
             {
                 bool _state = false;
                 try
@@ -767,7 +773,7 @@ namespace Dynamics.AX.Application.Forms
                 this.__nedf5550e2b3a412e32b4d4bc();
             }
 
-            public override void __nedf5550e2b3a412e32b4d4bc()
+            public virtual void __nedf5550e2b3a412e32b4d4bc()
             {
                 bool _state = false;
                 try

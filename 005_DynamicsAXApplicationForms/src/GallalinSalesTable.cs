@@ -199,6 +199,8 @@ namespace Dynamics.AX.Application.Forms
       }
     }
 
+    private SalesTableDataSource SalesTable_ds;
+    private CustTableDataSource CustTable_ds;
     public FormComboBoxControl SalesTable_SalesStatusGrid;
     public Form form;
     public GallalinSalesTable element;
@@ -314,7 +316,7 @@ namespace Dynamics.AX.Application.Forms
         __nedf5550e2b3a412e32b4d4bc();
       }
 
-      public override void __nedf5550e2b3a412e32b4d4bc()
+      public virtual void __nedf5550e2b3a412e32b4d4bc()
       {
         bool publisherScopeEntered = false;
         try
@@ -420,7 +422,7 @@ namespace Dynamics.AX.Application.Forms
         __nedf5550e2b3a412e32b4d4bc();
       }
 
-      public override void __nedf5550e2b3a412e32b4d4bc()
+      public virtual void __nedf5550e2b3a412e32b4d4bc()
       {
         bool publisherScopeEntered = false;
         try

@@ -1,3 +1,4 @@
+using Microsoft.Dynamics.Ax.Xpp;
 using System;
 using System.Collections.Generic;
 using System.Collections.Concurrent;

@@ -1,3 +1,4 @@
+using Microsoft.Dynamics.Ax.Xpp;
 namespace Dynamics.AX.Application.Forms
 {
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(((Microsoft.Dynamics.Ax.Xpp.CompilerElementType)(1)))]
@@ -66,7 +67,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
 
-            public override void __n94c64f38c8cd41aaf067bcc7()
+            public virtual void __n94c64f38c8cd41aaf067bcc7()
             {
                 bool ___TRACING___ = false;
                 try
@@ -167,7 +168,7 @@ namespace Dynamics.AX.Application.Forms
                         if (qryValid)
                         {
                             global::Dynamics.AX.Application.GallalinLogInstance.setActive(_GallalinLogInstance.RecId);
-                            form.GallalinJsonDisplayControl.JsonString("{}");
+                            form.GallalinJsonDisplayControl.JsonString("{}", false);
                             form.GallalinLogInstance_ds.executeQuery();
                             form.GallalinLogInstance_ds.positionToRecord(_GallalinLogInstance);
                             form.GallalinLogInstance_ds.refresh();
@@ -337,7 +338,7 @@ namespace Dynamics.AX.Application.Forms
                         {
                             form.GallalinLogInstance.cleanUpEntries();
                             form.GallalinLogEntry_ds.research();
-                            form.GallalinJsonDisplayControl.JsonString("{}");
+                            form.GallalinJsonDisplayControl.JsonString("{}", false);
                         }
                     }
                     #endregion
@@ -417,16 +418,16 @@ namespace Dynamics.AX.Application.Forms
                             string sTmpStr = form.GallalinLogEntry.getStringData();
                             if (!Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(sTmpStr, ""))
                             {
-                                form.GallalinJsonDisplayControl.JsonString(sTmpStr);
+                                form.GallalinJsonDisplayControl.JsonString(sTmpStr, false);
                             }
                             else
                             {
-                                form.GallalinJsonDisplayControl.JsonString("{}");
+                                form.GallalinJsonDisplayControl.JsonString("{}", false);
                             }
                         }
                         if (_FromTab == 2)
                         {
-                            form.GallalinJsonDisplayControl.JsonString("{}");
+                            form.GallalinJsonDisplayControl.JsonString("{}", false);
                         }
                         ret = base.tabChange(_FromTab);
                         ___RETVAL___ = ret;
@@ -699,6 +700,40 @@ namespace Dynamics.AX.Application.Forms
                     base(_sourcePointer)
             {
             }
+
+            public override void clicked()
+            {
+                bool ___TRACING___ = false;
+                try
+                {
+                    Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio Integrator\AxForm_GallalinLogTrace.xpp", @"Dynamics.AX.Application.Forms.GallalinLogTrace+ProcessInBatch::clicked", 243);
+                    ___TRACING___ = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"form:GallalinLogTrace.clicked", 5, "Renlerio");
+                    #region |> [Method]
+                    {
+                        // The batch processor reads the configuration of a logged process request, so
+                        // only process entries can be queued.
+                        if (form.GallalinLogEntry.ProcessAllowed != NoYes.No
+                            && Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(form.GallalinLogEntry.ConnectionType, Dynamics.AX.Application.ExtensibleEnumValues.GallalinLogTypes_Values.Process))
+                        {
+                            GallalinBatchProcessor.createBatchFromLogEntry(form.GallalinLogEntry);
+                            Global.info(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel(@"GALLALIN", @"GallalinBatchJobPrepared"));
+                        }
+                        else
+                        {
+                            Global.error(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel(@"GALLALIN", @"GallalinLogNotProcessable"));
+                        }
+                    }
+                    #endregion
+                }
+                finally
+                {
+                    Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/Renlerio Integrator\AxForm_GallalinLogTrace.xpp", @"Dynamics.AX.Application.Forms.GallalinLogTrace+ProcessInBatch::clicked", 243);
+                    if (___TRACING___)
+                    {
+                        Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"form:GallalinLogTrace.clicked", 5, "Renlerio");
+                    }
+                }
+            }
         }
 
         private class Runfile : FormCommandButtonControl
@@ -835,6 +870,7 @@ namespace Dynamics.AX.Application.Forms
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private QueryRun _GallalinLogInstance_qr;
+        private v GallalinLogInstance_ds;
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private GallalinLogEntry _GallalinLogEntry;
@@ -852,6 +888,7 @@ namespace Dynamics.AX.Application.Forms
         public FormGroupControl VSplitter;
 
         public FormGroupControl TraceControlGroup;
+        private Runfile RunfileButton;
 
         public GallalinJsonDisplayControl GallalinJsonDisplayControl;
 

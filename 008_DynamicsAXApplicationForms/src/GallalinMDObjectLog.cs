@@ -23,6 +23,7 @@ namespace Dynamics.AX.Application.Forms
         private Query _GallalinMDObjectLog_q;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private QueryRun _GallalinMDObjectLog_qr;
+        private GallalinMDObjectLogDataSource GallalinMDObjectLog_ds;
 		public Form form;
         public GallalinMDObjectLog element;
         private xArgs xArgs;
@@ -372,7 +373,7 @@ namespace Dynamics.AX.Application.Forms
                 return __n427fd5432939e2922e11ccf2(_record);
             }
 
-            public override string __n427fd5432939e2922e11ccf2([In] Microsoft.Dynamics.Ax.Xpp.Common _record)
+            public virtual string __n427fd5432939e2922e11ccf2([In] Microsoft.Dynamics.Ax.Xpp.Common _record)
             {
                 bool publisherScopeEntered = false;
                 string title;

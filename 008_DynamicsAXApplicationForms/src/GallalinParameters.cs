@@ -1,3 +1,4 @@
+using Microsoft.Dynamics.Ax.Xpp;
 namespace Dynamics.AX.Application.Forms
 {
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.FormClass)]
@@ -757,7 +758,7 @@ namespace Dynamics.AX.Application.Forms
                     {
                         var installedModuleName = enumerator1.Current;
 
-                        if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Substr(installedModuleName, 1, 10), @"Renlerio"))
+                        if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Substr(installedModuleName, 1, 8), @"Renlerio"))
                         {
                             System.Collections.Generic.IEnumerator<Microsoft.Dynamics.AX.Metadata.MetaModel.ModelInfo> enumerator2 = Microsoft.Dynamics.Ax.Xpp.MetadataSupport.GetModelsInModuleSortedByDisplayName(installedModuleName).GetEnumerator();
                             enumerator2.MoveNext();

@@ -1,3 +1,4 @@
+using Microsoft.Dynamics.Ax.Xpp;
 using System;
 
 #pragma warning disable 0108

@@ -1,3 +1,4 @@
+using Microsoft.Dynamics.Ax.Xpp;
 namespace Dynamics.AX.Application.Forms {
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute((Microsoft.Dynamics.Ax.Xpp.CompilerElementType)1)]
     public partial class GallalinProcessEntity : FormRun {
@@ -41,7 +42,7 @@ namespace Dynamics.AX.Application.Forms {
                     this.__n416a95b7536fb2a20e03c9e0();
                 }
             }
-            public override void __n416a95b7536fb2a20e03c9e0() {
+            public virtual void __n416a95b7536fb2a20e03c9e0() {
                 bool flag = false;
                 try {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxForm_GallalinProcessEntity.xpp", "Dynamics.AX.Application.Forms.GallalinProcessEntity+GallalinProcessEntity::selectionChanged", 18u);
@@ -383,6 +384,7 @@ namespace Dynamics.AX.Application.Forms {
         private Query _GallalinProcessEntity_q;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private QueryRun _GallalinProcessEntity_qr;
+        private GallalinProcessEntity.w GallalinProcessEntity_ds;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private GallalinProcessEntityField _GallalinProcessEntityField;
         public FormDataSource GallalinProcessEntityField_ds;
@@ -652,6 +654,9 @@ namespace Dynamics.AX.Application.Forms {
                 qfcqfcb_1.width(0, 3);
                 qfcqfcb_1.targetControlName("TableGrid");
                 qfcqfcb_1.defaultColumnName("GallalinProcessEntity_Name");
+                // The menu items of the function buttons: the process-entity wizard and the match setup of the entity.
+                ((FormBuildFunctionButtonControl)(design_3.control("EntityWizard"))).menuItemName("GallalinProcessingEntityWizard");
+                ((FormBuildFunctionButtonControl)(design_3.control("GallalinProcessEntityMatch"))).menuItemName("GallalinProcessEntityMatchSetup");
                 return form_;
             }
             finally {

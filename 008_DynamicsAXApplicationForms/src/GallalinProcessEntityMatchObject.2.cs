@@ -86,7 +86,7 @@ namespace Dynamics.AX.Application.Forms
 			/// Dynamics.AX.Application.Forms.GallalinProcessEntityMatchObject+GallalinMDObjectRef.
 			/// This can be used to avoid infinite recursion in the CoC methods.
 			/// </summary>
-			public override int __nc17c2e91d92137fa308bd418()
+			public virtual int __nc17c2e91d92137fa308bd418()
 			{
 				bool superInvoked = false;
 				try

@@ -42,6 +42,8 @@ namespace Dynamics.AX.Application.Forms
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private QueryRun _GallalinMDObjectRef_qr;
 
+		private GallalinMDObjectRefDS GallalinMDObjectRef_ds;
+
 		public FormStaticTextControl KeyFieldsText;
 
 		public Form form;

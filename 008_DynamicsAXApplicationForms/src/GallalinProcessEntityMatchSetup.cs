@@ -604,7 +604,7 @@ namespace Dynamics.AX.Application.Forms
 
                     base.init();
 
-                    if (args().dataset() == GallalinProcessEntity.__k_GallalinProcessEntityId)
+                    if (args().dataset() == Dynamics.AX.Application.GallalinProcessEntity.__k_GallalinProcessEntityId)
                     {
                         Common gallalinCommon = args().record();
 
@@ -1202,6 +1202,9 @@ namespace Dynamics.AX.Application.Forms
                 dataSourceGallalinProcessEntityMatchRef = objForm.dataSource("GallalinProcessEntityMatchRef");
 
                 dataSourceGallalinProcessEntityMatchRef.RegisterXppDataFieldILImplementation("RefEntityName", "Forms.GallalinProcessEntityMatchSetup+FormDataField.GallalinProcessEntityMatchRef.RefEntityName");
+                // The menu item of the calculate button: the match calculation of the current match.
+                buildFunctionButtonControlCalculate = implicitDesignVar.control("MatchCalculate") as FormBuildFunctionButtonControl;
+                buildFunctionButtonControlCalculate.menuItemName("GallalinMatchCalculateController");
 
                 RetVal = objForm;
             }

@@ -763,7 +763,7 @@ namespace Dynamics.AX.Application.Forms
         /// </summary>
         [global::System.Diagnostics.DebuggerHidden]
         [Dynamics.AX.Application.Attributes.SuppressBPWarning("BPUpgradeCodeLateBoundCall", "By design.")]
-        public override void fillSelection()
+        public virtual void fillSelection()
         {
             // Is there a CoC for this instance?
             if (GallalinProcessEntityWizardCoCHelper.fillSelectionList.Count > 0)
@@ -887,7 +887,7 @@ namespace Dynamics.AX.Application.Forms
         /// The entity name entered in the selection control.
         /// </returns>
         [global::System.Diagnostics.DebuggerHidden]
-        public override string getEntity()
+        public virtual string getEntity()
         {
             // Is there a CoC for this instance?
             if (GallalinProcessEntityWizardCoCHelper.getEntityList.Count > 0)
@@ -968,7 +968,7 @@ namespace Dynamics.AX.Application.Forms
         /// The name of the root table of the current selection.
         /// </returns>
         [global::System.Diagnostics.DebuggerHidden]
-        public override string getTable()
+        public virtual string getTable()
         {
             // Is there a CoC for this instance?
             if (GallalinProcessEntityWizardCoCHelper.getTableList.Count > 0)
@@ -1226,7 +1226,7 @@ namespace Dynamics.AX.Application.Forms
         /// Sets the instruction texts of the form.
         /// </summary>
         [global::System.Diagnostics.DebuggerHidden]
-        public override void setTexts()
+        public virtual void setTexts()
         {
             // Is there a CoC for this instance?
             if (GallalinProcessEntityWizardCoCHelper.setTextsList.Count > 0)
@@ -1298,7 +1298,7 @@ namespace Dynamics.AX.Application.Forms
         /// The actual value of the form tab.
         /// </returns>
         [global::System.Diagnostics.DebuggerHidden]
-        public override FormTabControl tab()
+        public virtual FormTabControl tab()
         {
             // Is there a CoC for this instance?
             if (GallalinProcessEntityWizardCoCHelper.tabList.Count > 0)
@@ -1374,7 +1374,7 @@ namespace Dynamics.AX.Application.Forms
         /// The wizard instance that opened the form.
         /// </returns>
         [global::System.Diagnostics.DebuggerHidden]
-        public override SysWizard wizard()
+        public virtual SysWizard wizard()
         {
             // Is there a CoC for this instance?
             if (GallalinProcessEntityWizardCoCHelper.wizardList.Count > 0)

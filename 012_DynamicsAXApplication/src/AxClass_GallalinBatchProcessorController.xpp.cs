@@ -19,6 +19,18 @@ namespace Dynamics.AX.Application
         
         [SysObsoleteAttribute(@"", false)]
         static int __k_GallalinBatchProcessorControllerId;
+
+        public static XppPrePostDelegate aur;
+
+        public static XppPrePostDelegate aus;
+
+        public static XppPrePostDelegate aut;
+
+        public static XppPrePostDelegate auu;
+
+        public delegate GallalinBatchProcessorController hh(SysOperationExecutionMode _executionMode);
+
+        public delegate void hi(Args _args);
         
         [DebuggerHidden()]
         public GallalinBatchProcessorController()

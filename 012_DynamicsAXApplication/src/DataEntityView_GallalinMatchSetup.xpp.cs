@@ -14,8 +14,29 @@ namespace Dynamics.AX.Application
     [Serializable]
     public partial class GallalinMatchSetup : Common
     {
+        public static int __k_GallalinMatchSetupId;
+        public static int __k_ProcessEntity_ID;
+        public static int __k_Active_ID;
+        public static int __k_Recalculate_ID;
+        public static int __k_ChildEntity_ID;
+        public static int __k_StructureMatch_ID;
+        public static int __k_ProcessEntity_Name_ID;
+        public static int __k_ProcessChildEntity_Name_ID;
+        public static int __k_EntityKey_Idx_ID;
+
+        public static XppPrePostDelegate postLoadPreHandlers;
+        public static XppPrePostDelegate postLoadPostHandlers;
+
+        private Dictionary<string, Stack<int>> methodStacks;
+
+        public delegate void PostLoadDelegate(GallalinMatchSetup _this);
+
         private partial class __Persister__ : SysDataEntityPersister
         {
+            private GallalinProcessEntityMatch m_GallalinProcessEntityMatch;
+            private GallalinProcessEntity m_ProcessEntity;
+            private GallalinProcessEntity m_ProcessChildEntity;
+
             private const int ErrorExceptionCode = 18;
 
             public __Persister__()
@@ -778,6 +799,73 @@ namespace Dynamics.AX.Application
                 return false;
             }
 
+            /// <summary>
+            /// The stored GallalinProcessEntityMatch whose ProcessEntity match the values mapped onto the data source, selected for update.
+            /// </summary>
+            private GallalinProcessEntityMatch LookForUniqueKeyMatch_DS1(GallalinMatchSetup _gallalinMatchSetup, GallalinProcessEntityMatch _gallalinProcessEntityMatch)
+            {
+                try
+                {
+                    XppExecutionTrace.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/RenlerioIntegrator/bin/GeneratedXppSource/DataEntityView_GallalinMatchSetup+__Persister__.xpp", @"Dynamics.AX.Application.GallalinMatchSetup+__Persister__::LookForUniqueKeyMatch_DS1", 0);
+                    GallalinProcessEntityMatch gallalinProcessEntityMatchMatch = new GallalinProcessEntityMatch();
+                    gallalinProcessEntityMatchMatch.SetNullCursor();
+                    gallalinProcessEntityMatchMatch.Find(gallalinProcessEntityMatchMatch.__tablehandle());
+                    gallalinProcessEntityMatchMatch.ForUpdate();
+                    gallalinProcessEntityMatchMatch.FirstOnly();
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(gallalinProcessEntityMatchMatch, GallalinProcessEntityMatch.__k_ProcessEntity_ID), new valueNode(_gallalinProcessEntityMatch.ProcessEntity), 18), gallalinProcessEntityMatchMatch);
+                    gallalinProcessEntityMatchMatch.EndFind();
+                    return gallalinProcessEntityMatchMatch;
+                }
+                finally
+                {
+                    XppExecutionTrace.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/RenlerioIntegrator/bin/GeneratedXppSource/DataEntityView_GallalinMatchSetup+__Persister__.xpp", @"Dynamics.AX.Application.GallalinMatchSetup+__Persister__::LookForUniqueKeyMatch_DS1", 0);
+                }
+            }
+
+            /// <summary>
+            /// The stored GallalinProcessEntity whose Name match the values mapped onto the data source.
+            /// </summary>
+            private GallalinProcessEntity LookForUniqueKeyMatch_DS2(GallalinMatchSetup _gallalinMatchSetup, GallalinProcessEntity _processEntity)
+            {
+                try
+                {
+                    XppExecutionTrace.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/RenlerioIntegrator/bin/GeneratedXppSource/DataEntityView_GallalinMatchSetup+__Persister__.xpp", @"Dynamics.AX.Application.GallalinMatchSetup+__Persister__::LookForUniqueKeyMatch_DS2", 0);
+                    GallalinProcessEntity processEntityMatch = new GallalinProcessEntity();
+                    processEntityMatch.SetNullCursor();
+                    processEntityMatch.Find(processEntityMatch.__tablehandle());
+                    processEntityMatch.FirstOnly();
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(processEntityMatch, GallalinProcessEntity.__k_Name_ID), new valueNode(_processEntity.Name), 18), processEntityMatch);
+                    processEntityMatch.EndFind();
+                    return processEntityMatch;
+                }
+                finally
+                {
+                    XppExecutionTrace.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/RenlerioIntegrator/bin/GeneratedXppSource/DataEntityView_GallalinMatchSetup+__Persister__.xpp", @"Dynamics.AX.Application.GallalinMatchSetup+__Persister__::LookForUniqueKeyMatch_DS2", 0);
+                }
+            }
+
+            /// <summary>
+            /// The stored GallalinProcessEntity whose Name match the values mapped onto the data source.
+            /// </summary>
+            private GallalinProcessEntity LookForUniqueKeyMatch_DS3(GallalinMatchSetup _gallalinMatchSetup, GallalinProcessEntity _processChildEntity)
+            {
+                try
+                {
+                    XppExecutionTrace.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/RenlerioIntegrator/bin/GeneratedXppSource/DataEntityView_GallalinMatchSetup+__Persister__.xpp", @"Dynamics.AX.Application.GallalinMatchSetup+__Persister__::LookForUniqueKeyMatch_DS3", 0);
+                    GallalinProcessEntity processChildEntityMatch = new GallalinProcessEntity();
+                    processChildEntityMatch.SetNullCursor();
+                    processChildEntityMatch.Find(processChildEntityMatch.__tablehandle());
+                    processChildEntityMatch.FirstOnly();
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(processChildEntityMatch, GallalinProcessEntity.__k_Name_ID), new valueNode(_processChildEntity.Name), 18), processChildEntityMatch);
+                    processChildEntityMatch.EndFind();
+                    return processChildEntityMatch;
+                }
+                finally
+                {
+                    XppExecutionTrace.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/RenlerioIntegrator/bin/GeneratedXppSource/DataEntityView_GallalinMatchSetup+__Persister__.xpp", @"Dynamics.AX.Application.GallalinMatchSetup+__Persister__::LookForUniqueKeyMatch_DS3", 0);
+                }
+            }
+
             [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
             internal object __Extensions
             {
@@ -790,6 +878,9 @@ namespace Dynamics.AX.Application
 
         public partial class GallalinMatchSetupCoCHelper
         {
+            public static readonly List<PostLoadDelegate> postLoadList;
+            public static readonly List<System.Type> postLoadTypeList;
+
             static GallalinMatchSetupCoCHelper()
             {
                 postLoadList = new List<PostLoadDelegate>(4);
@@ -834,9 +925,27 @@ namespace Dynamics.AX.Application
 
         private sealed partial class PostLoadLocalFunctions
         {
+            private GallalinMatchSetup owner;
+
             public PostLoadLocalFunctions(GallalinMatchSetup _owner)
             {
                 owner = _owner;
+            }
+
+            /// <summary>
+            ///    Whether match objects of the entity were written with another version of the match than its current one.
+            /// </summary>
+            public bool mustRecalculate()
+            {
+                GallalinProcessEntityMatch processEntityMatch = GallalinProcessEntityMatch.findByProcessEntityRecId(owner.ProcessEntity);
+                GallalinProcessEntityMatchObject matchObject = new GallalinProcessEntityMatchObject();
+                matchObject.Find(matchObject.__tablehandle());
+                matchObject.FirstOnly();
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(
+                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(matchObject, GallalinProcessEntityMatchObject.__k_ProcessEntity_ID), new valueNode(owner.ProcessEntity), 18),
+                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(matchObject, GallalinProcessEntityMatchObject.__k_MatchVersion_ID), new valueNode(processEntityMatch.MatchVersion), 19), 13), matchObject);
+                matchObject.EndFind();
+                return TrueFalseHelper.TrueFalse(matchObject);
             }
         }
 
@@ -845,6 +954,8 @@ namespace Dynamics.AX.Application
         /// </summary>
         public partial class GallalinMatchSetupDebuggerProxy
         {
+            private GallalinMatchSetup debuggedObject;
+
             /// <summary>
             ///    Initializes a new instance of the <c> GallalinMatchSetupDebuggerProxy</c> class.
             /// </summary>

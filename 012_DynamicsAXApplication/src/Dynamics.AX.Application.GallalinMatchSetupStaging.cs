@@ -7,6 +7,18 @@ namespace Dynamics.AX.Application
     [System.SerializableAttribute()]
     public partial class GallalinMatchSetupStaging : Common
     {
+        public static int __k_GallalinMatchSetupStagingId;
+        public static int __k_DefinitionGroup_ID;
+        public static int __k_ExecutionId_ID;
+        public static int __k_IsSelected_ID;
+        public static int __k_TransferStatus_ID;
+        public static int __k_Active_ID;
+        public static int __k_Recalculate_ID;
+        public static int __k_StructureMatch_ID;
+        public static int __k_ProcessEntity_Name_ID;
+        public static int __k_ProcessChildEntity_Name_ID;
+        public static int __k_StagingIdx_Idx_ID;
+
         public GallalinMatchSetupStaging() : 
                 base(__k_GallalinMatchSetupStagingId)
         {
@@ -224,6 +236,8 @@ namespace Dynamics.AX.Application
 
         public partial class GallalinMatchSetupStagingDebuggerProxy
         {
+            private GallalinMatchSetupStaging debuggedObject;
+
             public GallalinMatchSetupStagingDebuggerProxy(GallalinMatchSetupStaging debuggedObject)
             {
                 this.debuggedObject = debuggedObject;

@@ -12,6 +12,20 @@ namespace Dynamics.AX.Application
     [DataContract]
     public partial class GallalinRequestContract : global::Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
+        public static int __k_GallalinRequestContractId;
+
+        private string execCompany;
+        private string requestContent;
+
+        public XppPrePostDelegate aqh;
+        public XppPrePostDelegate aqi;
+        public XppPrePostDelegate aqj;
+        public XppPrePostDelegate aqk;
+
+        private System.Collections.Generic.Dictionary<System.String, System.Collections.Generic.Stack<System.Int32>> aql;
+
+        public delegate string gw(GallalinRequestContract _this, string _value);
+        public delegate string gx(GallalinRequestContract _this, string _value);
 
         [DebuggerHidden]
         public GallalinRequestContract()
@@ -306,6 +320,11 @@ namespace Dynamics.AX.Application
         }
         public partial class GallalinRequestContractCoCHelper
         {
+            public static readonly System.Collections.Generic.List<GallalinRequestContract.gw> companyList;
+            public static readonly System.Collections.Generic.List<System.Type> companyTypeList;
+            public static readonly System.Collections.Generic.List<GallalinRequestContract.gx> contentList;
+            public static readonly System.Collections.Generic.List<System.Type> contentTypeList;
+
             static GallalinRequestContractCoCHelper()
             {
                 companyList = new System.Collections.Generic.List<GallalinRequestContract.gw>(4);

@@ -13,6 +13,28 @@ namespace Dynamics.AX.Application
 {
     public partial class GallalinRequestMetadata : GallalinWebRequest
     {
+        public static int __k_GallalinRequestMetadataId;
+
+        private string mEntityName;
+        private GallalinCustomRelationsBuffer customRelations;
+
+        public XppPrePostDelegate boz;
+        public XppPrePostDelegate bpa;
+        public XppPrePostDelegate bpb;
+        public XppPrePostDelegate bpc;
+        public XppPrePostDelegate bpd;
+        public XppPrePostDelegate bpe;
+        public static XppPrePostDelegate bpf;
+        public static XppPrePostDelegate bpg;
+
+        private Dictionary<string, Stack<int>> bph;
+
+        public delegate void os(GallalinRequestMetadata _this);
+        public delegate void ot(GallalinRequestMetadata _this, string _entity);
+        public delegate void ou(GallalinRequestMetadata _this, string _relatedEntity, string _relationName, object[] _mapping);
+        public delegate void ov(GallalinRequestMetadata _this, string _relatedEntity, string _relationName, object[] _mapping);
+        public delegate GallalinRequestMetadata ow();
+        public delegate GallalinLogTypes ox(GallalinRequestMetadata _this);
         
         [DebuggerHidden]
         public GallalinRequestMetadata()
@@ -415,6 +437,95 @@ namespace Dynamics.AX.Application
             }
         }
         
+        /// <summary>
+        /// Writes the "relations" of the entity: the relations of its root table that lead to the
+        /// root table of another enabled process entity (references, with their fields as entity
+        /// fields), the compositions and references that the custom relations catalogue holds
+        /// between the entity and every other enabled process entity, the fixed relations of the
+        /// entities attached to any record (attachments, properties), and the relations that
+        /// extensions add through additionalRelations.
+        /// </summary>
+        private void entityRelations([In] SysDictTable _tableInfo)
+        {
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio Integrator\AxClass_GallalinRequestMetadata.xpp", "Dynamics.AX.Application.GallalinRequestMetadata::entityRelations", 340u);
+                GallalinProcessEntity processEntity = GallalinProcessEntity.findByName(this.mEntityName);
+                GallalinProcessEntity relatedEntity = new GallalinProcessEntity();
+                string entityTable = PredefinedFunctions.Tableid2name(_tableInfo.Id());
+                string rootTable = EdtHelper.GetEdtStringTruncated(TrueFalseHelper.TrueFalse((Common)processEntity) && !string.IsNullOrEmpty(processEntity.RootTable) ? processEntity.RootTable : GallalinDataEntityHelper.getEntityRootTableName(entityTable), "TableName");
+                SysDictTable rootTableInfo = SysDictTable.newName(rootTable);
+                string relationName = PredefinedFunctions.GetNullString();
+                string relatedTable = PredefinedFunctions.GetNullString();
+                Map mapping = null;
+                int relationNo = 0;
+                this.jsonWriter.writeName("relations");
+                this.jsonWriter.startArray();
+                if (TrueFalseHelper.TrueFalse((XppObjectBase)rootTableInfo))
+                {
+                    for (relationNo = 1; relationNo <= rootTableInfo.relationCnt(); relationNo++)
+                    {
+                        relationName = EdtHelper.GetEdtStringTruncated(rootTableInfo.relation(relationNo), "RelationName");
+                        if (this.validRelationName(relationName))
+                        {
+                            DictRelation dictRelation = new DictRelation(rootTableInfo.Id());
+                            dictRelation.loadNameRelation(relationName);
+                            relatedTable = EdtHelper.GetEdtStringTruncated(PredefinedFunctions.Tableid2name(dictRelation.externTable()), "TableName");
+                            relatedEntity.Find(relatedEntity.__tablehandle());
+                            relatedEntity.FirstOnly();
+                            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr((Common)relatedEntity, GallalinProcessEntity.__k_Enabled_ID), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr((Common)relatedEntity, GallalinProcessEntity.__k_RootTable_ID), new valueNode(relatedTable), 18), 13), (Common)relatedEntity);
+                            relatedEntity.EndFind();
+                            if (TrueFalseHelper.TrueFalse((Common)relatedEntity) && !this.skipRelation(relatedEntity.Name, relationName))
+                            {
+                                mapping = this.fields2entityFields(rootTable, relatedTable, this.relationMappingGet(rootTable, relatedTable, relationName), entityTable, relatedEntity.entityName());
+                                if (mapping.elements() > 0)
+                                {
+                                    this.entityRelation(relatedEntity.Name, relationName, mapping, false, false);
+                                }
+                            }
+                        }
+                    }
+                }
+                relatedEntity = new GallalinProcessEntity();
+                relatedEntity.Search(relatedEntity.__tablehandle());
+                PredefinedFunctions.Where(PredefinedFunctions.newFieldExpr((Common)relatedEntity, GallalinProcessEntity.__k_Enabled_ID), (Common)relatedEntity);
+                while (relatedEntity.NextRec())
+                {
+                    if (this.customRelations.isCompositionRelation(this.mEntityName, relatedEntity.Name))
+                    {
+                        // The catalogue maps parent fields to child fields; a composition is
+                        // written from the child's fields to the parent's.
+                        Map childToParent = new Map(Types.String, Types.String);
+                        MapEnumerator parentToChild = Map.create(this.customRelations.getCompositionMapping(this.mEntityName, relatedEntity.Name)).getEnumerator();
+                        while (parentToChild.Movenext())
+                        {
+                            childToParent.insert(parentToChild.currentValue(), parentToChild.currentKey());
+                        }
+                        this.entityRelation(relatedEntity.Name, "Composition", childToParent, true, false);
+                    }
+                    if (this.customRelations.isReferenceRelation(this.mEntityName, relatedEntity.Name))
+                    {
+                        this.entityRelation(relatedEntity.Name, "Reference", Map.create(GallalinTableRelationHelper.getReferenceMapping(this.mEntityName, relatedEntity.Name)), false, false);
+                    }
+                    object[] fixedMapping = GallalinTableRelationHelper.fixedRelationMapping(relatedEntity.Name);
+                    if (PredefinedFunctions.qlen(fixedMapping) > 0 && !EqualHelper.Equal(relatedEntity.Name, this.mEntityName))
+                    {
+                        if (GallalinTableRelationHelper.hasSystemRelationFields(relatedEntity.Name))
+                        {
+                            fixedMapping = PlusHelper.Plus(fixedMapping, GallalinTableRelationHelper.addSystemFieldsMapping(relatedEntity.Name));
+                        }
+                        this.addRelationComposition(this.mEntityName, relatedEntity.Name, relatedEntity.Name, fixedMapping);
+                    }
+                }
+                this.additionalRelations(this.mEntityName);
+                this.jsonWriter.endArray();
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/Renlerio Integrator\AxClass_GallalinRequestMetadata.xpp", "Dynamics.AX.Application.GallalinRequestMetadata::entityRelations", 340u);
+            }
+        }
+
         private bool validRelationName([In] string _rname)
         {
             bool result;
@@ -480,7 +591,7 @@ namespace Dynamics.AX.Application
                 this.jsonWriter.writeNameValueString("multiplicity2", "ZeroOrOne");
                 this.jsonWriter.writeNameValueString("entity1", _entity);
                 this.jsonWriter.writeNameValueString("entity2", _relatedEntity);
-                this.relationMappings(_mapping, true);
+                this.relationMappings(_mapping, true, false);
                 this.jsonWriter.endObject();
             }
             finally
@@ -504,7 +615,7 @@ namespace Dynamics.AX.Application
                 this.jsonWriter.writeNameValueString("multiplicity2", "Collection");
                 this.jsonWriter.writeNameValueString("entity1", _entity);
                 this.jsonWriter.writeNameValueString("entity2", _relatedEntity);
-                this.relationMappings(_mapping, false);
+                this.relationMappings(_mapping, false, false);
                 this.jsonWriter.endObject();
             }
             finally
@@ -1150,6 +1261,17 @@ namespace Dynamics.AX.Application
         
         public partial class GallalinRequestMetadataCoCHelper
         {
+            public static readonly List<os> processList;
+            public static readonly List<Type> processTypeList;
+            public static readonly List<ot> additionalRelationsList;
+            public static readonly List<Type> additionalRelationsTypeList;
+            public static readonly List<ou> writeReferenceList;
+            public static readonly List<Type> writeReferenceTypeList;
+            public static readonly List<ov> writeCompositionList;
+            public static readonly List<Type> writeCompositionTypeList;
+            public static readonly List<ow> constructList;
+            public static readonly List<ox> getLogTypeList;
+            public static readonly List<Type> getLogTypeTypeList;
 
             static GallalinRequestMetadataCoCHelper()
             {

@@ -11,6 +11,9 @@ namespace Dynamics.AX.Application
     
     public partial class GALLALINJsonDisplayControlBuild : Dynamics.AX.Application.FormBuildContainerControl
     {
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static int @__k_GALLALINJsonDisplayControlBuildId;
+        
         [DebuggerHidden()]
         public GALLALINJsonDisplayControlBuild()
         {

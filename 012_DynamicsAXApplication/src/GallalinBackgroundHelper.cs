@@ -1,5 +1,6 @@
 using System;
 using System.CodeDom.Compiler;
+using System.ComponentModel;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
@@ -10,6 +11,18 @@ namespace Dynamics.AX.Application
 {
     public partial class GallalinBackgroundHelper : XppObjectBase
     {
+        public static int __k_GallalinBackgroundHelperId;
+
+        public static XppPrePostDelegate bkn;
+
+        public static XppPrePostDelegate bko;
+
+        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> bkr;
+
+        public delegate bool nc(GallalinProcessEntity _processEntity, string _keyValues);
+
+        public delegate string nd(GallalinSetup _parameters, string _entityName, string _keyValues);
+
         [DebuggerHidden]
         public GallalinBackgroundHelper()
         {
@@ -535,6 +548,185 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
+        /// Get configuration process status
+        /// </summary>
+        /// <param name = "_parameters">
+        /// The configuration parameters
+        /// </param>
+        /// <param name = "_entityName">
+        /// The processed entity name
+        /// </param>
+        /// <param name = "_keyValues">
+        /// The processed record key value
+        /// </param>
+        /// <returns>
+        /// Batch process status: new, processing, success, failure or unknown
+        /// </returns>
+        public static string bkt([In]GallalinSetup _parameters, [In]string _entityName, [In]string _keyValues)
+        {
+            bool __incrementSessionInfoProcedureOnCloseCount = false;
+            string result;
+
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinBackgroundHelper.xpp", "Dynamics.AX.Application.GallalinBackgroundHelper::getConfigProcessStatus", 248u);
+                __incrementSessionInfoProcedureOnCloseCount = ManagedSessionState.EnterPublisherScope("class:GallalinBackgroundHelper.getConfigProcessStatus", 5, "Renlerio");
+
+                GallalinConfigProcessStatus configProcessStatus = new GallalinConfigProcessStatus();
+                GallalinConfigBatchProcess configBatchProcess = new GallalinConfigBatchProcess();
+                GallalinProcessStatuses status;
+
+                _entityName = (string)EdtHelper.GetEdtStringTruncated((string)_entityName, "GallalinEntityName");
+                _keyValues = (string)EdtHelper.GetEdtStringTruncated((string)_keyValues, "GallalinRecordKey");
+
+                configProcessStatus = GallalinConfigProcessStatus.findByRecordKey((int)PredefinedFunctions.Tablename2id(_entityName), _keyValues);
+
+                if (!TrueFalseHelper.TrueFalse((Common)configProcessStatus))
+                {
+                    result = "unknown";
+                }
+                else
+                {
+                    // A queued batch process of the record tells more than the status of its last run
+                    configBatchProcess = GallalinConfigBatchProcess.findByConfigProcessId(configProcessStatus.RecId);
+                    status = TrueFalseHelper.TrueFalse((Common)configBatchProcess) ? configBatchProcess.ProcessStatus : configProcessStatus.Status;
+
+                    if (EqualHelper.Equal((Enum)status, (Enum)ExtensibleEnumValues.GallalinProcessStatuses_Values.New))
+                    {
+                        result = "new";
+                    }
+                    else if (EqualHelper.Equal((Enum)status, (Enum)ExtensibleEnumValues.GallalinProcessStatuses_Values.Processing))
+                    {
+                        result = "processing";
+                    }
+                    else if (EqualHelper.Equal((Enum)status, (Enum)ExtensibleEnumValues.GallalinProcessStatuses_Values.Success))
+                    {
+                        result = "success";
+                    }
+                    else
+                    {
+                        result = "failure";
+                    }
+                }
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinBackgroundHelper.xpp", "Dynamics.AX.Application.GallalinBackgroundHelper::getConfigProcessStatus", 248u);
+                if (__incrementSessionInfoProcedureOnCloseCount)
+                {
+                    ManagedSessionState.LeavePublisherScope("class:GallalinBackgroundHelper.getConfigProcessStatus", 5, "Renlerio");
+                }
+
+            }
+
+            return result;
+        }
+
+        /// <summary>
+        /// Save a status for background process to work on: posts it to the integration URL of the setup
+        /// </summary>
+        /// <param name = "_parameters">
+        /// The configuration parameters record
+        /// </param>
+        /// <param name = "_entityName">
+        /// The status file entity name
+        /// </param>
+        /// <param name = "_requestBody">
+        /// The status file contents of a configuration
+        /// </param>
+        /// <param name = "_logger">
+        /// The logger to write to
+        /// </param>
+        /// <param name = "_loggerIsDefault">
+        /// Whether <paramref name="_logger"/> takes its default value
+        /// </param>
+        /// <returns>
+        /// Status file saved or not
+        /// </returns>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static bool saveConfigurationStateContent([In]GallalinSetup _parameters, [In]string _entityName, [In]string _requestBody, [In]GallalinLogger _logger, [In, DefaultParameterValue(true)]bool _loggerIsDefault)
+        {
+            bool __incrementSessionInfoProcedureOnCloseCount = false;
+            bool result = false;
+
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinBackgroundHelper.xpp", "Dynamics.AX.Application.GallalinBackgroundHelper::saveConfigurationStateContent", 392u);
+                __incrementSessionInfoProcedureOnCloseCount = ManagedSessionState.EnterPublisherScope("class:GallalinBackgroundHelper.saveConfigurationStateContent", 5, "Renlerio");
+
+                if (_loggerIsDefault)
+                {
+                    _logger = null;
+                }
+
+                _entityName = (string)EdtHelper.GetEdtStringTruncated((string)_entityName, "GallalinEntityName");
+
+                string url = _parameters.integrationUrl();
+                string requestMessage = PredefinedFunctions.strfmt("%1 %2", new object[] { _entityName, url });
+                string responseText = (string)PredefinedFunctions.GetNullString();
+                System.Net.HttpWebResponse response = null;
+
+                try
+                {
+                    string accessToken = GallalinSecurityHelper.getAccessToken(_parameters);
+
+                    new InteropPermission(InteropKind.ClrInterop).assert();
+
+                    System.Net.HttpWebRequest request = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(url);
+                    request.Method = "POST";
+                    request.ContentType = "application/json";
+                    request.Headers.Add("Authorization", "Bearer " + accessToken);
+
+                    System.IO.StreamWriter writer = new System.IO.StreamWriter(request.GetRequestStream());
+                    writer.Write(_requestBody);
+                    writer.Flush();
+                    writer.Close();
+
+                    response = (System.Net.HttpWebResponse)request.GetResponse();
+                    System.IO.StreamReader reader = new System.IO.StreamReader(response.GetResponseStream());
+                    responseText = reader.ReadToEnd();
+                    reader.Close();
+
+                    result = (int)response.StatusCode >= 200 && (int)response.StatusCode < 300;
+
+                    if (TrueFalseHelper.TrueFalse((XppObjectBase)_logger))
+                    {
+                        _logger.writeLogInbound(PredefinedFunctions.strfmt("%1: %2", new object[] { LabelHelper.GetLabel("GALLALIN", "GallalinConfigStateSaveOk"), requestMessage }), responseText);
+                    }
+                }
+                catch (Exception exception)
+                {
+                    System.Net.WebException webException = exception as System.Net.WebException;
+                    if (webException != null && webException.Response != null)
+                    {
+                        System.IO.StreamReader errorReader = new System.IO.StreamReader(webException.Response.GetResponseStream());
+                        responseText = errorReader.ReadToEnd();
+                        errorReader.Close();
+                    }
+
+                    result = false;
+
+                    if (TrueFalseHelper.TrueFalse((XppObjectBase)_logger))
+                    {
+                        _logger.writeOutboundError(requestMessage, _requestBody, PredefinedFunctions.strfmt("%1: %2", new object[] { LabelHelper.GetLabel("GALLALIN", "GallalinConfigStateSaveError"), exception.Message }), responseText);
+                    }
+                    Global.warning(PredefinedFunctions.strfmt("%1: %2 %3", new object[] { LabelHelper.GetLabel("GALLALIN", "GallalinConfigStateSaveError"), requestMessage, exception.Message }));
+                }
+
+                return result;
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinBackgroundHelper.xpp", "Dynamics.AX.Application.GallalinBackgroundHelper::saveConfigurationStateContent", 392u);
+                if (__incrementSessionInfoProcedureOnCloseCount)
+                {
+                    ManagedSessionState.LeavePublisherScope("class:GallalinBackgroundHelper.saveConfigurationStateContent", 5, "Renlerio");
+                }
+
+            }
+        }
+
+        /// <summary>
         /// Build the status contents for background process to work on
         /// </summary>
         /// <param name = "_configName">
@@ -679,6 +871,10 @@ namespace Dynamics.AX.Application
         // Nested Types
         public partial class GallalinBackgroundHelperCoCHelper
         {
+            public static System.Collections.Generic.List<GallalinBackgroundHelper.nc> okToProcessList;
+
+            public static System.Collections.Generic.List<GallalinBackgroundHelper.nd> getConfigProcessStatusList;
+
             static GallalinBackgroundHelperCoCHelper()
             {
                 GallalinBackgroundHelper.GallalinBackgroundHelperCoCHelper.okToProcessList = new System.Collections.Generic.List<GallalinBackgroundHelper.nc>(4);

@@ -14,6 +14,8 @@ namespace Dynamics.AX.Application
 	/// </summary>
 	public partial class GallalinBatchProcessor : XppObjectBase
 	{
+		public static int __k_GallalinBatchProcessorId;
+
 		[GeneratedCode("xppc", "7.0.0.0")]
 		static GallalinBatchProcessor()
 		{
@@ -335,6 +337,141 @@ namespace Dynamics.AX.Application
 		    }
             return retVal;
         }
+
+		/// <summary>
+		/// X++: public GallalinProcessResultContract startAction(str _fullJson)
+		/// Queues the configuration of the request as a batch process and prepares its batch job.
+		/// </summary>
+		public GallalinProcessResultContract startAction([In] string _fullJson)
+		{
+		    bool inPublisherScope = false;
+		    GallalinProcessResultContract retVal;
+    		
+		    try
+		    {
+		        inPublisherScope = ManagedSessionState.EnterPublisherScope("class:GallalinBatchProcessor.startAction", 5, "Renlerio");
+		        
+		        /***** Method body start *****/
+		        GallalinProcessResultContract resultContract = new GallalinProcessResultContract();
+		        GallalinConfigBatchProcess    configBatch    = new GallalinConfigBatchProcess();
+		        JToken _jsonData = null;
+		        JToken _jsonConfigToken = null;
+		        string configName;
+		        string configVersion;
+		        int    configIndex;
+		        string entityName;
+		        string recordKey;
+		        
+		        _jsonData = GallalinJsonHelper.parseJson( _fullJson );
+		        _jsonConfigToken = GallalinJsonHelper.getToken( "configuration", _jsonData );
+		        
+		        configName    = GallalinJsonHelper.getStringValue( "name", _jsonConfigToken );
+		        configVersion = GallalinJsonHelper.getStringValue( "version", _jsonConfigToken );
+		        configIndex   = GallalinJsonHelper.getIntValue( "index", _jsonConfigToken );
+		        entityName    = GallalinJsonHelper.getStringValue( "entity", _jsonConfigToken );
+		        recordKey     = GallalinJsonHelper.getStringValue( "recordId", _jsonConfigToken );
+		        
+		        configBatch = GallalinConfigBatchProcess.findOrCreateByConfigId( configName, configVersion, configIndex );
+		        
+		        if (TrueFalseHelper.TrueFalse(configBatch))
+		        {
+		            PredefinedFunctions.ttsbegin();
+		            configBatch = GallalinConfigBatchProcess.find( configBatch.RecId, true );
+		            configBatch.EntityName = EdtHelper.GetEdtStringTruncated( entityName, "GallalinEntityName" );
+		            configBatch.setConfigData( _fullJson );
+		            configBatch.ConfigProcessId = GallalinConfigProcessStatus.findOrCreate( entityName, recordKey ).RecId;
+		            configBatch.ProcessStatus = ExtensibleEnumValues.GallalinProcessStatuses_Values.New;
+		            configBatch.ApiFailure = NoYes.No;
+		            configBatch.ReturnNotes = EdtHelper.GetEdtStringTruncated( "", "GallalinRemark" );
+		            configBatch.BatchJobId = 0L;
+		            // One batch job a configuration at a time; the running one creates the batch of the next process
+		            if (!GallalinConfigBatchProcess.activeBatchForConfig( configBatch.ConfigName, configBatch.ConfigVersion ))
+		            {
+		                configBatch.BatchJobId = GallalinBatchProcessor.createBatchFromConfigBatch( configBatch );
+		            }
+		            configBatch.Update();
+		            PredefinedFunctions.ttscommit();
+		            
+		            resultContract.processStatus( ExtensibleEnumValues.GallalinProcessStatuses_Values.New, false );
+		            resultContract.status( "ok", false );
+		            resultContract.message( LabelHelper.GetLabel("GALLALIN", "GallalinBatchJobPrepared"), false );
+		            resultContract.recordKey( recordKey, false );
+		        }
+		        else
+		        {
+		            resultContract.processStatus( ExtensibleEnumValues.GallalinProcessStatuses_Values.Error, false );
+		            resultContract.status( "error", false );
+		            resultContract.message( LabelHelper.GetLabel("GALLALIN", "GallalinLogNotProcessable"), false );
+		        }
+		        
+		        retVal = resultContract;
+		        /***** Method body end *****/
+		        
+		    }
+		    finally
+		    {
+		        if (inPublisherScope)
+		        {
+		            ManagedSessionState.LeavePublisherScope("class:GallalinBatchProcessor.startAction", 5, "Renlerio");
+		        }
+		    }
+		    return retVal;
+		}
+
+		/// <summary>
+		/// X++: public static RefRecId createNextBatchFromConfig(GallalinConfigBatchProcess _configBatch)
+		/// Creates the batch job of the next waiting batch process of the same configuration and returns its batch header id.
+		/// </summary>
+		public static long createNextBatchFromConfig([In] GallalinConfigBatchProcess _configBatch)
+		{
+		    bool inPublisherScope = false;
+		    long retVal = 0L;
+    		
+		    try
+		    {
+		        inPublisherScope = ManagedSessionState.EnterPublisherScope("class:GallalinBatchProcessor.createNextBatchFromConfig", 5, "Renlerio");
+		        
+		        /***** Method body start *****/
+		        GallalinConfigBatchProcess nextConfigBatch = new GallalinConfigBatchProcess();
+		        FieldList orderFields = new FieldList();
+		        
+		        // The next process of the configuration: the lowest index that is waiting without a batch job
+		        PredefinedFunctions.ttsbegin();
+		        nextConfigBatch.selectForUpdate(true);
+		        nextConfigBatch.Find(nextConfigBatch.__tablehandle());
+		        nextConfigBatch.FirstOnly();
+		        orderFields.Add(GallalinConfigBatchProcess.__k_ConfigIndex_ID, 0);
+		        nextConfigBatch.Order(orderFields);
+		        PredefinedFunctions.Where(PredefinedFunctions.newBinNode(
+		            PredefinedFunctions.newBinNode(
+		                PredefinedFunctions.newBinNode(
+		                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(nextConfigBatch, GallalinConfigBatchProcess.__k_ConfigName_ID), new valueNode(_configBatch.ConfigName), 18),
+		                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(nextConfigBatch, GallalinConfigBatchProcess.__k_ConfigVersion_ID), new valueNode(_configBatch.ConfigVersion), 18), 13),
+		                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(nextConfigBatch, PredefinedFunctions.Fieldname2id(nextConfigBatch.__tablehandle(), "RecId")), new valueNode(_configBatch.RecId), 19), 13),
+		            PredefinedFunctions.newBinNode(
+		                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(nextConfigBatch, GallalinConfigBatchProcess.__k_ProcessStatus_ID), new valueNode((int)ExtensibleEnumValues.GallalinProcessStatuses_Values.New), 18),
+		                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(nextConfigBatch, GallalinConfigBatchProcess.__k_BatchJobId_ID), new valueNode(0L), 18), 13), 13), nextConfigBatch);
+		        nextConfigBatch.EndFind();
+		        
+		        if (TrueFalseHelper.TrueFalse(nextConfigBatch))
+		        {
+		            retVal = GallalinBatchProcessor.createBatchFromConfigBatch(nextConfigBatch);
+		            nextConfigBatch.BatchJobId = retVal;
+		            nextConfigBatch.Update();
+		        }
+		        PredefinedFunctions.ttscommit();
+		        /***** Method body end *****/
+		        
+		    }
+		    finally
+		    {
+		        if (inPublisherScope)
+		        {
+		            ManagedSessionState.LeavePublisherScope("class:GallalinBatchProcessor.createNextBatchFromConfig", 5, "Renlerio");
+		        }
+		    }
+		    return retVal;
+		}
 		#endregion
 
 		// Declaration of CoC helper class

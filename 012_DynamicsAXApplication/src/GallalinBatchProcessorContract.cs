@@ -97,6 +97,40 @@ namespace Dynamics.AX.Application
         }
     }
 
+    /// <summary>
+    /// A call with the value alone sets it, as the X++ call with one argument does; a call with no
+    /// argument reads the stored value.
+    /// </summary>
+    [DebuggerHidden]
+    public int parmTableId(int _tableId)
+    {
+        return parmTableId(_tableId, false);
+    }
+
+    [DebuggerHidden]
+    public long parmRecId(long _recId)
+    {
+        return parmRecId(_recId, false);
+    }
+
+    [DebuggerHidden]
+    public string parmEntity(string _entity)
+    {
+        return parmEntity(_entity, false);
+    }
+
+    [DebuggerHidden]
+    public string parmRecordKey(string _recordKey)
+    {
+        return parmRecordKey(_recordKey, false);
+    }
+
+    [DebuggerHidden]
+    public string parmName(string _configName)
+    {
+        return parmName(_configName, false);
+    }
+
     public virtual int parmTableId(int _tableId = 0, bool _useDefault = true)
     {
         // When _useDefault is true the passed value is ignored and the stored one is fed back

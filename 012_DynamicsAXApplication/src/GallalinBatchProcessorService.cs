@@ -12,6 +12,16 @@ namespace Dynamics.AX.Application
     
     public partial class GallalinBatchProcessorService : SysOperationServiceBase
     {
+        public static int __k_GallalinBatchProcessorServiceId;
+
+        public XppPrePostDelegate agk;
+
+        public XppPrePostDelegate agl;
+
+        private Dictionary<string, Stack<int>> agm;
+
+        public delegate bool cy(GallalinBatchProcessorService _this, GallalinBatchProcessorContract _contract);
+
         [DebuggerHidden]
         public GallalinBatchProcessorService()
         {
@@ -268,6 +278,10 @@ namespace Dynamics.AX.Application
         
         public partial class GallalinBatchProcessorServiceCoCHelper
         {
+            public static List<GallalinBatchProcessorService.cy> processList;
+
+            public static List<Type> processTypeList;
+
             static GallalinBatchProcessorServiceCoCHelper()
             {
                 GallalinBatchProcessorService.GallalinBatchProcessorServiceCoCHelper.processList = new List<GallalinBatchProcessorService.cy>(4);

@@ -27,6 +27,8 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public static int __k_GallalinCollectionId;
+
         public override int handle()
         {
             return __k_GallalinCollectionId;
@@ -68,7 +70,7 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public virtual object getValue(string _name, global::Microsoft.Dynamics.Ax.Xpp.Types _type, bool noDefault = true)
+        public virtual object getValue(string _name, global::Microsoft.Dynamics.Ax.Xpp.Types _type = global::Microsoft.Dynamics.Ax.Xpp.Types.String, bool noDefault = true)
         {
             bool __traceEnabled = false;
             object ret;

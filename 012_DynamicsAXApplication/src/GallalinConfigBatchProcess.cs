@@ -19,6 +19,20 @@ namespace Dynamics.AX.Application
         private const string PublisherScopePrefix = "table:GallalinConfigBatchProcess.";
         private const string Publisher = "Renlerio";
 
+        public static int __k_GallalinConfigBatchProcessId;
+        public static int __k_ConfigName_ID;
+        public static int __k_ConfigVersion_ID;
+        public static int __k_ConfigIndex_ID;
+        public static int __k_BatchJobId_ID;
+        public static int __k_ConfigData_ID;
+        public static int __k_ReturnNotes_ID;
+        public static int __k_ApiFailure_ID;
+        public static int __k_ConfigProcessId_ID;
+        public static int __k_ProcessStatus_ID;
+        public static int __k_EntityName_ID;
+        public static int __k_ConfigProcessIdx_Idx_ID;
+        public static int __k_ConfigNameIdx_Idx_ID;
+
         /// <summary>
         /// Initializes a new instance of the <c>GallalinConfigBatchProcess</c> class.
         /// </summary>
@@ -509,6 +523,238 @@ namespace Dynamics.AX.Application
             return GallalinConfigBatchProcess.findByConfigProcessId(_configProcessId, _forUpdate, false);
         }
 
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static GallalinConfigBatchProcess find([In] long _recId, [In] bool _forUpdate, [In] [DefaultParameterValue(true)] bool _forUpdateIsDefault)
+        {
+            bool inPublisherScope = false;
+            GallalinConfigBatchProcess batchProcess;
+
+            try
+            {
+                inPublisherScope = GallalinConfigBatchProcess.enterMethod("find", 31u);
+
+                if (_forUpdateIsDefault)
+                {
+                    _forUpdate = false;
+                }
+
+                batchProcess = new GallalinConfigBatchProcess();
+
+                if (_recId != 0L)
+                {
+                    batchProcess.selectForUpdate(_forUpdate);
+                    batchProcess.Find(batchProcess.__tablehandle());
+                    batchProcess.FirstOnly();
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(batchProcess, PredefinedFunctions.Fieldname2id(batchProcess.__tablehandle(), "RecId")), new valueNode(_recId), 18), batchProcess);
+                    batchProcess.EndFind();
+                }
+            }
+            finally
+            {
+                GallalinConfigBatchProcess.exitMethod("find", 31u, inPublisherScope);
+            }
+
+            return batchProcess;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static GallalinConfigBatchProcess findByConfigId([In] string _name, [In] string _version, [In] int _index, [In] bool _forUpdate, [In] [DefaultParameterValue(true)] bool _forUpdateIsDefault)
+        {
+            bool inPublisherScope = false;
+            GallalinConfigBatchProcess batchProcess;
+
+            try
+            {
+                inPublisherScope = GallalinConfigBatchProcess.enterMethod("findByConfigId", 63u);
+
+                if (_forUpdateIsDefault)
+                {
+                    _forUpdate = false;
+                }
+
+                batchProcess = new GallalinConfigBatchProcess();
+                _name = EdtHelper.GetEdtStringTruncated(_name, "GallalinName");
+                _version = EdtHelper.GetEdtStringTruncated(_version, "GallalinConfigVersion");
+
+                if (!string.IsNullOrEmpty(_name))
+                {
+                    batchProcess.selectForUpdate(_forUpdate);
+                    batchProcess.Find(batchProcess.__tablehandle());
+                    batchProcess.FirstOnly();
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(
+                        PredefinedFunctions.newBinNode(
+                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(batchProcess, __k_ConfigName_ID), new valueNode(_name), 18),
+                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(batchProcess, __k_ConfigVersion_ID), new valueNode(_version), 18), 13),
+                        PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(batchProcess, __k_ConfigIndex_ID), new valueNode(_index), 18), 13), batchProcess);
+                    batchProcess.EndFind();
+                }
+            }
+            finally
+            {
+                GallalinConfigBatchProcess.exitMethod("findByConfigId", 63u, inPublisherScope);
+            }
+
+            return batchProcess;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static GallalinConfigBatchProcess findByConfigProcessId([In] long _configProcessId, [In] bool _forUpdate, [In] [DefaultParameterValue(true)] bool _forUpdateIsDefault)
+        {
+            bool inPublisherScope = false;
+            GallalinConfigBatchProcess batchProcess;
+
+            try
+            {
+                inPublisherScope = GallalinConfigBatchProcess.enterMethod("findByConfigProcessId", 143u);
+
+                if (_forUpdateIsDefault)
+                {
+                    _forUpdate = false;
+                }
+
+                batchProcess = new GallalinConfigBatchProcess();
+
+                if (_configProcessId != 0L)
+                {
+                    batchProcess.selectForUpdate(_forUpdate);
+                    batchProcess.Find(batchProcess.__tablehandle());
+                    batchProcess.FirstOnly();
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(batchProcess, __k_ConfigProcessId_ID), new valueNode(_configProcessId), 18), batchProcess);
+                    batchProcess.EndFind();
+                }
+            }
+            finally
+            {
+                GallalinConfigBatchProcess.exitMethod("findByConfigProcessId", 143u, inPublisherScope);
+            }
+
+            return batchProcess;
+        }
+
+        /// <summary>
+        /// Checks whether a batch process of the config process ID has a batch job that is still to run or running
+        /// </summary>
+        /// <param name="_configProcessId">
+        /// The config process ID of the record in question
+        /// </param>
+        /// <returns>
+        /// true if such a batch job exists; otherwise, false
+        /// </returns>
+        public static bool activeBatchForConfigProcessId([In] long _configProcessId)
+        {
+            bool inPublisherScope = false;
+            bool ret = false;
+
+            try
+            {
+                inPublisherScope = GallalinConfigBatchProcess.enterMethod("activeBatchForConfigProcessId", 176u);
+
+                GallalinConfigBatchProcess batchProcess = new GallalinConfigBatchProcess();
+
+                if (_configProcessId != 0L)
+                {
+                    batchProcess.Search(batchProcess.__tablehandle());
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(batchProcess, __k_ConfigProcessId_ID), new valueNode(_configProcessId), 18), batchProcess);
+                    while (!ret && batchProcess.NextRec())
+                    {
+                        ret = batchProcess.batchIsActive();
+                    }
+                }
+            }
+            finally
+            {
+                GallalinConfigBatchProcess.exitMethod("activeBatchForConfigProcessId", 176u, inPublisherScope);
+            }
+
+            return ret;
+        }
+
+        /// <summary>
+        /// Checks whether a batch process of the configuration has a batch job that is still to run or running
+        /// </summary>
+        /// <param name="_name">
+        /// The configuration name
+        /// </param>
+        /// <param name="_version">
+        /// The configuration version
+        /// </param>
+        /// <returns>
+        /// true if such a batch job exists; otherwise, false
+        /// </returns>
+        public static bool activeBatchForConfig([In] string _name, [In] string _version)
+        {
+            bool inPublisherScope = false;
+            bool ret = false;
+
+            try
+            {
+                inPublisherScope = GallalinConfigBatchProcess.enterMethod("activeBatchForConfig", 184u);
+
+                GallalinConfigBatchProcess batchProcess = new GallalinConfigBatchProcess();
+                _name = EdtHelper.GetEdtStringTruncated(_name, "GallalinName");
+                _version = EdtHelper.GetEdtStringTruncated(_version, "GallalinConfigVersion");
+
+                batchProcess.Search(batchProcess.__tablehandle());
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(
+                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(batchProcess, __k_ConfigName_ID), new valueNode(_name), 18),
+                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(batchProcess, __k_ConfigVersion_ID), new valueNode(_version), 18), 13), batchProcess);
+                while (!ret && batchProcess.NextRec())
+                {
+                    ret = batchProcess.batchIsActive();
+                }
+            }
+            finally
+            {
+                GallalinConfigBatchProcess.exitMethod("activeBatchForConfig", 184u, inPublisherScope);
+            }
+
+            return ret;
+        }
+
+        /// <summary>
+        /// Checks whether saving the state of the configuration back failed for one of its batch processes
+        /// </summary>
+        /// <param name="_name">
+        /// The configuration name
+        /// </param>
+        /// <param name="_version">
+        /// The configuration version
+        /// </param>
+        /// <returns>
+        /// true if a batch process of the configuration has an API failure; otherwise, false
+        /// </returns>
+        public static bool hasSaveStateError([In] string _name, [In] string _version)
+        {
+            bool inPublisherScope = false;
+            bool ret;
+
+            try
+            {
+                inPublisherScope = GallalinConfigBatchProcess.enterMethod("hasSaveStateError", 188u);
+
+                GallalinConfigBatchProcess batchProcess = new GallalinConfigBatchProcess();
+                _name = EdtHelper.GetEdtStringTruncated(_name, "GallalinName");
+                _version = EdtHelper.GetEdtStringTruncated(_version, "GallalinConfigVersion");
+
+                batchProcess.Find(batchProcess.__tablehandle());
+                batchProcess.FirstOnly();
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(
+                    PredefinedFunctions.newBinNode(
+                        PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(batchProcess, __k_ConfigName_ID), new valueNode(_name), 18),
+                        PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(batchProcess, __k_ConfigVersion_ID), new valueNode(_version), 18), 13),
+                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(batchProcess, __k_ApiFailure_ID), new valueNode((int)global::Microsoft.Dynamics.Ax.Xpp.NoYes.Yes), 18), 13), batchProcess);
+                batchProcess.EndFind();
+
+                ret = TrueFalseHelper.TrueFalse(batchProcess);
+            }
+            finally
+            {
+                GallalinConfigBatchProcess.exitMethod("hasSaveStateError", 188u, inPublisherScope);
+            }
+
+            return ret;
+        }
+
         public static bool activeBatchForRecord([In] Common _record)
         {
             bool inPublisherScope = false;
@@ -532,7 +778,7 @@ namespace Dynamics.AX.Application
             return ret;
         }
 
-        public override string getConfigData()
+        public virtual string getConfigData()
         {
             bool inPublisherScope = false;
             string ret;
@@ -551,7 +797,7 @@ namespace Dynamics.AX.Application
             return ret;
         }
 
-        public override void setConfigData([In] string _content)
+        public virtual void setConfigData([In] string _content)
         {
             bool inPublisherScope = false;
 
@@ -570,12 +816,85 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
+        /// Gets the batch job that processes the batch process
+        /// </summary>
+        /// <returns>
+        /// The batch job, or an empty buffer if the batch process has none
+        /// </returns>
+        public BatchJob getBatchJob()
+        {
+            bool inPublisherScope = false;
+            BatchJob job;
+
+            try
+            {
+                inPublisherScope = GallalinConfigBatchProcess.enterMethod("getBatchJob", 226u);
+
+                job = new BatchJob();
+
+                if (this.BatchJobId != 0L)
+                {
+                    job.Find(job.__tablehandle());
+                    job.FirstOnly();
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(job, PredefinedFunctions.Fieldname2id(job.__tablehandle(), "RecId")), new valueNode(this.BatchJobId), 18), job);
+                    job.EndFind();
+                }
+            }
+            finally
+            {
+                GallalinConfigBatchProcess.exitMethod("getBatchJob", 226u, inPublisherScope);
+            }
+
+            return job;
+        }
+
+        /// <summary>
+        /// Gets the process status record of the entity record the batch process is for
+        /// </summary>
+        /// <returns>
+        /// The process status record, holding the entity name and record key
+        /// </returns>
+        public GallalinConfigProcessStatus getConfigProcessStatus()
+        {
+            bool inPublisherScope = false;
+            GallalinConfigProcessStatus processStatus;
+
+            try
+            {
+                inPublisherScope = GallalinConfigBatchProcess.enterMethod("getConfigProcessStatus", 240u);
+
+                processStatus = GallalinConfigProcessStatus.find(this.ConfigProcessId);
+            }
+            finally
+            {
+                GallalinConfigBatchProcess.exitMethod("getConfigProcessStatus", 240u, inPublisherScope);
+            }
+
+            return processStatus;
+        }
+
+        /// <summary>
+        /// Whether the batch job of the batch process is still to run or running
+        /// </summary>
+        private bool batchIsActive()
+        {
+            BatchStatus status = this.processingStatus();
+
+            return status == BatchStatus.Hold
+                || status == BatchStatus.Waiting
+                || status == BatchStatus.Executing
+                || status == BatchStatus.Ready
+                || status == BatchStatus.Scheduled
+                || status == BatchStatus.Cancelling;
+        }
+
+        /// <summary>
         /// Gets the batch process has transactions to be processed
         /// </summary>
         /// <returns>
         /// the batch status, which will indicate if there are transactions to be processed or not
         /// </returns>
-        public override BatchStatus processingStatus()
+        public virtual BatchStatus processingStatus()
         {
             bool inPublisherScope = false;
             BatchStatus status;
@@ -644,7 +963,7 @@ namespace Dynamics.AX.Application
         /// <returns>
         ///     <c>true</c> if modifications are allowed; otherwise <c>false</c>.
         /// </returns>
-        public override bool modifyAllowed()
+        public virtual bool modifyAllowed()
         {
             bool inPublisherScope = false;
             bool ret;
@@ -711,6 +1030,8 @@ namespace Dynamics.AX.Application
 
         public partial class GallalinConfigBatchProcessDebuggerProxy
         {
+            private GallalinConfigBatchProcess debuggedObject;
+
             public GallalinConfigBatchProcessDebuggerProxy(GallalinConfigBatchProcess debuggedObject)
             {
                 this.debuggedObject = debuggedObject;

@@ -10,6 +10,9 @@ namespace Dynamics.AX.Application
     {
         private partial class __Persister__ : SysDataEntityPersister
         {
+            private GallalinConfigBatchProcess m_GallalinConfigBatchProcess;
+            private GallalinConfigProcessStatus m_ProcessStatus;
+
             private const string PersisterSourcePath = @"xppSource://Source/GeneratedXppSource/RenlerioIntegrator/bin/GeneratedXppSource/DataEntityView_GallalinConfigBatchProcessEntity+__Persister__.xpp";
             private const string PersisterMethodPrefix = @"Dynamics.AX.Application.GallalinConfigBatchProcessEntity+__Persister__::";
             /// <summary>
@@ -1179,6 +1182,51 @@ namespace Dynamics.AX.Application
             {
                 m_GallalinConfigBatchProcess = new GallalinConfigBatchProcess();
                 m_ProcessStatus = new GallalinConfigProcessStatus();
+            }
+
+            /// <summary>
+            /// The stored GallalinConfigBatchProcess whose ConfigName, ConfigVersion, ConfigIndex match the values mapped onto the data source, selected for update.
+            /// </summary>
+            private GallalinConfigBatchProcess LookForUniqueKeyMatch_DS1(GallalinConfigBatchProcessEntity _gallalinConfigBatchProcessEntity, GallalinConfigBatchProcess _gallalinConfigBatchProcess)
+            {
+                try
+                {
+                    Traces.WriteEventXppMethodEnter(PersisterSourcePath, PersisterMethodPrefix + "LookForUniqueKeyMatch_DS1", 0u);
+                    GallalinConfigBatchProcess gallalinConfigBatchProcessMatch = new GallalinConfigBatchProcess();
+                    gallalinConfigBatchProcessMatch.SetNullCursor();
+                    gallalinConfigBatchProcessMatch.Find(gallalinConfigBatchProcessMatch.__tablehandle());
+                    gallalinConfigBatchProcessMatch.ForUpdate();
+                    gallalinConfigBatchProcessMatch.FirstOnly();
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(gallalinConfigBatchProcessMatch, GallalinConfigBatchProcess.__k_ConfigName_ID), new valueNode(_gallalinConfigBatchProcess.ConfigName), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(gallalinConfigBatchProcessMatch, GallalinConfigBatchProcess.__k_ConfigVersion_ID), new valueNode(_gallalinConfigBatchProcess.ConfigVersion), 18), 13), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(gallalinConfigBatchProcessMatch, GallalinConfigBatchProcess.__k_ConfigIndex_ID), new valueNode(_gallalinConfigBatchProcess.ConfigIndex), 18), 13), gallalinConfigBatchProcessMatch);
+                    gallalinConfigBatchProcessMatch.EndFind();
+                    return gallalinConfigBatchProcessMatch;
+                }
+                finally
+                {
+                    Traces.WriteEventXppMethodExit(PersisterSourcePath, PersisterMethodPrefix + "LookForUniqueKeyMatch_DS1", 0u);
+                }
+            }
+
+            /// <summary>
+            /// The stored GallalinConfigProcessStatus whose RefTableId, RecordKey match the values mapped onto the data source.
+            /// </summary>
+            private GallalinConfigProcessStatus LookForUniqueKeyMatch_DS2(GallalinConfigBatchProcessEntity _gallalinConfigBatchProcessEntity, GallalinConfigProcessStatus _processStatus)
+            {
+                try
+                {
+                    Traces.WriteEventXppMethodEnter(PersisterSourcePath, PersisterMethodPrefix + "LookForUniqueKeyMatch_DS2", 0u);
+                    GallalinConfigProcessStatus processStatusMatch = new GallalinConfigProcessStatus();
+                    processStatusMatch.SetNullCursor();
+                    processStatusMatch.Find(processStatusMatch.__tablehandle());
+                    processStatusMatch.FirstOnly();
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(processStatusMatch, GallalinConfigProcessStatus.__k_RefTableId_ID), new valueNode(_processStatus.RefTableId), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(processStatusMatch, GallalinConfigProcessStatus.__k_RecordKey_ID), new valueNode(_processStatus.RecordKey), 18), 13), processStatusMatch);
+                    processStatusMatch.EndFind();
+                    return processStatusMatch;
+                }
+                finally
+                {
+                    Traces.WriteEventXppMethodExit(PersisterSourcePath, PersisterMethodPrefix + "LookForUniqueKeyMatch_DS2", 0u);
+                }
             }
 
             [global::System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.RootHidden)]

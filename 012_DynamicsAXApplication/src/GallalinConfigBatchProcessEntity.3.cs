@@ -7,6 +7,8 @@ namespace Dynamics.AX.Application
     {
         public partial class GallalinConfigBatchProcessEntityDebuggerProxy
         {
+            private GallalinConfigBatchProcessEntity debuggedObject;
+
             /// <summary>
             /// Debugger view exposing each field as a typed, settable property of the debugged
             /// record.

@@ -7,6 +7,21 @@ namespace Dynamics.AX.Application
     [Serializable]
     public partial class GallalinConfigBatchProcessEntity : Common
     {
+        public static int __k_GallalinConfigBatchProcessEntityId;
+        public static int __k_ConfigName_ID;
+        public static int __k_ConfigVersion_ID;
+        public static int __k_ConfigIndex_ID;
+        public static int __k_BatchJobId_ID;
+        public static int __k_ConfigData_ID;
+        public static int __k_ReturnNotes_ID;
+        public static int __k_ApiFailure_ID;
+        public static int __k_ConfigProcessId_ID;
+        public static int __k_ProcessStatus_ID;
+        public static int __k_EntityName_ID;
+        public static int __k_ProcessStatus_RefTableId_ID;
+        public static int __k_ProcessStatus_RecordKey_ID;
+        public static int __k_EntityKey_Idx_ID;
+
         [GeneratedCode("xppc", "7.0.0.0")]
         static GallalinConfigBatchProcessEntity()
         {

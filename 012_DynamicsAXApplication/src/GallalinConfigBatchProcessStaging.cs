@@ -11,6 +11,23 @@ namespace Dynamics.AX.Application
     [Serializable()]
     public partial class GallalinConfigBatchProcessStaging : Microsoft.Dynamics.Ax.Xpp.Common
     {
+        public static int __k_GallalinConfigBatchProcessStagingId;
+        public static int __k_DefinitionGroup_ID;
+        public static int __k_ExecutionId_ID;
+        public static int __k_IsSelected_ID;
+        public static int __k_TransferStatus_ID;
+        public static int __k_ConfigName_ID;
+        public static int __k_ConfigVersion_ID;
+        public static int __k_ConfigIndex_ID;
+        public static int __k_ConfigData_ID;
+        public static int __k_ReturnNotes_ID;
+        public static int __k_ApiFailure_ID;
+        public static int __k_ProcessStatus_ID;
+        public static int __k_EntityName_ID;
+        public static int __k_ProcessStatus_RefTableId_ID;
+        public static int __k_ProcessStatus_RecordKey_ID;
+        public static int __k_StagingIdx_Idx_ID;
+
         /// <summary>
         ///  Initializes a new instance of the <see cref="Dynamics.AX.Application.GallalinConfigBatchProcessStaging" /> class.
         /// </summary>

@@ -7,6 +7,31 @@ namespace Dynamics.AX.Application
     [System.Serializable]
     public partial class GallalinConfigProcessStatus : Microsoft.Dynamics.Ax.Xpp.Common
     {
+        public static int __k_GallalinConfigProcessStatusId;
+        public static int __k_RefTableId_ID;
+        public static int __k_RecordKey_ID;
+        public static int __k_EntityName_ID;
+        public static int __k_Status_ID;
+        public static int __k_EntityKeyIdx_Idx_ID;
+
+        public static global::Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate sr;
+        public static global::Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ss;
+        public static global::Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate st;
+        public static global::Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate su;
+        public static global::Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate sv;
+        public static global::Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate sw;
+        public static global::Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate sx;
+        public static global::Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate sy;
+
+        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> sz;
+
+        public delegate global::Dynamics.AX.Application.GallalinConfigProcessStatus k(long _recId, bool _forUpdate);
+        public delegate global::Dynamics.AX.Application.GallalinConfigProcessStatus l(int _tableId, string _recordKey, bool _forUpdate);
+        public delegate void m(string _entity, string _recordKey, global::Dynamics.AX.Application.GallalinProcessStatuses _status);
+        public delegate global::Dynamics.AX.Application.GallalinProcessStatuses n(string _entity, string _recordKey);
+        public delegate void o(global::Microsoft.Dynamics.Ax.Xpp.Common _record, global::Dynamics.AX.Application.GallalinProcessStatuses _status);
+        public delegate global::Dynamics.AX.Application.GallalinProcessStatuses p(global::Microsoft.Dynamics.Ax.Xpp.Common _record);
+
         public GallalinConfigProcessStatus()
                     : base(__k_GallalinConfigProcessStatusId)
         {
@@ -191,6 +216,45 @@ namespace Dynamics.AX.Application
             }
         }
         
+        public static global::Dynamics.AX.Application.GallalinConfigProcessStatus ta
+        (
+            [System.Runtime.InteropServices.InAttribute()] long _recId,
+            [System.Runtime.InteropServices.InAttribute()] bool _forUpdate,
+            [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool optimisticConcurrency)
+        {
+            bool mustCallLeavePublisherScope = false;
+            global::Dynamics.AX.Application.GallalinConfigProcessStatus gallalinConfigProcessStatus;
+
+            try
+            {
+                global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinConfigProcessStatus.xpp", "Dynamics.AX.Application.GallalinConfigProcessStatus::find", 20u);
+                mustCallLeavePublisherScope = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:GallalinConfigProcessStatus.find", 5, "Renlerio");
+                if (optimisticConcurrency)
+                {
+                    _forUpdate = false;
+                }
+                gallalinConfigProcessStatus = new global::Dynamics.AX.Application.GallalinConfigProcessStatus();
+                if (_recId != 0L)
+                {
+                    gallalinConfigProcessStatus.selectForUpdate(_forUpdate);
+                    gallalinConfigProcessStatus.Find(gallalinConfigProcessStatus.__tablehandle());
+                    gallalinConfigProcessStatus.FirstOnly();
+                    global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(gallalinConfigProcessStatus, global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(gallalinConfigProcessStatus.__tablehandle(), "RecId")), new global::Microsoft.Dynamics.Ax.Xpp.valueNode(_recId), 18), gallalinConfigProcessStatus);
+                    gallalinConfigProcessStatus.EndFind();
+                }
+            }
+            finally
+            {
+                global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxTable_GallalinConfigProcessStatus.xpp", "Dynamics.AX.Application.GallalinConfigProcessStatus::find", 20u);
+
+                if (mustCallLeavePublisherScope)
+                {
+                    global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:GallalinConfigProcessStatus.find", 5, "Renlerio");
+                }
+            }
+            return gallalinConfigProcessStatus;
+        }
+
         [System.Diagnostics.DebuggerHiddenAttribute()]
         public static global::Dynamics.AX.Application.GallalinConfigProcessStatus find
         (
@@ -249,6 +313,51 @@ namespace Dynamics.AX.Application
             }
         }
         
+        public static global::Dynamics.AX.Application.GallalinConfigProcessStatus tb
+        (
+            [System.Runtime.InteropServices.InAttribute()] int _tableId,
+            [System.Runtime.InteropServices.InAttribute()] string _recordKey,
+            [System.Runtime.InteropServices.InAttribute()] bool _forUpdate,
+            [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool optimisticConcurrency)
+        {
+            bool mustCallLeavePublisherScope = false;
+            global::Dynamics.AX.Application.GallalinConfigProcessStatus gallalinConfigProcessStatus;
+
+            try
+            {
+                global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinConfigProcessStatus.xpp", "Dynamics.AX.Application.GallalinConfigProcessStatus::findByRecordKey", 42u);
+                mustCallLeavePublisherScope = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:GallalinConfigProcessStatus.findByRecordKey", 5, "Renlerio");
+                if (optimisticConcurrency)
+                {
+                    _forUpdate = false;
+                }
+                gallalinConfigProcessStatus = new global::Dynamics.AX.Application.GallalinConfigProcessStatus();
+                _recordKey = global::Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_recordKey, @"GallalinRecordKey");
+                // A data entity's records are kept under the entity's root table, as findOrCreate stores them
+                var refTableId = global::Dynamics.AX.Application.GallalinDataEntityHelper.getEntityRootTableId(_tableId);
+                if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(refTableId) && (! string.IsNullOrEmpty(_recordKey)))
+                {
+                    gallalinConfigProcessStatus.selectForUpdate(_forUpdate);
+                    gallalinConfigProcessStatus.Find(gallalinConfigProcessStatus.__tablehandle());
+                    gallalinConfigProcessStatus.FirstOnly();
+                    global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(
+                        global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(gallalinConfigProcessStatus, __k_RefTableId_ID), new global::Microsoft.Dynamics.Ax.Xpp.valueNode(refTableId), 18),
+                        global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(gallalinConfigProcessStatus, __k_RecordKey_ID), new global::Microsoft.Dynamics.Ax.Xpp.valueNode(_recordKey), 18), 13), gallalinConfigProcessStatus);
+                    gallalinConfigProcessStatus.EndFind();
+                }
+            }
+            finally
+            {
+                global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxTable_GallalinConfigProcessStatus.xpp", "Dynamics.AX.Application.GallalinConfigProcessStatus::findByRecordKey", 42u);
+
+                if (mustCallLeavePublisherScope)
+                {
+                    global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:GallalinConfigProcessStatus.findByRecordKey", 5, "Renlerio");
+                }
+            }
+            return gallalinConfigProcessStatus;
+        }
+
         [System.Diagnostics.DebuggerHiddenAttribute()]
         public static global::Dynamics.AX.Application.GallalinConfigProcessStatus findByRecordKey
         (
@@ -800,6 +909,8 @@ namespace Dynamics.AX.Application
         
         public partial class GallalinConfigProcessStatusDebuggerProxy
         {
+            private global::Dynamics.AX.Application.GallalinConfigProcessStatus debuggedObject;
+
             public GallalinConfigProcessStatusDebuggerProxy(global::Dynamics.AX.Application.GallalinConfigProcessStatus debuggedObject)
             {
                 this.debuggedObject = debuggedObject;
@@ -864,6 +975,13 @@ namespace Dynamics.AX.Application
 
         public partial class GallalinConfigProcessStatusCoCHelper
         {
+            public static System.Collections.Generic.List<Dynamics.AX.Application.GallalinConfigProcessStatus.k> findList;
+            public static System.Collections.Generic.List<Dynamics.AX.Application.GallalinConfigProcessStatus.l> findByRecordKeyList;
+            public static System.Collections.Generic.List<Dynamics.AX.Application.GallalinConfigProcessStatus.m> setProcessStatusList;
+            public static System.Collections.Generic.List<Dynamics.AX.Application.GallalinConfigProcessStatus.n> getProcessStatusList;
+            public static System.Collections.Generic.List<Dynamics.AX.Application.GallalinConfigProcessStatus.o> setProcessStatusByRecordList;
+            public static System.Collections.Generic.List<Dynamics.AX.Application.GallalinConfigProcessStatus.p> getProcessStatusByRecordList;
+
             static GallalinConfigProcessStatusCoCHelper
             ()
             {

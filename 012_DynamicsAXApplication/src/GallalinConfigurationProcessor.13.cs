@@ -405,7 +405,7 @@ namespace Dynamics.AX.Application
         }
         
         [EditorBrowsable(EditorBrowsableState.Never), DebuggerHidden]
-        protected internal virtual string GenerateLogJsonFile([In] GallalinEntityConnector connector, [In] bool _forceLog, [In, DefaultParameterValue(true)] bool useDefaultValue)
+        protected internal virtual string GenerateLogJsonFile([In] GallalinEntityConnector connector, [In] bool _forceLog = false, [In] bool useDefaultValue = false)
         {
             if (useDefaultValue)
             {
@@ -559,10 +559,10 @@ namespace Dynamics.AX.Application
                 GallalinConfigurationProcessContract _request = new GallalinConfigurationProcessContract();
                 // The content has to be set first, because reading the document version from the
                 // request depends on it.
-                _request.content(_fullJson);
+                _request.content(_fullJson, false);
                 // An Unknown version means the version is taken from the document content itself.
                 // Any other version overrides it.
-                result = this.doProcessRequest(_request, _version != GallalinDocumentVersion_Values.Unknown ? _version : _request.getDocVersion(), true);
+                result = this.doProcessRequest(_request, _version != GallalinDocumentVersion_Values.Unknown ? _version : _request.getDocVersion(), false);
             }
             finally
             {
@@ -603,6 +603,90 @@ namespace Dynamics.AX.Application
             return this.doProcessRequestImpl(_request, _version, useDefaultValue);
         }
 
+        /// <summary>
+        /// Processes one configuration document: builds the processing document from the request
+        /// (with the default version the request's own), logs the request, walks the data root
+        /// node in one transaction and links the root record (object reference, configuration
+        /// version, recordId). The result carries the return document, the root record key and
+        /// the status: Success ("ok"); on an error the transaction is rolled back and the status is
+        /// PartlyProcessed when a transaction-limit commit already stored part of the document
+        /// (the content is then the document as committed), else Error; the message holds the
+        /// infolog of the run.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        protected GallalinProcessResultContract doProcessRequestImpl([In] GallalinConfigurationProcessContract _request, [In] GallalinDocumentVersion _version, [In, DefaultParameterValue(true)] bool useDefaultValue)
+        {
+            bool inPublisherScope = false;
+            GallalinProcessResultContract result = new GallalinProcessResultContract();
+            int infologLine = Global.infologLine();
+            string logDescription = "";
+            try
+            {
+                global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinConfigurationProcessor.xpp", "Dynamics.AX.Application.GallalinConfigurationProcessor::doProcessRequest", 0x403);
+                inPublisherScope = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:GallalinConfigurationProcessor.doProcessRequest", 5, "Renlerio");
+                GallalinEntityKeyStore rootKey = null;
+                try
+                {
+                    this.processDocument = GallalinProcessingDocument.construct(_request, _version, useDefaultValue);
+                    logDescription = PredefinedFunctions.strfmt("%1 %2", this.processDocument.metadata().getAttribute("entity"), this.processDocument.metadata().getAttribute("recordId"));
+                    this.logger.writeLogInbound(logDescription, _request.content(), true);
+
+                    PredefinedFunctions.ttsbegin();
+                    rootKey = this.companyProcess(this.processDocument.rootNode(), null);
+                    if (rootKey != null)
+                    {
+                        this.processDocument.returnRootKeyReference(rootKey);
+                    }
+                    PredefinedFunctions.ttscommit();
+
+                    result.content(this.processDocument.getContent(), false);
+                    result.recordKey(this.processDocument.metadata().getAttribute("recordId"), false);
+                    result.processStatus(GallalinProcessStatuses_Values.Success, false);
+                    if (this.logger.detailsOn())
+                    {
+                        this.logger.writeDetails(PredefinedFunctions.strfmt("%1 %2", "Result", logDescription), result.content());
+                    }
+                    this.processFinished();
+                }
+                catch (Exception exception)
+                {
+                    // An error that leaves the transaction rolls it back, as the platform does when
+                    // the exception is caught outside ttsbegin; what a transaction-limit commit
+                    // stored stays.
+                    PredefinedFunctions.ttsabort();
+                    string errorMessage = GallalinGlobalHelper.infoCon2Str(((Info)XppObjectBase.GetInfologVar()).copy(infologLine + 1, Global.infologLine()));
+                    if (string.IsNullOrEmpty(errorMessage))
+                    {
+                        errorMessage = exception.Message;
+                    }
+                    string committed = this.processDocument != null ? this.processDocument.getCommitted() : "";
+                    result.message(errorMessage, false);
+                    if (!string.IsNullOrEmpty(committed))
+                    {
+                        result.content(committed, false);
+                        result.recordKey(this.processDocument.metadata().getAttribute("recordId"), false);
+                        result.processStatus(GallalinProcessStatuses_Values.PartlyProcessed, false);
+                    }
+                    else
+                    {
+                        result.content("", false);
+                        result.processStatus(GallalinProcessStatuses_Values.Error, false);
+                    }
+                    this.logger.writeInboundError(logDescription, _request.content(), errorMessage);
+                    this.processFailed();
+                }
+            }
+            finally
+            {
+                global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinConfigurationProcessor.xpp", "Dynamics.AX.Application.GallalinConfigurationProcessor::doProcessRequest", 0x403);
+                if (inPublisherScope)
+                {
+                    global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:GallalinConfigurationProcessor.doProcessRequest", 5, "Renlerio");
+                }
+            }
+            return result;
+        }
+
         [DebuggerHidden]
         public virtual void processFailed()
         {
@@ -626,6 +710,39 @@ namespace Dynamics.AX.Application
                 }
             }
             this.processFailedImpl();
+        }
+
+        /// <summary>
+        /// Core body of processFailed (its pre and post handlers): FieldConfigProcessorCoCHelper_ProcessFailed.
+        /// </summary>
+        protected internal void processFailedImpl()
+        {
+            this.FieldConfigProcessorCoCHelper_ProcessFailed();
+        }
+
+        [DebuggerHidden]
+        protected internal virtual void setCrossMappingValue([In] GallalinProcessingDocumentNode processingNode, [In] GallalinEntityConnector parentConnector, [In] GallalinEntityConnector connector)
+        {
+            if (GallalinConfigurationProcessorCoCHelper.setCrossMappingValueList.Count > 0)
+            {
+                Stack<int> opaqueStack = null;
+                try
+                {
+                    opaqueStack = this.getCoCMethodStack("setCrossMappingValue");
+                    opaqueStack.Push(0);
+                    GallalinConfigurationProcessorCoCHelper.setCrossMappingValue(this, processingNode, parentConnector, connector);
+                    return;
+                }
+                finally
+                {
+                    opaqueStack.Pop();
+                    if (opaqueStack.Count <= 0)
+                    {
+                        this.clearCoCMethodStack("setCrossMappingValue");
+                    }
+                }
+            }
+            this.setCrossMappingValueImpl(processingNode, parentConnector, connector);
         }
     }
 }

@@ -261,7 +261,7 @@ namespace Dynamics.AX.Application
             try {
                 GallalinConfigurationProcessor configProcessor = null;
                 GallalinSetup gallalinSetup = GallalinSetup.find();
-                if (GallalinProcessEntityMatch.existsActiveMatch(CastHelper.ToBoolean((int)gallalinSetup.IntercompanyProcessing))) {
+                if (GallalinProcessEntityMatch.existsActiveMatch(CastHelper.ToBoolean((int)gallalinSetup.IntercompanyProcessing), false)) {
                     configProcessor = GallalinConfigurationProcessorMatching.construct();
                 }
                 else {
@@ -292,7 +292,7 @@ namespace Dynamics.AX.Application
             try {
                 wasInPublisherScope = ManagedSessionState.EnterPublisherScope("class:GallalinConfigurationProcessor.processAction", 5, "Renlerio");
                 GallalinConfigurationProcessor configProcessor = GallalinConfigurationProcessor.construct();
-                returnVal = configProcessor.doProcessAction(_fullJson);
+                returnVal = configProcessor.doProcessAction(_fullJson, ExtensibleEnumValues.GallalinDocumentVersion_Values.Unknown, true);
             }
             finally {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinConfigurationProcessor.xpp", "Dynamics.AX.Application.GallalinConfigurationProcessor::processAction", 1210U);
@@ -320,7 +320,7 @@ namespace Dynamics.AX.Application
                     _version = _request.getDocVersion();
                 }
                 GallalinConfigurationProcessor configProcessor = GallalinConfigurationProcessor.construct();
-                returnVal = configProcessor.doProcessRequest(_request, _version);
+                returnVal = configProcessor.doProcessRequest(_request, _version, false);
             }
             finally {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinConfigurationProcessor.xpp", "Dynamics.AX.Application.GallalinConfigurationProcessor::processRequest", 1223U);
@@ -371,7 +371,7 @@ namespace Dynamics.AX.Application
                 // The limit must be set before processing starts so the timer is armed for the
                 // whole run.
                 configProcessor.batchTransactionLimit(GallalinSetup.find().ProcessBatchTransactionLimit);
-                returnVal = configProcessor.doProcessAction(fullJson, ExtensibleEnumValues.GallalinDocumentVersion_Values.V1);
+                returnVal = configProcessor.doProcessAction(fullJson, ExtensibleEnumValues.GallalinDocumentVersion_Values.V1, false);
             }
             finally {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinConfigurationProcessor.xpp", "Dynamics.AX.Application.GallalinConfigurationProcessor::processFromBatch", 1236U);
@@ -450,6 +450,18 @@ namespace Dynamics.AX.Application
             // Removing the entry lets the next outermost call start with a new empty stack.
             coCHandlerCountMap.Remove(_coCMethodName);
         }
+
+        // The pieces of this class name the per-method counter stack under several names; all of
+        // them reach the one map above, so a wrapper and the CoC helper it calls see the same stack.
+        private Stack<int> __hookCountStack(string _coCMethodName) => this.coCHandlerCount(_coCMethodName);
+        private void __popHookCount(string _coCMethodName) => this.clearCoCHandlerCount(_coCMethodName);
+        private Stack<int> getCoCHandlerStack(string _coCMethodName) => this.coCHandlerCount(_coCMethodName);
+        private void releaseCoCHandlerStack(string _coCMethodName) => this.clearCoCHandlerCount(_coCMethodName);
+        private Stack<int> getCoCMethodStack(string _coCMethodName) => this.coCHandlerCount(_coCMethodName);
+        private void clearCoCMethodStack(string _coCMethodName) => this.clearCoCHandlerCount(_coCMethodName);
+        private Stack<int> getCallGuardStack(string _coCMethodName) => this.coCHandlerCount(_coCMethodName);
+        private void removeCallGuardStack(string _coCMethodName) => this.clearCoCHandlerCount(_coCMethodName);
+        internal Stack<int> aoz(string _coCMethodName) => this.coCHandlerCount(_coCMethodName);
 
         [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
         internal object __Extensions

@@ -6,6 +6,12 @@ namespace Dynamics.AX.Application
     {
         private sealed partial class FieldValueClosure
         {
+            internal GallalinConfigurationProcessor processor;
+            internal Map fieldTypesMap;
+            internal string fieldName;
+            internal GallalinProcessingDocumentNode processingNode;
+            internal GallalinEntityConnector connector;
+
             public FieldValueClosure(GallalinConfigurationProcessor c)
             {
                 this.processor = c;
@@ -52,6 +58,8 @@ namespace Dynamics.AX.Application
 
         private sealed partial class VariableNameClosure
         {
+            internal GallalinConfigurationProcessor processor;
+
             public VariableNameClosure(GallalinConfigurationProcessor c)
             {
                 this.processor = c;
@@ -66,6 +74,9 @@ namespace Dynamics.AX.Application
 
         private sealed partial class ProcessStatusClosure
         {
+            internal GallalinConfigurationProcessor processor;
+            internal GallalinProcessorMetadata prcMetadata;
+
             public ProcessStatusClosure(GallalinConfigurationProcessor c)
             {
                 this.processor = c;

@@ -600,7 +600,7 @@ namespace Dynamics.AX.Application
                                 referenceNode.parmRelationName(CastHelper.ObjectToString(listEnum.Current()));
 
                                 // company name wise process
-                                this.companyProcess(referenceNode, connector);
+                                this.companyProcess(referenceNode, connector, false);
                                 hasReference = true;
                             }
                         }
@@ -677,7 +677,7 @@ namespace Dynamics.AX.Application
         {
             if (GallalinConfigurationProcessor.GallalinConfigurationProcessorCoCHelper.checkLevelForModificationsList.Count <= 0)
             {
-                return this.checkLevelForModificationsCore(connector);
+                return this.checkLevelForModificationsImpl(connector);
             }
             Stack<int> _cocHandlerStack = default;
             try

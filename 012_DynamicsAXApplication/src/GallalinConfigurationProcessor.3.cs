@@ -175,7 +175,7 @@ namespace Dynamics.AX.Application
             AXG.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinConfigurationProcessor.xpp", "Dynamics.AX.Application.GallalinConfigurationProcessor::processMDDetailNode", 485u);
             #endregion
             __origin = AXC.ManagedSessionState.EnterPublisherScope("class:GallalinConfigurationProcessor.processMDDetailNode", 5, "Renlerio");
-            if (AXC.EqualHelper.Equal(companyProcess(detailNode, connector), (XppObjectBase)null))
+            if (AXC.EqualHelper.Equal(companyProcess(detailNode, connector, false), (XppObjectBase)null))
             {
                 parentNode.removeCurrentLine();
             }

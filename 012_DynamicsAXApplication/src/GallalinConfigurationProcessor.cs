@@ -39,6 +39,30 @@ namespace Dynamics.AX.Application
 			currentPath = global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullString();
 		}
 		
+		public static int __k_GallalinConfigurationProcessorId;
+		
+		// The processor's state for one document: the logger, the processing document, the
+		// transaction timer, the metadata cache, the variables store ("source"/"destination"), the
+		// keys created in this run, the last key per document level, the batch-transaction flag,
+		// the path of the node in work, the read-action mode and the intercompany flag.
+		protected internal GallalinLogger logger;
+		public GallalinProcessingDocument processDocument;
+		protected internal GallalinProcessTimer processTimer;
+		protected internal GallalinEntityCacheMetadata entityMDCache;
+		protected internal GallalinCollection valueStore;
+		protected internal Set keysProcessed;
+		protected internal Map levelKeyStore;
+		protected internal bool batchTransStart;
+		protected internal string currentPath;
+		protected internal GallalinReadAction readActionUsage;
+		protected internal bool allowIntercompany;
+		private global::System.Collections.Generic.Dictionary<string, global::System.Collections.Generic.Stack<int>> coCHandlerCountMap;
+		
+		public XppPrePostDelegate FieldConfigProcessorCoCHelper_ProcessFailed_OnPreHandler;
+		public XppPrePostDelegate FieldConfigProcessorCoCHelper_ProcessFailed_OnPostHandler;
+		public XppPrePostDelegate FieldConfigProcessorCoCHelper_ProcessFinished_OnPreHandler;
+		public XppPrePostDelegate FieldConfigProcessorCoCHelper_ProcessFinished_OnPostHandler;
+		
 		public override int handle()
 		{
 			return __k_GallalinConfigurationProcessorId;
@@ -79,6 +103,61 @@ namespace Dynamics.AX.Application
 				return this.GallalinConfigurationProcessor_Extension_companyProcess(processingNode, parentConnector, isRootElement);
 			}
 		}
+		
+		/// <summary>
+		/// Processes a node in the company it names ("company" metadata): with intercompany
+		/// processing allowed and another company named, the parent connector is told of the switch
+		/// (before and after) and the node is processed in that company; otherwise in the current
+		/// one. The key of the node is kept as the last key of its document level, which the next
+		/// company switch on that level hands to the parent as the sibling record.
+		/// </summary>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		protected internal global::Dynamics.AX.Application.GallalinEntityKeyStore GallalinConfigurationProcessor_Extension_companyProcess([global::System.Runtime.InteropServices.In] global::Dynamics.AX.Application.GallalinProcessingDocumentNode processingNode, [global::System.Runtime.InteropServices.In] global::Dynamics.AX.Application.GallalinEntityConnector parentConnector, [global::System.Runtime.InteropServices.In] [global::System.Runtime.InteropServices.Optional] [global::System.Runtime.InteropServices.DefaultParameterValue(true)] bool isRootElement)
+		{
+			bool dummy = false;
+            global::Dynamics.AX.Application.GallalinEntityKeyStore entityKeyStore;
+            try
+            {
+                global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinConfigurationProcessor.xpp", "Dynamics.AX.Application.GallalinConfigurationProcessor::companyProcess", 52u);
+                dummy = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:GallalinConfigurationProcessor.companyProcess", 5, "Renlerio");
+                global::Dynamics.AX.Application.GallalinEntityKeyStore key = null;
+                int level = processingNode.getLevel();
+                string company = global::Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(processingNode.getMetadataValue("company"), "CompanyId");
+                if (this.allowIntercompany && !string.IsNullOrEmpty(company) && !global::Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Strlwr(company), global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Strlwr(global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.curext())))
+                {
+                    if (parentConnector != null)
+                    {
+                        this.beforeChangeCompany(parentConnector, level, company);
+                    }
+                    using (IDisposable companyScope = global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.changecompany(company))
+                    {
+                        key = this.process(processingNode, parentConnector, false);
+                    }
+                    if (parentConnector != null)
+                    {
+                        this.afterChangeCompany(parentConnector, level, company);
+                    }
+                }
+                else
+                {
+                    key = this.process(processingNode, parentConnector, false);
+                }
+                if (key != null)
+                {
+                    this.levelKeyStore.insert(level, key);
+                }
+                entityKeyStore = key;
+            }
+            finally
+            {
+                global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinConfigurationProcessor.xpp", "Dynamics.AX.Application.GallalinConfigurationProcessor::companyProcess", 52u);
+                if (dummy)
+                {
+                    global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:GallalinConfigurationProcessor.companyProcess", 5, "Renlerio");
+                }
+            }
+            return entityKeyStore;
+        }
 		
 		[DebuggerHidden]
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -121,7 +200,7 @@ namespace Dynamics.AX.Application
                 dummy = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:GallalinConfigurationProcessor.process", 5, "Renlerio");
                 global::Dynamics.AX.Application.GallalinEntityConnector connector = null;
                 global::Dynamics.AX.Application.GallalinEntityKeyStore key = null;
-                connector = this.initializeConnector(processingNode, parentConnector);
+                connector = this.initializeConnector(processingNode, parentConnector, false);
                 this.currentPath = processingNode.getPath();
                 this.beforeProcess(processingNode, parentConnector, connector);
                 key = this.onProcess(processingNode, parentConnector, connector);
@@ -466,7 +545,7 @@ namespace Dynamics.AX.Application
                                     found = this.findExistingRecord(connector);
                                 }
                                 bool updated = this.addDestinationInConnector(processingNode, connector);
-                                this.checkRecordActionAfter(connector, !found, updated);
+                                this.checkRecordActionAfter(connector, !found, updated, false);
                                 if (this.doConnectorProcess(processingNode, parentConnector, connector))
                                 {
                                     key = this.onConnectorProcess(processingNode, parentConnector, connector);

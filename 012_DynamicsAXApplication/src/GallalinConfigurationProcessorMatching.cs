@@ -19,6 +19,33 @@ namespace Dynamics.AX.Application {
     public partial class GallalinConfigurationProcessorMatching : GallalinConfigurationProcessor {
         private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> __callerStacks;
 
+        public static int __k_GallalinConfigurationProcessorMatchingId;
+
+        // The match setup of the entities (match fields, parents, references), per company.
+        protected internal GallalinProcessEntityMatching entityMatch;
+
+        // Delegate types of the extension lists (an extension gets the instance and the arguments).
+        public delegate void js(GallalinConfigurationProcessorMatching instance, GallalinEntityConnector arg0, int arg1, string arg2);
+        public delegate void jt(GallalinConfigurationProcessorMatching instance, GallalinEntityConnector arg0, int arg1, string arg2);
+        public delegate GallalinEntityConnector ju(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1);
+        public delegate GallalinRecordActions jv(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2);
+        public delegate bool jw(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2);
+        public delegate GallalinEntityKeyStore jx(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2);
+        public delegate bool jy(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2);
+        public delegate bool jz(GallalinConfigurationProcessorMatching instance, GallalinEntityConnector arg0);
+        public delegate GallalinEntityKeyStore ka(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2);
+        public delegate void kb(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2, GallalinEntityKeyStore arg3);
+        public delegate GallalinEntityKeyStore kc(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2, GallalinEntityKeyStore arg3);
+        public delegate bool kd(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2);
+        public delegate GallalinMatchAction ke(GallalinConfigurationProcessorMatching instance, GallalinEntityConnector arg0);
+        public delegate void kf(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinProcessingDocumentNode arg1, GallalinEntityConnector arg2);
+        public delegate bool kg(GallalinConfigurationProcessorMatching instance, GallalinEntityConnector arg0);
+        public delegate void kh(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2);
+        public delegate bool ki(GallalinConfigurationProcessorMatching instance, GallalinEntityConnector arg0, GallalinProcessingDocumentNode arg1);
+        public delegate bool kj(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1);
+        public delegate bool kk(GallalinConfigurationProcessorMatching instance, GallalinEntityConnector arg0);
+        public delegate GallalinProcessorType kl(GallalinConfigurationProcessorMatching instance);
+
         /// <summary>
         /// Class constructor.
         /// </summary>
@@ -200,7 +227,7 @@ namespace Dynamics.AX.Application {
             {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinConfigurationProcessorMatching.xpp", "Dynamics.AX.Application.GallalinConfigurationProcessorMatching::initializeConnector", 26);
                 __callerRunOn = ManagedSessionState.EnterPublisherScope("class:GallalinConfigurationProcessorMatching.initializeConnector", 5, "Renlerio");
-            GallalinEntityConnector connector = base.initializeConnector(processingNode, parentConnector);
+            GallalinEntityConnector connector = base.initializeConnector(processingNode, parentConnector, false);
 
             connector.match().matchAction(TrueFalseHelper.TrueFalse(parentConnector) ? parentConnector.match().matchAction() : GallalinMatchAction_Values.None);
 
@@ -808,7 +835,7 @@ namespace Dynamics.AX.Application {
                     cInitFields = entityMDCache.fieldNameToIdList(connector.getTable(), cInitFields);
 
                     if (detailCounter == 1 && TrueFalseHelper.TrueFalse(parentConnector) && EqualHelper.Equal(parentConnector.getEntity(), entityMatch.getParent(connector.getEntity()))) {
-                        matchedCompositionRecords(processingNode, parentConnector, connector.getTableId());
+                        matchedCompositionRecords(processingNode, parentConnector, connector.getTableId(), false);
                     }
 
                     initFromParentRecord(cInitFields, true);
@@ -1119,7 +1146,7 @@ namespace Dynamics.AX.Application {
 
             if (connector.match().matchAction() == GallalinMatchAction_Values.Skip) {
                 detailNode.setMetadataValue("action", "read");
-            } else if (EqualHelper.Equal(companyProcess(detailNode, connector), (XppObjectBase)null)) { 
+            } else if (EqualHelper.Equal(companyProcess(detailNode, connector, false), (XppObjectBase)null)) { 
                 if (!matchCalculate(connector)) {
                     parentNode.removeCurrentLine();
                 }
@@ -1493,6 +1520,47 @@ namespace Dynamics.AX.Application {
 
         public partial class GallalinConfigurationProcessorMatchingCoCHelper
         {
+            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.js> beforeChangeCompanyList;
+            public static readonly System.Collections.Generic.List<System.Type> beforeChangeCompanyTypeList;
+            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.jt> afterChangeCompanyList;
+            public static readonly System.Collections.Generic.List<System.Type> afterChangeCompanyTypeList;
+            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.ju> initializeConnectorList;
+            public static readonly System.Collections.Generic.List<System.Type> initializeConnectorTypeList;
+            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.jv> processRecordActionList;
+            public static readonly System.Collections.Generic.List<System.Type> processRecordActionTypeList;
+            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.jw> doSpecialReadActionList;
+            public static readonly System.Collections.Generic.List<System.Type> doSpecialReadActionTypeList;
+            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.jx> onProcessList;
+            public static readonly System.Collections.Generic.List<System.Type> onProcessTypeList;
+            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.jy> doConnectorProcessList;
+            public static readonly System.Collections.Generic.List<System.Type> doConnectorProcessTypeList;
+            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.jz> logRecordResultList;
+            public static readonly System.Collections.Generic.List<System.Type> logRecordResultTypeList;
+            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.ka> onConnectorProcessList;
+            public static readonly System.Collections.Generic.List<System.Type> onConnectorProcessTypeList;
+            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.kb> afterConnectorProcessList;
+            public static readonly System.Collections.Generic.List<System.Type> afterConnectorProcessTypeList;
+            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.kc> afterProcessEntityList;
+            public static readonly System.Collections.Generic.List<System.Type> afterProcessEntityTypeList;
+            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.kd> doProcessReferencesList;
+            public static readonly System.Collections.Generic.List<System.Type> doProcessReferencesTypeList;
+            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.ke> verifyMatchList;
+            public static readonly System.Collections.Generic.List<System.Type> verifyMatchTypeList;
+            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.kf> processMDDetailNodeList;
+            public static readonly System.Collections.Generic.List<System.Type> processMDDetailNodeTypeList;
+            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.kg> checkLevelForModificationsList;
+            public static readonly System.Collections.Generic.List<System.Type> checkLevelForModificationsTypeList;
+            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.kh> beforeProcessCompositionList;
+            public static readonly System.Collections.Generic.List<System.Type> beforeProcessCompositionTypeList;
+            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.ki> doProcessCompositionList;
+            public static readonly System.Collections.Generic.List<System.Type> doProcessCompositionTypeList;
+            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.kj> afterProcessedCompositionsList;
+            public static readonly System.Collections.Generic.List<System.Type> afterProcessedCompositionsTypeList;
+            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.kk> doChangesToReturnDocumentList;
+            public static readonly System.Collections.Generic.List<System.Type> doChangesToReturnDocumentTypeList;
+            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.kl> procTypeList;
+            public static readonly System.Collections.Generic.List<System.Type> procTypeTypeList;
+
             static GallalinConfigurationProcessorMatchingCoCHelper()
             {
                 beforeChangeCompanyList = new System.Collections.Generic.List<GallalinConfigurationProcessorMatching.js>(4);

@@ -28,6 +28,14 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public static int __k_GallalinConfigurationServiceId;
+
+        private Dictionary<string, Stack<int>> recursionCountDictionary;
+
+        public delegate GallalinProcessResultContract ProcessDelegate(GallalinConfigurationService instance, GallalinConfigurationProcessContract _request);
+
+        public delegate GallalinProcessResultContract ProcessDataDelegate(GallalinConfigurationService instance, GallalinConfigurationProcessContract dataDocument);
+
         public override int handle() { return __k_GallalinConfigurationServiceId; }
 
         [DebuggerHidden]
@@ -70,6 +78,90 @@ namespace Dynamics.AX.Application
             }
         }
 
+        /// <summary>
+        /// Service operation "process": processes the configuration document of the request.
+        /// </summary>
+        public GallalinProcessResultContract processBase([In] GallalinConfigurationProcessContract _request)
+        {
+            bool inPublisherScope = false;
+            GallalinProcessResultContract result;
+            try
+            {
+                global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinConfigurationService.xpp", "Dynamics.AX.Application.GallalinConfigurationService::process", 9u);
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:GallalinConfigurationService.process", 5, "Renlerio");
+                result = this.processContract(_request);
+            }
+            finally
+            {
+                global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinConfigurationService.xpp", "Dynamics.AX.Application.GallalinConfigurationService::process", 9u);
+                if (inPublisherScope)
+                {
+                    ManagedSessionState.LeavePublisherScope("class:GallalinConfigurationService.process", 5, "Renlerio");
+                }
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Service operation "processData": processes the data document of the request, the same
+        /// way as process.
+        /// </summary>
+        public GallalinProcessResultContract processDataBase([In] GallalinConfigurationProcessContract dataDocument)
+        {
+            bool inPublisherScope = false;
+            GallalinProcessResultContract result;
+            try
+            {
+                global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinConfigurationService.xpp", "Dynamics.AX.Application.GallalinConfigurationService::processData", 14u);
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:GallalinConfigurationService.processData", 5, "Renlerio");
+                result = this.processContract(dataDocument);
+            }
+            finally
+            {
+                global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinConfigurationService.xpp", "Dynamics.AX.Application.GallalinConfigurationService::processData", 14u);
+                if (inPublisherScope)
+                {
+                    ManagedSessionState.LeavePublisherScope("class:GallalinConfigurationService.processData", 5, "Renlerio");
+                }
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Runs the configuration processor on the request in the company the request names (the
+        /// session's company when it names none). A content sent compressed (compressionAlgorithm
+        /// set) is decompressed first.
+        /// </summary>
+        private GallalinProcessResultContract processContract([In] GallalinConfigurationProcessContract _request)
+        {
+            GallalinProcessResultContract result;
+            try
+            {
+                global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinConfigurationService.xpp", "Dynamics.AX.Application.GallalinConfigurationService::processContract", 19u);
+                string company = EdtHelper.GetEdtStringTruncated(_request.company(), "DataAreaId");
+                if (!String.IsNullOrEmpty(_request.compression()))
+                {
+                    _request.content(GallalinGlobalHelper.decompressString(_request.content()), false);
+                }
+                if (!String.IsNullOrEmpty(company))
+                {
+                    using (IDisposable companyScope = PredefinedFunctions.changecompany(company))
+                    {
+                        result = GallalinConfigurationProcessor.processRequest(_request);
+                    }
+                }
+                else
+                {
+                    result = GallalinConfigurationProcessor.processRequest(_request);
+                }
+            }
+            finally
+            {
+                global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinConfigurationService.xpp", "Dynamics.AX.Application.GallalinConfigurationService::processContract", 19u);
+            }
+            return result;
+        }
+
         private Stack<int> GetRecursionStack(string methodName)
         {
             if (recursionCountDictionary == null)
@@ -96,6 +188,11 @@ namespace Dynamics.AX.Application
 
         public partial class GallalinConfigurationServiceCoCHelper
         {
+            public static readonly List<ProcessDelegate> processList;
+            public static readonly List<Type> processTypeList;
+            public static readonly List<ProcessDataDelegate> processDataList;
+            public static readonly List<Type> processDataTypeList;
+
             static GallalinConfigurationServiceCoCHelper()
             {
                 processList = new List<ProcessDelegate>(4);

@@ -13,6 +13,22 @@ namespace Dynamics.AX.Application
     [Serializable]
     public partial class GallalinConfigurationVersion : Common
     {
+        public static int __k_GallalinConfigurationVersionId;
+        public static int __k_MDObjectId_ID;
+        public static int __k_DocVersion_ID;
+        public static int __k_ObjectIdx_Idx_ID;
+
+        public XppPrePostDelegate __m_pp_shouldThrowExceptionOnZeroDelete;
+        public XppPrePostDelegate __m_ppr_shouldThrowExceptionOnZeroDelete;
+        public XppPrePostDelegate __m_pp_getObjectRef;
+        public XppPrePostDelegate __m_ppr_getObjectRef;
+
+        private Dictionary<string, Stack<int>> __MethodCallStack;
+
+        public delegate bool ShouldThrowExceptionOnZeroDeleteHandler(GallalinConfigurationVersion _this);
+
+        public delegate GallalinObjectReference GetObjectRefHandler(GallalinConfigurationVersion _this, bool _forUpdate);
+
         [GeneratedCode("xppc", "7.0.0.0")]
         static GallalinConfigurationVersion()
         {
@@ -201,6 +217,74 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
+        public static GallalinConfigurationVersion find([In] long _recId, [In] bool _forupdate, [In] bool _useDefaults = true)
+        {
+            bool flag1 = false;
+            GallalinConfigurationVersion gallalinConfigurationVersion1;
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinConfigurationVersion.xpp", "Dynamics.AX.Application.GallalinConfigurationVersion::find", 37);
+                flag1 = ManagedSessionState.EnterPublisherScope("table:GallalinConfigurationVersion.find", 5, "Renlerio");
+                if (_useDefaults)
+                {
+                    _forupdate = false;
+                }
+                gallalinConfigurationVersion1 = new GallalinConfigurationVersion();
+                if (_recId != 0L)
+                {
+                    gallalinConfigurationVersion1.selectForUpdate(_forupdate);
+                    gallalinConfigurationVersion1.Find(gallalinConfigurationVersion1.__tablehandle());
+                    gallalinConfigurationVersion1.FirstOnly();
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(gallalinConfigurationVersion1, PredefinedFunctions.Fieldname2id(gallalinConfigurationVersion1.__tablehandle(), "RecId")), new valueNode(_recId), 18), gallalinConfigurationVersion1);
+                    gallalinConfigurationVersion1.EndFind();
+                }
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxTable_GallalinConfigurationVersion.xpp", "Dynamics.AX.Application.GallalinConfigurationVersion::find", 37);
+                if (flag1)
+                {
+                    ManagedSessionState.LeavePublisherScope("table:GallalinConfigurationVersion.find", 5, "Renlerio");
+                }
+            }
+            return (gallalinConfigurationVersion1);
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static GallalinConfigurationVersion findByObjectId([In] long _objectId, [In] bool _forupdate, [In] bool _useDefaults = true)
+        {
+            bool flag1 = false;
+            GallalinConfigurationVersion gallalinConfigurationVersion1;
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinConfigurationVersion.xpp", "Dynamics.AX.Application.GallalinConfigurationVersion::findByObjectId", 97);
+                flag1 = ManagedSessionState.EnterPublisherScope("table:GallalinConfigurationVersion.findByObjectId", 5, "Renlerio");
+                if (_useDefaults)
+                {
+                    _forupdate = false;
+                }
+                gallalinConfigurationVersion1 = new GallalinConfigurationVersion();
+                if (_objectId != 0L)
+                {
+                    gallalinConfigurationVersion1.selectForUpdate(_forupdate);
+                    gallalinConfigurationVersion1.Find(gallalinConfigurationVersion1.__tablehandle());
+                    gallalinConfigurationVersion1.FirstOnly();
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(gallalinConfigurationVersion1, GallalinConfigurationVersion.__k_MDObjectId_ID), new valueNode(_objectId), 18), gallalinConfigurationVersion1);
+                    gallalinConfigurationVersion1.EndFind();
+                }
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxTable_GallalinConfigurationVersion.xpp", "Dynamics.AX.Application.GallalinConfigurationVersion::findByObjectId", 97);
+                if (flag1)
+                {
+                    ManagedSessionState.LeavePublisherScope("table:GallalinConfigurationVersion.findByObjectId", 5, "Renlerio");
+                }
+            }
+            return (gallalinConfigurationVersion1);
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
         public static GallalinConfigurationVersion findByRecord([In] Common _record, [In] bool _forupdate, [In] bool _useDefaults = true)
         {
             bool flag1 = false;
@@ -332,7 +416,7 @@ namespace Dynamics.AX.Application
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerHidden]
-        public override GallalinObjectReference getObjectRef([In] bool _forUpdate, [In] bool _useDefaults = true)
+        public virtual GallalinObjectReference getObjectRef([In] bool _forUpdate, [In] bool _useDefaults = true)
         {
             if (_useDefaults)
             {
@@ -451,6 +535,11 @@ namespace Dynamics.AX.Application
 
         public partial class GallalinConfigurationVersionCoCHelper
         {
+            public static List<ShouldThrowExceptionOnZeroDeleteHandler> shouldThrowExceptionOnZeroDeleteList;
+            public static List<Type> shouldThrowExceptionOnZeroDeleteTypeList;
+            public static List<GetObjectRefHandler> getObjectRefList;
+            public static List<Type> getObjectRefTypeList;
+
             static GallalinConfigurationVersionCoCHelper()
             {
                 GallalinConfigurationVersionCoCHelper.shouldThrowExceptionOnZeroDeleteList = new List<ShouldThrowExceptionOnZeroDeleteHandler>(4);
@@ -538,6 +627,8 @@ namespace Dynamics.AX.Application
 
         public partial class GallalinConfigurationVersionDebuggerProxy
         {
+            private GallalinConfigurationVersion debuggedObject;
+
             public GallalinConfigurationVersionDebuggerProxy(GallalinConfigurationVersion debuggedObject)
             {
                 this.debuggedObject = debuggedObject;

@@ -11,6 +11,13 @@ namespace Dynamics.AX.Application
 	[System.Serializable]
 	public partial class GallalinConfigurationVersionEntity : Common
 	{
+		public static int __k_GallalinConfigurationVersionEntityId;
+		public static int __k_MDObjectId_ID;
+		public static int __k_DocVersion_ID;
+		public static int __k_RefTableId_ID;
+		public static int __k_RecordKey_ID;
+		public static int __k_EntityKey_Idx_ID;
+
 		public GallalinConfigurationVersionEntity() : base(__k_GallalinConfigurationVersionEntityId)
 		{
 		}
@@ -238,6 +245,9 @@ namespace Dynamics.AX.Application
 		#region Persister__ inner class
 		private partial class __Persister__ : global::Dynamics.AX.Application.SysDataEntityPersister
 		{
+			private global::Dynamics.AX.Application.GallalinConfigurationVersion m_GallalinConfigurationVersion;
+			private global::Dynamics.AX.Application.GallalinObjectReference m_MDObject;
+
 			public __Persister__() 
 			{
 				__InitFields();
@@ -1108,6 +1118,51 @@ namespace Dynamics.AX.Application
 			    }
 			}
 
+			/// <summary>
+			/// The stored GallalinConfigurationVersion whose MDObjectId match the values mapped onto the data source, selected for update.
+			/// </summary>
+			private GallalinConfigurationVersion LookForUniqueKeyMatch_DS1(GallalinConfigurationVersionEntity _gallalinConfigurationVersionEntity, GallalinConfigurationVersion _gallalinConfigurationVersion)
+			{
+				try
+				{
+					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/RenlerioIntegrator/bin/GeneratedXppSource/DataEntityView_GallalinConfigurationVersionEntity+__Persister__.xpp", @"Dynamics.AX.Application.GallalinConfigurationVersionEntity+__Persister__::LookForUniqueKeyMatch_DS1", 0);
+					GallalinConfigurationVersion gallalinConfigurationVersionMatch = new GallalinConfigurationVersion();
+					gallalinConfigurationVersionMatch.SetNullCursor();
+					gallalinConfigurationVersionMatch.Find(gallalinConfigurationVersionMatch.__tablehandle());
+					gallalinConfigurationVersionMatch.ForUpdate();
+					gallalinConfigurationVersionMatch.FirstOnly();
+					PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(gallalinConfigurationVersionMatch, GallalinConfigurationVersion.__k_MDObjectId_ID), new valueNode(_gallalinConfigurationVersion.MDObjectId), 18), gallalinConfigurationVersionMatch);
+					gallalinConfigurationVersionMatch.EndFind();
+					return gallalinConfigurationVersionMatch;
+				}
+				finally
+				{
+					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/RenlerioIntegrator/bin/GeneratedXppSource/DataEntityView_GallalinConfigurationVersionEntity+__Persister__.xpp", @"Dynamics.AX.Application.GallalinConfigurationVersionEntity+__Persister__::LookForUniqueKeyMatch_DS1", 0);
+				}
+			}
+
+			/// <summary>
+			/// The stored GallalinObjectReference whose RefTableId, RecordKey match the values mapped onto the data source.
+			/// </summary>
+			private GallalinObjectReference LookForUniqueKeyMatch_DS2(GallalinConfigurationVersionEntity _gallalinConfigurationVersionEntity, GallalinObjectReference _mDObject)
+			{
+				try
+				{
+					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/RenlerioIntegrator/bin/GeneratedXppSource/DataEntityView_GallalinConfigurationVersionEntity+__Persister__.xpp", @"Dynamics.AX.Application.GallalinConfigurationVersionEntity+__Persister__::LookForUniqueKeyMatch_DS2", 0);
+					GallalinObjectReference mDObjectMatch = new GallalinObjectReference();
+					mDObjectMatch.SetNullCursor();
+					mDObjectMatch.Find(mDObjectMatch.__tablehandle());
+					mDObjectMatch.FirstOnly();
+					PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mDObjectMatch, GallalinObjectReference.__k_RefTableId_ID), new valueNode(_mDObject.RefTableId), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mDObjectMatch, GallalinObjectReference.__k_RecordKey_ID), new valueNode(_mDObject.RecordKey), 18), 13), mDObjectMatch);
+					mDObjectMatch.EndFind();
+					return mDObjectMatch;
+				}
+				finally
+				{
+					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/RenlerioIntegrator/bin/GeneratedXppSource/DataEntityView_GallalinConfigurationVersionEntity+__Persister__.xpp", @"Dynamics.AX.Application.GallalinConfigurationVersionEntity+__Persister__::LookForUniqueKeyMatch_DS2", 0);
+				}
+			}
+
 			[System.Diagnostics.DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
 			internal object __Extensions
 			{
@@ -1128,6 +1183,8 @@ namespace Dynamics.AX.Application
 
 		public partial class GallalinConfigurationVersionEntityDebuggerProxy
 		{
+			private global::Dynamics.AX.Application.GallalinConfigurationVersionEntity debuggedObject;
+
 			public GallalinConfigurationVersionEntityDebuggerProxy(global::Dynamics.AX.Application.GallalinConfigurationVersionEntity debuggedObject)
 			{
 				this.debuggedObject = debuggedObject;

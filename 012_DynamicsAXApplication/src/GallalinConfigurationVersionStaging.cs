@@ -11,6 +11,16 @@ namespace Dynamics.AX.Application
     [global::System.Serializable]
     public partial class GallalinConfigurationVersionStaging : Microsoft.Dynamics.Ax.Xpp.Common
     {
+        public static int __k_GallalinConfigurationVersionStagingId;
+        public static int __k_DefinitionGroup_ID;
+        public static int __k_ExecutionId_ID;
+        public static int __k_IsSelected_ID;
+        public static int __k_TransferStatus_ID;
+        public static int __k_DocVersion_ID;
+        public static int __k_RefTableId_ID;
+        public static int __k_RecordKey_ID;
+        public static int __k_StagingIdx_Idx_ID;
+
         public GallalinConfigurationVersionStaging() : 
                 base(__k_GallalinConfigurationVersionStagingId)
         {
@@ -222,6 +232,8 @@ namespace Dynamics.AX.Application
         #region DebuggerProxy
         public partial class GallalinConfigurationVersionStagingDebuggerProxy
         {
+            private global::Dynamics.AX.Application.GallalinConfigurationVersionStaging debuggedObject;
+
             public GallalinConfigurationVersionStagingDebuggerProxy(global::Dynamics.AX.Application.GallalinConfigurationVersionStaging debuggedObject)
             {
                 this.debuggedObject = debuggedObject;

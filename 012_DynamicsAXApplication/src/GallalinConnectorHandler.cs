@@ -1,9 +1,18 @@
 namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
+    using System;
+    using System.Collections.Generic;
+    using System.Diagnostics;
 
     public partial class GallalinConnectorHandler : XppObjectBase, GallalinConnectorHandlerInterfaceV3
     {
+        Map localValues;
+        List loggingDetails;
+
+        public delegate bool OnBeforeWriteDelegate(GallalinConnectorHandler instance, Common record, object[] fieldsValuesMap);
+        public delegate void OnAfterProcessEntityDelegate(GallalinConnectorHandler instance, Common record, GallalinRecordActions action);
+
         protected GallalinConnectorHandler()
         {
             // localValues carries per-handler state between the callbacks, such as the cached root
@@ -446,7 +455,30 @@ namespace Dynamics.AX.Application
         /// <returns>
         /// Indicates whether the record can be written; <c>true</c> if it can be written; otherwise, <c>false</c>.
         /// </returns>
+        [DebuggerHidden()]
         public virtual bool OnBeforeWrite(Common record, object[] fieldsValuesMap)
+        {
+            if (GallalinConnectorHandler.GallalinConnectorHandlerCoCHelper.OnBeforeWriteList.Count > 0)
+            {
+                Stack<int> __xdsqueue = this.__CheckIfCorCMethodCallRecursive("OnBeforeWrite");
+                try
+                {
+                    __xdsqueue.Push(0);
+                    return GallalinConnectorHandler.GallalinConnectorHandlerCoCHelper.CCOnBeforeWrite(this, record, fieldsValuesMap);
+                }
+                finally
+                {
+                    __xdsqueue.Pop();
+                    if (__xdsqueue.Count <= 0)
+                    {
+                        this.__CheckIfCorCMethodCallRecursiveExited("OnBeforeWrite");
+                    }
+                }
+            }
+            return this.OnBeforeWriteImpl(record, fieldsValuesMap);
+        }
+
+        public bool OnBeforeWriteImpl(Common record, object[] fieldsValuesMap)
         {
             return true;
         }
@@ -757,7 +789,31 @@ namespace Dynamics.AX.Application
         /// </summary>
         /// <param name="record">The common object that has been fetched.</param>
         /// <param name = "action">The action that has been performed.</param>
+        [DebuggerHidden()]
         public virtual void OnAfterProcessEntity(Common record, GallalinRecordActions action)
+        {
+            if (GallalinConnectorHandler.GallalinConnectorHandlerCoCHelper.OnAfterProcessEntityList.Count > 0)
+            {
+                Stack<int> __xdsqueue = this.__CheckIfCorCMethodCallRecursive("OnAfterProcessEntity");
+                try
+                {
+                    __xdsqueue.Push(0);
+                    GallalinConnectorHandler.GallalinConnectorHandlerCoCHelper.CCOnAfterProcessEntity(this, record, action);
+                    return;
+                }
+                finally
+                {
+                    __xdsqueue.Pop();
+                    if (__xdsqueue.Count <= 0)
+                    {
+                        this.__CheckIfCorCMethodCallRecursiveExited("OnAfterProcessEntity");
+                    }
+                }
+            }
+            this.OnAfterProcessEntityImpl(record, action);
+        }
+
+        public void OnAfterProcessEntityImpl(Common record, GallalinRecordActions action)
         {
             BOMVersion  currentBom;
             RouteVersion currentRoute;
@@ -844,6 +900,123 @@ namespace Dynamics.AX.Application
             loggingDetails = new List(Types.String);
 
             return packedLogging;
+        }
+
+        private Dictionary<string, Stack<int>> __cromcs = null;
+
+        private Stack<int> __CheckIfCorCMethodCallRecursive(string methodname)
+        {
+            if (__cromcs == null)
+                __cromcs = new Dictionary<string, Stack<int>>();
+            else
+            {
+                Stack<int> __xdstack;
+                if (__cromcs.TryGetValue(methodname, out __xdstack))
+                    return __xdstack;
+            }
+
+            Stack<int> __stackinstance = new Stack<int>();
+            __cromcs.Add(methodname, __stackinstance);
+            return __stackinstance;
+        }
+
+        private void __CheckIfCorCMethodCallRecursiveExited(string methodname)
+        {
+            __cromcs.Remove(methodname);
+        }
+
+        [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
+        internal object __Extensions
+        {
+            get
+            {
+                return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(GallalinConnectorHandler), this);
+            }
+        }
+
+        public class GallalinConnectorHandlerCoCHelper
+        {
+            public static List<OnBeforeWriteDelegate> OnBeforeWriteList;
+            public static List<Type> OnBeforeWriteTypeList;
+            public static List<OnAfterProcessEntityDelegate> OnAfterProcessEntityList;
+            public static List<Type> OnAfterProcessEntityTypeList;
+
+            static GallalinConnectorHandlerCoCHelper()
+            {
+                OnBeforeWriteList = new List<OnBeforeWriteDelegate>(4);
+                OnBeforeWriteTypeList = new List<Type>(4);
+                OnAfterProcessEntityList = new List<OnAfterProcessEntityDelegate>(4);
+                OnAfterProcessEntityTypeList = new List<Type>(4);
+            }
+
+            /// <summary>
+            /// The next() of an OnBeforeWrite extension: the following extension, or the original body when it was the last one.
+            /// </summary>
+            [DebuggerHidden()]
+            public static bool __nef1b37e9d1b5efb50cc3582e(GallalinConnectorHandler instance, Common arg0, object[] arg1)
+            {
+                return GallalinConnectorHandlerCoCHelper.CCOnBeforeWrite(instance, arg0, arg1);
+            }
+
+            /// <summary>
+            /// The next() of an OnAfterProcessEntity extension: the following extension, or the original body when it was the last one.
+            /// </summary>
+            [DebuggerHidden()]
+            public static void __n9952cde6b269e2fcf140fa36(GallalinConnectorHandler instance, Common arg0, GallalinRecordActions arg1)
+            {
+                GallalinConnectorHandlerCoCHelper.CCOnAfterProcessEntity(instance, arg0, arg1);
+            }
+
+            [DebuggerHidden()]
+            public static bool CCOnBeforeWrite(GallalinConnectorHandler instance, Common arg0, object[] arg1)
+            {
+                Stack<int> stack = instance.__CheckIfCorCMethodCallRecursive("OnBeforeWrite");
+                if (stack != null && OnBeforeWriteList != null && stack.Count != 0)
+                {
+                    int idx = stack.Peek();
+                    if (idx < OnBeforeWriteList.Count)
+                    {
+                        while (idx < OnBeforeWriteTypeList.Count && !(instance.GetType().Equals(OnBeforeWriteTypeList[idx]) || instance.GetType().IsSubclassOf(OnBeforeWriteTypeList[idx])))
+                        {
+                            idx++;
+                        }
+                        stack.Pop();
+                        if (idx < OnBeforeWriteList.Count)
+                        {
+                            stack.Push(idx + 1);
+                            return OnBeforeWriteList[idx].Invoke(instance, arg0, arg1);
+                        }
+                        stack.Push(idx);
+                    }
+                }
+                return instance.OnBeforeWriteImpl(arg0, arg1);
+            }
+
+            [DebuggerHidden()]
+            public static void CCOnAfterProcessEntity(GallalinConnectorHandler instance, Common arg0, GallalinRecordActions arg1)
+            {
+                Stack<int> stack = instance.__CheckIfCorCMethodCallRecursive("OnAfterProcessEntity");
+                if (stack != null && OnAfterProcessEntityList != null && stack.Count != 0)
+                {
+                    int idx = stack.Peek();
+                    if (idx < OnAfterProcessEntityList.Count)
+                    {
+                        while (idx < OnAfterProcessEntityTypeList.Count && !(instance.GetType().Equals(OnAfterProcessEntityTypeList[idx]) || instance.GetType().IsSubclassOf(OnAfterProcessEntityTypeList[idx])))
+                        {
+                            idx++;
+                        }
+                        stack.Pop();
+                        if (idx < OnAfterProcessEntityList.Count)
+                        {
+                            stack.Push(idx + 1);
+                            OnAfterProcessEntityList[idx].Invoke(instance, arg0, arg1);
+                            return;
+                        }
+                        stack.Push(idx);
+                    }
+                }
+                instance.OnAfterProcessEntityImpl(arg0, arg1);
+            }
         }
     }
 }

@@ -9,6 +9,13 @@ namespace Dynamics.AX.Application
     
     public partial class GallalinConnectorMatch : XppObjectBase
     {
+        private static int __k_GallalinConnectorMatchId;
+
+        string mMatchString, mRefMatchString;
+        GallalinMatchAction mMatchAction;
+        bool mValidMatchStr;
+        long mProcessEntityRecId;
+
         #region constructor
         
         [DebuggerHidden()]
@@ -83,6 +90,19 @@ namespace Dynamics.AX.Application
         #endregion
         
         #region Workhorse methods
+        [DebuggerHidden()]
+        public virtual GallalinMatchAction matchAction()
+        {
+            GallalinMatchAction _action = default(GallalinMatchAction);
+            return this.matchAction(_action, true);
+        }
+
+        [DebuggerHidden()]
+        public virtual GallalinMatchAction matchAction(GallalinMatchAction _action)
+        {
+            return this.matchAction(_action, false);
+        }
+
         public virtual void deleteMatch(Common _record)
         {
             bool __createsScope = false;
@@ -334,6 +354,58 @@ namespace Dynamics.AX.Application
             return result;
         }
         
+        [DebuggerHidden()]
+        public virtual void storeMatchString(string _matchStr)
+        {
+            bool _add = default(bool);
+            this.storeMatchString(_matchStr, _add, true);
+        }
+
+        [DebuggerHidden()]
+        public virtual void storeMatchString(string _matchStr, bool _add)
+        {
+            this.storeMatchString(_matchStr, _add, false);
+        }
+
+        [DebuggerHidden()]
+        public virtual void replMatchStringPart(string _matchStr)
+        {
+            int _part = default(int);
+            this.replMatchStringPart(_matchStr, _part, true);
+        }
+
+        [DebuggerHidden()]
+        public virtual void replMatchStringPart(string _matchStr, int _part)
+        {
+            this.replMatchStringPart(_matchStr, _part, false);
+        }
+
+        [DebuggerHidden()]
+        public virtual bool validMatchString()
+        {
+            bool _value = default(bool);
+            return this.validMatchString(_value, true);
+        }
+
+        [DebuggerHidden()]
+        public virtual bool validMatchString(bool _value)
+        {
+            return this.validMatchString(_value, false);
+        }
+
+        [DebuggerHidden()]
+        public virtual GallalinProcessEntityMatchObject getMatchObject(Common _record)
+        {
+            bool _update = default(bool);
+            return this.getMatchObject(_record, _update, true);
+        }
+
+        [DebuggerHidden()]
+        public virtual GallalinProcessEntityMatchObject getMatchObject(Common _record, bool _update)
+        {
+            return this.getMatchObject(_record, _update, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         public virtual GallalinProcessEntityMatchObject getMatchObject(Common _record, bool _update, bool _useDefault = true)
         {

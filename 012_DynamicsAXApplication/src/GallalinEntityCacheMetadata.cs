@@ -676,6 +676,20 @@ namespace Dynamics.AX.Application
                 return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof (global::Dynamics.AX.Application.GallalinEntityCacheMetadata), this);
             }
         }
+        private static int __k_GallalinEntityCacheMetadataId;
+        // Cache of the packed table info per table id, and the info of the current table.
+        protected Microsoft.Dynamics.Ax.Xpp.Map tableCacheMap;
+        protected string currentTableName;
+        protected int currentTableId;
+        protected int rootTableId;
+        protected object[] cTableFieldIds;
+        protected object[] cRootKeyFieldIds;
+        protected Microsoft.Dynamics.Ax.Xpp.Map fieldIds;
+        protected Microsoft.Dynamics.Ax.Xpp.Map fieldNames;
+        protected Microsoft.Dynamics.Ax.Xpp.Map fieldIdTypes;
+        protected Microsoft.Dynamics.Ax.Xpp.Map fieldIdEnumIds;
+        protected Microsoft.Dynamics.Ax.Xpp.Map fieldIdSkeyInfo;
+        protected Microsoft.Dynamics.Ax.Xpp.Set fieldIdBooleans;
         public class GallalinEntityCacheMetadataCoCHelper
         {
             static GallalinEntityCacheMetadataCoCHelper()

@@ -46,6 +46,17 @@ namespace Dynamics.AX.Application
         GallalinRecordActions 
             mRecordAction;
 
+        public XppPrePostDelegate validateFieldPreHandler;
+        public XppPrePostDelegate validateFieldPostHandler;
+
+        /// <summary>
+        /// The enabled process entity of the connector, under the name the matching connector reads it by.
+        /// </summary>
+        protected GallalinProcessEntity bnh
+        {
+            get { return this.gallalinProcessEntity; }
+        }
+
         public delegate List FieldsToBeValidatedDelegate(GallalinEntityConnector instance, object[] tableFields);
         public delegate bool ForceActionDelegate(GallalinEntityConnector instance);
         public delegate void InitDelegate(GallalinEntityConnector instance, string entityName);
@@ -2459,6 +2470,187 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope("class:GallalinEntityConnector.match", 5, "Renlerio");
                 }
             }
+        }
+
+        /// <summary>
+        /// The name of the connection the entity is processed for: the connection type of its process entity.
+        /// Entities linked through linkToEntityName share it, so the keys of both sides meet.
+        /// </summary>
+        public virtual string entityConnectionName()
+        {
+            string sReturn = default(string);
+            bool scopeEntered = false;
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinEntityConnector.xpp", "Dynamics.AX.Application.GallalinEntityConnector::entityConnectionName", (uint)445U);
+                scopeEntered = ManagedSessionState.EnterPublisherScope("class:GallalinEntityConnector.entityConnectionName", 5, "Renlerio");
+                sReturn = PredefinedFunctions.Enum2Str((object)gallalinProcessEntity.ConnectionTypes);
+                return sReturn;
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinEntityConnector.xpp", "Dynamics.AX.Application.GallalinEntityConnector::entityConnectionName", 445U);
+                if (scopeEntered)
+                {
+                    ManagedSessionState.LeavePublisherScope("class:GallalinEntityConnector.entityConnectionName", 5, "Renlerio");
+                }
+            }
+        }
+
+        [DebuggerHidden()]
+        public virtual void checkRecordAction(bool _newKey)
+        {
+            bool _valueSet = default(bool);
+            this.checkRecordAction(_newKey, _valueSet, true);
+        }
+
+        [DebuggerHidden()]
+        public virtual void checkRecordAction(bool _newKey, bool _valueSet)
+        {
+            this.checkRecordAction(_newKey, _valueSet, false);
+        }
+
+        [DebuggerHidden()]
+        public virtual void processEntity()
+        {
+            bool _skipAction = default(bool);
+            this.processEntity(_skipAction, true);
+        }
+
+        [DebuggerHidden()]
+        public virtual void processEntity(bool _skipAction)
+        {
+            this.processEntity(_skipAction, false);
+        }
+
+        [DebuggerHidden()]
+        public virtual string processValue(string _key)
+        {
+            string _value = default(string);
+            return this.processValue(_key, _value, true);
+        }
+
+        [DebuggerHidden()]
+        public virtual string processValue(string _key, string _value)
+        {
+            return this.processValue(_key, _value, false);
+        }
+
+        [DebuggerHidden()]
+        public virtual string internalValue(string _key)
+        {
+            string _value = default(string);
+            return this.internalValue(_key, _value, true);
+        }
+
+        [DebuggerHidden()]
+        public virtual string internalValue(string _key, string _value)
+        {
+            return this.internalValue(_key, _value, false);
+        }
+
+        [DebuggerHidden()]
+        public virtual void setAutoNumbering(int _fieldId, Types _fieldType, GallalinEntityConnector _parentConnector)
+        {
+            int _configIndex = default(int);
+            this.setAutoNumbering(_fieldId, _fieldType, _parentConnector, _configIndex, true);
+        }
+
+        [DebuggerHidden()]
+        public virtual void setAutoNumbering(int _fieldId, Types _fieldType, GallalinEntityConnector _parentConnector, int _configIndex)
+        {
+            this.setAutoNumbering(_fieldId, _fieldType, _parentConnector, _configIndex, false);
+        }
+
+        [DebuggerHidden()]
+        public virtual GallalinRecordActions recordAction()
+        {
+            GallalinRecordActions _action = default(GallalinRecordActions);
+            return this.recordAction(_action, true);
+        }
+
+        [DebuggerHidden()]
+        public virtual GallalinRecordActions recordAction(GallalinRecordActions _action)
+        {
+            return this.recordAction(_action, false);
+        }
+
+        [DebuggerHidden()]
+        public virtual void initFromRecord(Common _record, object[] _tableFields)
+        {
+            bool _onlyKeyFields = default(bool);
+            this.initFromRecord(_record, _tableFields, _onlyKeyFields, true);
+        }
+
+        [DebuggerHidden()]
+        public virtual void initFromRecord(Common _record, object[] _tableFields, bool _onlyKeyFields)
+        {
+            this.initFromRecord(_record, _tableFields, _onlyKeyFields, false);
+        }
+
+        [DebuggerHidden()]
+        public virtual bool structModified()
+        {
+            bool _set = default(bool);
+            return this.structModified(_set, true);
+        }
+
+        [DebuggerHidden()]
+        public virtual bool structModified(bool _set)
+        {
+            return this.structModified(_set, false);
+        }
+
+        [DebuggerHidden()]
+        public virtual bool additionalFields()
+        {
+            bool _set = default(bool);
+            return this.additionalFields(_set, true);
+        }
+
+        [DebuggerHidden()]
+        public virtual bool additionalFields(bool _set)
+        {
+            return this.additionalFields(_set, false);
+        }
+
+        [DebuggerHidden()]
+        public virtual long logEntry()
+        {
+            long _logEntry = default(long);
+            return this.logEntry(_logEntry, true);
+        }
+
+        [DebuggerHidden()]
+        public virtual long logEntry(long _logEntry)
+        {
+            return this.logEntry(_logEntry, false);
+        }
+
+        [DebuggerHidden()]
+        public virtual long detailLogEntry(int _idx)
+        {
+            long _logEntry = default(long);
+            return this.detailLogEntry(_idx, _logEntry, true);
+        }
+
+        [DebuggerHidden()]
+        public virtual long detailLogEntry(int _idx, long _logEntry)
+        {
+            return this.detailLogEntry(_idx, _logEntry, false);
+        }
+
+        [DebuggerHidden()]
+        public virtual bool transactionLimit()
+        {
+            bool _set = default(bool);
+            return this.transactionLimit(_set, true);
+        }
+
+        [DebuggerHidden()]
+        public virtual bool transactionLimit(bool _set)
+        {
+            return this.transactionLimit(_set, false);
         }
 
         private Dictionary<string, Stack<int>> __cromcs = null;

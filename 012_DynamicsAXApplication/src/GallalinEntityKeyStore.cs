@@ -292,7 +292,7 @@ namespace Dynamics.AX.Application
                     keyFieldNo++;
                     if (keyFieldNo == _keyFieldNo)
                     {
-                        return keyDataMap.exists(keyFieldEnumerator.Current()) ? keyDataMap.lookup(keyFieldEnumerator.Current()) : (object)"";
+                        return keyDataMap.exists(keyFieldEnumerator.Current()) ? PredefinedFunctions.qpeek(CastHelper.ObjectToContainer(keyDataMap.lookup(keyFieldEnumerator.Current())), 1) : (object)"";
                     }
                 }
 

@@ -7,6 +7,14 @@ namespace Dynamics.AX.Application
 {
 	public partial class GallalinFormHelper : XppObjectBase
 	{
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		public static int __k_GallalinFormHelperId = PredefinedFunctions.ClassName2Id("GallalinFormHelper");
+		public static XppPrePostDelegate guidFromTextPreHandler;
+		public static XppPrePostDelegate guidFromTextPostHandler;
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private Dictionary<string, Stack<int>> methodStacks;
+		public delegate void LookupNumberSequenceDelegate(FormStringControl _formControl);
+		public delegate Guid GuidFromTextDelegate(string _value);
 		[DebuggerHidden]
 		public GallalinFormHelper()
 		{
@@ -258,7 +266,31 @@ namespace Dynamics.AX.Application
 					GallalinFormHelper.lookupNumberSequence_Stack = null;
 			}
 		}
-		
+		/// <summary>
+		/// Shows a pick list of the number sequence codes, with their formats.
+		/// </summary>
+		public static void lookupNumberSequence_Original(FormStringControl _formControl)
+		{
+			bool scopeEntered = false;
+			try
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinFormHelper.xpp", "Dynamics.AX.Application.GallalinFormHelper::lookupNumberSequence", 195u);
+				scopeEntered = ManagedSessionState.EnterPublisherScope("class:GallalinFormHelper.lookupNumberSequence", 5, "Renlerio");
+				SysTableLookup sysTableLookup = SysTableLookup.newParameters(NumberSequenceTable.__k_NumberSequenceTableId, _formControl);
+				// The code is the return item: it is the value the control takes.
+				sysTableLookup.addLookupfield(NumberSequenceTable.__k_NumberSequence_ID, true);
+				sysTableLookup.addLookupfield(NumberSequenceTable.__k_Format_ID);
+				sysTableLookup.performFormLookup();
+			}
+			finally
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinFormHelper.xpp", "Dynamics.AX.Application.GallalinFormHelper::lookupNumberSequence", 195u);
+				if (scopeEntered)
+				{
+					ManagedSessionState.LeavePublisherScope("class:GallalinFormHelper.lookupNumberSequence", 5, "Renlerio");
+				}
+			}
+		}
 		
 		/// <summary>
 		/// Opens the display form for the record's table; tables without a form reference open
@@ -467,6 +499,8 @@ namespace Dynamics.AX.Application
 		}
 		public partial class GallalinFormHelperCoCHelper
 		{
+			public static System.Collections.Generic.List<global::Dynamics.AX.Application.GallalinFormHelper.LookupNumberSequenceDelegate> lookupNumberSequenceList;
+			public static System.Collections.Generic.List<global::Dynamics.AX.Application.GallalinFormHelper.GuidFromTextDelegate> guidFromTextList;
 			static GallalinFormHelperCoCHelper()
 			{
 				GallalinFormHelper.GallalinFormHelperCoCHelper.lookupNumberSequenceList = new System.Collections.Generic.List<global::Dynamics.AX.Application.GallalinFormHelper.LookupNumberSequenceDelegate>(4);

@@ -7,6 +7,8 @@ namespace Dynamics.AX.Application
 {
     public partial class GallalinHostQueryHelper : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
+        public static int __k_GallalinHostQueryHelperId;
+
         [System.Diagnostics.DebuggerHiddenAttribute()]
         public GallalinHostQueryHelper()
         {

@@ -9,6 +9,27 @@ namespace Dynamics.AX.Application
     /// <summary>Lớp truy vấn siêu dữ liệu của máy chủ.</summary>
     public partial class GallalinHostQueryMetadata : XppObjectBase
     {
+        public static int __k_GallalinHostQueryMetadataId;
+
+        private string queryName;
+        private string queryEntity;
+        private string queryType;
+        private string queryText;
+        private int querySkip;
+        private int queryTake;
+        private string currentTable;
+        private int currentTableId;
+        private GallalinEntityCacheMetadata mdCache;
+        private Microsoft.Dynamics.Ax.Xpp.Map bcx;
+        private Microsoft.Dynamics.Ax.Xpp.Map returnColumns;
+        private Microsoft.Dynamics.Ax.Xpp.List sortColumns;
+        private Microsoft.Dynamics.Ax.Xpp.Set sortColumnsDesc;
+        private Microsoft.Dynamics.Ax.Xpp.Map aggregateColumns;
+        private Microsoft.Dynamics.Ax.Xpp.List paramNameList;
+        private Microsoft.Dynamics.Ax.Xpp.Map paramValueRefs;
+        private Microsoft.Dynamics.Ax.Xpp.Map paramValues;
+        private Microsoft.Dynamics.Ax.Xpp.Map paramTypes;
+
         [DebuggerHidden]
         protected GallalinHostQueryMetadata()
         {

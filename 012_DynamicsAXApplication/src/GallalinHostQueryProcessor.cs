@@ -9,6 +9,22 @@ namespace Dynamics.AX.Application
 
     public partial class GallalinHostQueryProcessor : XppObjectBase
     {
+        public static int __k_GallalinHostQueryProcessorId;
+
+        [System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
+        static GallalinHostQueryProcessor()
+        {
+            try
+            {
+                ReflectionCallHelper.InitializeXppType("GallalinHostQueryProcessor");
+                __k_GallalinHostQueryProcessorId = PredefinedFunctions.ClassName2Id("GallalinHostQueryProcessor");
+            }
+            catch (System.Exception exception)
+            {
+                throw new System.ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", exception);
+            }
+        }
+
         [DebuggerHidden]
         public GallalinHostQueryProcessor()
         {

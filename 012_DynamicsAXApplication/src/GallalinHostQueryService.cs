@@ -12,6 +12,17 @@ namespace Dynamics.AX.Application
 	
 	public partial class GallalinHostQueryService : XppObjectBase
 	{
+		public static int __k_GallalinHostQueryServiceId;
+
+		public XppPrePostDelegate apb;
+		public XppPrePostDelegate apc;
+		public XppPrePostDelegate apd;
+		public XppPrePostDelegate ape;
+
+		private Dictionary<string, Stack<int>> apf;
+
+		public delegate GallalinRequestResultContract gl(GallalinHostQueryService _this, GallalinRequestContract _request);
+		public delegate GallalinRequestResultContract gm(GallalinHostQueryService _this, GallalinRequestContract _request);
 		
 		[DebuggerHidden]
 		public GallalinHostQueryService()
@@ -162,6 +173,41 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		/// <summary>
+		/// Runs the request's content as a request of the given type, in the company the request
+		/// names (the session's company when it names none).
+		/// </summary>
+		private GallalinRequestResultContract getResult([In] GallalinRequestContract _request, [In] GallalinRequest _rtype)
+		{
+			bool flag=false;
+			GallalinRequestResultContract result;
+			try
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinHostQueryService.xpp", "Dynamics.AX.Application.GallalinHostQueryService::getResult", 19U);
+				flag=ManagedSessionState.EnterPublisherScope("class:GallalinHostQueryService.getResult", 5, "Renlerio");
+				string company = EdtHelper.GetEdtStringTruncated(_request.company(null), "DataAreaId");
+				if (!String.IsNullOrEmpty(company))
+				{
+					using (IDisposable companyScope = PredefinedFunctions.changecompany(company))
+					{
+						result = GallalinHostQueryProcessor.processAction(_request.content(null), _rtype);
+					}
+				}
+				else
+				{
+					result = GallalinHostQueryProcessor.processAction(_request.content(null), _rtype);
+				}
+			}
+			finally
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinHostQueryService.xpp", "Dynamics.AX.Application.GallalinHostQueryService::getResult", 19U);
+				if (flag)
+				{
+					ManagedSessionState.LeavePublisherScope("class:GallalinHostQueryService.getResult", 5, "Renlerio");
+				}
+			}
+			return result;
+		}
 		private Stack<int> getCallStack(string _name)
 		{
 			if (this.apf == null)
@@ -192,6 +238,11 @@ namespace Dynamics.AX.Application
 
 		public partial class GallalinHostQueryServiceCoCHelper
 		{
+			public static readonly List<gl> getOptionsList;
+			public static readonly List<Type> getOptionsTypeList;
+			public static readonly List<gm> getValueList;
+			public static readonly List<Type> getValueTypeList;
+
 			static GallalinHostQueryServiceCoCHelper()
 			{
 				getOptionsList = new List<gl>(4);

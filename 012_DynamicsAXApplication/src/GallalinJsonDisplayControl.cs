@@ -224,6 +224,18 @@ namespace Dynamics.AX.Application
 
         #region "members"
 
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public static int __k_GallalinJsonDisplayControlId;
+
+        public static XppPrePostDelegate GallalinJsonDisplayControl_Event_JsonString_Pre;
+
+        public static XppPrePostDelegate GallalinJsonDisplayControl_Event_JsonString_Post;
+
+        private FormProperty m_sJsonString;
+
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> __CoCcallMember_stack;
+
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.RootHidden)]
         internal object __Extensions
         {
@@ -237,8 +249,13 @@ namespace Dynamics.AX.Application
 
         #region "nested types"
 
+        public delegate string JsonStringDelegate(GallalinJsonDisplayControl _this, string _iValue);
+
         public partial class GallalinJsonDisplayControlCoCHelper
         {
+            public static System.Collections.Generic.List<JsonStringDelegate> JsonStringList;
+            public static System.Collections.Generic.List<System.Type> JsonStringTypeList;
+
             static GallalinJsonDisplayControlCoCHelper()
             {
                 JsonStringList = new System.Collections.Generic.List<JsonStringDelegate>(4);

@@ -33,6 +33,15 @@ namespace Dynamics.AX.Application
             }
         }
 
+        private static int __k_GallalinJsonHelperV2Id;
+
+        public static XppPrePostDelegate createConfigurationSetLinkJsonPreHandler;
+        public static XppPrePostDelegate createConfigurationSetLinkJsonPostHandler;
+
+        private Dictionary<string, Stack<int>> __callStackDictionary;
+
+        public delegate string AxClass_GallalinJsonHelperV2_Delegate_2CFBA46C(string _externalId, string _entity, string _recordId);
+
         public override int handle()
         {
             return __k_GallalinJsonHelperV2Id;
@@ -261,6 +270,8 @@ namespace Dynamics.AX.Application
 
         public partial class GallalinJsonHelperV2CoCHelper
         {
+            public static List<AxClass_GallalinJsonHelperV2_Delegate_2CFBA46C> createConfigurationSetLinkJsonList;
+
             static GallalinJsonHelperV2CoCHelper()
             {
                 createConfigurationSetLinkJsonList = new List<AxClass_GallalinJsonHelperV2_Delegate_2CFBA46C>(4);

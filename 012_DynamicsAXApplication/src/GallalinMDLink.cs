@@ -18,6 +18,25 @@ namespace Dynamics.AX.Application
     [Serializable]
     public partial class GallalinMDLink : Common
 	{
+        public static int __k_GallalinMDLinkId;
+        public static int __k_MDObjectRecId_ID;
+        public static int __k_MDObjectLinkId_ID;
+        public static int __k_ObjectLinkIdx_Idx_ID;
+
+        public static XppPrePostDelegate onPreFindOrCreate;
+        public static XppPrePostDelegate onPostFindOrCreate;
+        public static XppPrePostDelegate onPreGetObjectRef;
+        public static XppPrePostDelegate onPostGetObjectRef;
+        public static XppPrePostDelegate onPreGetLinkObjectRef;
+        public static XppPrePostDelegate onPostGetLinkObjectRef;
+
+        private Dictionary<string, Stack<int>> cache_DereferencingToOuter_getObjectRef_coc;
+
+        public delegate GallalinMDLink findOrCreateDelegate(Common _objectRec, Common _linkRec, bool _replace);
+        public delegate Common getLinkedRecordDelegate(Common _objectRec, int _linkTableId);
+        public delegate GallalinObjectReference getObjectRefDelegate(GallalinMDLink _this, bool _forUpdate);
+        public delegate GallalinObjectReference getLinkObjectRefDelegate(GallalinMDLink _this, bool _forUpdate);
+
         /// <summary>
         /// Default constructor of class GallalinMDLink
         /// </summary>
@@ -197,6 +216,200 @@ namespace Dynamics.AX.Application
 				gallalinMDLink.SetNullCursor();
 			}
 			return gallalinMDLink;
+		}
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static GallalinMDLink find(
+            [In] long _recId,
+            [In] bool _forUpdate,
+            [In] [DefaultParameterValue(true)] bool _forUpdateDefault)
+		{
+			bool                                            didEnterPublisherScope = false;
+			GallalinMDLink                                       result;
+			try
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinMDLink.xpp", "Dynamics.AX.Application.GallalinMDLink::find", 27u);
+				didEnterPublisherScope                   = ManagedSessionState.EnterPublisherScope("table:GallalinMDLink.find", 5, "Renlerio");
+				if (_forUpdateDefault)
+				{
+					_forUpdate                              = false;
+				}
+				GallalinMDLink       gallalinMDLink          = new GallalinMDLink();
+				if (_recId != 0L)
+				{
+					gallalinMDLink.selectForUpdate(_forUpdate);
+					gallalinMDLink.Find(gallalinMDLink.__tablehandle());
+					gallalinMDLink.FirstOnly();
+					PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(gallalinMDLink, PredefinedFunctions.Fieldname2id(gallalinMDLink.__tablehandle(), "RecId")), new valueNode(_recId), 18), gallalinMDLink);
+					gallalinMDLink.EndFind();
+				}
+				result                                   = gallalinMDLink;
+			}
+			finally
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxTable_GallalinMDLink.xpp", "Dynamics.AX.Application.GallalinMDLink::find", 27u);
+				if (didEnterPublisherScope)
+				{
+					ManagedSessionState.LeavePublisherScope("table:GallalinMDLink.find", 5, "Renlerio");
+				}
+			}
+            return result;
+		}
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static GallalinMDLink findByObjectRefs(
+            [In] long _mdObjectId,
+            [In] long _mdLinkId,
+            [In] bool _forUpdate,
+            [In] [DefaultParameterValue(true)] bool _forUpdateDefault)
+		{
+			bool                                            didEnterPublisherScope = false;
+			GallalinMDLink                                       result;
+			try
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinMDLink.xpp", "Dynamics.AX.Application.GallalinMDLink::findByObjectRefs", 48u);
+				didEnterPublisherScope                   = ManagedSessionState.EnterPublisherScope("table:GallalinMDLink.findByObjectRefs", 5, "Renlerio");
+				if (_forUpdateDefault)
+				{
+					_forUpdate                              = false;
+				}
+				GallalinMDLink       gallalinMDLink          = new GallalinMDLink();
+				if (_mdObjectId != 0L && _mdLinkId != 0L)
+				{
+					gallalinMDLink.selectForUpdate(_forUpdate);
+					gallalinMDLink.Find(gallalinMDLink.__tablehandle());
+					gallalinMDLink.FirstOnly();
+					PredefinedFunctions.Where(PredefinedFunctions.newBinNode(
+						PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(gallalinMDLink, GallalinMDLink.__k_MDObjectRecId_ID), new valueNode(_mdObjectId), 18),
+						PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(gallalinMDLink, GallalinMDLink.__k_MDObjectLinkId_ID), new valueNode(_mdLinkId), 18), 13), gallalinMDLink);
+					gallalinMDLink.EndFind();
+				}
+				result                                   = gallalinMDLink;
+			}
+			finally
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxTable_GallalinMDLink.xpp", "Dynamics.AX.Application.GallalinMDLink::findByObjectRefs", 48u);
+				if (didEnterPublisherScope)
+				{
+					ManagedSessionState.LeavePublisherScope("table:GallalinMDLink.findByObjectRefs", 5, "Renlerio");
+				}
+			}
+            return result;
+		}
+
+        /// <summary>
+        /// Finds or creates a link by the record IDs of its two object references. With
+        /// <paramref name="_replace"/>, a link of the object to another record of the link target's
+        /// table is pointed at the link target instead of adding a second link.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static GallalinMDLink findOrCreateById(
+            [In] long _mdId,
+            [In] long _mdLinkId,
+            [In] bool _replace,
+            [In] [DefaultParameterValue(true)] bool _replaceDefault)
+		{
+			bool                                            didEnterPublisherScope = false;
+			GallalinMDLink                                       result;
+			try
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinMDLink.xpp", "Dynamics.AX.Application.GallalinMDLink::findOrCreateById", 150u);
+				didEnterPublisherScope                   = ManagedSessionState.EnterPublisherScope("table:GallalinMDLink.findOrCreateById", 5, "Renlerio");
+				if (_replaceDefault)
+				{
+					_replace                                = false;
+				}
+				GallalinMDLink       gallalinMDLink          = new GallalinMDLink();
+				GallalinObjectReference linkRef                 = new GallalinObjectReference();
+				if (_mdId != 0L && _mdLinkId != 0L)
+				{
+					PredefinedFunctions.ttsbegin();
+					gallalinMDLink                           = GallalinMDLink.findByObjectRefs(_mdId, _mdLinkId, true);
+					if (!TrueFalseHelper.TrueFalse(gallalinMDLink) && _replace)
+					{
+						gallalinMDLink                           = new GallalinMDLink();
+						gallalinMDLink.selectForUpdate(true);
+						gallalinMDLink.Find(gallalinMDLink.__tablehandle());
+						gallalinMDLink.FirstOnly();
+						PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(gallalinMDLink, GallalinMDLink.__k_MDObjectRecId_ID), new valueNode(_mdId), 18), gallalinMDLink);
+						linkRef.Join(0, gallalinMDLink, linkRef.__tablehandle());
+						PredefinedFunctions.Where(PredefinedFunctions.newBinNode(
+							PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(linkRef, PredefinedFunctions.Fieldname2id(linkRef.__tablehandle(), "RecId")), PredefinedFunctions.newFieldExpr(gallalinMDLink, GallalinMDLink.__k_MDObjectLinkId_ID), 18),
+							PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(linkRef, GallalinObjectReference.__k_RefTableId_ID), new valueNode(GallalinObjectReference.find(_mdLinkId).RefTableId), 18), 13), linkRef);
+						gallalinMDLink.EndFind();
+						if (TrueFalseHelper.TrueFalse(gallalinMDLink))
+						{
+							gallalinMDLink.MDObjectLinkId             = _mdLinkId;
+							gallalinMDLink.Update();
+						}
+					}
+					if (!TrueFalseHelper.TrueFalse(gallalinMDLink))
+					{
+						gallalinMDLink                           = new GallalinMDLink();
+						gallalinMDLink.MDObjectRecId             = _mdId;
+						gallalinMDLink.MDObjectLinkId            = _mdLinkId;
+						gallalinMDLink.Insert();
+					}
+					PredefinedFunctions.ttscommit();
+				}
+				result                                   = gallalinMDLink;
+			}
+			finally
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxTable_GallalinMDLink.xpp", "Dynamics.AX.Application.GallalinMDLink::findOrCreateById", 150u);
+				if (didEnterPublisherScope)
+				{
+					ManagedSessionState.LeavePublisherScope("table:GallalinMDLink.findOrCreateById", 5, "Renlerio");
+				}
+			}
+            return result;
+		}
+
+        /// <summary>
+        /// Body of <c>getLinkedRecord</c>: the record of the given table that the object is linked to;
+        /// an empty buffer when there is none.
+        /// </summary>
+        public static Common InternalCoCMethods_GallalinMDLink_Static_Methods_getLinkedRecord_BeforeBody_Interceptor_1(
+            [In] Common _objectRec,
+            [In] int _linkTableId)
+		{
+			bool                                            didEnterPublisherScope = false;
+			Common                                          result = new Common();
+			try
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinMDLink.xpp", "Dynamics.AX.Application.GallalinMDLink::getLinkedRecord", 180u);
+				didEnterPublisherScope                   = ManagedSessionState.EnterPublisherScope("table:GallalinMDLink.getLinkedRecord", 5, "Renlerio");
+				GallalinMDLink       gallalinMDLink          = new GallalinMDLink();
+				GallalinObjectReference linkRef                 = new GallalinObjectReference();
+				if (TrueFalseHelper.TrueFalse(_objectRec))
+				{
+					long objectId                            = GallalinObjectReference.findByRecord(_objectRec).RecId;
+					if (objectId != 0L)
+					{
+						gallalinMDLink.Find(gallalinMDLink.__tablehandle());
+						gallalinMDLink.FirstOnly();
+						PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(gallalinMDLink, GallalinMDLink.__k_MDObjectRecId_ID), new valueNode(objectId), 18), gallalinMDLink);
+						linkRef.Join(0, gallalinMDLink, linkRef.__tablehandle());
+						PredefinedFunctions.Where(PredefinedFunctions.newBinNode(
+							PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(linkRef, PredefinedFunctions.Fieldname2id(linkRef.__tablehandle(), "RecId")), PredefinedFunctions.newFieldExpr(gallalinMDLink, GallalinMDLink.__k_MDObjectLinkId_ID), 18),
+							PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(linkRef, GallalinObjectReference.__k_RefTableId_ID), new valueNode(_linkTableId), 18), 13), linkRef);
+						gallalinMDLink.EndFind();
+						if (TrueFalseHelper.TrueFalse(linkRef))
+						{
+							result                                   = linkRef.getRecord();
+						}
+					}
+				}
+			}
+			finally
+			{
+				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxTable_GallalinMDLink.xpp", "Dynamics.AX.Application.GallalinMDLink::getLinkedRecord", 180u);
+				if (didEnterPublisherScope)
+				{
+					ManagedSessionState.LeavePublisherScope("table:GallalinMDLink.getLinkedRecord", 5, "Renlerio");
+				}
+			}
+            return result;
 		}
 
         /// <summary>
@@ -666,7 +879,7 @@ namespace Dynamics.AX.Application
         /// Gets the object reference of the linked object, running the Chain-of-Command handlers first.
         /// </summary>
         [DebuggerHidden]
-        public override GallalinObjectReference getObjectRef(
+        public virtual GallalinObjectReference getObjectRef(
             [In] bool _forUpdate,
             [In] [DefaultParameterValue(true)] bool _forUpdateDefault)
 		{
@@ -758,7 +971,7 @@ namespace Dynamics.AX.Application
         /// Gets the object reference of the link target, running the Chain-of-Command handlers first.
         /// </summary>
         [DebuggerHidden]
-        public override GallalinObjectReference getLinkObjectRef(
+        public virtual GallalinObjectReference getLinkObjectRef(
             [In] bool _forUpdate,
             [In] [DefaultParameterValue(true)] bool _forUpdateDefault)
 		{
@@ -904,6 +1117,13 @@ namespace Dynamics.AX.Application
         /// </summary>
         public partial class GallalinMDLinkCoCHelper
 		{
+			public static List<GallalinMDLink.findOrCreateDelegate> findOrCreateList;
+			public static List<GallalinMDLink.getLinkedRecordDelegate> getLinkedRecordList;
+			public static List<GallalinMDLink.getObjectRefDelegate> getObjectRefList;
+			public static List<Type> getObjectRefTypeList;
+			public static List<GallalinMDLink.getLinkObjectRefDelegate> getLinkObjectRefList;
+			public static List<Type> getLinkObjectRefTypeList;
+
 			static GallalinMDLinkCoCHelper()
 			{
 				GallalinMDLink.GallalinMDLinkCoCHelper.findOrCreateList = new List<GallalinMDLink.findOrCreateDelegate>(4);
@@ -1014,6 +1234,8 @@ namespace Dynamics.AX.Application
         /// </summary>
         public partial class GallalinMDLinkDebuggerProxy
 		{
+            private GallalinMDLink debuggedObject;
+
             /// <summary>
             /// This class supports the Microsoft Visual Studio debugger and is not intended to be used in your code.
             /// </summary>

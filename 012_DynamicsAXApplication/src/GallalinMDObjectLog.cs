@@ -3,6 +3,31 @@ namespace Dynamics.AX.Application
     [System.SerializableAttribute()]
     public partial class GallalinMDObjectLog : Microsoft.Dynamics.Ax.Xpp.Common
     {
+        public static int __k_GallalinMDObjectLogId;
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate writeInfoLogPreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate writeInfoLogPostHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate writeLogPreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate writeLogPostHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate writeLogInfoPreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate writeLogInfoPostHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate writeLogWarningPreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate writeLogWarningPostHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate writeLogErrorPreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate writeLogErrorPostHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate writeLogTypePreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate writeLogTypePostHandler;
+
+        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> GallalinMDObjectLogCoCHelper_CallingStackSwitchCache;
+
+        public delegate void writeInfoLogDelegate(long _mdObjectId, object[] _infoLog);
+        public delegate void writeLogDelegate(long _mdObjectId, string _text);
+        public delegate void writeLogInfoDelegate(long _mdObjectId, string _text);
+        public delegate void writeLogWarningDelegate(long _mdObjectId, string _text);
+        public delegate void writeLogErrorDelegate(long _mdObjectId, string _text);
+        public delegate void writeLogTypeDelegate(long _mdObjectId, Dynamics.AX.Application.GallalinMDLogTypes _type, string _text);
+        public delegate System.Decimal lastLineNumDelegate(long _mdObjectId);
+        public delegate void removeLogDelegate(long _mdObjectId);
         
         #region ClassProperties
 
@@ -392,7 +417,7 @@ namespace Dynamics.AX.Application
 
         #region FieldIDVariables
 
-        private static int __k_MDObjectRecId_ID;
+        public static int __k_MDObjectRecId_ID;
 
         private static int __k_LineNum_ID;
 
@@ -454,10 +479,10 @@ namespace Dynamics.AX.Application
                    logger.LineNum = lastLineNum;
                    switch (logEnumerator.currentException())
                 {
-                    case global::Dynamics.AX.Application.Exception.Warning:
+                    case global::Microsoft.Dynamics.Ax.Xpp.Kernel.Exception.Warning:
                         logger.MDLogType = global::Dynamics.AX.Application.ExtensibleEnumValues.GallalinMDLogTypes_Values.Warning;
                         break;
-                    case global::Dynamics.AX.Application.Exception.Error:
+                    case global::Microsoft.Dynamics.Ax.Xpp.Kernel.Exception.Error:
                         logger.MDLogType = global::Dynamics.AX.Application.ExtensibleEnumValues.GallalinMDLogTypes_Values.Error;
                         break;
                 }
@@ -741,6 +766,70 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public static System.Decimal lastLineNumImpl([System.Runtime.InteropServices.InAttribute()] long _mdObjectId)
+        {
+            bool isPrePostManaged = false;
+            System.Decimal lineNum;
+
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinMDObjectLog.xpp", "Dynamics.AX.Application.GallalinMDObjectLog::lastLineNum", 131u);
+
+                isPrePostManaged = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:GallalinMDObjectLog.lastLineNum", 5, "Renlerio");
+
+                global::Dynamics.AX.Application.GallalinMDObjectLog logger = new global::Dynamics.AX.Application.GallalinMDObjectLog();
+                global::Microsoft.Dynamics.Ax.Xpp.FieldList orderFields = new global::Microsoft.Dynamics.Ax.Xpp.FieldList();
+
+                // The highest line number of the object: its last line, by line number descending
+                logger.Find(logger.__tablehandle());
+                logger.FirstOnly();
+                orderFields.Add(__k_LineNum_ID, 2);
+                logger.Order(orderFields);
+                global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(logger, __k_MDObjectRecId_ID), new global::Microsoft.Dynamics.Ax.Xpp.valueNode(_mdObjectId), 18), logger);
+                logger.EndFind();
+
+                lineNum = logger.LineNum;
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxTable_GallalinMDObjectLog.xpp", "Dynamics.AX.Application.GallalinMDObjectLog::lastLineNum", 131u);
+
+                if (isPrePostManaged)
+                {
+                    global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:GallalinMDObjectLog.lastLineNum", 5, "Renlerio");
+                }
+            }
+            return lineNum;
+        }
+
+        public static void removeLogImpl([System.Runtime.InteropServices.InAttribute()] long _mdObjectId)
+        {
+            bool isPrePostManaged = false;
+
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinMDObjectLog.xpp", "Dynamics.AX.Application.GallalinMDObjectLog::removeLog", 139u);
+
+                isPrePostManaged = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:GallalinMDObjectLog.removeLog", 5, "Renlerio");
+
+                global::Dynamics.AX.Application.GallalinMDObjectLog logger = new global::Dynamics.AX.Application.GallalinMDObjectLog();
+
+                global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttsbegin();
+                logger.Find(logger.__tablehandle());
+                global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(logger, __k_MDObjectRecId_ID), new global::Microsoft.Dynamics.Ax.Xpp.valueNode(_mdObjectId), 18), logger);
+                logger.DeleteAll();
+                global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttscommit();
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxTable_GallalinMDObjectLog.xpp", "Dynamics.AX.Application.GallalinMDObjectLog::removeLog", 139u);
+
+                if (isPrePostManaged)
+                {
+                    global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:GallalinMDObjectLog.removeLog", 5, "Renlerio");
+                }
+            }
+        }
         #endregion
 
 
@@ -752,6 +841,8 @@ namespace Dynamics.AX.Application
         /// </summary>
         public partial class GallalinMDObjectLogDebuggerProxy
         {
+            private GallalinMDObjectLog debuggedObject;
+
             public GallalinMDObjectLogDebuggerProxy(GallalinMDObjectLog debuggedObject)
             {
                 this.debuggedObject = debuggedObject;
@@ -883,6 +974,15 @@ namespace Dynamics.AX.Application
         /// </summary>
         public partial class GallalinMDObjectLogCoCHelper
         {
+            public static System.Collections.Generic.List<Dynamics.AX.Application.GallalinMDObjectLog.writeInfoLogDelegate> writeInfoLogList;
+            public static System.Collections.Generic.List<Dynamics.AX.Application.GallalinMDObjectLog.writeLogDelegate> writeLogList;
+            public static System.Collections.Generic.List<Dynamics.AX.Application.GallalinMDObjectLog.writeLogInfoDelegate> writeLogInfoList;
+            public static System.Collections.Generic.List<Dynamics.AX.Application.GallalinMDObjectLog.writeLogWarningDelegate> writeLogWarningList;
+            public static System.Collections.Generic.List<Dynamics.AX.Application.GallalinMDObjectLog.writeLogErrorDelegate> writeLogErrorList;
+            public static System.Collections.Generic.List<Dynamics.AX.Application.GallalinMDObjectLog.writeLogTypeDelegate> writeLogTypeList;
+            public static System.Collections.Generic.List<Dynamics.AX.Application.GallalinMDObjectLog.lastLineNumDelegate> lastLineNumList;
+            public static System.Collections.Generic.List<Dynamics.AX.Application.GallalinMDObjectLog.removeLogDelegate> removeLogList;
+
             static GallalinMDObjectLogCoCHelper()
             {
                 writeInfoLogList = new System.Collections.Generic.List<Dynamics.AX.Application.GallalinMDObjectLog.writeInfoLogDelegate>(4);

@@ -13,6 +13,39 @@ namespace Dynamics.AX.Application
     [DataContractAttribute]
     public partial class GallalinMatchCalculateContract : XppObjectBase
     {
+        #region Fields
+        public static int __k_GallalinMatchCalculateContractId;
+        string mEntity;
+        long mMatchId;
+        string mPackedQuery;
+        bool mRecalculate;
+        bool mWriteNew;
+        private Dictionary<string, global::System.Collections.Generic.Stack<int>> __cocDepths;
+        public static XppPrePostDelegate __parmProcessEntityPreDelegate;
+        public static XppPrePostDelegate __parmProcessEntityPostDelegate;
+        public static XppPrePostDelegate __parmRecalculatePreDelegate;
+        public static XppPrePostDelegate __parmRecalculatePostDelegate;
+        public static XppPrePostDelegate __parmWriteNewPreDelegate;
+        public static XppPrePostDelegate __parmWriteNewPostDelegate;
+        public static XppPrePostDelegate __parmMatchIdPreDelegate;
+        public static XppPrePostDelegate __parmMatchIdPostDelegate;
+        public static XppPrePostDelegate __parmPackedQueryPreDelegate;
+        public static XppPrePostDelegate __parmPackedQueryPostDelegate;
+        public static XppPrePostDelegate __getQueryPreDelegate;
+        public static XppPrePostDelegate __getQueryPostDelegate;
+        public static XppPrePostDelegate __setQueryPreDelegate;
+        public static XppPrePostDelegate __setQueryPostDelegate;
+        public static XppPrePostDelegate __validatePreDelegate;
+        public static XppPrePostDelegate __validatePostDelegate;
+        public delegate string ParmProcessEntityDelegate(GallalinMatchCalculateContract _this, string _entity);
+        public delegate bool ParmRecalculateDelegate(GallalinMatchCalculateContract _this, bool _set);
+        public delegate bool ParmWriteNewDelegate(GallalinMatchCalculateContract _this, bool _set);
+        public delegate long ParmMatchIdDelegate(GallalinMatchCalculateContract _this, long _id);
+        public delegate string ParmPackedQueryDelegate(GallalinMatchCalculateContract _this, string _packedQuery);
+        public delegate Query GetQueryDelegate(GallalinMatchCalculateContract _this);
+        public delegate void SetQueryDelegate(GallalinMatchCalculateContract _this, Query _query);
+        public delegate bool ValidateDelegate(GallalinMatchCalculateContract _this);
+        #endregion
         #region Constructors
         [DebuggerHidden]
         public GallalinMatchCalculateContract()
@@ -55,6 +88,41 @@ namespace Dynamics.AX.Application
             return GallalinMatchCalculateContract.__k_GallalinMatchCalculateContractId;
         }
         #endregion
+        #endregion
+        #region Parameter Access wrappers
+        [DebuggerHidden]
+        public string parmProcessEntity([In]string _entity)
+        {
+            return this.parmProcessEntity(_entity, false);
+        }
+        [DebuggerHidden]
+        public bool parmRecalculate()
+        {
+            bool _set = default(bool);
+            return this.parmRecalculate(_set, true);
+        }
+        [DebuggerHidden]
+        public bool parmRecalculate([In]bool _set)
+        {
+            return this.parmRecalculate(_set, false);
+        }
+        [DebuggerHidden]
+        public bool parmWriteNew()
+        {
+            bool _set = default(bool);
+            return this.parmWriteNew(_set, true);
+        }
+        [DebuggerHidden]
+        public long parmMatchId()
+        {
+            long _id = default(long);
+            return this.parmMatchId(_id, true);
+        }
+        [DebuggerHidden]
+        public long parmMatchId([In]long _id)
+        {
+            return this.parmMatchId(_id, false);
+        }
         #endregion
         #region Parameter Access methods
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -755,6 +823,22 @@ namespace Dynamics.AX.Application
         #endregion
         public partial class GallalinMatchCalculateContractCoCHelper
         {
+            public static System.Collections.Generic.List<GallalinMatchCalculateContract.ParmProcessEntityDelegate> parmProcessEntityList;
+            public static System.Collections.Generic.List<System.Type> parmProcessEntityTypeList;
+            public static System.Collections.Generic.List<GallalinMatchCalculateContract.ParmRecalculateDelegate> parmRecalculateList;
+            public static System.Collections.Generic.List<System.Type> parmRecalculateTypeList;
+            public static System.Collections.Generic.List<GallalinMatchCalculateContract.ParmWriteNewDelegate> parmWriteNewList;
+            public static System.Collections.Generic.List<System.Type> parmWriteNewTypeList;
+            public static System.Collections.Generic.List<GallalinMatchCalculateContract.ParmMatchIdDelegate> parmMatchIdList;
+            public static System.Collections.Generic.List<System.Type> parmMatchIdTypeList;
+            public static System.Collections.Generic.List<GallalinMatchCalculateContract.ParmPackedQueryDelegate> parmPackedQueryList;
+            public static System.Collections.Generic.List<System.Type> parmPackedQueryTypeList;
+            public static System.Collections.Generic.List<GallalinMatchCalculateContract.GetQueryDelegate> getQueryList;
+            public static System.Collections.Generic.List<System.Type> getQueryTypeList;
+            public static System.Collections.Generic.List<GallalinMatchCalculateContract.SetQueryDelegate> setQueryList;
+            public static System.Collections.Generic.List<System.Type> setQueryTypeList;
+            public static System.Collections.Generic.List<GallalinMatchCalculateContract.ValidateDelegate> validateList;
+            public static System.Collections.Generic.List<System.Type> validateTypeList;
             static GallalinMatchCalculateContractCoCHelper()
             {
                 parmProcessEntityList = new System.Collections.Generic.List<GallalinMatchCalculateContract.ParmProcessEntityDelegate>(4);

@@ -13,6 +13,17 @@ namespace Dynamics.AX.Application
 
     public partial class GallalinMatchCalculateController : SysOperationServiceController
     {
+        public static int __k_GallalinMatchCalculateControllerId;
+        public static XppPrePostDelegate __XppPreHandlerConstruct;
+        public static XppPrePostDelegate __XppPostHandlerConstruct;
+        public static XppPrePostDelegate __XppPreHandlerMain;
+        public static XppPrePostDelegate __XppPostHandlerMain;
+        private static Dictionary<string, Stack<int>> methodCallCounters;
+        public delegate GallalinMatchCalculateController constructDelegate(SysOperationExecutionMode _executionMode);
+        public delegate void initContractDelegate(GallalinMatchCalculateController _this);
+        public delegate Query initQueryDelegate(GallalinMatchCalculateController _this, GallalinProcessEntityMatch _match);
+        public delegate void mainDelegate(Args _args);
+
         [DebuggerHidden()]
         public GallalinMatchCalculateController()
         {
@@ -411,6 +422,13 @@ namespace Dynamics.AX.Application
 
         public partial class GallalinMatchCalculateControllerCoCHelper
         {
+            public static List<GallalinMatchCalculateController.constructDelegate> constructList;
+            public static List<GallalinMatchCalculateController.initContractDelegate> initContractList;
+            public static List<Type> initContractTypeList;
+            public static List<GallalinMatchCalculateController.initQueryDelegate> initQueryList;
+            public static List<Type> initQueryTypeList;
+            public static List<GallalinMatchCalculateController.mainDelegate> mainList;
+
             static GallalinMatchCalculateControllerCoCHelper()
             {
                 GallalinMatchCalculateController.GallalinMatchCalculateControllerCoCHelper.constructList = new List<GallalinMatchCalculateController.constructDelegate>(4);

@@ -9,6 +9,16 @@ namespace Dynamics.AX.Application
 
     public partial class GallalinMatchCalculateService : SysOperationServiceBase
     {
+        public static int __k_GallalinMatchCalculateServiceId;
+
+        public XppPrePostDelegate afh;
+
+        public XppPrePostDelegate afi;
+
+        private Dictionary<string, Stack<int>> afj;
+
+        public delegate void ct(GallalinMatchCalculateService _this, GallalinMatchCalculateContract _contract);
+
         [DebuggerHidden]
         public GallalinMatchCalculateService()
         {
@@ -285,6 +295,10 @@ namespace Dynamics.AX.Application
 
         public partial class GallalinMatchCalculateServiceCoCHelper
         {
+            public static List<ct> processList;
+
+            public static List<Type> processTypeList;
+
             static GallalinMatchCalculateServiceCoCHelper()
             {
                 processList = new List<ct>(4);
@@ -323,6 +337,14 @@ namespace Dynamics.AX.Application
 
         private sealed partial class pp
         {
+            public GallalinProcessEntityMatch _entityMatch;
+
+            public Common _record;
+
+            public bool isPrepared;
+
+            public GallalinMatchCalculateService cgq;
+
             public pp(GallalinMatchCalculateService c)
             {
                 this.cgq = c;

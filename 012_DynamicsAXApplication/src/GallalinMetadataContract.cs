@@ -6,6 +6,17 @@ namespace Dynamics.AX.Application
     [global::System.Runtime.Serialization.DataContractAttribute]
     public partial class GallalinMetadataContract : global::Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
+        public static int __k_GallalinMetadataContractId;
+
+        private string metadataContent;
+
+        public static global::Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate __contentPrePostHandlers;
+        public static global::Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate __contentPostHandlers;
+
+        private global::System.Collections.Generic.Dictionary<string, global::System.Collections.Generic.Stack<int>> __methodStacks;
+
+        public delegate string ContentDelegate(GallalinMetadataContract _this, string _value);
+
         [global::System.Diagnostics.DebuggerHidden]
         public GallalinMetadataContract()
         {
@@ -191,6 +202,9 @@ namespace Dynamics.AX.Application
         }
         public partial class GallalinMetadataContractCoCHelper
         {
+            public static readonly global::System.Collections.Generic.List<GallalinMetadataContract.ContentDelegate> contentList;
+            public static readonly global::System.Collections.Generic.List<global::System.Type> contentTypeList;
+
             static GallalinMetadataContractCoCHelper()
             {
                 // Initial capacity only; entries in contentList and contentTypeList are matched by

@@ -10,6 +10,10 @@ namespace Dynamics.AX.Application
 
     public partial class GallalinMetadataInitialize : XppObjectBase
     {
+        public static int __k_GallalinMetadataInitializeId;
+
+        private bool mRefresh;
+
         [GeneratedCode("xppc", "7.0.0.0"), DebuggerHidden]
         public GallalinMetadataInitialize()
         {
@@ -96,6 +100,19 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public void process()
+        {
+            string entityName = default(string);
+            this.process(entityName, true);
+        }
+
+        [DebuggerHidden]
+        public void process([In] string entityName)
+        {
+            this.process(entityName, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         public virtual void process([In] string entityName, [In, DefaultParameterValue(true)] bool useString)
         {
@@ -126,6 +143,12 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope("class:GallalinMetadataInitialize.process", 5, "Renlerio");
                 }
             }
+        }
+
+        [DebuggerHidden]
+        private bool initFromDictionary([In] string _entity)
+        {
+            return this.initFromDictionary(_entity, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -168,6 +191,12 @@ namespace Dynamics.AX.Application
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinMetadataInitialize.xpp", "Dynamics.AX.Application.Gallalin" +
                     "MetadataInitialize::initFromDictionary", 0x42);
             }
+        }
+
+        [DebuggerHidden]
+        private bool initFromResource([In] string _entity)
+        {
+            return this.initFromResource(_entity, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -224,6 +253,79 @@ namespace Dynamics.AX.Application
             {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinMetadataInitialize.xpp", "Dynamics.AX.Application.Gallalin" +
                     "MetadataInitialize::initFromResource", 110);
+            }
+        }
+
+        [DebuggerHidden]
+        private GallalinProcessEntity initEntity([In] string _name)
+        {
+            bool _dictEntities = default(bool);
+            return this.initEntity(_name, _dictEntities, true);
+        }
+
+        [DebuggerHidden]
+        private GallalinProcessEntity initEntity([In] string _name, [In] bool _dictEntities)
+        {
+            return this.initEntity(_name, _dictEntities, false);
+        }
+
+        /// <summary>
+        /// Sets the match fields and match references of the entity's match from its element of
+        /// the resource: matchfields/field (the field name; default="true" marks a field the
+        /// configurator sends by default) and matchrefs/ref (the name of a referenced entity).
+        /// Lists the element does not hold are left as they are.
+        /// </summary>
+        private void initEntityMatchFields([In] XmlElement _elem, [In] GallalinProcessEntity _processEntity)
+        {
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinMetadataInitialize.xpp", "Dynamics.AX.Application.GallalinMetadataInitialize::initEntityMatchFields", 0xa6);
+                xMLNodeListIterator fieldIterator = new xMLNodeListIterator(_elem.selectNodes("matchfields/field"));
+                xMLNodeListIterator refIterator = new xMLNodeListIterator(_elem.selectNodes("matchrefs/ref"));
+                List fieldsList = new List(Types.String);
+                Set defaultSet = new Set(Types.String);
+                List refsList = new List(Types.String);
+                XmlElement fieldElem = null;
+                GallalinProcessEntityMatch entityMatch = null;
+                while (fieldIterator.moreValues())
+                {
+                    fieldElem = (XmlElement)fieldIterator.value();
+                    string fieldName = EdtHelper.GetEdtStringTruncated(fieldElem.innerText(), "FieldName");
+                    if (!string.IsNullOrEmpty(fieldName))
+                    {
+                        fieldsList.addEnd(fieldName);
+                        if (EqualHelper.Equal(PredefinedFunctions.Strlwr(fieldElem.getAttribute("default")), "true"))
+                        {
+                            defaultSet.@add(fieldName);
+                        }
+                    }
+                    fieldIterator.nextValue();
+                }
+                while (refIterator.moreValues())
+                {
+                    string refName = EdtHelper.GetEdtStringTruncated(refIterator.value().innerText(), "GallalinEntityName");
+                    if (!string.IsNullOrEmpty(refName))
+                    {
+                        refsList.addEnd(refName);
+                    }
+                    refIterator.nextValue();
+                }
+                if (fieldsList.elements() > 0 || refsList.elements() > 0)
+                {
+                    entityMatch = GallalinProcessEntityMatch.findOrcreateFromProcessEntity(_processEntity);
+                    if (fieldsList.elements() > 0)
+                    {
+                        entityMatch.setMatchFieldsList(fieldsList.pack(), defaultSet.pack());
+                    }
+                    if (refsList.elements() > 0)
+                    {
+                        entityMatch.setMatchRefsList(refsList.pack());
+                    }
+                }
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinMetadataInitialize.xpp", "Dynamics.AX.Application.GallalinMetadataInitialize::initEntityMatchFields", 0xa6);
             }
         }
 
@@ -320,6 +422,19 @@ namespace Dynamics.AX.Application
                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinMetadataInitialize.xpp", "Dynamics.AX.Application.Gallalin" +
                     "MetadataInitialize::initEntityMatchStruct", 0xbc);
             }
+        }
+
+        [DebuggerHidden]
+        public bool parmRefresh()
+        {
+            bool _set = default(bool);
+            return this.parmRefresh(_set, true);
+        }
+
+        [DebuggerHidden]
+        public bool parmRefresh([In] bool _set)
+        {
+            return this.parmRefresh(_set, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]

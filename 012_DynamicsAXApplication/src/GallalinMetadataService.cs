@@ -11,6 +11,15 @@ namespace Dynamics.AX.Application
     
     public partial class GallalinMetadataService : XppObjectBase
     {
+        public static int __k_GallalinMetadataServiceId;
+
+        public XppPrePostDelegate agq;
+        public XppPrePostDelegate agr;
+
+        private Dictionary<string, Stack<int>> ags;
+
+        public delegate GallalinRequestResultContract cz(GallalinMetadataService _this, GallalinMetadataContract _request);
+
         [DebuggerHidden]
         public GallalinMetadataService()
         {
@@ -133,6 +142,9 @@ namespace Dynamics.AX.Application
         
         public partial class GallalinMetadataServiceCoCHelper
         {
+            public static readonly List<GallalinMetadataService.cz> getMetadataList;
+            public static readonly List<Type> getMetadataTypeList;
+
             static GallalinMetadataServiceCoCHelper()
             {
                 GallalinMetadataService.GallalinMetadataServiceCoCHelper.getMetadataList = new List<GallalinMetadataService.cz>(4);

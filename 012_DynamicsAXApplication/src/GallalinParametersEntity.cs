@@ -21,6 +21,30 @@ namespace Dynamics.AX.Application
     [global::System.Serializable]
     public partial class GallalinParametersEntity : global::Microsoft.Dynamics.Ax.Xpp.Common
     {
+        public static int __k_GallalinParametersEntityId;
+        public static int __k_Key_ID;
+        public static int __k_IntApiUrl_ID;
+        public static int __k_TokenServiceUrl_ID;
+        public static int __k_IntegrationClientId_ID;
+        public static int __k_OpenUI_ID;
+        public static int __k_Scope_ID;
+        public static int __k_ConnectionID_ID;
+        public static int __k_DeactivateBomConflict_ID;
+        public static int __k_DeactivateRouteConflict_ID;
+        public static int __k_AllowQueries_ID;
+        public static int __k_AllowQueriesUpdatedBy_ID;
+        public static int __k_AllowQueriesUpdateTimestamp_ID;
+        public static int __k_ProcessBatchGroupId_ID;
+        public static int __k_ProcessInBatch_ID;
+        public static int __k_IntercompanyProcessing_ID;
+        public static int __k_CopyQuoteToOrder_ID;
+        public static int __k_ProcessReadAction_ID;
+        public static int __k_CPQTenant_ID;
+        public static int __k_OrganizationId_ID;
+        public static int __k_ConnectionTagId_ID;
+        public static int __k_SiteId_ID;
+        public static int __k_EntityKey_Idx_ID;
+
 #pragma warning disable 169
         #pragma warning restore 169
         /// <summary>
@@ -532,6 +556,8 @@ namespace Dynamics.AX.Application
 
         private partial class __Persister__ : Dynamics.AX.Application.SysDataEntityPersister
         {
+            private Dynamics.AX.Application.GallalinSetup m_GallalinSetup;
+
             #pragma warning restore 114
             
             public __Persister__ ()
@@ -1170,6 +1196,29 @@ namespace Dynamics.AX.Application
                 }
             }
 
+            /// <summary>
+            /// The stored GallalinSetup whose Key match the values mapped onto the data source, selected for update.
+            /// </summary>
+            private GallalinSetup LookForUniqueKeyMatch_DS1(GallalinParametersEntity _gallalinParametersEntity, GallalinSetup _gallalinSetup)
+            {
+                try
+                {
+                    Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/RenlerioIntegrator/bin/GeneratedXppSource/DataEntityView_GallalinParametersEntity+__Persister__.xpp", @"Dynamics.AX.Application.GallalinParametersEntity+__Persister__::LookForUniqueKeyMatch_DS1", 0);
+                    GallalinSetup gallalinSetupMatch = new GallalinSetup();
+                    gallalinSetupMatch.SetNullCursor();
+                    gallalinSetupMatch.Find(gallalinSetupMatch.__tablehandle());
+                    gallalinSetupMatch.ForUpdate();
+                    gallalinSetupMatch.FirstOnly();
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(gallalinSetupMatch, GallalinSetup.__k_Key_ID), new valueNode(_gallalinSetup.Key), 18), gallalinSetupMatch);
+                    gallalinSetupMatch.EndFind();
+                    return gallalinSetupMatch;
+                }
+                finally
+                {
+                    Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/RenlerioIntegrator/bin/GeneratedXppSource/DataEntityView_GallalinParametersEntity+__Persister__.xpp", @"Dynamics.AX.Application.GallalinParametersEntity+__Persister__::LookForUniqueKeyMatch_DS1", 0);
+                }
+            }
+
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.RootHidden)]
             internal object __Extensions
             {
@@ -1190,6 +1239,8 @@ namespace Dynamics.AX.Application
         
         public partial class GallalinParametersEntityDebuggerProxy
         {
+            private Dynamics.AX.Application.GallalinParametersEntity debuggedObject;
+
             public GallalinParametersEntityDebuggerProxy(Dynamics.AX.Application.GallalinParametersEntity debuggedObject)
             {
                 this.debuggedObject = debuggedObject;

@@ -37,5 +37,18 @@ public partial class GallalinProcedureArgument
 		}
 		return result;
 	}
+[System.Diagnostics.DebuggerHidden]
+public bool isOutput()
+{
+    // Get: _useDefault true keeps the current value.
+    bool _set = default(bool);
+    return this.isOutput(_set, true);
+}
+[System.Diagnostics.DebuggerHidden]
+public bool isOutput(bool _set)
+{
+    // Set: _useDefault false stores the given value.
+    return this.isOutput(_set, false);
+}
 }
 }

@@ -37,5 +37,18 @@ public partial class GallalinProcedureArgument
 		}
 		return result;
 	}
+[System.Diagnostics.DebuggerHidden]
+public int outputTable()
+{
+    // Get: _useDefault true keeps the current value.
+    int _tableId = default(int);
+    return this.outputTable(_tableId, true);
+}
+[System.Diagnostics.DebuggerHidden]
+public int outputTable(int _tableId)
+{
+    // Set: _useDefault false stores the given value.
+    return this.outputTable(_tableId, false);
+}
 }
 }

@@ -37,5 +37,18 @@ public partial class GallalinProcedureArgument
 		}
 		return result;
 	}
+[System.Diagnostics.DebuggerHidden]
+public string procedure()
+{
+    // Get: _useDefault true keeps the current value.
+    string _procedure = default(string);
+    return this.procedure(_procedure, true);
+}
+[System.Diagnostics.DebuggerHidden]
+public string procedure(string _procedure)
+{
+    // Set: _useDefault false stores the given value.
+    return this.procedure(_procedure, false);
+}
 }
 }

@@ -37,5 +37,18 @@ public partial class GallalinProcedureArgument
 		}
 		return result;
 	}
+[System.Diagnostics.DebuggerHidden]
+public string argument()
+{
+    // Get: _useDefault true keeps the current value.
+    string _name = default(string);
+    return this.argument(_name, true);
+}
+[System.Diagnostics.DebuggerHidden]
+public string argument(string _name)
+{
+    // Set: _useDefault false stores the given value.
+    return this.argument(_name, false);
+}
 }
 }

@@ -38,5 +38,18 @@ public partial class GallalinProcedureArgument
 		}
 		return result;
 	}
+[System.Diagnostics.DebuggerHidden]
+public string description()
+{
+    // Get: _useDefault true keeps the current value.
+    string _description = default(string);
+    return this.description(_description, true);
+}
+[System.Diagnostics.DebuggerHidden]
+public string description(string _description)
+{
+    // Set: _useDefault false stores the given value.
+    return this.description(_description, false);
+}
 }
 }

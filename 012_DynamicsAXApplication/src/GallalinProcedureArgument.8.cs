@@ -39,5 +39,18 @@ public partial class GallalinProcedureArgument
 		}
 		return result;
 	}
+[System.Diagnostics.DebuggerHidden]
+public global::Microsoft.Dynamics.Ax.Xpp.Types dataType()
+{
+    // Get: _useDefault true keeps the current value.
+    global::Microsoft.Dynamics.Ax.Xpp.Types _type = default(global::Microsoft.Dynamics.Ax.Xpp.Types);
+    return this.dataType(_type, true);
+}
+[System.Diagnostics.DebuggerHidden]
+public global::Microsoft.Dynamics.Ax.Xpp.Types dataType(global::Microsoft.Dynamics.Ax.Xpp.Types _type)
+{
+    // Set: _useDefault false stores the given value.
+    return this.dataType(_type, false);
+}
 }
 }

@@ -38,5 +38,18 @@ public partial class GallalinProcedureArgument
 		}
 		return result;
 	}
+[System.Diagnostics.DebuggerHidden]
+public bool isBoolean()
+{
+    // Get: _useDefault true keeps the current value.
+    bool _set = default(bool);
+    return this.isBoolean(_set, true);
+}
+[System.Diagnostics.DebuggerHidden]
+public bool isBoolean(bool _set)
+{
+    // Set: _useDefault false stores the given value.
+    return this.isBoolean(_set, false);
+}
 }
 }

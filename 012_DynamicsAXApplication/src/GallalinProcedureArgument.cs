@@ -5,6 +5,27 @@ namespace Dynamics.AX.Application
 
 	public partial class GallalinProcedureArgument : global::Microsoft.Dynamics.Ax.Xpp.XppObjectBase
 	{
+		public static int __k_GallalinProcedureArgumentId;
+
+		private string mProcedure;
+		private string mArgument;
+		private string mDescription;
+		private Types mType;
+		private bool mTypeBoolean;
+		private bool mRequired;
+		private bool mOutput;
+		private int mOutputTable;
+
+		private Dictionary<string, Stack<int>> coCStacks;
+
+		public XppPrePostDelegate pack_Subscriber;
+		public XppPrePostDelegate pack_Handler;
+		public XppPrePostDelegate unpack_Subscriber;
+		public XppPrePostDelegate unpack_Handler;
+
+		public delegate object[] PackDelegate(GallalinProcedureArgument _this);
+		public delegate bool UnpackDelegate(GallalinProcedureArgument _this, object[] _packedClass);
+
 		[System.Diagnostics.DebuggerHidden]
 		public GallalinProcedureArgument()
 		{

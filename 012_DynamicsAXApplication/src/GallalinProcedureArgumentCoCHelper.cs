@@ -8,6 +8,11 @@ public partial class GallalinProcedureArgument
 {
 	public partial class GallalinProcedureArgumentCoCHelper
 	{
+		public static readonly List<GallalinProcedureArgument.PackDelegate> packList;
+		public static readonly List<System.Type> packTypeList;
+		public static readonly List<GallalinProcedureArgument.UnpackDelegate> unpackList;
+		public static readonly List<System.Type> unpackTypeList;
+
 		/// <summary>
 		/// Walks the pack extension chain. The stack top is the index of the next delegate to try.
 		/// Example: with 3 delegates, top 0, and this type matching only entry 1, entry 1 is called

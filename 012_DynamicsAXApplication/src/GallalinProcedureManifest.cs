@@ -13,6 +13,44 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         private static int @__k_GallalinProcedureManifestId;
 
+        private Map procedureMap;
+        private Map procedureType;
+        private Map procedureArg;
+        private string procedureName;
+        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> callStacks;
+
+        public XppPrePostDelegate initializePre;
+        public XppPrePostDelegate initializePost;
+        public XppPrePostDelegate procedureGetValuePre;
+        public XppPrePostDelegate procedureGetValuePost;
+        public XppPrePostDelegate procedureGetOptionsPre;
+        public XppPrePostDelegate procedureGetOptionsPost;
+        public XppPrePostDelegate inputParameterPre;
+        public XppPrePostDelegate inputParameterPost;
+        public XppPrePostDelegate outputParameterPre;
+        public XppPrePostDelegate outputParameterPost;
+        public XppPrePostDelegate inputBooleanPre;
+        public XppPrePostDelegate inputBooleanPost;
+        public XppPrePostDelegate outputBooleanPre;
+        public XppPrePostDelegate outputBooleanPost;
+        public XppPrePostDelegate outputRecordPre;
+        public XppPrePostDelegate outputRecordPost;
+        public XppPrePostDelegate outputRecordFieldPre;
+        public XppPrePostDelegate outputRecordFieldPost;
+
+        public delegate void ProcessDelegate(GallalinProcedureManifest _this);
+        public delegate void InitializeDelegate(GallalinProcedureManifest _this);
+        public delegate void ResourceProceduresDelegate(GallalinProcedureManifest _this, XmlElement _rootElm);
+        public delegate void ProcedureGetValueDelegate(GallalinProcedureManifest _this, string _name, string _description);
+        public delegate void ProcedureGetOptionsDelegate(GallalinProcedureManifest _this, string _name, string _description);
+        public delegate void InputParameterDelegate(GallalinProcedureManifest _this, string _name, string _description, Types _dataType, bool _required);
+        public delegate void OutputParameterDelegate(GallalinProcedureManifest _this, string _name, string _description, Types _dataType, bool _required);
+        public delegate void InputBooleanDelegate(GallalinProcedureManifest _this, string _name, string _description, bool _required);
+        public delegate void OutputBooleanDelegate(GallalinProcedureManifest _this, string _name, string _description, bool _required);
+        public delegate void OutputRecordDelegate(GallalinProcedureManifest _this, string _table);
+        public delegate void OutputRecordFieldDelegate(GallalinProcedureManifest _this, string _table, string _field, bool _required);
+        public delegate GallalinLogTypes GetLogTypeDelegate(GallalinProcedureManifest _this);
+
         [DebuggerHidden]
         protected GallalinProcedureManifest()
         {
@@ -55,6 +93,31 @@ namespace Dynamics.AX.Application
 
         public partial class GallalinProcedureManifestCoCHelper
         {
+            public static readonly System.Collections.Generic.List<global::Dynamics.AX.Application.GallalinProcedureManifest.ProcessDelegate> processList;
+            public static readonly System.Collections.Generic.List<Type> processTypeList;
+            public static readonly System.Collections.Generic.List<global::Dynamics.AX.Application.GallalinProcedureManifest.InitializeDelegate> initializeList;
+            public static readonly System.Collections.Generic.List<Type> initializeTypeList;
+            public static readonly System.Collections.Generic.List<global::Dynamics.AX.Application.GallalinProcedureManifest.ResourceProceduresDelegate> resourceProceduresList;
+            public static readonly System.Collections.Generic.List<Type> resourceProceduresTypeList;
+            public static readonly System.Collections.Generic.List<global::Dynamics.AX.Application.GallalinProcedureManifest.ProcedureGetValueDelegate> procedureGetValueList;
+            public static readonly System.Collections.Generic.List<Type> procedureGetValueTypeList;
+            public static readonly System.Collections.Generic.List<global::Dynamics.AX.Application.GallalinProcedureManifest.ProcedureGetOptionsDelegate> procedureGetOptionsList;
+            public static readonly System.Collections.Generic.List<Type> procedureGetOptionsTypeList;
+            public static readonly System.Collections.Generic.List<global::Dynamics.AX.Application.GallalinProcedureManifest.InputParameterDelegate> inputParameterList;
+            public static readonly System.Collections.Generic.List<Type> inputParameterTypeList;
+            public static readonly System.Collections.Generic.List<global::Dynamics.AX.Application.GallalinProcedureManifest.OutputParameterDelegate> outputParameterList;
+            public static readonly System.Collections.Generic.List<Type> outputParameterTypeList;
+            public static readonly System.Collections.Generic.List<global::Dynamics.AX.Application.GallalinProcedureManifest.InputBooleanDelegate> inputBooleanList;
+            public static readonly System.Collections.Generic.List<Type> inputBooleanTypeList;
+            public static readonly System.Collections.Generic.List<global::Dynamics.AX.Application.GallalinProcedureManifest.OutputBooleanDelegate> outputBooleanList;
+            public static readonly System.Collections.Generic.List<Type> outputBooleanTypeList;
+            public static readonly System.Collections.Generic.List<global::Dynamics.AX.Application.GallalinProcedureManifest.OutputRecordDelegate> outputRecordList;
+            public static readonly System.Collections.Generic.List<Type> outputRecordTypeList;
+            public static readonly System.Collections.Generic.List<global::Dynamics.AX.Application.GallalinProcedureManifest.OutputRecordFieldDelegate> outputRecordFieldList;
+            public static readonly System.Collections.Generic.List<Type> outputRecordFieldTypeList;
+            public static readonly System.Collections.Generic.List<global::Dynamics.AX.Application.GallalinProcedureManifest.GetLogTypeDelegate> getLogTypeList;
+            public static readonly System.Collections.Generic.List<Type> getLogTypeTypeList;
+
             static GallalinProcedureManifestCoCHelper()
             {
                 processList = new System.Collections.Generic.List<global::Dynamics.AX.Application.GallalinProcedureManifest.ProcessDelegate>(4);
@@ -147,6 +210,16 @@ namespace Dynamics.AX.Application
                     }
                 }
                 instance.initializeCore();
+            }
+
+            /// <summary>
+            /// The next call of an initialize extension: runs the following extension of the
+            /// chain, or the base body when none is left.
+            /// </summary>
+            [DebuggerHidden]
+            public static void __n050d38fe0c97a56d34bff42a(global::Dynamics.AX.Application.GallalinProcedureManifest instance)
+            {
+                nextInitialize(instance);
             }
 
             [DebuggerHidden]

@@ -11,6 +11,18 @@ namespace Dynamics.AX.Application
     [System.SerializableAttribute()]
     public partial class GallalinProcessEntityEntity : Common
     {
+        public static int __k_GallalinProcessEntityEntityId;
+        public static int __k_Name_ID;
+        public static int __k_EntityName_ID;
+        public static int __k_Description_ID;
+        public static int __k_RootTable_ID;
+        public static int __k_AddFinDimensions_ID;
+        public static int __k_ConnectorHandler_ID;
+        public static int __k_Enabled_ID;
+        public static int __k_AddPropertySet_ID;
+        public static int __k_AddDocuRef_ID;
+        public static int __k_EntityKey_Idx_ID;
+
 
         #region Class & Table Constructor
         public GallalinProcessEntityEntity() : 
@@ -231,6 +243,8 @@ namespace Dynamics.AX.Application
 
         private partial class __Persister__ : SysDataEntityPersister
         {
+            private Dynamics.AX.Application.GallalinProcessEntity m_GallalinProcessEntity;
+
             private const string SourcePath = @"xppSource://Source/GeneratedXppSource/RenlerioIntegrator/bin/GeneratedXppSource/DataEntityView_GallalinProcessEntityEntity+__Persister__.xpp";
             private const string MethodPrefix = @"Dynamics.AX.Application.GallalinProcessEntityEntity+__Persister__::";
             private const string ScopePrefix = @"class:__Persister__.";
@@ -742,6 +756,29 @@ namespace Dynamics.AX.Application
                 }
             }
 
+            /// <summary>
+            /// The stored GallalinProcessEntity whose Name match the values mapped onto the data source, selected for update.
+            /// </summary>
+            private GallalinProcessEntity LookForUniqueKeyMatch_DS1(GallalinProcessEntityEntity _gallalinProcessEntityEntity, GallalinProcessEntity _gallalinProcessEntity)
+            {
+                try
+                {
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/RenlerioIntegrator/bin/GeneratedXppSource/DataEntityView_GallalinProcessEntityEntity+__Persister__.xpp", @"Dynamics.AX.Application.GallalinProcessEntityEntity+__Persister__::LookForUniqueKeyMatch_DS1", 0);
+                    GallalinProcessEntity gallalinProcessEntityMatch = new GallalinProcessEntity();
+                    gallalinProcessEntityMatch.SetNullCursor();
+                    gallalinProcessEntityMatch.Find(gallalinProcessEntityMatch.__tablehandle());
+                    gallalinProcessEntityMatch.ForUpdate();
+                    gallalinProcessEntityMatch.FirstOnly();
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(gallalinProcessEntityMatch, GallalinProcessEntity.__k_Name_ID), new valueNode(_gallalinProcessEntity.Name), 18), gallalinProcessEntityMatch);
+                    gallalinProcessEntityMatch.EndFind();
+                    return gallalinProcessEntityMatch;
+                }
+                finally
+                {
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/RenlerioIntegrator/bin/GeneratedXppSource/DataEntityView_GallalinProcessEntityEntity+__Persister__.xpp", @"Dynamics.AX.Application.GallalinProcessEntityEntity+__Persister__::LookForUniqueKeyMatch_DS1", 0);
+                }
+            }
+
             [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
             internal object __Extensions
             {
@@ -873,6 +910,8 @@ namespace Dynamics.AX.Application
         #region DebuggerProxy
         public partial class GallalinProcessEntityEntityDebuggerProxy
         {
+            private Dynamics.AX.Application.GallalinProcessEntityEntity debuggedObject;
+
             public GallalinProcessEntityEntityDebuggerProxy(Dynamics.AX.Application.GallalinProcessEntityEntity debuggedObject)
             {
                 this.debuggedObject = debuggedObject;

@@ -12,6 +12,14 @@ namespace Dynamics.AX.Application
     [Serializable]
     public partial class GallalinProcessEntityFieldEntity : Common
     {
+        public static int __k_GallalinProcessEntityFieldEntityId;
+        public static int __k_AddFieldName_ID;
+        public static int __k_RefTableName_ID;
+        public static int __k_RefFieldName_ID;
+        public static int __k_IsGallalinField_ID;
+        public static int __k_ProcessEntityName_ID;
+        public static int __k_EntityKey_Idx_ID;
+
         public GallalinProcessEntityFieldEntity()
                 : base(GallalinProcessEntityFieldEntity.__k_GallalinProcessEntityFieldEntityId)
         {
@@ -276,6 +284,9 @@ namespace Dynamics.AX.Application
 
         private partial class __Persister__ : SysDataEntityPersister
         {
+            private GallalinProcessEntityField m_GallalinProcessEntityField;
+            private GallalinProcessEntity m_ProcessEntity;
+
             public __Persister__()
             {
                 this.__InitFields();
@@ -975,6 +986,51 @@ namespace Dynamics.AX.Application
                 }
             }
 
+            /// <summary>
+            /// The stored GallalinProcessEntityField whose ProcessEntity, AddFieldName match the values mapped onto the data source, selected for update.
+            /// </summary>
+            private GallalinProcessEntityField LookForUniqueKeyMatch_DS1(GallalinProcessEntityFieldEntity _gallalinProcessEntityFieldEntity, GallalinProcessEntityField _gallalinProcessEntityField)
+            {
+                try
+                {
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/RenlerioIntegrator/bin/GeneratedXppSource/DataEntityView_GallalinProcessEntityFieldEntity+__Persister__.xpp", @"Dynamics.AX.Application.GallalinProcessEntityFieldEntity+__Persister__::LookForUniqueKeyMatch_DS1", 0);
+                    GallalinProcessEntityField gallalinProcessEntityFieldMatch = new GallalinProcessEntityField();
+                    gallalinProcessEntityFieldMatch.SetNullCursor();
+                    gallalinProcessEntityFieldMatch.Find(gallalinProcessEntityFieldMatch.__tablehandle());
+                    gallalinProcessEntityFieldMatch.ForUpdate();
+                    gallalinProcessEntityFieldMatch.FirstOnly();
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(gallalinProcessEntityFieldMatch, GallalinProcessEntityField.__k_ProcessEntity_ID), new valueNode(_gallalinProcessEntityField.ProcessEntity), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(gallalinProcessEntityFieldMatch, GallalinProcessEntityField.__k_AddFieldName_ID), new valueNode(_gallalinProcessEntityField.AddFieldName), 18), 13), gallalinProcessEntityFieldMatch);
+                    gallalinProcessEntityFieldMatch.EndFind();
+                    return gallalinProcessEntityFieldMatch;
+                }
+                finally
+                {
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/RenlerioIntegrator/bin/GeneratedXppSource/DataEntityView_GallalinProcessEntityFieldEntity+__Persister__.xpp", @"Dynamics.AX.Application.GallalinProcessEntityFieldEntity+__Persister__::LookForUniqueKeyMatch_DS1", 0);
+                }
+            }
+
+            /// <summary>
+            /// The stored GallalinProcessEntity whose Name match the values mapped onto the data source.
+            /// </summary>
+            private GallalinProcessEntity LookForUniqueKeyMatch_DS2(GallalinProcessEntityFieldEntity _gallalinProcessEntityFieldEntity, GallalinProcessEntity _processEntity)
+            {
+                try
+                {
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/RenlerioIntegrator/bin/GeneratedXppSource/DataEntityView_GallalinProcessEntityFieldEntity+__Persister__.xpp", @"Dynamics.AX.Application.GallalinProcessEntityFieldEntity+__Persister__::LookForUniqueKeyMatch_DS2", 0);
+                    GallalinProcessEntity processEntityMatch = new GallalinProcessEntity();
+                    processEntityMatch.SetNullCursor();
+                    processEntityMatch.Find(processEntityMatch.__tablehandle());
+                    processEntityMatch.FirstOnly();
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(processEntityMatch, GallalinProcessEntity.__k_Name_ID), new valueNode(_processEntity.Name), 18), processEntityMatch);
+                    processEntityMatch.EndFind();
+                    return processEntityMatch;
+                }
+                finally
+                {
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/RenlerioIntegrator/bin/GeneratedXppSource/DataEntityView_GallalinProcessEntityFieldEntity+__Persister__.xpp", @"Dynamics.AX.Application.GallalinProcessEntityFieldEntity+__Persister__::LookForUniqueKeyMatch_DS2", 0);
+                }
+            }
+
             [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
             internal object __Extensions
             {
@@ -1462,6 +1518,8 @@ namespace Dynamics.AX.Application
 
         public partial class GallalinProcessEntityFieldEntityDebuggerProxy
         {
+            private GallalinProcessEntityFieldEntity debuggedObject;
+
             public GallalinProcessEntityFieldEntityDebuggerProxy(GallalinProcessEntityFieldEntity debuggedObject)
             {
                 this.debuggedObject = debuggedObject;

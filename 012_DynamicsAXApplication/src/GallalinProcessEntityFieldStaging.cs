@@ -11,6 +11,18 @@ namespace Dynamics.AX.Application
     [Serializable()]
     public partial class GallalinProcessEntityFieldStaging : Microsoft.Dynamics.Ax.Xpp.Common
     {
+        public static int __k_GallalinProcessEntityFieldStagingId;
+        public static int __k_AddFieldName_ID;
+        public static int __k_ProcessEntityName_ID;
+        public static int __k_DefinitionGroup_ID;
+        public static int __k_ExecutionId_ID;
+        public static int __k_IsSelected_ID;
+        public static int __k_TransferStatus_ID;
+        public static int __k_RefTableName_ID;
+        public static int __k_RefFieldName_ID;
+        public static int __k_IsGallalinField_ID;
+        public static int __k_StagingIdx_Idx_ID;
+
         /// <summary>
         ///  Initializes a new instance of the <see cref="Dynamics.AX.Application.GallalinProcessEntityFieldStaging" /> class.
         /// </summary>

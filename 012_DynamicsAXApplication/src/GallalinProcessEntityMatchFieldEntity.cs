@@ -13,6 +13,24 @@ namespace Dynamics.AX.Application
     [global::System.Serializable()]
     public partial class GallalinProcessEntityMatchFieldEntity : Common
     {
+        public static int __k_GallalinProcessEntityMatchFieldEntityId;
+        public static int __k_EntityMatchId_ID;
+        public static int __k_MatchField_ID;
+        public static int __k_IsGallalinField_ID;
+        public static int __k_ProcessEntity_ID;
+        public static int __k_ChildEntity_ID;
+        public static int __k_EntityKey_Idx_ID;
+
+        public static XppPrePostDelegate postLoadPreEventHandler;
+        public static XppPrePostDelegate postLoadPostEventHandler;
+        public static XppPrePostDelegate mapEntityToDataSourcePreEventHandler;
+        public static XppPrePostDelegate mapEntityToDataSourcePostEventHandler;
+
+        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> prePostStack;
+
+        public delegate void PostLoadHandler(GallalinProcessEntityMatchFieldEntity _this);
+        public delegate void MapEntityToDataSourceHandler(GallalinProcessEntityMatchFieldEntity _this, DataEntityRuntimeContext _entityCtx, DataEntityDataSourceRuntimeContext _dataSourceCtx);
+
         #region Constructor, ClassId, new
 
         public GallalinProcessEntityMatchFieldEntity() : base(__k_GallalinProcessEntityMatchFieldEntityId)
@@ -482,6 +500,8 @@ namespace Dynamics.AX.Application
 
         private partial class @__Persister__ : SysDataEntityPersister
         {
+            private Dynamics.AX.Application.GallalinProcessEntityMatchField m_GallalinProcessEntityMatchField;
+
             public @__Persister__()
             {
                 __InitFields();
@@ -926,6 +946,29 @@ namespace Dynamics.AX.Application
                 }
             }
 
+            /// <summary>
+            /// The stored GallalinProcessEntityMatchField whose EntityMatchId, MatchField match the values mapped onto the data source, selected for update.
+            /// </summary>
+            private GallalinProcessEntityMatchField LookForUniqueKeyMatch_DS1(GallalinProcessEntityMatchFieldEntity _gallalinProcessEntityMatchFieldEntity, GallalinProcessEntityMatchField _gallalinProcessEntityMatchField)
+            {
+                try
+                {
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/RenlerioIntegrator/bin/GeneratedXppSource/DataEntityView_GallalinProcessEntityMatchFieldEntity+__Persister__.xpp", @"Dynamics.AX.Application.GallalinProcessEntityMatchFieldEntity+__Persister__::LookForUniqueKeyMatch_DS1", 0);
+                    GallalinProcessEntityMatchField gallalinProcessEntityMatchFieldMatch = new GallalinProcessEntityMatchField();
+                    gallalinProcessEntityMatchFieldMatch.SetNullCursor();
+                    gallalinProcessEntityMatchFieldMatch.Find(gallalinProcessEntityMatchFieldMatch.__tablehandle());
+                    gallalinProcessEntityMatchFieldMatch.ForUpdate();
+                    gallalinProcessEntityMatchFieldMatch.FirstOnly();
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(gallalinProcessEntityMatchFieldMatch, GallalinProcessEntityMatchField.__k_EntityMatchId_ID), new valueNode(_gallalinProcessEntityMatchField.EntityMatchId), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(gallalinProcessEntityMatchFieldMatch, GallalinProcessEntityMatchField.__k_MatchField_ID), new valueNode(_gallalinProcessEntityMatchField.MatchField), 18), 13), gallalinProcessEntityMatchFieldMatch);
+                    gallalinProcessEntityMatchFieldMatch.EndFind();
+                    return gallalinProcessEntityMatchFieldMatch;
+                }
+                finally
+                {
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/RenlerioIntegrator/bin/GeneratedXppSource/DataEntityView_GallalinProcessEntityMatchFieldEntity+__Persister__.xpp", @"Dynamics.AX.Application.GallalinProcessEntityMatchFieldEntity+__Persister__::LookForUniqueKeyMatch_DS1", 0);
+                }
+            }
+
             [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
             internal object __Extensions => ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(Dynamics.AX.Application.GallalinProcessEntityMatchFieldEntity.@__Persister__), this);
         }
@@ -935,6 +978,11 @@ namespace Dynamics.AX.Application
         #region Coc Helpers
         public partial class GallalinProcessEntityMatchFieldEntityCoCHelper
         {
+            public static readonly System.Collections.Generic.List<PostLoadHandler> postLoadList;
+            public static readonly System.Collections.Generic.List<System.Type> postLoadTypeList;
+            public static readonly System.Collections.Generic.List<MapEntityToDataSourceHandler> mapEntityToDataSourceList;
+            public static readonly System.Collections.Generic.List<System.Type> mapEntityToDataSourceTypeList;
+
             static GallalinProcessEntityMatchFieldEntityCoCHelper()
             {
                 postLoadList = new System.Collections.Generic.List<PostLoadHandler>(4);
@@ -1017,6 +1065,8 @@ namespace Dynamics.AX.Application
 
         public partial class GallalinProcessEntityMatchFieldEntityDebuggerProxy
         {
+            private global::Dynamics.AX.Application.GallalinProcessEntityMatchFieldEntity debuggedObject;
+
             public GallalinProcessEntityMatchFieldEntityDebuggerProxy(global::Dynamics.AX.Application.GallalinProcessEntityMatchFieldEntity debuggedObject)
             {
                 this.debuggedObject = debuggedObject;

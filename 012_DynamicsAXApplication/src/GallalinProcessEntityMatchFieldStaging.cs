@@ -5,6 +5,18 @@ namespace Dynamics.AX.Application
     [System.SerializableAttribute()]
     public partial class GallalinProcessEntityMatchFieldStaging : Microsoft.Dynamics.Ax.Xpp.Common
     {
+        public static int __k_GallalinProcessEntityMatchFieldStagingId;
+        public static int __k_EntityMatchId_ID;
+        public static int __k_MatchField_ID;
+        public static int __k_ProcessEntity_ID;
+        public static int __k_ChildEntity_ID;
+        public static int __k_DefinitionGroup_ID;
+        public static int __k_ExecutionId_ID;
+        public static int __k_IsSelected_ID;
+        public static int __k_TransferStatus_ID;
+        public static int __k_IsGallalinField_ID;
+        public static int __k_StagingIdx_Idx_ID;
+
         [System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
         static GallalinProcessEntityMatchFieldStaging()
         {
@@ -267,6 +279,8 @@ namespace Dynamics.AX.Application
 
         public partial class GallalinProcessEntityMatchFieldStagingDebuggerProxy
         {
+            private global::Dynamics.AX.Application.GallalinProcessEntityMatchFieldStaging debuggedObject;
+
             public GallalinProcessEntityMatchFieldStagingDebuggerProxy(global::Dynamics.AX.Application.GallalinProcessEntityMatchFieldStaging debuggedObject)
             {
                 this.debuggedObject = debuggedObject;

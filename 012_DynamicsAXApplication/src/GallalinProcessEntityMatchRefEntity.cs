@@ -3,6 +3,23 @@ namespace Dynamics.AX.Application
     [System.Serializable]
     public partial class GallalinProcessEntityMatchRefEntity : Microsoft.Dynamics.Ax.Xpp.Common 
     {
+        public static int __k_GallalinProcessEntityMatchRefEntityId;
+        public static int __k_EntityMatchId_ID;
+        public static int __k_RefEntityName_ID;
+        public static int __k_ProcessEntity_ID;
+        public static int __k_ChildEntity_ID;
+        public static int __k_EntityKey_Idx_ID;
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate __xppPostLoadDelegateStoreus;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate __xppPostLoadDelegateStoreot;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate __xppMapEntityToDataSourceDelegateStoreus;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate __xppMapEntityToDataSourceDelegateStoreot;
+
+        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> __CallStacks;
+
+        public delegate void PostLoadDelegate(Dynamics.AX.Application.GallalinProcessEntityMatchRefEntity _this);
+        public delegate void MapEntityToDataSourceDelegate(Dynamics.AX.Application.GallalinProcessEntityMatchRefEntity _this, Dynamics.AX.Application.DataEntityRuntimeContext _entityCtx, Dynamics.AX.Application.DataEntityDataSourceRuntimeContext _dataSourceCtx);
+
         /// <summary>
         /// Initializes a new instance of the <c>GallalinProcessEntityMatchRefEntity</c> class.
         /// </summary>
@@ -541,6 +558,8 @@ namespace Dynamics.AX.Application
         /// </summary>
         private partial class __Persister__ : Dynamics.AX.Application.SysDataEntityPersister
         {
+            private Dynamics.AX.Application.GallalinProcessEntityMatchRef m_GallalinProcessEntityMatchRef;
+
 #line 1
             public __Persister__()
             {
@@ -1250,6 +1269,29 @@ namespace Dynamics.AX.Application
             }
             
 #line 1
+            /// <summary>
+            /// The stored GallalinProcessEntityMatchRef whose EntityMatchId, RefEntityName match the values mapped onto the data source, selected for update.
+            /// </summary>
+            private Dynamics.AX.Application.GallalinProcessEntityMatchRef LookForUniqueKeyMatch_DS1(Dynamics.AX.Application.GallalinProcessEntityMatchRefEntity _gallalinProcessEntityMatchRefEntity, Dynamics.AX.Application.GallalinProcessEntityMatchRef _gallalinProcessEntityMatchRef)
+            {
+                try
+                {
+                    Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/RenlerioIntegrator/bin/GeneratedXppSource/DataEntityView_GallalinProcessEntityMatchRefEntity+__Persister__.xpp", @"Dynamics.AX.Application.GallalinProcessEntityMatchRefEntity+__Persister__::LookForUniqueKeyMatch_DS1", 0);
+                    Dynamics.AX.Application.GallalinProcessEntityMatchRef gallalinProcessEntityMatchRefMatch = new Dynamics.AX.Application.GallalinProcessEntityMatchRef();
+                    gallalinProcessEntityMatchRefMatch.SetNullCursor();
+                    gallalinProcessEntityMatchRefMatch.Find(gallalinProcessEntityMatchRefMatch.__tablehandle());
+                    gallalinProcessEntityMatchRefMatch.ForUpdate();
+                    gallalinProcessEntityMatchRefMatch.FirstOnly();
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(gallalinProcessEntityMatchRefMatch, Dynamics.AX.Application.GallalinProcessEntityMatchRef.__k_EntityMatchId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_gallalinProcessEntityMatchRef.EntityMatchId), 18), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(gallalinProcessEntityMatchRefMatch, Dynamics.AX.Application.GallalinProcessEntityMatchRef.__k_RefEntityName_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_gallalinProcessEntityMatchRef.RefEntityName), 18), 13), gallalinProcessEntityMatchRefMatch);
+                    gallalinProcessEntityMatchRefMatch.EndFind();
+                    return gallalinProcessEntityMatchRefMatch;
+                }
+                finally
+                {
+                    Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/RenlerioIntegrator/bin/GeneratedXppSource/DataEntityView_GallalinProcessEntityMatchRefEntity+__Persister__.xpp", @"Dynamics.AX.Application.GallalinProcessEntityMatchRefEntity+__Persister__::LookForUniqueKeyMatch_DS1", 0);
+                }
+            }
+
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.RootHidden)]
             internal object __Extensions
             {
@@ -1259,6 +1301,11 @@ namespace Dynamics.AX.Application
             
         public partial class GallalinProcessEntityMatchRefEntityCoCHelper
         {
+            public static System.Collections.Generic.List<Dynamics.AX.Application.GallalinProcessEntityMatchRefEntity.PostLoadDelegate> postLoadList;
+            public static System.Collections.Generic.List<System.Type> postLoadTypeList;
+            public static System.Collections.Generic.List<Dynamics.AX.Application.GallalinProcessEntityMatchRefEntity.MapEntityToDataSourceDelegate> mapEntityToDataSourceList;
+            public static System.Collections.Generic.List<System.Type> mapEntityToDataSourceTypeList;
+
             static GallalinProcessEntityMatchRefEntityCoCHelper()
             {
                 GallalinProcessEntityMatchRefEntity.GallalinProcessEntityMatchRefEntityCoCHelper.postLoadList = new System.Collections.Generic.List<Dynamics.AX.Application.GallalinProcessEntityMatchRefEntity.PostLoadDelegate>(4);
@@ -1334,6 +1381,8 @@ namespace Dynamics.AX.Application
 #line 2
         public partial class GallalinProcessEntityMatchRefEntityDebuggerProxy
         {
+            private Dynamics.AX.Application.GallalinProcessEntityMatchRefEntity debuggedObject;
+
             /// <summary>
             /// Initializes a new instance of the <c>GallalinProcessEntityMatchRefEntityDebuggerProxy</c> class.
             /// </summary>

@@ -5,6 +5,17 @@ namespace Dynamics.AX.Application
     [System.Serializable]
     public partial class GallalinProcessEntityMatchRefStaging : Common
     {
+        public static int __k_GallalinProcessEntityMatchRefStagingId;
+        public static int __k_DefinitionGroup_ID;
+        public static int __k_ExecutionId_ID;
+        public static int __k_IsSelected_ID;
+        public static int __k_TransferStatus_ID;
+        public static int __k_EntityMatchId_ID;
+        public static int __k_RefEntityName_ID;
+        public static int __k_ProcessEntity_ID;
+        public static int __k_ChildEntity_ID;
+        public static int __k_StagingIdx_Idx_ID;
+
         /// <summary>
         /// Binds the buffer to this table through the id resolved in the static constructor.
         /// </summary>
@@ -173,6 +184,8 @@ namespace Dynamics.AX.Application
 
         public partial class GallalinProcessEntityMatchRefStagingDebuggerProxy
         {
+            private GallalinProcessEntityMatchRefStaging debuggedObject;
+
             public GallalinProcessEntityMatchRefStagingDebuggerProxy(GallalinProcessEntityMatchRefStaging debuggedObject)
             {
                 this.debuggedObject = debuggedObject;

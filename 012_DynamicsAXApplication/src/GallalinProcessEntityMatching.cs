@@ -12,6 +12,12 @@ namespace Dynamics.AX.Application
 
     public sealed partial class GallalinProcessEntityMatching : XppObjectBase
     {
+        private static int __k_GallalinProcessEntityMatchingId;
+
+        string currentCompany, currentEntity;
+        Map companyStore;
+        Map activeMap, structMatch, matchFields, parentMap, childMap, matchReferences;
+
         [DebuggerHidden]
         protected GallalinProcessEntityMatching()
         {

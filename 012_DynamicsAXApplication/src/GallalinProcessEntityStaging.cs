@@ -12,6 +12,22 @@ namespace Dynamics.AX.Application
     [Serializable()]
     public partial class GallalinProcessEntityStaging : Common
     {
+        public static int __k_GallalinProcessEntityStagingId;
+        public static int __k_Name_ID;
+        public static int __k_EntityName_ID;
+        public static int __k_DefinitionGroup_ID;
+        public static int __k_ExecutionId_ID;
+        public static int __k_IsSelected_ID;
+        public static int __k_TransferStatus_ID;
+        public static int __k_Description_ID;
+        public static int __k_RootTable_ID;
+        public static int __k_AddFinDimensions_ID;
+        public static int __k_ConnectorHandler_ID;
+        public static int __k_Enabled_ID;
+        public static int __k_AddPropertySet_ID;
+        public static int __k_AddDocuRef_ID;
+        public static int __k_StagingIdx_Idx_ID;
+
         [GeneratedCode("xppc", "7.0.0.0")]
         static GallalinProcessEntityStaging()
         {
@@ -294,6 +310,8 @@ namespace Dynamics.AX.Application
         
         public partial class GallalinProcessEntityStagingDebuggerProxy
         {
+            private Dynamics.AX.Application.GallalinProcessEntityStaging debuggedObject;
+
             public GallalinProcessEntityStagingDebuggerProxy(Dynamics.AX.Application.GallalinProcessEntityStaging debuggedObject)
             {
                 this.debuggedObject = debuggedObject;

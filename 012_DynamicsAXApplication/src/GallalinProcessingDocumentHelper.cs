@@ -38,6 +38,8 @@ namespace Dynamics.AX.Application
 
         #endregion - 构造函数 - Constructor
 
+        private static int __k_GallalinProcessingDocumentHelperId;
+
         public override int handle()
         {
             return __k_GallalinProcessingDocumentHelperId;
@@ -295,6 +297,22 @@ namespace Dynamics.AX.Application
 
         private sealed partial class FindStructMDContext
         {
+            public JToken jCurrentToken;
+            public string _mdName;
+            public string _mdValue;
+            public bool _equal;
+            public bool _singleLevel;
+            public bool equalIsDefault;
+            public bool singleLevelIsDefault;
+            public bool isFound;
+            public JProperty jProperty;
+            public JToken jToken;
+            public JToken aToken;
+            public IEnumerable jElements;
+            public IEnumerable aElements;
+            public IEnumerator jEnumerator;
+            public IEnumerator aEnumerator;
+
             public FindStructMDContext()
             {
             }

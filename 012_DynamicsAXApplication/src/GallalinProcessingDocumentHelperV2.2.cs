@@ -68,7 +68,7 @@ namespace Dynamics.AX.Application
                             if (_singleLevel)
                                 isFound = checkMD(jCurrEntity);
                             else
-                                isFound = GallalinProcessingDocumentHelper.findLowerLevelStructMD(jCurrEntity, _mdName, _mdValue, _equal);
+                                isFound = GallalinProcessingDocumentHelperV2.findLowerLevelStructMD(jCurrEntity, _mdName, _mdValue, _equal);
                         }
                     }
                 }

@@ -760,6 +760,209 @@ namespace Dynamics.AX.Application
             }
             return __returntmpYf;
         }
+        [DebuggerHidden()]
+        public string parmRelationName()
+        {
+            string _name = default(string);
+            return this.parmRelationName(_name, true);
+        }
+
+        [DebuggerHidden()]
+        public string parmRelationName(string _name)
+        {
+            return this.parmRelationName(_name, false);
+        }
+
+        [DebuggerHidden()]
+        public void setMetadataValue(string _attrName)
+        {
+            string _value = default(string);
+            this.setMetadataValue(_attrName, _value, true);
+        }
+
+        [DebuggerHidden()]
+        public void setMetadataValue(string _attrName, string _value)
+        {
+            this.setMetadataValue(_attrName, _value, false);
+        }
+
+        [DebuggerHidden()]
+        public bool existsProperty(string _name)
+        {
+            bool _checkValue = default(bool);
+            return this.existsProperty(_name, _checkValue, true);
+        }
+
+        [DebuggerHidden()]
+        public bool existsProperty(string _name, bool _checkValue)
+        {
+            return this.existsProperty(_name, _checkValue, false);
+        }
+
+        [DebuggerHidden()]
+        public object getValue(string _fieldName)
+        {
+            Types _fieldType = default(Types);
+            return this.getValue(_fieldName, _fieldType, true);
+        }
+
+        [DebuggerHidden()]
+        public object getValue(string _fieldName, Types _fieldType)
+        {
+            return this.getValue(_fieldName, _fieldType, false);
+        }
+
+        [DebuggerHidden()]
+        public void setValue(string _fieldName, object _value)
+        {
+            Types _fieldType = default(Types);
+            this.setValue(_fieldName, _value, _fieldType, true);
+        }
+
+        [DebuggerHidden()]
+        public void setValue(string _fieldName, object _value, Types _fieldType)
+        {
+            this.setValue(_fieldName, _value, _fieldType, false);
+        }
+
+        [DebuggerHidden()]
+        public string getStructMatchStr()
+        {
+            object[] _sourceDest = default(object[]);
+            return this.getStructMatchStr(_sourceDest, true);
+        }
+
+        [DebuggerHidden()]
+        public string getStructMatchStr(object[] _sourceDest)
+        {
+            return this.getStructMatchStr(_sourceDest, false);
+        }
+
+        [DebuggerHidden()]
+        public void setStructureActionRead()
+        {
+            string _relationName = default(string);
+            this.setStructureActionRead(_relationName, true);
+        }
+
+        [DebuggerHidden()]
+        public void setStructureActionRead(string _relationName)
+        {
+            this.setStructureActionRead(_relationName, false);
+        }
+
+        [DebuggerHidden()]
+        public bool modifyOnLowerLevel()
+        {
+            bool _singleLevel = default(bool);
+            return this.modifyOnLowerLevel(_singleLevel, true);
+        }
+
+        [DebuggerHidden()]
+        public bool modifyOnLowerLevel(bool _singleLevel)
+        {
+            return this.modifyOnLowerLevel(_singleLevel, false);
+        }
+
+        [DebuggerHidden()]
+        protected internal void init(JToken _jdataToken)
+        {
+            int _lineIdx = default(int);
+            this.init(_jdataToken, _lineIdx, true);
+        }
+
+        [DebuggerHidden()]
+        protected internal void init(JToken _jdataToken, int _lineIdx)
+        {
+            this.init(_jdataToken, _lineIdx, false);
+        }
+
+        [DebuggerHidden()]
+        protected internal GallalinDocumentVersion documentVersion()
+        {
+            GallalinDocumentVersion _version = default(GallalinDocumentVersion);
+            return this.documentVersion(_version, true);
+        }
+
+        [DebuggerHidden()]
+        protected internal GallalinDocumentVersion documentVersion(GallalinDocumentVersion _version)
+        {
+            return this.documentVersion(_version, false);
+        }
+
+        // Methods each document version implements: where the node keeps its relations, fields and
+        // metadata differs between the V1 and the V2 layout.
+        public abstract bool existsRelation([In]string _name);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        protected internal abstract JToken getDataToken([In]JToken _token, [In]bool _firstOnly, [In, DefaultParameterValue(true)]bool __firstOnly_is_default_arg);
+
+        [DebuggerHidden()]
+        protected internal JToken getDataToken(JToken _token)
+        {
+            bool _firstOnly = default(bool);
+            return this.getDataToken(_token, _firstOnly, true);
+        }
+
+        [DebuggerHidden()]
+        protected internal JToken getDataToken(JToken _token, bool _firstOnly)
+        {
+            return this.getDataToken(_token, _firstOnly, false);
+        }
+
+        protected internal abstract JArray getCompositionArrToken([In]string _relationName);
+
+        protected internal abstract bool fieldExists([In]string _fieldName);
+
+        protected internal abstract void setFieldValue([In]JToken _token, [In]string _fieldName, [In]object _value);
+
+        protected internal abstract List getMetadataValueList([In]string _attrName);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        protected internal abstract bool scanStructLowerLevel([In]string _mdName, [In]string _mdValue, [In]bool _equal, [In]bool _singleLevel, [In, DefaultParameterValue(true)]bool __equal_is_default_arg, [In, DefaultParameterValue(true)]bool __singleLevel_is_default_arg);
+
+        [DebuggerHidden()]
+        protected internal bool scanStructLowerLevel(string _mdName, string _mdValue)
+        {
+            bool _equal = default(bool);
+            bool _singleLevel = default(bool);
+            return this.scanStructLowerLevel(_mdName, _mdValue, _equal, _singleLevel, true, true);
+        }
+
+        [DebuggerHidden()]
+        protected internal bool scanStructLowerLevel(string _mdName, string _mdValue, bool _equal)
+        {
+            bool _singleLevel = default(bool);
+            return this.scanStructLowerLevel(_mdName, _mdValue, _equal, _singleLevel, false, true);
+        }
+
+        [DebuggerHidden()]
+        protected internal bool scanStructLowerLevel(string _mdName, string _mdValue, bool _equal, bool _singleLevel)
+        {
+            return this.scanStructLowerLevel(_mdName, _mdValue, _equal, _singleLevel, false, false);
+        }
+
+        public abstract void resultDataToNull();
+
+        protected internal abstract string mdTagName();
+
+        private static int __k_GallalinProcessingDocumentNodeId;
+        protected JToken jCurrent;
+        protected JToken jmdToken;
+        protected JArray jArrToken;
+        protected GallalinDocumentVersion mVersion;
+        protected string mRelationName;
+        protected bool mInitialized;
+        protected int mLevel;
+        protected int mMasterLineIdx;
+        protected int mDetailLineIdx;
+        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> __CallStacks;
+
+        public delegate void __init_Delegate(GallalinProcessingDocumentNode _this, JToken _jdataToken, int _lineIdx);
+        public delegate bool __isComposition_Delegate(GallalinProcessingDocumentNode _this);
+        public delegate int __getMasterLineIndex_Delegate(GallalinProcessingDocumentNode _this);
+        public delegate GallalinDocumentVersion __documentVersion_Delegate(GallalinProcessingDocumentNode _this, GallalinDocumentVersion _version);
+
         private System.Collections.Generic.Stack<int> all(string methodName)
         {
             if (this.__CallStacks == null)
@@ -789,6 +992,15 @@ namespace Dynamics.AX.Application
         }
         public partial class GallalinProcessingDocumentNodeCoCHelper
         {
+            public static System.Collections.Generic.List<GallalinProcessingDocumentNode.__init_Delegate> initList;
+            public static System.Collections.Generic.List<System.Type> initTypeList;
+            public static System.Collections.Generic.List<GallalinProcessingDocumentNode.__isComposition_Delegate> isCompositionList;
+            public static System.Collections.Generic.List<System.Type> isCompositionTypeList;
+            public static System.Collections.Generic.List<GallalinProcessingDocumentNode.__getMasterLineIndex_Delegate> getMasterLineIndexList;
+            public static System.Collections.Generic.List<System.Type> getMasterLineIndexTypeList;
+            public static System.Collections.Generic.List<GallalinProcessingDocumentNode.__documentVersion_Delegate> documentVersionList;
+            public static System.Collections.Generic.List<System.Type> documentVersionTypeList;
+
             static GallalinProcessingDocumentNodeCoCHelper()
             {
                 initList = new System.Collections.Generic.List<GallalinProcessingDocumentNode.__init_Delegate>(4);

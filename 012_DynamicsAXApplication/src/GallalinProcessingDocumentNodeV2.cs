@@ -38,6 +38,15 @@ namespace Dynamics.AX.Application
 		/// </summary>
 		private Dictionary<string, Stack<int>> coCStacks;
 
+		// The node's relations and columns arrays, name-to-index maps over them, the fields whose
+		// value is JSON null, and the field settings collected per metadata name.
+		protected JArray jRelToken;
+		protected JArray jFldToken;
+		protected Map mRelationMap;
+		protected Map mFieldsMap;
+		protected Map mFieldMdMap;
+		protected Set mValueNullSet;
+
 		[DebuggerHidden]
 		protected internal override void init(JToken _jdataToken, int _lineIdx, bool _lineIdxIsDefault = true)
 		{

@@ -22,6 +22,20 @@ namespace Dynamics.AX.Application
 
         private Dictionary<string, Stack<int>> chainStacks;
 
+        // The parsed document, its snapshot at the last transaction start, its version and the
+        // metadata read from its schema section.
+        protected JToken jRoot;
+        protected JToken jCommitted;
+        protected GallalinDocumentVersion mVersion;
+        protected GallalinProcessorMetadata metadataHandler;
+
+        // Names of the document's sections; each document version has its own layout.
+        protected abstract string configurationTag();
+
+        protected abstract string dataRootTag();
+
+        protected abstract string metadataTag();
+
         public virtual bool init(string _fullJson)
         {
             // Parses the whole content, then rebuilds the metadata from the new root, so metadata
@@ -79,7 +93,7 @@ namespace Dynamics.AX.Application
             // Rebuilds the metadata handler from scratch. The configuration section is read from
             // the current jRoot, so jRoot must already be parsed.
             metadataHandler = GallalinProcessorMetadata.construct(this.metadataTag());
-            metadataHandler.initConfigurationMetadata(jRoot, this.configurationTag(), true);
+            metadataHandler.initConfigurationMetadata(jRoot, this.configurationTag(), true, false);
         }
 
         public virtual GallalinProcessingDocumentNode rootNode()

@@ -6,6 +6,25 @@ namespace Dynamics.AX.Application
     [XppClass(@"GallalinProcessingEntityWizard")]
     public partial class GallalinProcessingEntityWizard : SysWizard
     {
+	        #region Fields
+	
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public static int __k_GallalinProcessingEntityWizardId;
+        public static XppPrePostDelegate accessMenuFunction_pre;
+        public static XppPrePostDelegate accessMenuFunction_post;
+        public static XppPrePostDelegate formName_pre;
+        public static XppPrePostDelegate formName_post;
+        public static XppPrePostDelegate next_pre;
+        public static XppPrePostDelegate next_post;
+        public static XppPrePostDelegate run_pre;
+        public static XppPrePostDelegate run_post;
+        public static XppPrePostDelegate validate_pre;
+        public static XppPrePostDelegate validate_post;
+        public static XppPrePostDelegate main_pre;
+        public static XppPrePostDelegate main_post;
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> __privateInternalxplProcessingEntityWizardCoCStackTable;
+	        #endregion
 	        #region Constructor for CoC
 	
         [System.Diagnostics.DebuggerHidden]
@@ -505,8 +524,25 @@ namespace Dynamics.AX.Application
 	
 	        #region CoC dispatcher method for CoC methods
 	
+        public delegate MenuFunction accessMenuFunctionDelegate(GallalinProcessingEntityWizard _this);
+        public delegate string formNameDelegate(GallalinProcessingEntityWizard _this);
+        public delegate void nextDelegate(GallalinProcessingEntityWizard _this);
+        public delegate void runDelegate(GallalinProcessingEntityWizard _this);
+        public delegate bool validateDelegate(GallalinProcessingEntityWizard _this);
+        public delegate void mainDelegate(Microsoft.Dynamics.Ax.Xpp.Args args);
         public partial class GallalinProcessingEntityWizardCoCHelper
         {
+            public static System.Collections.Generic.List<accessMenuFunctionDelegate> accessMenuFunctionList;
+            public static System.Collections.Generic.List<System.Type> accessMenuFunctionTypeList;
+            public static System.Collections.Generic.List<formNameDelegate> formNameList;
+            public static System.Collections.Generic.List<System.Type> formNameTypeList;
+            public static System.Collections.Generic.List<nextDelegate> nextList;
+            public static System.Collections.Generic.List<System.Type> nextTypeList;
+            public static System.Collections.Generic.List<runDelegate> runList;
+            public static System.Collections.Generic.List<System.Type> runTypeList;
+            public static System.Collections.Generic.List<validateDelegate> validateList;
+            public static System.Collections.Generic.List<System.Type> validateTypeList;
+            public static System.Collections.Generic.List<mainDelegate> mainList;
             static GallalinProcessingEntityWizardCoCHelper()
             {
                 accessMenuFunctionList = new System.Collections.Generic.List<accessMenuFunctionDelegate>(4) ;

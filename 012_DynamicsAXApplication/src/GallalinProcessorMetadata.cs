@@ -44,6 +44,32 @@ namespace Dynamics.AX.Application
         }
         
 
+        private static int __k_GallalinProcessorMetadataId;
+
+        // The configuration section's attributes and, per entity of the schema, its keys, fields,
+        // field types, references, compositions and relation kind; the key mapping per relation.
+        protected string mdTagName;
+        protected Map configAttributes;
+        protected Map entityKeys;
+        protected Map entityFields;
+        protected Map entityFieldsTypes;
+        protected Map entityReferences;
+        protected Map entityCompositions;
+        protected Map entityMapping;
+        protected Map entityRelations;
+
+        private Dictionary<string, Stack<int>> __nextCoCImplementerList;
+
+        public static XppPrePostDelegate getAttributePreHandlers;
+        public static XppPrePostDelegate getAttributePostHandlers;
+        public static XppPrePostDelegate constructPreHandlers;
+        public static XppPrePostDelegate constructPostHandlers;
+
+        public delegate string GetAttributeDelegate(GallalinProcessorMetadata _instance, string _name);
+        public delegate void ReadMetadataDelegate(GallalinProcessorMetadata _instance, JToken _jmdToken);
+        public delegate string MetadataTagDelegate(GallalinProcessorMetadata _instance, string _name);
+        public delegate GallalinProcessorMetadata ConstructDelegate(string _metadataTag);
+
 		public override int handle() {return GallalinProcessorMetadata.__k_GallalinProcessorMetadataId; }
 
         [DebuggerStepThrough]
@@ -986,6 +1012,13 @@ namespace Dynamics.AX.Application
 
         public partial class GallalinProcessorMetadataCoCHelper
         {
+            public static List<GetAttributeDelegate> getAttributeList;
+            public static List<Type> getAttributeTypeList;
+            public static List<ReadMetadataDelegate> readMetadataList;
+            public static List<Type> readMetadataTypeList;
+            public static List<MetadataTagDelegate> metadataTagList;
+            public static List<Type> metadataTagTypeList;
+            public static List<ConstructDelegate> constructList;
 
             static GallalinProcessorMetadataCoCHelper()
             {

@@ -18,6 +18,26 @@ namespace Dynamics.AX.Application
     [global::System.Serializable()]
     public partial class GallalinReleaseProductCompany : Common 
     {
+        public static int __k_GallalinReleaseProductCompanyId;
+        public static int __k_CompanyId_ID;
+        public static int __k_ProductNumber_ID;
+        public static int __k_PrimaryIndex_Idx_ID;
+        public static int __k_ProductIndex_Idx_ID;
+
+        public XppPrePostDelegate legalEntityIdTable__PostDelegate;
+        public XppPrePostDelegate legalEntityIdTable__PostXppDelegate;
+        public static XppPrePostDelegate existTable__PostDelegate;
+        public static XppPrePostDelegate existTable__PostXppDelegate;
+        public XppPrePostDelegate validateWriteTable__PostDelegate;
+        public XppPrePostDelegate validateWriteTable__PostXppDelegate;
+
+        private Dictionary<string, Stack<int>> _GallalinReleaseProductCompanyCoCHelper_stackDictionary;
+
+        public delegate long legalEntityIdDelegate(GallalinReleaseProductCompany _this);
+        public delegate bool existDelegate(string companyId, long productMasterRecId);
+        public delegate GallalinReleaseProductCompany findDelegate(string companyId, long productMasterRecId, bool update);
+        public delegate GallalinReleaseProductCompany getReleaseCompaniesDelegate(long _productRecId, bool _includeCurrent);
+        public delegate bool validateWriteDelegate(GallalinReleaseProductCompany _this);
         
         public GallalinReleaseProductCompany()
                 :
@@ -150,7 +170,7 @@ namespace Dynamics.AX.Application
 
 
         [DebuggerHidden()]
-        public override long legalEntityId()
+        public virtual long legalEntityId()
         {
             if (GallalinReleaseProductCompanyCoCHelper.legalEntityIdList.Count <= 0)
             {
@@ -415,6 +435,92 @@ namespace Dynamics.AX.Application
 
  
 
+        public static GallalinReleaseProductCompany findTable__Post(
+	    	[In] string companyId, 
+	    	[In] long productMasterRecId, 
+	    	[In] bool update, 
+	    	[In, DefaultParameterValue(true)] bool _sysOverload)
+        {
+            bool traceEnabled = false;
+            GallalinReleaseProductCompany returnValue;
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinReleaseProductCompany.xpp", "Dynamics.AX.Application.GallalinReleaseProductCompany::find", 54);
+                traceEnabled = ManagedSessionState.EnterPublisherScope("table:GallalinReleaseProductCompany.find", PublisherContextKind.CoherenceSubscriber, "Renlerio");
+
+                if (_sysOverload)
+                {
+                    update = false;
+                }
+                companyId = EdtHelper.GetEdtStringTruncated(companyId, "CompanyId");
+
+                returnValue = new GallalinReleaseProductCompany();
+                if (!string.IsNullOrEmpty(companyId) && productMasterRecId != 0L)
+                {
+                    returnValue.selectForUpdate(update);
+                    returnValue.Find(returnValue.__tablehandle());
+                    returnValue.FirstOnly();
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(
+                        PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(returnValue, __k_CompanyId_ID), new valueNode(companyId), 18),
+                        PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(returnValue, __k_ProductNumber_ID), new valueNode(productMasterRecId), 18), 13), returnValue);
+                    returnValue.EndFind();
+                }
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxTable_GallalinReleaseProductCompany.xpp", "Dynamics.AX.Application.GallalinReleaseProductCompany::find", 54);
+                if (traceEnabled)
+                {
+                    ManagedSessionState.LeavePublisherScope("table:GallalinReleaseProductCompany.find", PublisherContextKind.CoherenceSubscriber, "Renlerio");
+                }
+            }
+
+            return returnValue;
+        }
+
+        /// <summary>
+        /// Selects the companies a product is released into; the buffer holds the first and
+        /// <c>next</c> gives the others. The current company is left out unless asked for.
+        /// </summary>
+        public static GallalinReleaseProductCompany getReleaseCompaniesTable__Post(
+	    	[In] long _productRecId, 
+	    	[In] bool _includeCurrent, 
+	    	[In, DefaultParameterValue(true)] bool _sysOverload)
+        {
+            bool traceEnabled = false;
+            GallalinReleaseProductCompany returnValue;
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinReleaseProductCompany.xpp", "Dynamics.AX.Application.GallalinReleaseProductCompany::getReleaseCompanies", 79);
+                traceEnabled = ManagedSessionState.EnterPublisherScope("table:GallalinReleaseProductCompany.getReleaseCompanies", PublisherContextKind.CoherenceSubscriber, "Renlerio");
+
+                if (_sysOverload)
+                {
+                    _includeCurrent = false;
+                }
+
+                returnValue = new GallalinReleaseProductCompany();
+                returnValue.Find(returnValue.__tablehandle());
+                exprNode condition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(returnValue, __k_ProductNumber_ID), new valueNode(_productRecId), 18);
+                if (!_includeCurrent)
+                {
+                    condition = PredefinedFunctions.newBinNode(condition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(returnValue, __k_CompanyId_ID), new valueNode(PredefinedFunctions.curext()), 19), 13);
+                }
+                PredefinedFunctions.Where(condition, returnValue);
+                returnValue.EndFind();
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxTable_GallalinReleaseProductCompany.xpp", "Dynamics.AX.Application.GallalinReleaseProductCompany::getReleaseCompanies", 79);
+                if (traceEnabled)
+                {
+                    ManagedSessionState.LeavePublisherScope("table:GallalinReleaseProductCompany.getReleaseCompanies", PublisherContextKind.CoherenceSubscriber, "Renlerio");
+                }
+            }
+
+            return returnValue;
+        }
+
         [DebuggerHidden()]
         public override bool validateWrite()
         {
@@ -550,6 +656,14 @@ namespace Dynamics.AX.Application
 
         public partial class GallalinReleaseProductCompanyCoCHelper
         {
+            public static List<legalEntityIdDelegate> legalEntityIdList;
+            public static List<Type> legalEntityIdTypeList;
+            public static List<existDelegate> existList;
+            public static List<findDelegate> findList;
+            public static List<getReleaseCompaniesDelegate> getReleaseCompaniesList;
+            public static List<validateWriteDelegate> validateWriteList;
+            public static List<Type> validateWriteTypeList;
+
             static GallalinReleaseProductCompanyCoCHelper()
             {
                 legalEntityIdList = new List<legalEntityIdDelegate>(4);
@@ -681,6 +795,8 @@ namespace Dynamics.AX.Application
         }
         public partial class GallalinReleaseProductCompanyDebuggerProxy
         {
+            private GallalinReleaseProductCompany debuggedObject;
+
             public GallalinReleaseProductCompanyDebuggerProxy ( GallalinReleaseProductCompany debuggedObject )
             {
                 this.debuggedObject = debuggedObject;

@@ -15,6 +15,34 @@ namespace Dynamics.AX.Application
         /// </summary>
         private const int PublisherScopeKind = 5;
 
+        public static int __k_GallalinRequestFunctionValueId;
+
+        public static XppPrePostDelegate salesPrice_PreFnDeleg;
+        public static XppPrePostDelegate salesPrice_PostFnDeleg;
+        public static XppPrePostDelegate salesPriceBreakQuantities_PreFnDeleg;
+        public static XppPrePostDelegate salesPriceBreakQuantities_PostFnDeleg;
+        public static XppPrePostDelegate purchPrice_PreFnDeleg;
+        public static XppPrePostDelegate purchPrice_PostFnDeleg;
+        public static XppPrePostDelegate onHand_PreFnDeleg;
+        public static XppPrePostDelegate onHand_PostFnDeleg;
+        public static XppPrePostDelegate getFirstFreeNo_PreFnDeleg;
+        public static XppPrePostDelegate getFirstFreeNo_PostFnDeleg;
+        public static XppPrePostDelegate calcSalesOrderTotal_PreFnDeleg;
+        public static XppPrePostDelegate calcSalesOrderTotal_PostFnDeleg;
+        public static XppPrePostDelegate calcQuotationTotal_PreFnDeleg;
+        public static XppPrePostDelegate calcQuotationTotal_PostFnDeleg;
+
+        private global::System.Collections.Generic.Dictionary<string, global::System.Collections.Generic.Stack<int>> ExtensionMethodCallingCounterMap;
+
+        public delegate decimal SalesPriceDelegate(object[] callArgs);
+        public delegate object[] SalesPriceBreakQuantitiesDelegate(object[] callArgs, bool _checkDiscounts);
+        public delegate decimal PurchPriceDelegate(object[] xmlArgs);
+        public delegate decimal OnHandDelegate(object[] xmlArgs);
+        public delegate string GetFirstFreeNoDelegate(string _numberSequence);
+        public delegate GallalinRequest GetRequestTypeDelegate(GallalinRequestFunctionValue _this);
+        public delegate decimal CalcSalesOrderTotalDelegate(string _salesId);
+        public delegate decimal CalcQuotationTotalDelegate(string _quoteId);
+
         [DebuggerHidden]
         public GallalinRequestFunctionValue()
         {
@@ -236,6 +264,91 @@ namespace Dynamics.AX.Application
         public static object[] salesPriceBreakQuantities([In] object[] callArgs, [In] bool _checkDiscounts)
         {
             return GallalinRequestFunctionValue.salesPriceBreakQuantities(callArgs, _checkDiscounts, false);
+        }
+
+        /// <summary>
+        /// Base break-quantity logic. The price (and, with _checkDiscounts, the line discount) is
+        /// searched as salesPriceDiscount does; the quantity breaks are the from-quantities of the
+        /// lines of the trade agreement found (the lines with the same relation, item, account,
+        /// currency, unit, dimensions and dates). It returns a packed set of reals, empty when no
+        /// agreement applies.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static object[] salesPriceBreakQuantities_Original([In] object[] callArgs, [In] bool _checkDiscounts, [In] bool __useDefault = true)
+        {
+            XppPrePostArgs xppPpArgs = null;
+            bool xppManagedScopeEntered = false;
+            object[] retVal;
+            try
+            {
+                global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinRequestFunctionValue.xpp", "Dynamics.AX.Application.GallalinRequestFunctionValue::salesPriceBreakQuantities", 120u);
+                xppManagedScopeEntered = ManagedSessionState.EnterPublisherScope("class:GallalinRequestFunctionValue.salesPriceBreakQuantities", PublisherScopeKind, "Renlerio");
+                if (__useDefault)
+                {
+                    _checkDiscounts = false;
+                }
+
+                if (salesPriceBreakQuantities_PreFnDeleg != null || salesPriceBreakQuantities_PostFnDeleg != null)
+                {
+                    xppPpArgs = new XppPrePostArgs(null);
+
+                    if (salesPriceBreakQuantities_PreFnDeleg != null)
+                    {
+                        xppPpArgs.addArg("callArgs", callArgs);
+                        xppPpArgs.addArg("_checkDiscounts", _checkDiscounts);
+                        salesPriceBreakQuantities_PreFnDeleg(xppPpArgs);
+                        callArgs = CastHelper.ObjectToContainer(xppPpArgs.getArg("callArgs"));
+                        _checkDiscounts = CastHelper.ToBoolean(xppPpArgs.getArg("_checkDiscounts"));
+                    }
+                }
+
+                Set quantities = new Set(Types.Real);
+                object[] ret = GallalinRequestFunctionValue.salesPriceDiscount(callArgs, _checkDiscounts);
+                // Position 4 is the price agreement line, position 5 the discount agreement line.
+                object[] agreementRecIds = _checkDiscounts ? new object[] { PredefinedFunctions.qpeek(ret, 4), PredefinedFunctions.qpeek(ret, 5) } : new object[] { PredefinedFunctions.qpeek(ret, 4) };
+                int i;
+                for (i = 1; i <= PredefinedFunctions.qlen(agreementRecIds); i++)
+                {
+                    PriceDiscTable agreementLine = PriceDiscTable.findRecId(CastHelper.ObjectToInt64(PredefinedFunctions.qpeek(agreementRecIds, i)));
+                    if (TrueFalseHelper.TrueFalse(agreementLine))
+                    {
+                        PriceDiscTable priceDiscTable = new PriceDiscTable();
+                        exprNode where = null;
+                        foreach (int fieldId in new int[] { PriceDiscTable.__k_Relation_ID, PriceDiscTable.__k_Module_ID, PriceDiscTable.__k_ItemCode_ID, PriceDiscTable.__k_ItemRelation_ID, PriceDiscTable.__k_AccountCode_ID, PriceDiscTable.__k_AccountRelation_ID, PriceDiscTable.__k_Currency_ID, PriceDiscTable.__k_UnitId_ID, PriceDiscTable.__k_InventDimId_ID, PriceDiscTable.__k_FromDate_ID, PriceDiscTable.__k_ToDate_ID })
+                        {
+                            exprNode condition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(priceDiscTable, fieldId), new valueNode(agreementLine.Field(fieldId)), 18);
+                            where = where == null ? condition : PredefinedFunctions.newBinNode(where, condition, 13);
+                        }
+                        priceDiscTable.Search(priceDiscTable.__tablehandle());
+                        PredefinedFunctions.Where(where, priceDiscTable);
+                        while (priceDiscTable.NextRec())
+                        {
+                            quantities.@add(priceDiscTable.QuantityAmountFrom);
+                        }
+                    }
+                }
+                retVal = quantities.pack();
+
+                if (salesPriceBreakQuantities_PostFnDeleg != null)
+                {
+                    xppPpArgs.setArg("callArgs", callArgs);
+                    xppPpArgs.setArg("_checkDiscounts", _checkDiscounts);
+                    xppPpArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    xppPpArgs.setReturnValue(retVal);
+                    salesPriceBreakQuantities_PostFnDeleg(xppPpArgs);
+                    retVal = CastHelper.ObjectToContainer(xppPpArgs.getReturnValue());
+                }
+            }
+            finally
+            {
+                global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinRequestFunctionValue.xpp", "Dynamics.AX.Application.GallalinRequestFunctionValue::salesPriceBreakQuantities", 120u);
+                if (xppManagedScopeEntered)
+                {
+                    ManagedSessionState.LeavePublisherScope("class:GallalinRequestFunctionValue.salesPriceBreakQuantities", PublisherScopeKind, "Renlerio");
+                }
+            }
+
+            return retVal;
         }
 
         /// <summary>

@@ -6,6 +6,16 @@ namespace Dynamics.AX.Application
     {
         public partial class GallalinRequestFunctionValueCoCHelper
         {
+            public static readonly global::System.Collections.Generic.List<SalesPriceDelegate> salesPriceList;
+            public static readonly global::System.Collections.Generic.List<SalesPriceBreakQuantitiesDelegate> salesPriceBreakQuantitiesList;
+            public static readonly global::System.Collections.Generic.List<PurchPriceDelegate> purchPriceList;
+            public static readonly global::System.Collections.Generic.List<OnHandDelegate> onHandList;
+            public static readonly global::System.Collections.Generic.List<GetFirstFreeNoDelegate> getFirstFreeNoList;
+            public static readonly global::System.Collections.Generic.List<GetRequestTypeDelegate> getRequestTypeList;
+            public static readonly global::System.Collections.Generic.List<global::System.Type> getRequestTypeTypeList;
+            public static readonly global::System.Collections.Generic.List<CalcSalesOrderTotalDelegate> calcSalesOrderTotalList;
+            public static readonly global::System.Collections.Generic.List<CalcQuotationTotalDelegate> calcQuotationTotalList;
+
             /// <summary>
             /// Every extension list is created here, so the Count checks in the dispatchers never
             /// see null.

@@ -13,6 +13,39 @@ namespace Dynamics.AX.Application
     [DataContract]
     public partial class GallalinRequestResultContract : XppObjectBase
     {
+        public static int __k_GallalinRequestResultContractId;
+
+        private string processStatus;
+        private string processMessage;
+        private string processData;
+
+        public XppPrePostDelegate onStatusPreHandler;
+        public XppPrePostDelegate onStatusPostHandler;
+        public XppPrePostDelegate onMessagePreHandler;
+        public XppPrePostDelegate onMessagePostHandler;
+        public XppPrePostDelegate onContentPreHandler;
+        public XppPrePostDelegate onContentPostHandler;
+
+        private Dictionary<string, Stack<int>> _cocStates;
+
+        public delegate string _GallalinRequestResultContract_status_Delegate(GallalinRequestResultContract _this, string _value);
+        public delegate string _GallalinRequestResultContract_message_Delegate(GallalinRequestResultContract _this, string _value);
+        public delegate string _GallalinRequestResultContract_content_Delegate(GallalinRequestResultContract _this, string _value);
+
+        [System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
+        static GallalinRequestResultContract()
+        {
+            try
+            {
+                ReflectionCallHelper.InitializeXppType("GallalinRequestResultContract");
+                __k_GallalinRequestResultContractId = PredefinedFunctions.ClassName2Id("GallalinRequestResultContract");
+            }
+            catch (Exception exception)
+            {
+                throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", exception);
+            }
+        }
+
         [DebuggerHidden]
         public GallalinRequestResultContract()
         {
@@ -359,6 +392,13 @@ namespace Dynamics.AX.Application
 
         public partial class GallalinRequestResultContractCoCHelper
         {
+            public static readonly List<_GallalinRequestResultContract_status_Delegate> statusList;
+            public static readonly List<Type> statusTypeList;
+            public static readonly List<_GallalinRequestResultContract_message_Delegate> messageList;
+            public static readonly List<Type> messageTypeList;
+            public static readonly List<_GallalinRequestResultContract_content_Delegate> contentList;
+            public static readonly List<Type> contentTypeList;
+
             /// <summary>
             /// Each delegate list has a matching type list at the same index; the dispatch loops
             /// rely on both lists staying aligned.

@@ -86,6 +86,58 @@ namespace Dynamics.AX.Application
             return getApiVersionImpl(_accessToken, _intApiUrl, _connectionId);
         }
 
+        /// <summary>
+        /// Asks the integration endpoint of the connection for its version, with the given token.
+        /// </summary>
+        private static string getApiVersionImpl(string _accessToken, string _intApiUrl, string _connectionId)
+        {
+            string url = _intApiUrl + "/v1.0/integration/" + _connectionId;
+
+            new InteropPermission(InteropKind.ClrInterop).assert();
+
+            HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
+            request.Method = "GET";
+            request.Accept = "application/json";
+            request.Headers.Add("Authorization", "Bearer " + _accessToken);
+
+            HttpWebResponse response = (HttpWebResponse)request.GetResponse();
+            StreamReader reader = new StreamReader(response.GetResponseStream());
+            var json = GallalinJsonHelper.parseJson(reader.ReadToEnd());
+            reader.Close();
+
+            return GallalinJsonHelper.getStringValue("version", json);
+        }
+
+        /// <summary>
+        /// Requests a token with the setup's credentials and the version of its integration
+        /// endpoint with it, and tells the user the outcome. Without a setup (the default) the
+        /// stored setup of the current user is verified.
+        /// </summary>
+        private static void verifyApiImpl(GallalinSetup _parameters, bool _parametersIsDefault)
+        {
+            GallalinSetup setup = _parametersIsDefault ? GallalinSetup.find() : _parameters;
+            string accessToken;
+            string version;
+
+            try
+            {
+                accessToken = getAccessToken(setup);
+
+                if (string.IsNullOrEmpty(accessToken))
+                {
+                    Global.warning(PredefinedFunctions.strfmt("%1: %2", new object[] { LabelHelper.GetLabel("GALLALIN", "GallalinVerifyApiFailed"), setup.TokenServiceUrl }));
+                    return;
+                }
+
+                version = getApiVersion(accessToken, setup.IntApiUrl, setup.ConnectionID);
+                Global.info(PredefinedFunctions.strfmt("%1: %2 %3", new object[] { LabelHelper.GetLabel("GALLALIN", "GallalinVerifyApiSuccess"), setup.integrationUrl(), version }));
+            }
+            catch (System.Exception exception)
+            {
+                Global.warning(PredefinedFunctions.strfmt("%1: %2", new object[] { LabelHelper.GetLabel("GALLALIN", "GallalinVerifyApiFailed"), exception.Message }));
+            }
+        }
+
         public static void verifyApi()
         {
             // A new buffer with a null cursor is passed, which getAccessToken treats as empty and

@@ -45,6 +45,32 @@ namespace Dynamics.AX.Application
         private static readonly int siteIdFieldId = PredefinedFunctions.Fieldname2id(tableId, "SiteId");
         private static readonly int connectionTagIdFieldId = PredefinedFunctions.Fieldname2id(tableId, "ConnectionTagId");
 
+        /// <summary>
+        /// The same ids under the names the compiled forms and entities use.
+        /// </summary>
+        public static readonly int __k_GallalinSetupId = tableId;
+        public static readonly int __k_Key_ID = keyFieldId;
+        public static readonly int __k_IntApiUrl_ID = intApiUrlFieldId;
+        public static readonly int __k_TokenServiceUrl_ID = tokenServiceUrlFieldId;
+        public static readonly int __k_IntegrationClientId_ID = integrationClientIdFieldId;
+        public static readonly int __k_OpenUI_ID = openUIFieldId;
+        public static readonly int __k_Scope_ID = scopeFieldId;
+        public static readonly int __k_ConnectionID_ID = connectionIdFieldId;
+        public static readonly int __k_DeactivateBomConflict_ID = deactivateBomConflictFieldId;
+        public static readonly int __k_DeactivateRouteConflict_ID = deactivateRouteConflictFieldId;
+        public static readonly int __k_AllowQueries_ID = allowQueriesFieldId;
+        public static readonly int __k_AllowQueriesUpdatedBy_ID = allowQueriesUpdatedByFieldId;
+        public static readonly int __k_AllowQueriesUpdateTimestamp_ID = allowQueriesUpdateTimestampFieldId;
+        public static readonly int __k_ProcessBatchGroupId_ID = processBatchGroupIdFieldId;
+        public static readonly int __k_ProcessInBatch_ID = processInBatchFieldId;
+        public static readonly int __k_IntercompanyProcessing_ID = intercompanyProcessingFieldId;
+        public static readonly int __k_CopyQuoteToOrder_ID = copyQuoteToOrderFieldId;
+        public static readonly int __k_ProcessReadAction_ID = processReadActionFieldId;
+        public static readonly int __k_CPQTenant_ID = cpqTenantFieldId;
+        public static readonly int __k_OrganizationId_ID = organizationIdFieldId;
+        public static readonly int __k_SiteId_ID = siteIdFieldId;
+        public static readonly int __k_ConnectionTagId_ID = connectionTagIdFieldId;
+
         public GallalinSetup() : base(tableId)
         {
         }
@@ -222,6 +248,45 @@ namespace Dynamics.AX.Application
         public static GallalinSetup find(bool _update = false)
         {
             return findRecord(_update);
+        }
+
+        /// <summary>
+        /// Selects the setup record, creating it with its default values when the company has none.
+        /// </summary>
+        private static GallalinSetup findRecord(bool _update)
+        {
+            GallalinSetup setup = new GallalinSetup();
+
+            setup.selectForUpdate(_update);
+            setup.Find(tableId);
+            setup.FirstOnly();
+            setup.EndFind();
+
+            if (!TrueFalseHelper.TrueFalse(setup) && !setup.isTmp())
+            {
+                // The parameter record is created on first use, as the platform does for every
+                // parameter table, and read again so the buffer holds the stored record.
+                PredefinedFunctions.ttsbegin();
+                setup = new GallalinSetup();
+                setup.Initvalue();
+                setup.Insert();
+                PredefinedFunctions.ttscommit();
+
+                setup = new GallalinSetup();
+                setup.selectForUpdate(_update);
+                setup.Find(tableId);
+                setup.FirstOnly();
+                setup.EndFind();
+            }
+
+            // A record read for update keeps the shared values, so an update never writes the
+            // user-specific ones into them.
+            if (!_update)
+            {
+                setup.SetupUserspecific();
+            }
+
+            return setup;
         }
 
         /// <summary>

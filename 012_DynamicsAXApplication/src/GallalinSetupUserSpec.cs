@@ -11,6 +11,48 @@ namespace Dynamics.AX.Application
     [Serializable]
     public partial class GallalinSetupUserSpec : Common
     {
+        public static int __k_GallalinSetupUserSpecId;
+        public static int __k_UserId_ID;
+        public static int __k_Enabled_ID;
+        public static int __k_IntApiUrl_ID;
+        public static int __k_TokenServiceUrl_ID;
+        public static int __k_IntegrationClientId_ID;
+        public static int __k_IntegrationClientSecret_ID;
+        public static int __k_ConnectionID_ID;
+        public static int __k_ConnectionTagId_ID;
+        public static int __k_OrganizationId_ID;
+        public static int __k_SiteId_ID;
+        public static int __k_APIKey_ID;
+        public static int __k_CPQTenant_ID;
+        public static int __k_PrimKey_Idx_ID;
+
+        public static XppPrePostDelegate wj;
+        public static XppPrePostDelegate wk;
+        public static XppPrePostDelegate wl;
+        public static XppPrePostDelegate wm;
+        public static XppPrePostDelegate wn;
+        public static XppPrePostDelegate wo;
+        public static XppPrePostDelegate wp;
+        public static XppPrePostDelegate wq;
+        public static XppPrePostDelegate wr;
+        public static XppPrePostDelegate ws;
+        public static XppPrePostDelegate wt;
+        public static XppPrePostDelegate wu;
+        public static XppPrePostDelegate wv;
+        public static XppPrePostDelegate ww;
+
+        private Dictionary<string, Stack<int>> wx;
+
+        public delegate GallalinSetupUserSpec ae(long _recId, bool update);
+        public delegate GallalinSetupUserSpec af(string _userId);
+        public delegate void ag(GallalinSetupUserSpec _this);
+        public delegate string ah(GallalinSetupUserSpec _this, bool _set, string value);
+        public delegate bool ai(GallalinSetupUserSpec _this, int _fieldIdToCheck);
+        public delegate bool aj(GallalinSetupUserSpec _this);
+        public delegate string ak(GallalinSetupUserSpec _this, bool _set, string _value);
+        public delegate string al(GallalinSetupUserSpec _this, bool _set, string _value);
+        public delegate string am(GallalinSetupUserSpec _this, bool _set, string _value);
+
         public GallalinSetupUserSpec() : base(__k_GallalinSetupUserSpecId)
         {
         }
@@ -205,6 +247,67 @@ namespace Dynamics.AX.Application
             return find(_recId, update, false);
         }
 
+        public static GallalinSetupUserSpec wy([In] long _recId, [In] bool update, [In] [DefaultParameterValue(true)] bool updateDefaulted)
+        {
+            bool inPublisherScope = false;
+            GallalinSetupUserSpec userSpec;
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinSetupUserSpec.xpp", "Dynamics.AX.Application.GallalinSetupUserSpec::find", 12u);
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("table:GallalinSetupUserSpec.find", 5, "Renlerio");
+                if (updateDefaulted)
+                {
+                    update = false;
+                }
+                userSpec = new GallalinSetupUserSpec();
+                if (_recId != 0L)
+                {
+                    userSpec.selectForUpdate(update);
+                    userSpec.Find(userSpec.__tablehandle());
+                    userSpec.FirstOnly();
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userSpec, PredefinedFunctions.Fieldname2id(userSpec.__tablehandle(), "RecId")), new valueNode(_recId), 18), userSpec);
+                    userSpec.EndFind();
+                }
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxTable_GallalinSetupUserSpec.xpp", "Dynamics.AX.Application.GallalinSetupUserSpec::find", 12u);
+                if (inPublisherScope)
+                {
+                    ManagedSessionState.LeavePublisherScope("table:GallalinSetupUserSpec.find", 5, "Renlerio");
+                }
+            }
+            return userSpec;
+        }
+
+        public static GallalinSetupUserSpec wz([In] string _userId)
+        {
+            bool inPublisherScope = false;
+            GallalinSetupUserSpec userSpec;
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinSetupUserSpec.xpp", "Dynamics.AX.Application.GallalinSetupUserSpec::findByUserEnabled", 33u);
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("table:GallalinSetupUserSpec.findByUserEnabled", 5, "Renlerio");
+                _userId = EdtHelper.GetEdtStringTruncated(_userId, "SysUserId");
+                userSpec = new GallalinSetupUserSpec();
+                userSpec.Find(userSpec.__tablehandle());
+                userSpec.FirstOnly();
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(
+                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userSpec, __k_UserId_ID), new valueNode(_userId), 18),
+                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userSpec, __k_Enabled_ID), new valueNode((int)NoYes.Yes), 18), 13), userSpec);
+                userSpec.EndFind();
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxTable_GallalinSetupUserSpec.xpp", "Dynamics.AX.Application.GallalinSetupUserSpec::findByUserEnabled", 33u);
+                if (inPublisherScope)
+                {
+                    ManagedSessionState.LeavePublisherScope("table:GallalinSetupUserSpec.findByUserEnabled", 5, "Renlerio");
+                }
+            }
+            return userSpec;
+        }
+
         [DebuggerHidden]
         public static GallalinSetupUserSpec findByUserEnabled([In] string _userId)
         {
@@ -299,7 +402,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string clientsecretEdit([In] bool _set, [In] string value)
+        public virtual string clientsecretEdit([In] bool _set, [In] string value)
         {
             if (GallalinSetupUserSpecCoCHelper.clientsecretEditList.Count <= 0)
             {
@@ -505,7 +608,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string organizationIdEdit([In] bool _set, [In] string _value)
+        public virtual string organizationIdEdit([In] bool _set, [In] string _value)
         {
             if (GallalinSetupUserSpecCoCHelper.organizationIdEditList.Count <= 0)
             {
@@ -576,7 +679,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string siteIdEdit([In] bool _set, [In] string _value)
+        public virtual string siteIdEdit([In] bool _set, [In] string _value)
         {
             if (GallalinSetupUserSpecCoCHelper.siteIdEditList.Count <= 0)
             {
@@ -647,7 +750,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string connectionTagIdEdit([In] bool _set, [In] string _value)
+        public virtual string connectionTagIdEdit([In] bool _set, [In] string _value)
         {
             if (GallalinSetupUserSpecCoCHelper.connectionTagIdEditList.Count <= 0)
             {
@@ -773,6 +876,23 @@ namespace Dynamics.AX.Application
 
         public partial class GallalinSetupUserSpecCoCHelper
         {
+            public static List<ae> findList;
+            public static List<af> findByUserEnabledList;
+            public static List<ag> initValueList;
+            public static List<System.Type> initValueTypeList;
+            public static List<ah> clientsecretEditList;
+            public static List<System.Type> clientsecretEditTypeList;
+            public static List<ai> validateFieldList;
+            public static List<System.Type> validateFieldTypeList;
+            public static List<aj> validateWriteList;
+            public static List<System.Type> validateWriteTypeList;
+            public static List<ak> organizationIdEditList;
+            public static List<System.Type> organizationIdEditTypeList;
+            public static List<al> siteIdEditList;
+            public static List<System.Type> siteIdEditTypeList;
+            public static List<am> connectionTagIdEditList;
+            public static List<System.Type> connectionTagIdEditTypeList;
+
             static GallalinSetupUserSpecCoCHelper()
             {
                 findList = new System.Collections.Generic.List<ae>(4);
@@ -1024,6 +1144,8 @@ namespace Dynamics.AX.Application
 
         public partial class GallalinSetupUserSpecDebuggerProxy
         {
+            private global::Dynamics.AX.Application.GallalinSetupUserSpec debuggedObject;
+
             public GallalinSetupUserSpecDebuggerProxy(global::Dynamics.AX.Application.GallalinSetupUserSpec debuggedObject)
             {
                 this.debuggedObject = debuggedObject;

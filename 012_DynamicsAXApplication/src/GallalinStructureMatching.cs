@@ -10,6 +10,13 @@ namespace Dynamics.AX.Application
 
     public sealed partial class GallalinStructureMatching : XppObjectBase
     {
+        private static int __k_GallalinStructureMatchingId;
+
+        GallalinProcessEntityMatching entityMatch;
+        GallalinEntityCacheMetadata mdCache;
+        GallalinCollection valueStore;
+        Map entityTableMap;
+
         private void __InitFields()
         {
         }

@@ -4,6 +4,18 @@ namespace Dynamics.AX.Application
 {
     public partial class GallalinWebFunction : Dynamics.AX.Application.GallalinWebRequest
     {
+        public static int __k_GallalinWebFunctionId;
+
+        private System.Collections.Generic.Dictionary<string, global::System.Collections.Generic.Stack<int>> __CoC_Stack_Dictionary;
+
+        public delegate string CallFunctionNameDelegate(GallalinWebFunction _this);
+        public delegate string GetParameterDelegate(GallalinWebFunction _this, string _name);
+        public delegate string GetParameterNoDelegate(GallalinWebFunction _this, int _pno);
+        public delegate object[] GetRequestParametersDelegate(GallalinWebFunction _this);
+        public delegate void ValueOutDelegate(GallalinWebFunction _this, object _value);
+        public delegate void RecordSetOutDelegate(GallalinWebFunction _this, global::Microsoft.Dynamics.Ax.Xpp.Common _record);
+        public delegate void RecordOutDelegate(GallalinWebFunction _this, global::Microsoft.Dynamics.Ax.Xpp.Common _record);
+
         [DebuggerHidden]
         public GallalinWebFunction()
         {
@@ -703,6 +715,21 @@ namespace Dynamics.AX.Application
             /// both with the same position. Registrations must therefore keep the two lists in
             /// step. The 4 is only an initial capacity, not a limit.
             /// </summary>
+            public static readonly global::System.Collections.Generic.List<GallalinWebFunction.CallFunctionNameDelegate> callFunctionNameList;
+            public static readonly global::System.Collections.Generic.List<System.Type> callFunctionNameTypeList;
+            public static readonly global::System.Collections.Generic.List<GallalinWebFunction.GetParameterDelegate> getParameterList;
+            public static readonly global::System.Collections.Generic.List<System.Type> getParameterTypeList;
+            public static readonly global::System.Collections.Generic.List<GallalinWebFunction.GetParameterNoDelegate> getParameterNoList;
+            public static readonly global::System.Collections.Generic.List<System.Type> getParameterNoTypeList;
+            public static readonly global::System.Collections.Generic.List<GallalinWebFunction.GetRequestParametersDelegate> getRequestParametersList;
+            public static readonly global::System.Collections.Generic.List<System.Type> getRequestParametersTypeList;
+            public static readonly global::System.Collections.Generic.List<GallalinWebFunction.ValueOutDelegate> valueOutList;
+            public static readonly global::System.Collections.Generic.List<System.Type> valueOutTypeList;
+            public static readonly global::System.Collections.Generic.List<GallalinWebFunction.RecordSetOutDelegate> recordSetOutList;
+            public static readonly global::System.Collections.Generic.List<System.Type> recordSetOutTypeList;
+            public static readonly global::System.Collections.Generic.List<GallalinWebFunction.RecordOutDelegate> recordOutList;
+            public static readonly global::System.Collections.Generic.List<System.Type> recordOutTypeList;
+
             static GallalinWebFunctionCoCHelper()
             {
                 callFunctionNameList = new global::System.Collections.Generic.List<GallalinWebFunction.CallFunctionNameDelegate>(4);

@@ -13,6 +13,13 @@ namespace Dynamics.AX.Application
     {
         private const int RecIdFieldId = 65534;
 
+        public static int __k_GallalinWebFunctionSelectId;
+
+        private global::System.Collections.Generic.Dictionary<string, global::System.Collections.Generic.Stack<int>> bla;
+
+        public delegate void ne(GallalinWebFunctionSelect _this);
+        public delegate global::Dynamics.AX.Application.GallalinRequest nf(GallalinWebFunctionSelect _this);
+
         [DebuggerHidden]
         public GallalinWebFunctionSelect()
         {
@@ -136,7 +143,7 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        private void salesQtyPrice([In]bool _inclVariants = false, [In]bool _inclQtyBreaks = false, [In]bool _initOutput = true, [In]bool _processVidx = true)
+        private void salesQtyPrice([In]bool _inclVariants = false, [In]bool _inclQtyBreaks = false, [In]bool _initOutput = false, [In]bool _processVidx = false)
         {
             try
             {
@@ -316,7 +323,7 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        private global::Microsoft.Dynamics.Ax.Xpp.Set getItemQuantities([In]bool _inclQtyBreaks, [In]global::Microsoft.Dynamics.Ax.Xpp.Map _inputArgsMap, [In]int _vidx, [In]bool _initOutput = true)
+        private global::Microsoft.Dynamics.Ax.Xpp.Set getItemQuantities([In]bool _inclQtyBreaks, [In]global::Microsoft.Dynamics.Ax.Xpp.Map _inputArgsMap, [In]int _vidx, [In]bool _initOutput = false)
         {
             global::Microsoft.Dynamics.Ax.Xpp.Set RetVal;
             try
@@ -355,6 +362,132 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/Renlerio Integrator\AxClass_GallalinWebFunctionSelect.xpp", @"Dynamics.AX.Application.GallalinWebFunctionSelect::getItemQuantities", (ushort)(241));
+            }
+            return RetVal;
+        }
+
+        /// <summary>
+        /// The inventory dimensions a price is asked for, as a map of InventDimId to the variant's
+        /// RetailVariantId: with _inclVariants every variant of the item, else the one combination
+        /// of the request's dimension values at _vidx ("" when the request gives none).
+        /// </summary>
+        private global::Microsoft.Dynamics.Ax.Xpp.Map getItemInventDims([In]bool _inclVariants, [In]string _itemId, [In]global::Microsoft.Dynamics.Ax.Xpp.Map _inputArgsMap, [In]int _vidx)
+        {
+            global::Microsoft.Dynamics.Ax.Xpp.Map RetVal;
+            try
+            {
+                global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio Integrator\AxClass_GallalinWebFunctionSelect.xpp", @"Dynamics.AX.Application.GallalinWebFunctionSelect::getItemInventDims", (ushort)(160));
+                global::Microsoft.Dynamics.Ax.Xpp.Map inventDims = new global::Microsoft.Dynamics.Ax.Xpp.Map(global::Microsoft.Dynamics.Ax.Xpp.Types.String, global::Microsoft.Dynamics.Ax.Xpp.Types.String);
+                global::Dynamics.AX.Application.InventDimCombination inventDimCombination = new global::Dynamics.AX.Application.InventDimCombination();
+                global::Dynamics.AX.Application.InventDim inventDim;
+                _itemId = global::Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_itemId, @"ItemId");
+                if (_inclVariants)
+                {
+                    inventDimCombination.Search(inventDimCombination.__tablehandle());
+                    global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(inventDimCombination, global::Dynamics.AX.Application.InventDimCombination.__k_ItemId_ID), new global::Microsoft.Dynamics.Ax.Xpp.valueNode(_itemId), 18), inventDimCombination);
+                    while (inventDimCombination.NextRec())
+                    {
+                        inventDims.insert(inventDimCombination.InventDimId, inventDimCombination.RetailVariantId);
+                    }
+                }
+                if (inventDims.elements() == 0)
+                {
+                    inventDim = GallalinRequestFunctionValue.salesParmToInventDimId((object[])_inputArgsMap.pack(), true, _vidx);
+                    inventDimCombination = global::Dynamics.AX.Application.InventDimCombination.findByInventDim(_itemId, inventDim);
+                    inventDims.insert(inventDim.inventDimId, inventDimCombination.RetailVariantId);
+                }
+                RetVal = inventDims;
+            }
+            finally
+            {
+                global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/Renlerio Integrator\AxClass_GallalinWebFunctionSelect.xpp", @"Dynamics.AX.Application.GallalinWebFunctionSelect::getItemInventDims", (ushort)(160));
+            }
+            return RetVal;
+        }
+
+        /// <summary>
+        /// The units a price is asked for: the request's sales unit at _vidx (a ";" list gives one
+        /// unit per item), else the item's sales unit.
+        /// </summary>
+        private global::Microsoft.Dynamics.Ax.Xpp.Set getItemUnits([In]bool _inclVariants, [In]string _itemId, [In]global::Microsoft.Dynamics.Ax.Xpp.Map _inputArgsMap, [In]int _vidx)
+        {
+            global::Microsoft.Dynamics.Ax.Xpp.Set RetVal;
+            try
+            {
+                global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio Integrator\AxClass_GallalinWebFunctionSelect.xpp", @"Dynamics.AX.Application.GallalinWebFunctionSelect::getItemUnits", (ushort)(196));
+                global::Microsoft.Dynamics.Ax.Xpp.Set units = new global::Microsoft.Dynamics.Ax.Xpp.Set(global::Microsoft.Dynamics.Ax.Xpp.Types.String);
+                System.String unitId = global::Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(global::Dynamics.AX.Application.GallalinGlobalHelper.getValueIndex(this.getArgsMapValue(_inputArgsMap, @"SalesUnitSymbol"), _vidx, @";"), @"UnitOfMeasureSymbol");
+                _itemId = global::Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_itemId, @"ItemId");
+                if (string.IsNullOrEmpty(unitId))
+                {
+                    unitId = global::Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(global::Dynamics.AX.Application.InventTable.find(_itemId).salesUnitId(), @"UnitOfMeasureSymbol");
+                }
+                units.@add(unitId);
+                RetVal = units;
+            }
+            finally
+            {
+                global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/Renlerio Integrator\AxClass_GallalinWebFunctionSelect.xpp", @"Dynamics.AX.Application.GallalinWebFunctionSelect::getItemUnits", (ushort)(196));
+            }
+            return RetVal;
+        }
+
+        /// <summary>
+        /// A query of the attribute values of the attribute named whose value meets the filter
+        /// (the range mini-language of the host query filters; "==" for a literal value). The
+        /// attribute type picks the kind of value compared: integer, decimal, boolean, else text;
+        /// a unit, when given, must be the value's unit.
+        /// </summary>
+        private global::Microsoft.Dynamics.Ax.Xpp.Query getAttrValueQuery([In]string _attributeName, [In]string _type, [In]string _value, [In]string _unit)
+        {
+            global::Microsoft.Dynamics.Ax.Xpp.Query RetVal;
+            try
+            {
+                global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio Integrator\AxClass_GallalinWebFunctionSelect.xpp", @"Dynamics.AX.Application.GallalinWebFunctionSelect::getAttrValueQuery", (ushort)(370));
+                global::Microsoft.Dynamics.Ax.Xpp.Query query = new global::Microsoft.Dynamics.Ax.Xpp.Query();
+                global::Microsoft.Dynamics.Ax.Xpp.QueryBuildDataSource qbdsValue = query.addDataSource(global::Dynamics.AX.Application.EcoResAttributeValue.__k_EcoResAttributeValueId);
+                global::Microsoft.Dynamics.Ax.Xpp.QueryBuildDataSource qbdsAttribute = qbdsValue.addDataSource(global::Dynamics.AX.Application.EcoResAttribute.__k_EcoResAttributeId);
+                global::Microsoft.Dynamics.Ax.Xpp.QueryBuildDataSource qbdsAttrValue = qbdsValue.addDataSource(global::Dynamics.AX.Application.EcoResValue.__k_EcoResValueId);
+                System.Int32 valueFieldId;
+                System.String typeName = global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Strlwr(_type);
+                qbdsAttribute.joinMode(0);
+                qbdsAttribute.fetchMode(0);
+                qbdsAttribute.addLink(global::Dynamics.AX.Application.EcoResAttributeValue.__k_Attribute_ID, RecIdFieldId);
+                qbdsAttribute.addRange(global::Dynamics.AX.Application.EcoResAttribute.__k_Name_ID).value(global::Dynamics.AX.Application.SysQuery.value(_attributeName));
+                qbdsAttrValue.joinMode(0);
+                qbdsAttrValue.fetchMode(0);
+                qbdsAttrValue.addLink(global::Dynamics.AX.Application.EcoResAttributeValue.__k_Value_ID, RecIdFieldId);
+                if (global::Dynamics.AX.Application.Global.strStartsWith(typeName, @"int"))
+                {
+                    valueFieldId = global::Dynamics.AX.Application.EcoResValue.__k_IntValue_ID;
+                }
+                else if (global::Dynamics.AX.Application.Global.strStartsWith(typeName, @"dec") || global::Dynamics.AX.Application.Global.strStartsWith(typeName, @"real") || global::Dynamics.AX.Application.Global.strStartsWith(typeName, @"float"))
+                {
+                    valueFieldId = global::Dynamics.AX.Application.EcoResValue.__k_FloatValue_ID;
+                }
+                else if (global::Dynamics.AX.Application.Global.strStartsWith(typeName, @"bool"))
+                {
+                    valueFieldId = global::Dynamics.AX.Application.EcoResValue.__k_BooleanValue_ID;
+                }
+                else
+                {
+                    valueFieldId = global::Dynamics.AX.Application.EcoResValue.__k_TextValue_ID;
+                }
+                if (!string.IsNullOrEmpty(_value))
+                {
+                    object[] result = global::Dynamics.AX.Application.GallalinQueryHelper.filter2QryOrFixedValue(global::Dynamics.AX.Application.SysDictField.findFieldById(global::Dynamics.AX.Application.EcoResValue.__k_EcoResValueId, valueFieldId), _value);
+                    System.String rangeValue = global::Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(result, 1));
+                    qbdsAttrValue.addRange(valueFieldId).value(global::Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(result, 2)) ? global::Dynamics.AX.Application.SysQuery.value(rangeValue) : rangeValue);
+                }
+                if (!string.IsNullOrEmpty(_unit))
+                {
+                    qbdsAttrValue.addRange(global::Dynamics.AX.Application.EcoResValue.__k_UnitOfMeasure_ID).value(global::Dynamics.AX.Application.SysQuery.value(_unit));
+                }
+                RetVal = query;
+            }
+            finally
+            {
+                global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/Renlerio Integrator\AxClass_GallalinWebFunctionSelect.xpp", @"Dynamics.AX.Application.GallalinWebFunctionSelect::getAttrValueQuery", (ushort)(370));
             }
             return RetVal;
         }
@@ -696,6 +829,11 @@ namespace Dynamics.AX.Application
 
         public partial class GallalinWebFunctionSelectCoCHelper
         {
+            public static readonly List<ne> processList;
+            public static readonly List<global::System.Type> processTypeList;
+            public static readonly List<nf> getRequestTypeList;
+            public static readonly List<global::System.Type> getRequestTypeTypeList;
+
             static GallalinWebFunctionSelectCoCHelper()
             {
                 processList = new List<ne>(4);
@@ -789,6 +927,10 @@ namespace Dynamics.AX.Application
 
         private sealed partial class SalesLineFieldSetter
         {
+            private readonly GallalinWebFunctionSelect civ;
+            public global::Microsoft.Dynamics.Ax.Xpp.Common salesLineEntity;
+            public System.String entity;
+
             public SalesLineFieldSetter(GallalinWebFunctionSelect cc)
             {
                 this.civ = cc;
@@ -806,6 +948,10 @@ namespace Dynamics.AX.Application
         }
         private sealed partial class InventDimFieldSetter
         {
+            private readonly GallalinWebFunctionSelect cix;
+            public global::Microsoft.Dynamics.Ax.Xpp.Common salesLineEntity;
+            public System.String entity;
+
             public InventDimFieldSetter(GallalinWebFunctionSelect cc)
             {
                 this.cix = cc;

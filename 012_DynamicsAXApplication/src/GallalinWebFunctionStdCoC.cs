@@ -9,6 +9,12 @@ namespace Dynamics.AX.Application
 	{
 		public delegate void ProcessDelegate(GallalinWebFunctionStd _instance);
 
+		/// <summary>
+		/// The delegate type of the process chain's entries (extensions register their process
+		/// method through it).
+		/// </summary>
+		public delegate void __n1b3d6d945d56b9204c680c0d(GallalinWebFunctionStd _instance);
+
 		public delegate GallalinRequest GetRequestTypeDelegate(GallalinWebFunctionStd _instance);
 
 		private static int __k_GallalinWebFunctionStdId;
@@ -183,6 +189,25 @@ namespace Dynamics.AX.Application
 				// Reached when called with an empty stack or an index already past the list, for
 				// example after the chain is exhausted.
 				_instance.GallalinWebFunctionStd_Renlerio__process_Base();
+			}
+
+			/// <summary>
+			/// The next call of a process extension: runs the following extension of the chain,
+			/// or the base body when none is left.
+			/// </summary>
+			[DebuggerHidden]
+			public static void __n9da199d0c5a7dd606f81642e(GallalinWebFunctionStd _instance)
+			{
+				process(_instance);
+			}
+
+			/// <summary>
+			/// The next call of the Digital Commerce process extension (the same chain step).
+			/// </summary>
+			[DebuggerHidden]
+			public static void Renlerio_DC__process_extra(GallalinWebFunctionStd _instance)
+			{
+				process(_instance);
 			}
 
 			[DebuggerHidden]

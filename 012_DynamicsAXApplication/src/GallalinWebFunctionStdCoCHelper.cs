@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
 			/// Each delegate list is kept parallel to its type list: entry i runs only for
 			/// instances of type i or a subclass.
 			/// </summary>
-			public static List<GallalinWebFunctionStd.ProcessDelegate> processList;
+			public static List<GallalinWebFunctionStd.__n1b3d6d945d56b9204c680c0d> processList;
 			public static List<Type> processTypeList;
 			public static List<GallalinWebFunctionStd.GetRequestTypeDelegate> getRequestTypeList;
 			public static List<Type> getRequestTypeTypeList;
@@ -23,7 +23,7 @@ namespace Dynamics.AX.Application
 			{
 				// Filled in the static constructor so the lists are never null when the Count
 				// checks in the class read them.
-				processList = new List<GallalinWebFunctionStd.ProcessDelegate>(4);
+				processList = new List<GallalinWebFunctionStd.__n1b3d6d945d56b9204c680c0d>(4);
 				processTypeList = new List<Type>(4);
 				getRequestTypeList = new List<GallalinWebFunctionStd.GetRequestTypeDelegate>(4);
 				getRequestTypeTypeList = new List<Type>(4);

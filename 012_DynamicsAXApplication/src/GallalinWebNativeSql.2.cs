@@ -16,6 +16,15 @@ namespace Dynamics.AX.Application
     {
         public partial class GallalinWebNativeSqlCoCHelper
         {
+            public static readonly System.Collections.Generic.List<Dynamics.AX.Application.GallalinWebNativeSql.ProcessDelegate> processList;
+            public static readonly System.Collections.Generic.List<System.Type> processTypeList;
+            public static readonly System.Collections.Generic.List<Dynamics.AX.Application.GallalinWebNativeSql.GetSqlDataDelegate> getSqlDataList;
+            public static readonly System.Collections.Generic.List<System.Type> getSqlDataTypeList;
+            public static readonly System.Collections.Generic.List<Dynamics.AX.Application.GallalinWebNativeSql.SeralizeSqlResultDelegate> seralizeSqlResultList;
+            public static readonly System.Collections.Generic.List<System.Type> seralizeSqlResultTypeList;
+            public static readonly System.Collections.Generic.List<Dynamics.AX.Application.GallalinWebNativeSql.GetSqlResultColumnValueDelegate> getSqlResultColumnValueList;
+            public static readonly System.Collections.Generic.List<System.Type> getSqlResultColumnValueTypeList;
+
             /// <summary>
             /// Each wrapped method keeps a delegate list and a parallel type list; index i in one
             /// must match index i in the other, because the dispatchers read both with the same

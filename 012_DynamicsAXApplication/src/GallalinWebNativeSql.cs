@@ -16,6 +16,15 @@ namespace Dynamics.AX.Application
     
     public partial class GallalinWebNativeSql : Dynamics.AX.Application.GallalinWebRequest
     {
+        public static int @__k_GallalinWebNativeSqlId;
+
+        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> coCCallStacks;
+
+        public delegate void ProcessDelegate(GallalinWebNativeSql _this);
+        public delegate void GetSqlDataDelegate(GallalinWebNativeSql _this, Dynamics.AX.Application.ResultSet _resultSet);
+        public delegate void SeralizeSqlResultDelegate(GallalinWebNativeSql _this, Dynamics.AX.Application.ResultSet _resultSet);
+        public delegate object GetSqlResultColumnValueDelegate(GallalinWebNativeSql _this, Dynamics.AX.Application.ResultSet _resultSet, int _col, Microsoft.Dynamics.Ax.Xpp.Types _vtype);
+
         [DebuggerHidden()]
         public GallalinWebNativeSql()
         {
@@ -77,6 +86,35 @@ namespace Dynamics.AX.Application
             }
         }
         
+        /// <summary>
+        /// Runs the request's SQL text as it is on the database and hands its result set to
+        /// getSqlData.
+        /// </summary>
+        protected internal void processImpl()
+        {
+            bool flag = false;
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio Integrator\AxClass_GallalinWebNativeSql.xpp", @"Dynamics.AX.Application.GallalinWebNativeSql::process", 17);
+                flag = ManagedSessionState.EnterPublisherScope("class:GallalinWebNativeSql.process", 5, "Renlerio");
+                Dynamics.AX.Application.Connection connection = new Dynamics.AX.Application.Connection();
+                Dynamics.AX.Application.Statement statement = connection.createStatement();
+                string sqlText = this.metadataHandler.getQueryText();
+                Dynamics.AX.Application.ResultSet resultSet = null;
+                new Dynamics.AX.Application.SqlStatementExecutePermission(sqlText).assert();
+                resultSet = statement.executeQuery(sqlText);
+                this.getSqlData(resultSet);
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/Renlerio Integrator\AxClass_GallalinWebNativeSql.xpp", @"Dynamics.AX.Application.GallalinWebNativeSql::process", 17);
+                if (flag)
+                {
+                    ManagedSessionState.LeavePublisherScope("class:GallalinWebNativeSql.process", 5, "Renlerio");
+                }
+            }
+        }
+
         [DebuggerHidden()]
         protected internal virtual void getSqlData([In()] Dynamics.AX.Application.ResultSet _resultSet)
         {

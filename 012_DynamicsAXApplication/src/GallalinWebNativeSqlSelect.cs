@@ -23,8 +23,29 @@ using Dynamics.AX.Application;
 
 public partial class GallalinWebNativeSqlSelect : GallalinWebNativeSql
 {
+    public static int __k_GallalinWebNativeSqlSelectId;
+
+    private Dictionary<string, Stack<int>> GallalinWebNativeSqlSelect__CoCState;
+
+    public delegate void __getSqlData(GallalinWebNativeSqlSelect _this, ResultSet _resultSet);
+    public delegate void __seralizeSqlResult(GallalinWebNativeSqlSelect _this, ResultSet _resultSet);
+    public delegate void __initWriter(GallalinWebNativeSqlSelect _this);
+    public delegate void __endWriter(GallalinWebNativeSqlSelect _this);
+    public delegate GallalinRequest __getRequestType(GallalinWebNativeSqlSelect _this);
+
     public partial class GallalinWebNativeSqlSelectCoCHelper
     {
+        public static readonly List<GallalinWebNativeSqlSelect.__getSqlData> getSqlDataList;
+        public static readonly List<Type> getSqlDataTypeList;
+        public static readonly List<GallalinWebNativeSqlSelect.__seralizeSqlResult> seralizeSqlResultList;
+        public static readonly List<Type> seralizeSqlResultTypeList;
+        public static readonly List<GallalinWebNativeSqlSelect.__initWriter> initWriterList;
+        public static readonly List<Type> initWriterTypeList;
+        public static readonly List<GallalinWebNativeSqlSelect.__endWriter> endWriterList;
+        public static readonly List<Type> endWriterTypeList;
+        public static readonly List<GallalinWebNativeSqlSelect.__getRequestType> getRequestTypeList;
+        public static readonly List<Type> getRequestTypeTypeList;
+
         static GallalinWebNativeSqlSelectCoCHelper()
         {
             GallalinWebNativeSqlSelectCoCHelper.getSqlDataList = new List<GallalinWebNativeSqlSelect.__getSqlData>(4);

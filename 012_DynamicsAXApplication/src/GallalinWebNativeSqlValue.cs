@@ -6,6 +6,12 @@ namespace Dynamics.AX.Application
 {
     public partial class GallalinWebNativeSqlValue : Dynamics.AX.Application.GallalinWebNativeSql
     {
+        public static int __k_GallalinWebNativeSqlValueId;
+
+        public delegate void GetSqlDataHandler(GallalinWebNativeSqlValue _this, Dynamics.AX.Application.ResultSet _resultSet);
+        public delegate void SeralizeSqlResultHandler(GallalinWebNativeSqlValue _this, Dynamics.AX.Application.ResultSet _resultSet);
+        public delegate Dynamics.AX.Application.GallalinRequest GetRequestTypeHandler(GallalinWebNativeSqlValue _this);
+
         [System.Diagnostics.DebuggerHiddenAttribute()]
         
         public GallalinWebNativeSqlValue()
@@ -288,6 +294,13 @@ namespace Dynamics.AX.Application
         /// </summary>
         public partial class GallalinWebNativeSqlValueCoCHelper  
         {
+            public static readonly System.Collections.Generic.List<GallalinWebNativeSqlValue.GetSqlDataHandler> getSqlDataList;
+            public static readonly System.Collections.Generic.List<System.Type> getSqlDataTypeList;
+            public static readonly System.Collections.Generic.List<GallalinWebNativeSqlValue.SeralizeSqlResultHandler> seralizeSqlResultList;
+            public static readonly System.Collections.Generic.List<System.Type> seralizeSqlResultTypeList;
+            public static readonly System.Collections.Generic.List<GallalinWebNativeSqlValue.GetRequestTypeHandler> getRequestTypeList;
+            public static readonly System.Collections.Generic.List<System.Type> getRequestTypeTypeList;
+
             static GallalinWebNativeSqlValueCoCHelper()
             {
                 getSqlDataList = new System.Collections.Generic.List<GallalinWebNativeSqlValue.GetSqlDataHandler>(4);

@@ -10,6 +10,19 @@ namespace Dynamics.AX.Application
     /// </summary>
     public class GallalinWebQuery : GallalinWebRequest
     {
+        public static int __k_GallalinWebQueryId;
+
+        static GallalinWebQuery()
+        {
+            ReflectionCallHelper.InitializeXppType("GallalinWebQuery");
+            __k_GallalinWebQueryId = PredefinedFunctions.ClassName2Id("GallalinWebQuery");
+        }
+
+        public override int handle()
+        {
+            return __k_GallalinWebQueryId;
+        }
+
         protected internal virtual Query createQuery(bool _readFirst = false)
         {
             return this.createEntityQuery(metadataHandler.getQueryEntity(), _readFirst);

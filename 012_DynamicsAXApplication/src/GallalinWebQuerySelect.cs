@@ -9,6 +9,19 @@ namespace Dynamics.AX.Application
 {
     public partial class GallalinWebQuerySelect : GallalinWebQuery
     {
+        public static int __k_GallalinWebQuerySelectId;
+
+        public static XppPrePostDelegate bon;
+        public static XppPrePostDelegate boo;
+
+        private Dictionary<string, Stack<int>> bop;
+
+        public delegate void ol(GallalinWebQuerySelect _this, QueryRun _queryRun);
+        public delegate void om(GallalinWebQuerySelect _this);
+        public delegate void oo(GallalinWebQuerySelect _this);
+        public delegate GallalinRequest op(GallalinWebQuerySelect _this);
+        public delegate GallalinWebQuerySelect oq();
+
         [DebuggerHidden]
         public GallalinWebQuerySelect()
         {
@@ -378,6 +391,16 @@ namespace Dynamics.AX.Application
 
         public partial class GallalinWebQuerySelectCoCHelper
         {
+            public static readonly List<ol> getQueryDataList;
+            public static readonly List<Type> getQueryDataTypeList;
+            public static readonly List<om> initWriterList;
+            public static readonly List<Type> initWriterTypeList;
+            public static readonly List<oo> endWriterList;
+            public static readonly List<Type> endWriterTypeList;
+            public static readonly List<op> getRequestTypeList;
+            public static readonly List<Type> getRequestTypeTypeList;
+            public static readonly List<oq> constructList;
+
             static GallalinWebQuerySelectCoCHelper()
             {
                 getQueryDataList = new List<ol>(4);

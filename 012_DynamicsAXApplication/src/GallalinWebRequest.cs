@@ -11,6 +11,29 @@ namespace Dynamics.AX.Application
 
     public partial class GallalinWebRequest : XppObjectBase
     {
+        public static int __k_GallalinWebRequestId;
+
+        protected internal Dynamics.AX.Application.GallalinHostQueryMetadata metadataHandler;
+        protected internal Dynamics.AX.Application.GallalinJsonWriter jsonWriter;
+        protected internal int recNo;
+        public string returnMessage;
+        protected internal Dynamics.AX.Application.GallalinEntityCacheMetadata entityMDCache;
+        private Dictionary<string, Stack<int>> __disps;
+
+        public delegate void xpp_Application_Namespace_GallalinWebRequest_initWriter_Delegate(GallalinWebRequest _this);
+        public delegate void xpp_Application_Namespace_GallalinWebRequest_endWriter_Delegate(GallalinWebRequest _this);
+        public delegate void xpp_Application_Namespace_GallalinWebRequest_process_Delegate(GallalinWebRequest _this);
+        public delegate bool xpp_Application_Namespace_GallalinWebRequest_recordToOutput_Delegate(GallalinWebRequest _this, Common _record);
+        public delegate void xpp_Application_Namespace_GallalinWebRequest_seralizeRecordSet_Delegate(GallalinWebRequest _this, Common _record);
+        public delegate void xpp_Application_Namespace_GallalinWebRequest_seralizeRecordFields_Delegate(GallalinWebRequest _this, Common _record);
+        public delegate void xpp_Application_Namespace_GallalinWebRequest_seralizeStructValues_Delegate(GallalinWebRequest _this, Struct _values);
+        public delegate void xpp_Application_Namespace_GallalinWebRequest_serializeSingleRecordField_Delegate(GallalinWebRequest _this, Common _record);
+        public delegate void xpp_Application_Namespace_GallalinWebRequest_writeHandlerValue_Delegate(GallalinWebRequest _this, Common _record, string _columnName);
+        public delegate void xpp_Application_Namespace_GallalinWebRequest_serializeSingleValue_Delegate(GallalinWebRequest _this, object _value, Types _type);
+        public delegate GallalinLogTypes xpp_Application_Namespace_GallalinWebRequest_getLogType_Delegate(GallalinWebRequest _this);
+        public delegate GallalinRequest xpp_Application_Namespace_GallalinWebRequest_getRequestType_Delegate(GallalinWebRequest _this);
+        public delegate string xpp_Application_Namespace_GallalinWebRequest_getLogDescription_Delegate(GallalinWebRequest _this, string _prefix);
+
         [DebuggerHidden]
         protected GallalinWebRequest()
         {
@@ -167,6 +190,80 @@ namespace Dynamics.AX.Application
             finally
             {
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/Renlerio Integrator\AxClass_GallalinWebRequest.xpp", "Dynamics.AX.Application.GallalinWebRequest::getResult", 38u);
+            }
+        }
+
+        /// <summary>
+        /// Runs a request: reads its metadata from the JSON, writes the answer of process() with
+        /// the JSON writer and returns it in the result contract. A return message set by the
+        /// handler makes the status "error" (the content is still returned); an error raised while
+        /// processing gives status "error" with the infolog messages it left. The request and the
+        /// answer are logged under the handler's log type.
+        /// </summary>
+        public Dynamics.AX.Application.GallalinRequestResultContract processAction([In] string _fullJson)
+        {
+            bool flag = false;
+            Dynamics.AX.Application.GallalinRequestResultContract result = new Dynamics.AX.Application.GallalinRequestResultContract();
+            Dynamics.AX.Application.GallalinLogger logger = null;
+            int infologLine = Dynamics.AX.Application.Global.infologLine();
+            bool inboundLogged = false;
+            try
+            {
+                global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio Integrator\AxClass_GallalinWebRequest.xpp", "Dynamics.AX.Application.GallalinWebRequest::processAction", 330u);
+                flag = ManagedSessionState.EnterPublisherScope("class:GallalinWebRequest.processAction", 5, "Renlerio");
+                logger = Dynamics.AX.Application.GallalinLogger.construct(this.getLogType());
+                returnMessage = "";
+                try
+                {
+                    this.initMetadata(Dynamics.AX.Application.GallalinJsonHelper.parseJson(_fullJson));
+                    logger.writeLogInbound(this.getLogDescription(), _fullJson, true, this.getRequestType());
+                    inboundLogged = true;
+                    this.initWriter();
+                    this.process();
+                    this.endWriter();
+                    result.content(this.getResult(), false);
+                    if (String.IsNullOrEmpty(returnMessage))
+                    {
+                        result.status("ok", false);
+                    }
+                    else
+                    {
+                        result.status("error", false);
+                        result.message(returnMessage, false);
+                    }
+                    if (logger.detailsOn())
+                    {
+                        logger.writeDetails(this.getLogDescription("Response"), result.content(null, true));
+                    }
+                }
+                catch (Exception exception)
+                {
+                    string errorMessage = Dynamics.AX.Application.GallalinGlobalHelper.infoCon2Str(((Dynamics.AX.Application.Info)XppObjectBase.GetInfologVar()).copy(infologLine + 1, Dynamics.AX.Application.Global.infologLine()));
+                    if (String.IsNullOrEmpty(errorMessage))
+                    {
+                        errorMessage = exception.Message;
+                    }
+                    result.status("error", false);
+                    result.message(errorMessage, false);
+                    result.content("", false);
+                    if (inboundLogged)
+                    {
+                        logger.writeError(errorMessage);
+                    }
+                    else
+                    {
+                        logger.writeInboundError(this.getLogDescription(), _fullJson, errorMessage);
+                    }
+                }
+                return result;
+            }
+            finally
+            {
+                global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/Renlerio Integrator\AxClass_GallalinWebRequest.xpp", "Dynamics.AX.Application.GallalinWebRequest::processAction", 330u);
+                if (flag)
+                {
+                    ManagedSessionState.LeavePublisherScope("class:GallalinWebRequest.processAction", 5, "Renlerio");
+                }
             }
         }
 
@@ -580,6 +677,19 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        protected internal void serializeSingleValue([In] object _value)
+        {
+            Types _type = default(Types);
+            this.serializeSingleValue(_value, _type, true);
+        }
+
+        [DebuggerHidden]
+        protected internal void serializeSingleValue([In] object _value, [In] Types _type)
+        {
+            this.serializeSingleValue(_value, _type, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         protected internal void serializeSingleValue_Hook([In] object _value, [In] Types _type, [In] [DefaultParameterValue(true)] bool c)
         {
@@ -840,6 +950,19 @@ namespace Dynamics.AX.Application
                     this.__Complete_Disp("getLogDescription");
                 }
             }
+        }
+
+        [DebuggerHidden]
+        protected string getLogDescription()
+        {
+            string _prefix = PredefinedFunctions.GetNullString();
+            return this.getLogDescription(_prefix, true);
+        }
+
+        [DebuggerHidden]
+        protected string getLogDescription([In] string _prefix)
+        {
+            return this.getLogDescription(_prefix, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]

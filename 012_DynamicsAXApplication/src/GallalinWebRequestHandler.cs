@@ -17,6 +17,13 @@ namespace Dynamics.AX.Application
     /// </remarks>
     public partial class GallalinWebRequestHandler : XppObjectBase
     {
+        public static int __k_GallalinWebRequestHandlerId;
+
+        public static XppPrePostDelegate preGetFieldValueHandler;
+        public static XppPrePostDelegate postGetFieldValueHandler;
+
+        public delegate object GetFieldValueDelegate(Common _record, string _columnName);
+
         #region 构造函数 - Constructor
 
         [DebuggerHidden]
@@ -176,6 +183,8 @@ namespace Dynamics.AX.Application
 
         public partial class GallalinWebRequestHandlerCoCHelper
         {
+            public static readonly List<GetFieldValueDelegate> getFieldValueList;
+
             static GallalinWebRequestHandlerCoCHelper()
             {
                 getFieldValueList = new List<GetFieldValueDelegate>(4);

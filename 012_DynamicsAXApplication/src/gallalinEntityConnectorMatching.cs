@@ -4,6 +4,8 @@ namespace Dynamics.AX.Application
 {
     public partial class GallalinEntityConnectorMatching : GallalinEntityConnector
     {
+        GallalinConnectorMatch matchData;
+
         /// <summary>
         /// Connector that keeps a match link per record, using the match data built in init.
         /// </summary>

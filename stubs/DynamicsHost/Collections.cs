@@ -401,6 +401,13 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public bool exists(string name) => Find(name) != null;
 
+        /// <summary>Removes the field of that name; false when there is none.</summary>
+        public bool remove(string name)
+        {
+            Field field = Find(name);
+            return field != null && items.Remove(field);
+        }
+
         public int fields() => items.Count;
 
         public int index(string name)

@@ -438,7 +438,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public virtual bool HasOverridenUpdateMethod() => false;
 
-        public virtual bool HasOverridenDeleteMethod() => false;
+        /// <summary>A data entity deletes through its persister, row by row.</summary>
+        public virtual bool HasOverridenDeleteMethod() => global::Dynamics.AX.Application.DataEntityViews.Of(this.GetType()) != null;
 
         /// <summary>Whether a delete that finds no row is an update conflict.</summary>
         public virtual bool shouldThrowExceptionOnZeroDelete() => true;

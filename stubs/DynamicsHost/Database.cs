@@ -257,6 +257,13 @@ namespace Microsoft.Dynamics.Ax.Xpp
             {
                 return;
             }
+            HashSet<string> viewColumns = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            if (!temporary && global::Dynamics.AX.Application.DataEntityViews.Ensure(this, table, sqlTable, viewColumns))
+            {
+                // A data entity is a view over its data sources.
+                tables[key] = viewColumns;
+                return;
+            }
             string schema = temporary ? "temp." : "";
             List<string> columns = new List<string>
             {

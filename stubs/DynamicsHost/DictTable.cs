@@ -42,6 +42,13 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public int Id() => type == null ? 0 : tableId;
 
+        /// <summary>The number of the table's relations: relations are table metadata, which is
+        /// absent, so none is known.</summary>
+        public int relationCnt() => 0;
+
+        /// <summary>The name of the table's relation of that number ("" for none).</summary>
+        public string relation(int relationNo) => "";
+
         /// <summary>The label files are absent: a table's label is its name.</summary>
         public string Label() => type == null ? "" : type.Name;
 

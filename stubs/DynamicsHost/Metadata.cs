@@ -119,7 +119,13 @@ namespace Microsoft.Dynamics.Ax.Xpp
             }
         }
 
-        public static int Tablename2id(string name) => FindType(name, t => typeof(Common).IsAssignableFrom(t)) == null ? 0 : Id(name);
+        /// <summary>The id of the table of that name; the table's own name is registered (X++ names
+        /// are not case sensitive, so tableid2name gives the name as the table declares it).</summary>
+        public static int Tablename2id(string name)
+        {
+            Type table = FindType(name, t => typeof(Common).IsAssignableFrom(t));
+            return table == null ? 0 : Id(table.Name);
+        }
 
         public static int ClassName2Id(string name) => Id(name);
 

@@ -542,7 +542,7 @@ namespace Dynamics.AX.Application
             MapEnumerator enumerator = keys.getEnumerator();
             while (enumerator.Movenext())
             {
-                dataSource.addRange(XppValue.ToInt32(enumerator.currentKey())).value(value(enumerator.currentValue()));
+                dataSource.addRange(XppValue.ToInt32(enumerator.currentKey())).value(value(PredefinedFunctions.qpeek(CastHelper.ObjectToContainer(enumerator.currentValue()), 1)));
             }
         }
     }

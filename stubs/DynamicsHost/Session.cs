@@ -48,6 +48,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static System.Exception Throw(int exceptionValue) => new XppException(exceptionValue);
 
         public static System.Exception Throw(Kernel.Exception exceptionValue) => new XppException((int)exceptionValue);
+
+        public static System.Exception Throw(XppExceptionType exceptionType) => new XppException((int)exceptionType);
     }
 
     public enum InfologLevel

@@ -36,12 +36,13 @@ namespace Dynamics.AX.Application
         /// <summary>The record's values of the given fields, by field id.</summary>
         public static Map mapFieldIds2Values(List fieldIds, Common record)
         {
-            Map values = new Map(Types.Integer, Types.AnyType);
+            // Each key field's value travels as a one-element container, as the callers read it.
+            Map values = new Map(Types.Integer, Types.Container);
             ListEnumerator fields = fieldIds.getEnumerator();
             while (fields.Movenext())
             {
                 int fieldId = CastHelper.ObjectToInt(fields.Current());
-                values.insert(fieldId, record.Field(fieldId));
+                values.insert(fieldId, new object[] { record.Field(fieldId) });
             }
             return values;
         }

@@ -9,12 +9,22 @@ namespace Dynamics.AX.Application
         public static int __k_BOMTableId;
         public static int __k_BOMId_ID;
         public static int __k_Approved_ID;
+        public static int __k_Name_ID;
+        public static int __k_PmfBOMFormula_ID;
+        public static int __k_SiteId_ID;
+        public static int __k_Approver_ID;
+        public static int __k_ItemGroupId_ID;
 
         static BOMTable()
         {
             __k_BOMTableId = PredefinedFunctions.Tablename2id("BOMTable");
             __k_BOMId_ID = PredefinedFunctions.Fieldname2id(__k_BOMTableId, "BOMId");
             __k_Approved_ID = PredefinedFunctions.Fieldname2id(__k_BOMTableId, "Approved");
+            __k_Name_ID = PredefinedFunctions.Fieldname2id(__k_BOMTableId, "Name");
+            __k_PmfBOMFormula_ID = PredefinedFunctions.Fieldname2id(__k_BOMTableId, "PmfBOMFormula");
+            __k_SiteId_ID = PredefinedFunctions.Fieldname2id(__k_BOMTableId, "SiteId");
+            __k_Approver_ID = PredefinedFunctions.Fieldname2id(__k_BOMTableId, "Approver");
+            __k_ItemGroupId_ID = PredefinedFunctions.Fieldname2id(__k_BOMTableId, "ItemGroupId");
         }
 
         public BOMTable() : base(__k_BOMTableId)
@@ -45,6 +55,41 @@ namespace Dynamics.AX.Application
         {
             get { return (NoYes)this.Field(__k_Approved_ID); }
             set { this.FieldSet(value, __k_Approved_ID); }
+        }
+
+        public string Name
+        {
+            get { return (string)this.Field(__k_Name_ID); }
+            set { this.FieldSet(value, __k_Name_ID); }
+        }
+
+        public PmfBOMFormula PmfBOMFormula
+        {
+            get { return (PmfBOMFormula)this.Field(__k_PmfBOMFormula_ID); }
+            set { this.FieldSet(value, __k_PmfBOMFormula_ID); }
+        }
+
+        public string SiteId
+        {
+            get { return (string)this.Field(__k_SiteId_ID); }
+            set { this.FieldSet(value, __k_SiteId_ID); }
+        }
+
+        public long Approver
+        {
+            get { return (long)this.Field(__k_Approver_ID); }
+            set { this.FieldSet(value, __k_Approver_ID); }
+        }
+
+        public string ItemGroupId
+        {
+            get { return (string)this.Field(__k_ItemGroupId_ID); }
+            set { this.FieldSet(value, __k_ItemGroupId_ID); }
+        }
+
+        public static bool exist(string _bomId)
+        {
+            return !string.IsNullOrEmpty(_bomId) && BOMTable.find(_bomId).RecId != 0;
         }
 
         public static BOMTable find(string _bomId, bool _forUpdate = false)

@@ -67,6 +67,12 @@ namespace Dynamics.AX.Application
             return companyInfo;
         }
 
+        /// <summary>The RecId of the legal entity of the current company (curext).</summary>
+        public static long current()
+        {
+            return CompanyInfo.findDataArea(PredefinedFunctions.curext()).RecId;
+        }
+
         public static CompanyInfo findRecId(long _recId, bool _forUpdate = false)
         {
             CompanyInfo companyInfo = new CompanyInfo();

@@ -13,12 +13,14 @@ namespace Dynamics.AX.Application
         public static int __k_EcoResProductId;
         public static int __k_DisplayProductNumber_ID;
         public static int __k_SearchName_ID;
+        public static int __k_ProductType_ID;
 
         static EcoResProduct()
         {
             __k_EcoResProductId = PredefinedFunctions.Tablename2id("EcoResProduct");
             __k_DisplayProductNumber_ID = PredefinedFunctions.Fieldname2id(__k_EcoResProductId, "DisplayProductNumber");
             __k_SearchName_ID = PredefinedFunctions.Fieldname2id(__k_EcoResProductId, "SearchName");
+            __k_ProductType_ID = PredefinedFunctions.Fieldname2id(__k_EcoResProductId, "ProductType");
         }
 
         public EcoResProduct() : base(__k_EcoResProductId)
@@ -49,6 +51,51 @@ namespace Dynamics.AX.Application
         {
             get { return (string)this.Field(__k_SearchName_ID); }
             set { this.FieldSet(value, __k_SearchName_ID); }
+        }
+
+        public EcoResProductType ProductType
+        {
+            get { return (EcoResProductType)this.Field(__k_ProductType_ID); }
+            set { this.FieldSet(value, __k_ProductType_ID); }
+        }
+
+        /// <summary>The product with the product number (its display product number).</summary>
+        public static EcoResProduct findByProductNumber(string _productNumber, bool _forUpdate = false)
+        {
+            return EcoResProduct.findByDisplayProductNumber(_productNumber, _forUpdate);
+        }
+
+        /// <summary>The product (master, distinct product or variant) with the display product number.</summary>
+        public static EcoResProduct findByDisplayProductNumber(string _displayProductNumber, bool _forUpdate = false)
+        {
+            foreach (EcoResProduct product in new EcoResProduct[] { new EcoResProductMaster(), new EcoResDistinctProductVariant(), new EcoResDistinctProduct() })
+            {
+                if (!string.IsNullOrEmpty(_displayProductNumber))
+                {
+                    product.selectForUpdate(_forUpdate);
+                    product.Find(product.__tablehandle());
+                    product.FirstOnly();
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(product, __k_DisplayProductNumber_ID), new valueNode(_displayProductNumber), 18), product);
+                    product.EndFind();
+                    if (product.RecId != 0)
+                    {
+                        return product;
+                    }
+                }
+            }
+            return new EcoResProduct();
+        }
+
+        /// <summary>The product's description in the system language.</summary>
+        public virtual string productDescription()
+        {
+            return EcoResProductTranslation.findByProductLanguage(this.RecId, SystemParameters.getSystemLanguageId()).Description;
+        }
+
+        /// <summary>The product's name in the system language.</summary>
+        public virtual string productName()
+        {
+            return EcoResProductTranslation.findByProductLanguage(this.RecId, SystemParameters.getSystemLanguageId()).Name;
         }
 
         public static EcoResProduct find(long _recId, bool _forUpdate = false)
@@ -198,6 +245,16 @@ namespace Dynamics.AX.Application
         {
             get { return (long)this.Field(__k_ProductMaster_ID); }
             set { this.FieldSet(value, __k_ProductMaster_ID); }
+        }
+
+        public static new EcoResDistinctProductVariant find(long _recId, bool _forUpdate = false)
+        {
+            EcoResDistinctProductVariant variant = new EcoResDistinctProductVariant();
+            if (_recId != 0)
+            {
+                EcoResProduct.selectRecId(variant, _recId, _forUpdate);
+            }
+            return variant;
         }
     }
 }

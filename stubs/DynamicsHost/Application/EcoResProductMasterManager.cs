@@ -6,6 +6,42 @@ namespace Dynamics.AX.Application
 {
     public class EcoResProductMasterManager : XppObjectBase
     {
+        public static EcoResProductMasterManager construct()
+        {
+            return new EcoResProductMasterManager();
+        }
+
+        /// <summary>Creates a distinct product (a product without variants) with its storage and
+        /// tracking dimension groups; returns its RecId.</summary>
+        public virtual long createDistinctProduct(string _productNumber, string _searchName, EcoResProductType _productType, long _storageDimensionGroup, long _trackingDimensionGroup)
+        {
+            EcoResDistinctProduct product = new EcoResDistinctProduct();
+            PredefinedFunctions.ttsbegin();
+            product.DisplayProductNumber = _productNumber;
+            product.SearchName = _searchName;
+            product.ProductType = _productType;
+            product.Insert();
+            EcoResProductInventoryDimensionGroups.updateDimensionGroupsForProduct(product.RecId, 0, _storageDimensionGroup, _trackingDimensionGroup);
+            PredefinedFunctions.ttscommit();
+            return product.RecId;
+        }
+
+        /// <summary>Creates a product master with its variant configuration technology and its product,
+        /// storage and tracking dimension groups; returns its RecId.</summary>
+        public virtual long createProductMaster(string _productNumber, string _searchName, EcoResProductType _productType, EcoResVariantConfigurationTechnologyType _variantConfigurationTechnology, long _productDimensionGroup, long _storageDimensionGroup, long _trackingDimensionGroup)
+        {
+            EcoResProductMaster product = new EcoResProductMaster();
+            PredefinedFunctions.ttsbegin();
+            product.DisplayProductNumber = _productNumber;
+            product.SearchName = _searchName;
+            product.ProductType = _productType;
+            product.VariantConfigurationTechnology = _variantConfigurationTechnology;
+            product.Insert();
+            EcoResProductInventoryDimensionGroups.updateDimensionGroupsForProduct(product.RecId, _productDimensionGroup, _storageDimensionGroup, _trackingDimensionGroup);
+            PredefinedFunctions.ttscommit();
+            return product.RecId;
+        }
+
         /// <summary>Adds a value of a product dimension to a product master: the value itself (in the
         /// dimension's table) when it does not exist yet, and the master's row for it.</summary>
         public static void addNewProductDimensionValue(long _productMaster, long _productDimensionAttribute, string _value, string _name, string _description)

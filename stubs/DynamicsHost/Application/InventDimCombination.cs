@@ -10,6 +10,7 @@ namespace Dynamics.AX.Application
         public static int __k_ItemId_ID;
         public static int __k_InventDimId_ID;
         public static int __k_DistinctProductVariant_ID;
+        public static int __k_RetailVariantId_ID;
 
         static InventDimCombination()
         {
@@ -17,6 +18,7 @@ namespace Dynamics.AX.Application
             __k_ItemId_ID = PredefinedFunctions.Fieldname2id(__k_InventDimCombinationId, "ItemId");
             __k_InventDimId_ID = PredefinedFunctions.Fieldname2id(__k_InventDimCombinationId, "InventDimId");
             __k_DistinctProductVariant_ID = PredefinedFunctions.Fieldname2id(__k_InventDimCombinationId, "DistinctProductVariant");
+            __k_RetailVariantId_ID = PredefinedFunctions.Fieldname2id(__k_InventDimCombinationId, "RetailVariantId");
         }
 
         public InventDimCombination() : base(__k_InventDimCombinationId)
@@ -54,6 +56,29 @@ namespace Dynamics.AX.Application
             get { return (long)this.Field(__k_DistinctProductVariant_ID); }
             set { this.FieldSet(value, __k_DistinctProductVariant_ID); }
         }
+
+        public string RetailVariantId
+        {
+            get { return (string)this.Field(__k_RetailVariantId_ID); }
+            set { this.FieldSet(value, __k_RetailVariantId_ID); }
+        }
+
+        public static InventDimCombination findRecId(long _recId, bool _forUpdate = false)
+        {
+            InventDimCombination combination = new InventDimCombination();
+            if (_recId != 0)
+            {
+                combination.selectForUpdate(_forUpdate);
+                combination.Find(combination.__tablehandle());
+                combination.FirstOnly();
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(combination, Metadata.RecIdFieldId), new valueNode(_recId), 18), combination);
+                combination.EndFind();
+            }
+            return combination;
+        }
+
+        /// <summary>The inventory dimensions of the combination.</summary>
+        public InventDim inventDim() => InventDim.find(this.InventDimId);
 
         public static InventDimCombination findByInventDim(string _itemId, InventDim _inventDim, bool _forUpdate = false)
         {

@@ -64,6 +64,18 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_ModelGroupDataAreaId_ID); }
         }
 
+        /// <summary>The model group row of the item in the legal entity.</summary>
+        public static InventModelGroupItem findByItemIdLegalEntity(string _itemId, string _itemDataAreaId, bool _forUpdate = false)
+        {
+            InventModelGroupItem modelGroupItem = new InventModelGroupItem();
+            modelGroupItem.selectForUpdate(_forUpdate);
+            modelGroupItem.Find(modelGroupItem.__tablehandle());
+            modelGroupItem.FirstOnly();
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(modelGroupItem, __k_ItemId_ID), new valueNode(_itemId), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(modelGroupItem, __k_ItemDataAreaId_ID), new valueNode(_itemDataAreaId), 18), 13), modelGroupItem);
+            modelGroupItem.EndFind();
+            return modelGroupItem;
+        }
+
         /// <summary>Gives the item of the company the model group: updates its row or creates one.</summary>
         public static void updateModelGroupForItem(string _itemId, string _itemDataAreaId, string _modelGroupId, string _modelGroupDataAreaId)
         {

@@ -47,6 +47,49 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_Product_ID); }
         }
 
+        public static InventTable find(string _itemId, bool _forUpdate = false)
+        {
+            InventTable inventTable = new InventTable();
+            if (!string.IsNullOrEmpty(_itemId))
+            {
+                inventTable.selectForUpdate(_forUpdate);
+                inventTable.Find(inventTable.__tablehandle());
+                inventTable.FirstOnly();
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(inventTable, __k_ItemId_ID), new valueNode(_itemId), 18), inventTable);
+                inventTable.EndFind();
+            }
+            return inventTable;
+        }
+
+        public static bool exist(string _itemId)
+        {
+            return !string.IsNullOrEmpty(_itemId) && InventTable.find(_itemId).RecId != 0;
+        }
+
+        /// <summary>The item group of the item in its company (InventItemGroupItem).</summary>
+        public virtual string itemGroupId()
+        {
+            return InventItemGroupItem.findByItemIdLegalEntity(this.ItemId, this.DataAreaId).ItemGroupId;
+        }
+
+        /// <summary>The item's sales unit (its sales settings in InventTableModule).</summary>
+        public virtual string salesUnitId()
+        {
+            return InventTableModule.find(this.ItemId, ModuleInventPurchSales.Sales).UnitId;
+        }
+
+        /// <summary>The item's purchase unit (its purchase settings in InventTableModule).</summary>
+        public virtual string purchUnitId()
+        {
+            return InventTableModule.find(this.ItemId, ModuleInventPurchSales.Purch).UnitId;
+        }
+
+        /// <summary>The item's line discount group for sales (its sales settings in InventTableModule).</summary>
+        public virtual string salesLineDisc()
+        {
+            return InventTableModule.find(this.ItemId, ModuleInventPurchSales.Sales).LineDisc;
+        }
+
         public static InventTable findRecId(long _recId, bool _forUpdate = false)
         {
             InventTable inventTable = new InventTable();

@@ -8,11 +8,19 @@ namespace Dynamics.AX.Application
     {
         public static int __k_RouteOprId;
         public static int __k_OprId_ID;
+        public static int __k_RouteRelation_ID;
+        public static int __k_ItemRelation_ID;
+        public static int __k_ConfigId_ID;
+        public static int __k_SiteId_ID;
 
         static RouteOpr()
         {
             __k_RouteOprId = PredefinedFunctions.Tablename2id("RouteOpr");
             __k_OprId_ID = PredefinedFunctions.Fieldname2id(__k_RouteOprId, "OprId");
+            __k_RouteRelation_ID = PredefinedFunctions.Fieldname2id(__k_RouteOprId, "RouteRelation");
+            __k_ItemRelation_ID = PredefinedFunctions.Fieldname2id(__k_RouteOprId, "ItemRelation");
+            __k_ConfigId_ID = PredefinedFunctions.Fieldname2id(__k_RouteOprId, "ConfigId");
+            __k_SiteId_ID = PredefinedFunctions.Fieldname2id(__k_RouteOprId, "SiteId");
         }
 
         public RouteOpr() : base(__k_RouteOprId)
@@ -37,6 +45,32 @@ namespace Dynamics.AX.Application
         {
             get { return (string)this.Field(__k_OprId_ID); }
             set { this.FieldSet(value, __k_OprId_ID); }
+        }
+
+        /// <summary>The route the operation relation is for.</summary>
+        public string RouteRelation
+        {
+            get { return (string)this.Field(__k_RouteRelation_ID); }
+            set { this.FieldSet(value, __k_RouteRelation_ID); }
+        }
+
+        /// <summary>The item the operation relation is for.</summary>
+        public string ItemRelation
+        {
+            get { return (string)this.Field(__k_ItemRelation_ID); }
+            set { this.FieldSet(value, __k_ItemRelation_ID); }
+        }
+
+        public string ConfigId
+        {
+            get { return (string)this.Field(__k_ConfigId_ID); }
+            set { this.FieldSet(value, __k_ConfigId_ID); }
+        }
+
+        public string SiteId
+        {
+            get { return (string)this.Field(__k_SiteId_ID); }
+            set { this.FieldSet(value, __k_SiteId_ID); }
         }
     }
 }

@@ -9,12 +9,18 @@ namespace Dynamics.AX.Application
         public static int __k_RouteTableId;
         public static int __k_RouteId_ID;
         public static int __k_Approved_ID;
+        public static int __k_Name_ID;
+        public static int __k_Approver_ID;
+        public static int __k_ItemGroupId_ID;
 
         static RouteTable()
         {
             __k_RouteTableId = PredefinedFunctions.Tablename2id("RouteTable");
             __k_RouteId_ID = PredefinedFunctions.Fieldname2id(__k_RouteTableId, "RouteId");
             __k_Approved_ID = PredefinedFunctions.Fieldname2id(__k_RouteTableId, "Approved");
+            __k_Name_ID = PredefinedFunctions.Fieldname2id(__k_RouteTableId, "Name");
+            __k_Approver_ID = PredefinedFunctions.Fieldname2id(__k_RouteTableId, "Approver");
+            __k_ItemGroupId_ID = PredefinedFunctions.Fieldname2id(__k_RouteTableId, "ItemGroupId");
         }
 
         public RouteTable() : base(__k_RouteTableId)
@@ -45,6 +51,29 @@ namespace Dynamics.AX.Application
         {
             get { return (NoYes)this.Field(__k_Approved_ID); }
             set { this.FieldSet(value, __k_Approved_ID); }
+        }
+
+        public string Name
+        {
+            get { return (string)this.Field(__k_Name_ID); }
+            set { this.FieldSet(value, __k_Name_ID); }
+        }
+
+        public long Approver
+        {
+            get { return (long)this.Field(__k_Approver_ID); }
+            set { this.FieldSet(value, __k_Approver_ID); }
+        }
+
+        public string ItemGroupId
+        {
+            get { return (string)this.Field(__k_ItemGroupId_ID); }
+            set { this.FieldSet(value, __k_ItemGroupId_ID); }
+        }
+
+        public static bool exist(string _routeId)
+        {
+            return !string.IsNullOrEmpty(_routeId) && RouteTable.find(_routeId).RecId != 0;
         }
 
         public static RouteTable find(string _routeId, bool _forUpdate = false)

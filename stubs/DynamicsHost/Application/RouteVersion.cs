@@ -12,6 +12,8 @@ namespace Dynamics.AX.Application
         public static int __k_InventDimId_ID;
         public static int __k_Active_ID;
         public static int __k_Approved_ID;
+        public static int __k_FromDate_ID;
+        public static int __k_ToDate_ID;
 
         static RouteVersion()
         {
@@ -21,6 +23,8 @@ namespace Dynamics.AX.Application
             __k_InventDimId_ID = PredefinedFunctions.Fieldname2id(__k_RouteVersionId, "InventDimId");
             __k_Active_ID = PredefinedFunctions.Fieldname2id(__k_RouteVersionId, "Active");
             __k_Approved_ID = PredefinedFunctions.Fieldname2id(__k_RouteVersionId, "Approved");
+            __k_FromDate_ID = PredefinedFunctions.Fieldname2id(__k_RouteVersionId, "FromDate");
+            __k_ToDate_ID = PredefinedFunctions.Fieldname2id(__k_RouteVersionId, "ToDate");
         }
 
         public RouteVersion() : base(__k_RouteVersionId)
@@ -69,6 +73,45 @@ namespace Dynamics.AX.Application
         {
             get { return (NoYes)this.Field(__k_Approved_ID); }
             set { this.FieldSet(value, __k_Approved_ID); }
+        }
+
+        /// <summary>The first day the version is valid; the null date for no start.</summary>
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date FromDate
+        {
+            get { return (Microsoft.Dynamics.Ax.Xpp.AxShared.Date)this.Field(__k_FromDate_ID); }
+            set { this.FieldSet(value, __k_FromDate_ID); }
+        }
+
+        /// <summary>The last day the version is valid; the null date for no end.</summary>
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date ToDate
+        {
+            get { return (Microsoft.Dynamics.Ax.Xpp.AxShared.Date)this.Field(__k_ToDate_ID); }
+            set { this.FieldSet(value, __k_ToDate_ID); }
+        }
+
+        /// <summary>The active versions of the item valid on the date (by RouteId); the buffer holds the
+        /// first and next gives the others.</summary>
+        public static RouteVersion selectActiveRouteVersions(string _itemId, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _date, InventDim _inventDim)
+        {
+            RouteVersion routeVersion = new RouteVersion();
+            Microsoft.Dynamics.Ax.Xpp.AxShared.Date noDate = new Microsoft.Dynamics.Ax.Xpp.AxShared.Date();
+            routeVersion.Find(routeVersion.__tablehandle());
+            FieldList order = new FieldList();
+            order.Add(__k_RouteId_ID, 0);
+            routeVersion.Order(order);
+            exprNode fromOk = PredefinedFunctions.newBinNode(
+                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(routeVersion, __k_FromDate_ID), new valueNode(_date), exprNodeType.BinLe),
+                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(routeVersion, __k_FromDate_ID), new valueNode(noDate), exprNodeType.BinEq), exprNodeType.Or);
+            exprNode toOk = PredefinedFunctions.newBinNode(
+                PredefinedFunctions.newBinNode(new valueNode(_date), PredefinedFunctions.newFieldExpr(routeVersion, __k_ToDate_ID), exprNodeType.BinLe),
+                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(routeVersion, __k_ToDate_ID), new valueNode(noDate), exprNodeType.BinEq), exprNodeType.Or);
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(
+                PredefinedFunctions.newBinNode(
+                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(routeVersion, __k_ItemId_ID), new valueNode(_itemId ?? ""), exprNodeType.BinEq),
+                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(routeVersion, __k_Active_ID), new valueNode((int)NoYes.Yes), exprNodeType.BinEq), exprNodeType.And),
+                PredefinedFunctions.newBinNode(fromOk, toOk, exprNodeType.And), exprNodeType.And), routeVersion);
+            routeVersion.EndFind();
+            return routeVersion;
         }
 
         public static RouteVersion findRecId(long _recId, bool _forUpdate = false)

@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class Runbase : XppObjectBase
+    public partial class Runbase : XppObjectBase
     {
         /// <summary>The version a packed object starts with; 0 when the container holds none.</summary>
         public static int getVersion(object[] packedClass)

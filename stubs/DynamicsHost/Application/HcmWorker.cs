@@ -1,0 +1,57 @@
+// Stand-in of the host platform: the standard table HcmWorker (workers, by personnel number; shared).
+using System;
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace Dynamics.AX.Application
+{
+    [SaveDataPerCompany(false)]
+    public partial class HcmWorker : Common
+    {
+        public static int __k_HcmWorkerId;
+        public static int __k_PersonnelNumber_ID;
+
+        static HcmWorker()
+        {
+            __k_HcmWorkerId = PredefinedFunctions.Tablename2id("HcmWorker");
+            __k_PersonnelNumber_ID = PredefinedFunctions.Fieldname2id(__k_HcmWorkerId, "PersonnelNumber");
+        }
+
+        public HcmWorker() : base(__k_HcmWorkerId)
+        {
+        }
+
+        public HcmWorker(int tableId) : base(tableId)
+        {
+        }
+
+        public override Common makeRecord()
+        {
+            return new HcmWorker();
+        }
+
+        public override int __tablehandle()
+        {
+            return __k_HcmWorkerId;
+        }
+
+        public string PersonnelNumber
+        {
+            get { return (string)this.Field(__k_PersonnelNumber_ID); }
+            set { this.FieldSet(value, __k_PersonnelNumber_ID); }
+        }
+
+        public static HcmWorker findByPersonnelNumber(string _personnelNumber, bool _forUpdate = false)
+        {
+            HcmWorker worker = new HcmWorker();
+            if (!string.IsNullOrEmpty(_personnelNumber))
+            {
+                worker.selectForUpdate(_forUpdate);
+                worker.Find(worker.__tablehandle());
+                worker.FirstOnly();
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(worker, __k_PersonnelNumber_ID), new valueNode(_personnelNumber), 18), worker);
+                worker.EndFind();
+            }
+            return worker;
+        }
+    }
+}

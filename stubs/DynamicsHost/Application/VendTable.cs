@@ -1,0 +1,72 @@
+// Stand-in of the host platform: the standard table VendTable (vendors).
+using System;
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace Dynamics.AX.Application
+{
+    public partial class VendTable : Common
+    {
+        public static int __k_VendTableId;
+        public static int __k_AccountNum_ID;
+        public static int __k_Currency_ID;
+        public static int __k_PriceGroup_ID;
+
+        static VendTable()
+        {
+            __k_VendTableId = PredefinedFunctions.Tablename2id("VendTable");
+            __k_AccountNum_ID = PredefinedFunctions.Fieldname2id(__k_VendTableId, "AccountNum");
+            __k_Currency_ID = PredefinedFunctions.Fieldname2id(__k_VendTableId, "Currency");
+            __k_PriceGroup_ID = PredefinedFunctions.Fieldname2id(__k_VendTableId, "PriceGroup");
+        }
+
+        public VendTable() : base(__k_VendTableId)
+        {
+        }
+
+        public VendTable(int tableId) : base(tableId)
+        {
+        }
+
+        public override Common makeRecord()
+        {
+            return new VendTable();
+        }
+
+        public override int __tablehandle()
+        {
+            return __k_VendTableId;
+        }
+
+        public string AccountNum
+        {
+            get { return (string)this.Field(__k_AccountNum_ID); }
+            set { this.FieldSet(value, __k_AccountNum_ID); }
+        }
+
+        public string Currency
+        {
+            get { return (string)this.Field(__k_Currency_ID); }
+            set { this.FieldSet(value, __k_Currency_ID); }
+        }
+
+        public string PriceGroup
+        {
+            get { return (string)this.Field(__k_PriceGroup_ID); }
+            set { this.FieldSet(value, __k_PriceGroup_ID); }
+        }
+
+        public static VendTable find(string _vendAccount, bool _forUpdate = false)
+        {
+            VendTable vendTable = new VendTable();
+            if (!string.IsNullOrEmpty(_vendAccount))
+            {
+                vendTable.selectForUpdate(_forUpdate);
+                vendTable.Find(vendTable.__tablehandle());
+                vendTable.FirstOnly();
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(vendTable, __k_AccountNum_ID), new valueNode(_vendAccount), 18), vendTable);
+                vendTable.EndFind();
+            }
+            return vendTable;
+        }
+    }
+}
