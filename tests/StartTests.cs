@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using Microsoft.Dynamics.Ax.Xpp;
+using Newtonsoft.Json.Linq;
 using Renlerio.Host;
 using Xunit;
 
@@ -45,7 +46,21 @@ namespace Renlerio.Tests
             return (code, output.ToString());
         }
 
-        public void Dispose() => File.Delete(Db);
+        /// <summary>Runs a service operation with the request's members, and gives its answer as JSON.</summary>
+        public JObject Service(string service, string operation, object request)
+        {
+            string file = Db + ".request.json";
+            File.WriteAllText(file, JObject.FromObject(request).ToString());
+            var (code, output) = this.Run("service", service, operation, file);
+            Assert.True(code == 0, output);
+            return JObject.Parse(output.Substring(0, output.LastIndexOf('}') + 1));
+        }
+
+        public void Dispose()
+        {
+            File.Delete(Db);
+            File.Delete(Db + ".request.json");
+        }
     }
 
     public class StartTests

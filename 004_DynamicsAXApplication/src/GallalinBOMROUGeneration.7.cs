@@ -45,6 +45,15 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
+        /// The getter form of parmLineRecord: returns the current root line.
+        /// </summary>
+        [DebuggerHidden]
+        public Common parmLineRecord()
+        {
+            return parmLineRecord(default(Common), true);
+        }
+
+        /// <summary>
         /// Stores the record as the root line and returns it. Calling it with no argument writes
         /// mRootLine back onto itself.
         /// </summary>

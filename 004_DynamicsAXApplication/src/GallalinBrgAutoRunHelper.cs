@@ -319,7 +319,6 @@ namespace Dynamics.AX.Application
         [System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> process_BRG__Order_NextHandlerMap;
 
-        [System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private Stack<int> NextHandlerStack(string keyName)
         {
             if (process_BRG__Order_NextHandlerMap == null)

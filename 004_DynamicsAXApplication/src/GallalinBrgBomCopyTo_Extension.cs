@@ -2,7 +2,7 @@ using Dynamics.AX.Application.Attributes;
 
 namespace Dynamics.AX.Application
 {
-    using Microsoft.Dynamics.AX.XppExecutionTraces;
+    using XppExecutionTraces = Microsoft.Dynamics.AX.XppExecutionTraces;
     using System;
     using System.CodeDom.Compiler;
     using System.Diagnostics;

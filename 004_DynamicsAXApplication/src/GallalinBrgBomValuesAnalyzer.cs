@@ -96,9 +96,9 @@ namespace Dynamics.AX.Application
                         _common.SetNullCursor();
                     }
                     bomValue = (GallalinBrgBomValue) _common;
-                    bom = bomValue.getBomLine();
+                    bom = bomValue.getBomLine(false, true);
                 }
-                analyzer.parmBomRouteLine(bom);
+                analyzer.parmBomRouteLine(bom, false);
                 return (GallalinBrgBomValuesAnalyzer) analyzer;
             }
             finally

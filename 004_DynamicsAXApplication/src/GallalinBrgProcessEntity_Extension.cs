@@ -93,7 +93,7 @@ namespace Dynamics.AX.Application
                     {
                         _handlerName = EdtHelper.GetEdtStringTruncated(@"GallalinBrgConnectorHandler", @"GallalinHandlerName");
                     }
-                    GallalinProcessEntity.GallalinProcessEntityCoCHelper.init(null, _name, _handlerName, false);
+                    gallalinProcessEntity = GallalinProcessEntity.GallalinProcessEntityCoCHelper.nextInitProcessEntity(null, _name, _handlerName, false);
                     result = gallalinProcessEntity;
                     if (initProcessEntity_PostDelegate != null)
                     {

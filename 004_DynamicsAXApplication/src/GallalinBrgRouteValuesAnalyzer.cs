@@ -7,6 +7,7 @@ namespace Dynamics.AX.Application
     using System.Runtime.InteropServices;
     using Microsoft.Dynamics.Ax.Xpp;
     using Microsoft.Dynamics.Ax.Xpp.MetaModel;
+    using XppExecutionTraces = Microsoft.Dynamics.AX.XppExecutionTraces;
     
     
     /// <summary>
@@ -102,10 +103,10 @@ namespace Dynamics.AX.Application
                             lineRouteValue.SetNullCursor();
                         }
                         gallalinBrgRouteValue = lineRouteValue;
-                        route = gallalinBrgRouteValue.getRoute();
+                        route = gallalinBrgRouteValue.getRoute(false, true);
                     }
                 }
-                analyzer.parmBomRouteLine(route);
+                analyzer.parmBomRouteLine(route, false);
                 _return = ((GallalinBrgRouteValuesAnalyzer)(analyzer));
             }
             finally

@@ -167,7 +167,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio BomRoute Generator\AxClass_GallalinBrgValuesAnalyzer.xpp", "Dynamics.AX.Application.GallalinBrgValuesAnalyzer::parmItemConfig", 84u);
                 flag = ManagedSessionState.EnterPublisherScope("class:GallalinBrgValuesAnalyzer.parmItemConfig", 1, "Renlerio");
-                if (__parmDefault)
+                if (__parmDefault && _itemConfig == null)
                 {
                     _itemConfig = this.mItemConfig;
                 }
@@ -192,7 +192,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio BomRoute Generator\AxClass_GallalinBrgValuesAnalyzer.xpp", "Dynamics.AX.Application.GallalinBrgValuesAnalyzer::parmMasterId", 90u);
                 flag = ManagedSessionState.EnterPublisherScope("class:GallalinBrgValuesAnalyzer.parmMasterId", 1, "Renlerio");
-                if (__parmDefault)
+                if (__parmDefault && _masterId == null)
                 {
                     _masterId = this.mMasterId;
                 }
@@ -217,7 +217,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio BomRoute Generator\AxClass_GallalinBrgValuesAnalyzer.xpp", "Dynamics.AX.Application.GallalinBrgValuesAnalyzer::parmBomRouteLine", 96u);
                 flag = ManagedSessionState.EnterPublisherScope("class:GallalinBrgValuesAnalyzer.parmBomRouteLine", 1, "Renlerio");
-                if (__parmDefault)
+                if (__parmDefault && _line == null)
                 {
                     _line = this.mBomRouteLine;
                 }
@@ -263,7 +263,7 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio BomRoute Generator\AxClass_GallalinBrgValuesAnalyzer.xpp", "Dynamics.AX.Application.GallalinBrgValuesAnalyzer::QryHasResult", 227u);
                 flag = ManagedSessionState.EnterPublisherScope("class:GallalinBrgValuesAnalyzer.QryHasResult", 1, "Renlerio");
                 QueryContext context = new QueryContext(this);
-                if (__parmDefault)
+                if (__parmDefault && _itemConfig == null)
                 {
                     _itemConfig = this.parmItemConfig(null, true);
                 }

@@ -62,7 +62,7 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio BomRoute Generator\AxClass_GallalinWebFunctionBRG_Extension.xpp", "Dynamics.AX.Application.GallalinWebFunctionBRG_Extension::process", (uint) 0x1f);
                 publisherScope = ManagedSessionState.EnterPublisherScope("class:GallalinWebFunctionBRG_Extension.process", 1, "Renlerio");
                 string oldReturnMessage = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullString();
-                GallalinWebFunctionStd.GallalinWebFunctionStdCoCHelper.__n9da199d0c5a7dd606f81642e(_this);
+                GallalinWebFunctionStd.GallalinWebFunctionStdCoCHelper.process(_this);
                 oldReturnMessage = ((GallalinWebRequest) _this).returnMessage;
                 ((GallalinWebRequest) _this).returnMessage = "";
                 string instance = CastHelper.ObjectToString(XppObjectBase.MakeReflectionCallOnObjectType(_this, "callFunctionName", new object[0]));

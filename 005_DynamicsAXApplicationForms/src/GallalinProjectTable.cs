@@ -13,8 +13,8 @@ namespace Dynamics.AX.Application.Forms
 		public QueryBuildRange queryRangeId;
 		public QueryBuildRange queryRangeType;
 		public string projId;
-		public ProjTable project;
-	[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)] private ProjTable _ProjTable;
+		public global::Dynamics.AX.Application.ProjTable project;
+	[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)] private global::Dynamics.AX.Application.ProjTable _ProjTable;
 
 		private ProjTableDataSource ProjTable_ds;
 	[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)] private Query _ProjTable_q;
@@ -94,7 +94,7 @@ namespace Dynamics.AX.Application.Forms
 		private void __InitFields()
 		{
 			this.projId = PredefinedFunctions.GetNullString();
-			this.project = new ProjTable();
+			this.project = new global::Dynamics.AX.Application.ProjTable();
 		}
 
 		private void __SetupArgs(xArgs _param_1)
@@ -517,7 +517,7 @@ namespace Dynamics.AX.Application.Forms
 			}
 		}
 
-	private ProjTable ProjTable
+	private global::Dynamics.AX.Application.ProjTable ProjTable
 	{
 		get
 		{
@@ -526,9 +526,9 @@ namespace Dynamics.AX.Application.Forms
 				FormObjectSet set = this.dataSource("ProjTable");
 				if (set == null)
 				{
-					return new ProjTable();
+					return new global::Dynamics.AX.Application.ProjTable();
 				}
-				_ProjTable = set.cursor() as ProjTable;
+				_ProjTable = set.cursor() as global::Dynamics.AX.Application.ProjTable;
 			}
 			return _ProjTable;
 		}
@@ -1181,14 +1181,14 @@ namespace Dynamics.AX.Application.Forms
 					callerRecord = new Microsoft.Dynamics.Ax.Xpp.Common();
 					callerRecord.SetNullCursor();
 				}
-				ProjTable callerProject;
+				global::Dynamics.AX.Application.ProjTable callerProject;
 				if (callerRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
 				{
-					callerProject = (ProjTable)callerRecord.GetMapTable();
+					callerProject = (global::Dynamics.AX.Application.ProjTable)callerRecord.GetMapTable();
 				}
 				else
 				{
-					callerProject = new ProjTable();
+					callerProject = new global::Dynamics.AX.Application.ProjTable();
 					callerProject.SetNullCursor();
 				}
 				form.project = callerProject;
@@ -1316,8 +1316,8 @@ namespace Dynamics.AX.Application.Forms
 				pushPublisher = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:GallalinProjectTable.clicked", 2, "Renlerio");
 				bool result = false;
 				bool exist = false;
-				GallalinProcessEntity gallalinProcessEntity = new GallalinProcessEntity();
-				gallalinProcessEntity = GallalinProcessEntity.findByRootTable("ProjTable");
+				global::Dynamics.AX.Application.GallalinProcessEntity gallalinProcessEntity = new global::Dynamics.AX.Application.GallalinProcessEntity();
+				gallalinProcessEntity = global::Dynamics.AX.Application.GallalinProcessEntity.findByRootTable("ProjTable");
 				if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(form.ProjTable.ProjId, form.projId))
 				{
 					Global.error(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("GALLALIN", "GallalinCopyFromEqualTo"));

@@ -19,10 +19,10 @@ namespace Dynamics.AX.Application.Forms
 
         public string quoteId;
 
-        public SalesQuotationTable quote;
+        public global::Dynamics.AX.Application.SalesQuotationTable quote;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private SalesQuotationTable _SalesQuotationTable;
+        private global::Dynamics.AX.Application.SalesQuotationTable _SalesQuotationTable;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _SalesQuotationTable_q;
@@ -73,7 +73,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private SalesQuotationTable SalesQuotationTable
+        private global::Dynamics.AX.Application.SalesQuotationTable SalesQuotationTable
         {
             get
             {
@@ -82,9 +82,9 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet formObjectSet = dataSource("SalesQuotationTable");
                     if (formObjectSet == null)
                     {
-                        return new SalesQuotationTable();
+                        return new global::Dynamics.AX.Application.SalesQuotationTable();
                     }
-                    _SalesQuotationTable = formObjectSet.cursor() as SalesQuotationTable;
+                    _SalesQuotationTable = formObjectSet.cursor() as global::Dynamics.AX.Application.SalesQuotationTable;
                 }
                 return _SalesQuotationTable;
             }
@@ -249,7 +249,7 @@ namespace Dynamics.AX.Application.Forms
         private void __InitFields()
         {
             quoteId = PredefinedFunctions.GetNullString();
-            quote = new SalesQuotationTable();
+            quote = new global::Dynamics.AX.Application.SalesQuotationTable();
         }
 
         public override int handle()
@@ -599,14 +599,14 @@ namespace Dynamics.AX.Application.Forms
                         callerRecord = new Common();
                         callerRecord.SetNullCursor();
                     }
-                    SalesQuotationTable callerQuote;
+                    global::Dynamics.AX.Application.SalesQuotationTable callerQuote;
                     if (callerRecord.GetType() != typeof(Common))
                     {
-                        callerQuote = (SalesQuotationTable)callerRecord.GetMapTable();
+                        callerQuote = (global::Dynamics.AX.Application.SalesQuotationTable)callerRecord.GetMapTable();
                     }
                     else
                     {
-                        callerQuote = new SalesQuotationTable();
+                        callerQuote = new global::Dynamics.AX.Application.SalesQuotationTable();
                         callerQuote.SetNullCursor();
                     }
                     quoteForm.quote = callerQuote;
@@ -852,8 +852,8 @@ namespace Dynamics.AX.Application.Forms
                     _state = ManagedSessionState.EnterPublisherScope("form:GallalinQuoteTable.clicked", 2, "Renlerio");
                     bool isCopied = false;
                     bool isConfigExistirect = false;
-                    GallalinProcessEntity processEntity = new GallalinProcessEntity();
-                    processEntity = GallalinProcessEntity.findByRootTable("SalesQuotationTable");
+                    global::Dynamics.AX.Application.GallalinProcessEntity processEntity = new global::Dynamics.AX.Application.GallalinProcessEntity();
+                    processEntity = global::Dynamics.AX.Application.GallalinProcessEntity.findByRootTable("SalesQuotationTable");
                     if (EqualHelper.Equal(form.SalesQuotationTable.QuotationId, form.quoteId))
                     {
                         Global.error(LabelHelper.GetLabel("GALLALIN", "GallalinCopyFromEqualTo"));

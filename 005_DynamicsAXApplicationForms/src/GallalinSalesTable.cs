@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application.Forms
     public QueryBuildRange queryRangeId;
     public QueryBuildRange queryRangeType;
     public string salesId;
-    public SalesTable salesOrder;
+    public global::Dynamics.AX.Application.SalesTable salesOrder;
 
     private static System.Action<xFormRun> CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions;
 
@@ -70,9 +70,9 @@ namespace Dynamics.AX.Application.Forms
     }
 
     [System.Diagnostics.DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private SalesTable _SalesTable;
+    private global::Dynamics.AX.Application.SalesTable _SalesTable;
 
-    private SalesTable SalesTable
+    private global::Dynamics.AX.Application.SalesTable SalesTable
     {
       get
       {
@@ -81,10 +81,10 @@ namespace Dynamics.AX.Application.Forms
           FormObjectSet formObjectSet = this.dataSource("SalesTable") as FormObjectSet;
           if (formObjectSet == null)
           {
-            return new SalesTable();
+            return new global::Dynamics.AX.Application.SalesTable();
           }
 
-          _SalesTable = formObjectSet.cursor() as SalesTable;
+          _SalesTable = formObjectSet.cursor() as global::Dynamics.AX.Application.SalesTable;
         }
         return _SalesTable;
       }
@@ -222,7 +222,7 @@ namespace Dynamics.AX.Application.Forms
     void __InitFields()
     {
       this.salesId = PredefinedFunctions.GetNullString();
-      this.salesOrder = new SalesTable();
+      this.salesOrder = new global::Dynamics.AX.Application.SalesTable();
     }
 
     public override void init()
@@ -332,14 +332,14 @@ namespace Dynamics.AX.Application.Forms
             common = new Common();
             common.SetNullCursor();
           }
-          SalesTable callerOrder;
+          global::Dynamics.AX.Application.SalesTable callerOrder;
           if (common.GetType() != typeof(Common))
           {
-            callerOrder = (SalesTable)common.GetMapTable();
+            callerOrder = (global::Dynamics.AX.Application.SalesTable)common.GetMapTable();
           }
           else
           {
-            callerOrder = new SalesTable();
+            callerOrder = new global::Dynamics.AX.Application.SalesTable();
             ((Common)callerOrder).SetNullCursor();
           }
           owner.salesOrder = callerOrder;
@@ -501,8 +501,8 @@ namespace Dynamics.AX.Application.Forms
           bool createNotStarted = false;
           bool configLinkFound = false;
 
-          GallalinProcessEntity entity = new GallalinProcessEntity();
-          entity = GallalinProcessEntity.findByRootTable("SalesTable");
+          global::Dynamics.AX.Application.GallalinProcessEntity entity = new global::Dynamics.AX.Application.GallalinProcessEntity();
+          entity = global::Dynamics.AX.Application.GallalinProcessEntity.findByRootTable("SalesTable");
           //Disallow copy from myself to myself
 
           if (EqualHelper.Equal(form.SalesTable.SalesId, form.salesId))

@@ -99,6 +99,21 @@ namespace Dynamics.AX.Application.EventHandler
              "SalesTable",
              FormDataSourceEventType.Initialized,
              GallalinCpqFormHelper.SalesTable_OnInitialized);
+
+            // The chain-of-command extensions of this model have no start-up class of their own,
+            // so they join their chains here: each wrapper with the type it extends, in the
+            // parallel type list.
+            Dynamics.AX.Application.Forms.SalesTable.SalesTableCoCHelper.initList.Add(SalesTable_RenlerioCPQ_Extension.init);
+            Dynamics.AX.Application.Forms.SalesTable.SalesTableCoCHelper.initTypeList.Add(typeof(Dynamics.AX.Application.Forms.SalesTable));
+            Dynamics.AX.Application.Forms.ProjTable.ProjTableCoCHelper.initList.Add(ProjTable_RenlerioCPQ_Extension.init);
+            Dynamics.AX.Application.Forms.ProjTable.ProjTableCoCHelper.initTypeList.Add(typeof(Dynamics.AX.Application.Forms.ProjTable));
+            Dynamics.AX.Application.Forms.SalesQuotationTable.SalesQuotationTableCoCHelper.initList.Add(SalesQuotationTable_RenlerioCPQ_Extension.init);
+            Dynamics.AX.Application.Forms.SalesQuotationTable.SalesQuotationTableCoCHelper.initTypeList.Add(typeof(Dynamics.AX.Application.Forms.SalesQuotationTable));
+            Dynamics.AX.Application.Forms.SalesQuotationProjTable.SalesQuotationProjTableCoCHelper.initList.Add(SalesQuotationProjTable_RenlerioCPQ_Extension.init);
+            Dynamics.AX.Application.Forms.SalesQuotationProjTable.SalesQuotationProjTableCoCHelper.initTypeList.Add(typeof(Dynamics.AX.Application.Forms.SalesQuotationProjTable));
+            // Confirming a quotation copies its configuration to the sales order it creates.
+            SalesQuotationEditLinesForm_Sales_Confir.SalesQuotationEditLinesForm_Sales_ConfirCoCHelper.runList.Add(SalesQuotationEditLinesForm_Sales_Confir_GallalinCPQ_Extension.run);
+            SalesQuotationEditLinesForm_Sales_Confir.SalesQuotationEditLinesForm_Sales_ConfirCoCHelper.runTypeList.Add(typeof(SalesQuotationEditLinesForm_Sales_Confir));
         }
     }
 }

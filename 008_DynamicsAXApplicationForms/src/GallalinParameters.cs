@@ -919,6 +919,13 @@ namespace Dynamics.AX.Application.Forms
         }
 
 		#endregion
+
+        /// <summary>The next call of init for a wrapping extension (its compiled name).</summary>
+        [System.Diagnostics.DebuggerHiddenAttribute]
+        public static void __nedf5550e2b3a412e32b4d4bc(GallalinParameters instance)
+        {
+            Call_init(instance);
+        }
         [System.Diagnostics.DebuggerHiddenAttribute]
 
         #region 	public static void Call_close(GallalinParameters instance)

@@ -18,13 +18,13 @@ namespace Dynamics.AX.Application.ChainOfCommand
             // handler, which keeps the two lists in step.
             GallalinWebFunctionStd.GallalinWebFunctionStdCoCHelper.processTypeList.Add(typeof(GallalinWebFunctionStd));
             // No type list is filled for this method.
-            GallalinProcessEntity.GallalinProcessEntityCoCHelper.initProcessEntityList.Add(new GallalinProcessEntity.__ndf16f89a8a817d6a96d9b029(GallalinBrgProcessEntity_Extension.initProcessEntity));
+            GallalinProcessEntity.GallalinProcessEntityCoCHelper.initProcessEntityList.Add(new GallalinProcessEntity.InitProcessEntityDelegate(GallalinBrgProcessEntity_Extension.initProcessEntity));
             GallalinConfigurationProcessor.GallalinConfigurationProcessorCoCHelper.doProcessRequestList.Add(new GallalinConfigurationProcessor.__n25224416c513f719520c737d(GallalinBrgConfigurationProcessor_Extension.doProcessRequest));
             GallalinConfigurationProcessor.GallalinConfigurationProcessorCoCHelper.doProcessRequestTypeList.Add(typeof(GallalinConfigurationProcessor));
-            GallalinLogInstance.GallalinLogInstanceCoCHelper.SetActiveLogInstanceLinesList.Add(new GallalinLogInstance.__n84b2b2aa597c1f3ca369d802(GallalinBrgLogInstance_Extension.SetActiveLogInstanceLines));
-            GallalinLogInstance.GallalinLogInstanceCoCHelper.logTypeSelectionList.Add(new GallalinLogInstance.__nca491aad46bed2377e7aef31(GallalinBrgLogInstance_Extension.logTypeSelection));
+            GallalinLogInstance.GallalinLogInstanceCoCHelper.SetActiveLogInstanceLinesList.Add(new GallalinLogInstance.cl(GallalinBrgLogInstance_Extension.SetActiveLogInstanceLines));
+            GallalinLogInstance.GallalinLogInstanceCoCHelper.logTypeSelectionList.Add(new GallalinLogInstance.cr(GallalinBrgLogInstance_Extension.logTypeSelection));
             GallalinLogInstance.GallalinLogInstanceCoCHelper.logTypeSelectionTypeList.Add(typeof(GallalinLogInstance));
-            GallalinLogInstance.GallalinLogInstanceCoCHelper.otherLogsActiveList.Add(new GallalinLogInstance.__n6bd960c6c3c8f040e696ed3c(GallalinBrgLogInstance_Extension.otherLogsActive));
+            GallalinLogInstance.GallalinLogInstanceCoCHelper.otherLogsActiveList.Add(new GallalinLogInstance.cs(GallalinBrgLogInstance_Extension.otherLogsActive));
             GallalinLogInstance.GallalinLogInstanceCoCHelper.otherLogsActiveTypeList.Add(typeof(GallalinLogInstance));
             PurchCreateFromSalesOrder.PurchCreateFromSalesOrderCoCHelper.createPurchaseOrdersList.Add(new PurchCreateFromSalesOrder.__ne382643ba0393ea6f6e53c89(GallalinBrgIntercompanyAutoGenerate_Extension.createPurchaseOrders));
             PurchCreateFromSalesOrder.PurchCreateFromSalesOrderCoCHelper.createPurchaseOrdersTypeList.Add(typeof(PurchCreateFromSalesOrder));

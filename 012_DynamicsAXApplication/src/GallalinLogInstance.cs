@@ -38,6 +38,7 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
             __k_StartTime_ID = PredefinedFunctions.Fieldname2id(__k_GallalinLogInstanceId, @"StartTime");
             __k_TimeToRunInHours_ID = PredefinedFunctions.Fieldname2id(
                 __k_GallalinLogInstanceId, @"TimeToRunInHours");
+            __k_BomRoute_ID = PredefinedFunctions.Fieldname2id(__k_GallalinLogInstanceId, @"BomRoute");
             __k_NameIndex_Idx_ID = PredefinedFunctions.Indexname2id(
                 __k_GallalinLogInstanceId, @"NameIndex");
         }
@@ -61,6 +62,9 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
     public static int __k_Details_ID;
     public static int __k_StartTime_ID;
     public static int __k_TimeToRunInHours_ID;
+    // The BOM/route generator's log type: a field the BelteDex model adds to the table (its table
+    // extension); the BelteDex code reads it by name.
+    public static int __k_BomRoute_ID;
     public static int __k_NameIndex_Idx_ID;
 
     public static XppPrePostDelegate arx;
@@ -203,6 +207,18 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
         set
         {
             FieldSet(value, __k_TimeToRunInHours_ID);
+        }
+    }
+
+    public global::Microsoft.Dynamics.Ax.Xpp.NoYes BomRoute
+    {
+        get
+        {
+            return (global::Microsoft.Dynamics.Ax.Xpp.NoYes)Field(__k_BomRoute_ID);
+        }
+        set
+        {
+            FieldSet(value, __k_BomRoute_ID);
         }
     }
 

@@ -44,6 +44,9 @@ namespace Dynamics.AX.Application
         private static readonly int organizationIdFieldId = PredefinedFunctions.Fieldname2id(tableId, "OrganizationId");
         private static readonly int siteIdFieldId = PredefinedFunctions.Fieldname2id(tableId, "SiteId");
         private static readonly int connectionTagIdFieldId = PredefinedFunctions.Fieldname2id(tableId, "ConnectionTagId");
+        // The configurator's web page (CPQ V1): a field the CPQ model adds to the table (its table
+        // extension); the CPQ code reads it by name.
+        private static readonly int configuratorUrlFieldId = PredefinedFunctions.Fieldname2id(tableId, "ConfiguratorURL");
 
         /// <summary>
         /// The same ids under the names the compiled forms and entities use.
@@ -229,6 +232,12 @@ namespace Dynamics.AX.Application
         {
             get { return (Guid)Field(connectionTagIdFieldId); }
             set { FieldSet(value, connectionTagIdFieldId); }
+        }
+
+        public string ConfiguratorURL
+        {
+            get { return (string)Field(configuratorUrlFieldId); }
+            set { FieldSet(value, configuratorUrlFieldId); }
         }
 
         /// <summary>

@@ -24,6 +24,8 @@ namespace Dynamics.AX.Application
         public static int __k_SiteId_ID;
         public static int __k_APIKey_ID;
         public static int __k_CPQTenant_ID;
+        // The user's own configurator web page (CPQ V1): a field the CPQ model adds to the table.
+        public static int __k_ConfiguratorURL_ID;
         public static int __k_PrimKey_Idx_ID;
 
         public static XppPrePostDelegate wj;
@@ -76,6 +78,7 @@ namespace Dynamics.AX.Application
                 __k_SiteId_ID = PredefinedFunctions.Fieldname2id(__k_GallalinSetupUserSpecId, "SiteId");
                 __k_APIKey_ID = PredefinedFunctions.Fieldname2id(__k_GallalinSetupUserSpecId, "APIKey");
                 __k_CPQTenant_ID = PredefinedFunctions.Fieldname2id(__k_GallalinSetupUserSpecId, "CPQTenant");
+                __k_ConfiguratorURL_ID = PredefinedFunctions.Fieldname2id(__k_GallalinSetupUserSpecId, "ConfiguratorURL");
                 __k_PrimKey_Idx_ID = PredefinedFunctions.Indexname2id(__k_GallalinSetupUserSpecId, "PrimKey");
             }
             catch (Exception exception)
@@ -167,6 +170,12 @@ namespace Dynamics.AX.Application
         {
             get { return (string)base.Field(__k_CPQTenant_ID); }
             set { base.FieldSet(value, __k_CPQTenant_ID); }
+        }
+
+        public string ConfiguratorURL
+        {
+            get { return (string)base.Field(__k_ConfiguratorURL_ID); }
+            set { base.FieldSet(value, __k_ConfiguratorURL_ID); }
         }
 
         public override int __tablehandle()

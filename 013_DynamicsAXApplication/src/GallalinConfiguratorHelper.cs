@@ -1,6 +1,6 @@
 namespace Dynamics.AX.Application
 {
-    
+    using Microsoft.Dynamics.Ax.Xpp;
     
 
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(default(Microsoft.Dynamics.Ax.Xpp.CompilerElementType))]

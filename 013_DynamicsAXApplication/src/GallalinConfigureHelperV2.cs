@@ -238,6 +238,110 @@ namespace Dynamics.AX.Application
             }
             return returnValue;
         }
+        /// <summary>
+        /// Links the record to a configuration in the cloud CPQ (the configuration set link of its
+        /// stable id) and builds the configurator URL of that configuration.
+        /// </summary>
+        /// <returns>
+        /// The configurator URL; an empty string when the CPQ settings are incomplete or the link
+        /// could not be made.
+        /// </returns>
+        public static string getConfigureUrl([System.Runtime.InteropServices.In]GallalinProcessEntity processEntity, [System.Runtime.InteropServices.In]string recordKey)
+        {
+            bool _scopePushed = false;
+            string returnValue = "";
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio CPQ\\AxClass_GallalinConfigureHelperV2.xpp", "Dynamics.AX.Application.GallalinConfigureHelperV2::getConfigureUrl", 85);
+                _scopePushed = ManagedSessionState.EnterPublisherScope("class:GallalinConfigureHelperV2.getConfigureUrl", 2, "Renlerio");
+                recordKey = EdtHelper.GetEdtStringTruncated(recordKey, "GallalinRecordKey");
+                GallalinSetup parameters = GallalinSetup.find();
+                if (!TrueFalseHelper.TrueFalse(parameters.CPQTenant))
+                {
+                    return returnValue;
+                }
+
+                string externalId = GallalinConfigureHelperV2.getStableId(processEntity, recordKey);
+                string linkJson = GallalinJsonHelperV2.createConfigurationSetLinkJson(externalId, processEntity.Name, recordKey);
+                if (GallalinConfigureHelperV2.postConfigurationSetLink(parameters, linkJson))
+                {
+                    returnValue = GallalinConfigureHelperV2.buildV2ConfiguratorUrl(parameters, externalId);
+                }
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio CPQ\\AxClass_GallalinConfigureHelperV2.xpp", "Dynamics.AX.Application.GallalinConfigureHelperV2::getConfigureUrl", 85);
+                if (_scopePushed)
+                {
+                    ManagedSessionState.LeavePublisherScope("class:GallalinConfigureHelperV2.getConfigureUrl", 2, "Renlerio");
+                }
+            }
+
+            return returnValue;
+        }
+
+        /// <summary>
+        /// Posts a configuration set link to the configuration set link service with the API key.
+        /// </summary>
+        /// <returns>
+        /// true if the service accepted the link; otherwise, false (a warning tells why).
+        /// </returns>
+        private static bool postConfigurationSetLink(GallalinSetup parameters, string linkJson)
+        {
+            GallalinLogger logger = GallalinLogger.construct(Dynamics.AX.Application.ExtensibleEnumValues.GallalinLogTypes_Values.Process);
+            string url = parameters.buildV2ConfigurationSetLinkUrl();
+            string responseText = "";
+            System.Net.HttpWebResponse response = null;
+            bool ok = false;
+            try
+            {
+                logger.writeLogOutbound(url, linkJson);
+                new InteropPermission(InteropKind.ClrInterop).assert();
+                System.Net.HttpWebRequest request = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(url);
+                request.Method = "POST";
+                request.ContentType = "application/json";
+                request.Accept = "application/json";
+                if (!string.IsNullOrEmpty(parameters.APIKey))
+                {
+                    request.Headers.Add("x-api-key", parameters.APIKey);
+                }
+
+                System.IO.StreamWriter writer = new System.IO.StreamWriter(request.GetRequestStream());
+                writer.Write(linkJson);
+                writer.Flush();
+                writer.Close();
+                response = (System.Net.HttpWebResponse)request.GetResponse();
+                System.IO.StreamReader reader = new System.IO.StreamReader(response.GetResponseStream());
+                responseText = reader.ReadToEnd();
+                reader.Close();
+                ok = (int)response.StatusCode >= 200 && (int)response.StatusCode < 300;
+                logger.writeLogInbound(url, responseText);
+            }
+            catch (Exception exception)
+            {
+                System.Net.WebException webException = exception as System.Net.WebException;
+                if (webException != null && webException.Response != null)
+                {
+                    System.IO.StreamReader errorReader = new System.IO.StreamReader(webException.Response.GetResponseStream());
+                    responseText = errorReader.ReadToEnd();
+                    errorReader.Close();
+                }
+
+                logger.writeOutboundError(url, linkJson, exception.Message, responseText);
+                Global.warning(PredefinedFunctions.strfmt("%1: %2 %3", new object[] { LabelHelper.GetLabel("GALLALIN", "GallalinConfigurationSetLinkFailed"), url, exception.Message }));
+                ok = false;
+            }
+            finally
+            {
+                if (response != null)
+                {
+                    response.Close();
+                }
+            }
+
+            return ok;
+        }
+
         private System.Collections.Generic.Stack<int> getChainStack(string key)
         {
             if (chainStacks == null)

@@ -16,7 +16,7 @@ using Microsoft.Dynamics.Ax.Xpp.Forms;
 using Microsoft.Dynamics.Ax.Xpp.LabelDictionary;
 using Microsoft.Dynamics.Ax.Xpp.DocuDictionary;
 using Microsoft.Dynamics.AX.XppExecutionTraces;
-using DialogRunbase = Microsoft.Dynamics.Ax.Xpp.Dialog.Base.DialogRunbase;
+using DialogRunbase = Dynamics.AX.Application.DialogRunbase;
 using Dynamics.AX.Application;
 using Dynamics.AX.Application.Attributes;
 using Dynamics.AX.Application.DataUtils;
@@ -315,6 +315,198 @@ public partial class GallalinCopyHelper : XppObjectBase
     public static bool checkConfigurationLink([In] string _sourceEntity, [In] string _sourceRecId, [In] string _sourceCompany, [In] bool _interactive)
     {
         return checkConfigurationLink(_sourceEntity, _sourceRecId, _sourceCompany, _interactive, false, false);
+    }
+
+    /// <summary>
+    /// Copies the configuration of a record to another record: the configurator of the setup's
+    /// connection copies the configuration it keeps for the source record (entity, key, company)
+    /// to the target record. With save state the configurator also saves the state of the copy.
+    /// </summary>
+    /// <returns>true if the configurator copied the configuration; otherwise, false.</returns>
+    public static bool xppImpl_copyConfiguration([In] string _sourceEntity, [In] string _sourceRecId, [In] string _sourceCompany, [In] string _destEntity, [In] string _destRecId, [In] string _destCompany, [In] bool _saveState, [In] bool _useDefaultCompany)
+    {
+        bool __XppExecution_AddMethod = false;
+        try
+        {
+            Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio CPQ\AxClass_GallalinCopyHelper.xpp", @"Dynamics.AX.Application.GallalinCopyHelper::copyConfiguration", 95);
+            __XppExecution_AddMethod = ManagedSessionState.EnterPublisherScope(@"class:GallalinCopyHelper.copyConfiguration", 2, @"Renlerio");
+            #region body
+
+            _sourceEntity = EdtHelper.GetEdtStringTruncated(_sourceEntity, @"GallalinEntityName");
+            _sourceRecId = EdtHelper.GetEdtStringTruncated(_sourceRecId, @"GallalinRecordKey");
+            _destEntity = EdtHelper.GetEdtStringTruncated(_destEntity, @"GallalinEntityName");
+            _destRecId = EdtHelper.GetEdtStringTruncated(_destRecId, @"GallalinRecordKey");
+
+            GallalinJsonWriter json = GallalinJsonWriter.construct();
+            json.startObject();
+            json.writeName(@"source");
+            json.startObject();
+            json.writeNameValueString(@"entity", _sourceEntity);
+            json.writeNameValueString(@"recordId", _sourceRecId);
+            json.writeNameValueString(@"company", _sourceCompany);
+            json.endObject();
+            json.writeName(@"destination");
+            json.startObject();
+            json.writeNameValueString(@"entity", _destEntity);
+            json.writeNameValueString(@"recordId", _destRecId);
+            json.writeNameValueString(@"company", _destCompany);
+            json.endObject();
+            json.writeName(@"saveState");
+            json.writeBooleanValue(_saveState);
+            json.endObject();
+            json.endWriter();
+
+            string responseText = PredefinedFunctions.GetNullString();
+            int status = GallalinCopyHelper.configurationLinkRequest(@"POST", @"/configurationlink/copy", json.getResult(), true, out responseText);
+            if (status >= 200 && status < 300)
+            {
+                return true;
+            }
+            if (status == 404)
+            {
+                // The configurator keeps no configuration for the source record.
+                Global.info(LabelHelper.GetLabel(@"GALLALIN", @"GallalinConfigNotFound"));
+            }
+            return false;
+
+            #endregion
+        }
+        finally
+        {
+            Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/Renlerio CPQ\AxClass_GallalinCopyHelper.xpp", @"Dynamics.AX.Application.GallalinCopyHelper::copyConfiguration", 95);
+            if (__XppExecution_AddMethod)
+            {
+                ManagedSessionState.LeavePublisherScope(@"class:GallalinCopyHelper.copyConfiguration", 2, @"Renlerio");
+            }
+        }
+    }
+
+    /// <summary>
+    /// Checks whether the configurator of the setup's connection keeps a configuration linked to
+    /// the record (entity, key, company). Interactive checks tell the user when the configurator
+    /// cannot be asked; the others only log it.
+    /// </summary>
+    /// <returns>true if a configuration is linked to the record; otherwise, false.</returns>
+    public static bool xppImpl_checkConfigurationLink([In] string _sourceEntity, [In] string _sourceRecId, [In] string _sourceCompany, [In] bool _interactive, [In] bool _useTempCompany, [In] bool _useDefaultCompany)
+    {
+        bool __XppExecution_AddMethod = false;
+        try
+        {
+            Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio CPQ\AxClass_GallalinCopyHelper.xpp", @"Dynamics.AX.Application.GallalinCopyHelper::checkConfigurationLink", 126);
+            __XppExecution_AddMethod = ManagedSessionState.EnterPublisherScope(@"class:GallalinCopyHelper.checkConfigurationLink", 2, @"Renlerio");
+            #region body
+
+            _sourceEntity = EdtHelper.GetEdtStringTruncated(_sourceEntity, @"GallalinEntityName");
+            _sourceRecId = EdtHelper.GetEdtStringTruncated(_sourceRecId, @"GallalinRecordKey");
+            if (!TrueFalseHelper.TrueFalse(_sourceEntity) || !TrueFalseHelper.TrueFalse(_sourceRecId))
+            {
+                return false;
+            }
+
+            SysUrlEncoder encoder = new SysUrlEncoder();
+            string query = PredefinedFunctions.strfmt(@"/configurationlink?entity=%1&recordId=%2&company=%3", new object[] { encoder.encode(_sourceEntity), encoder.encode(_sourceRecId), encoder.encode(_sourceCompany) });
+            string responseText = PredefinedFunctions.GetNullString();
+            int status = GallalinCopyHelper.configurationLinkRequest(@"GET", query, @"", _interactive, out responseText);
+            if (status < 200 || status >= 300)
+            {
+                return false;
+            }
+
+            Newtonsoft.Json.Linq.JToken answer = GallalinJsonHelper.parseJson(responseText);
+            return GallalinJsonHelper.getBooleanValue(@"exists", answer);
+
+            #endregion
+        }
+        finally
+        {
+            Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/Renlerio CPQ\AxClass_GallalinCopyHelper.xpp", @"Dynamics.AX.Application.GallalinCopyHelper::checkConfigurationLink", 126);
+            if (__XppExecution_AddMethod)
+            {
+                ManagedSessionState.LeavePublisherScope(@"class:GallalinCopyHelper.checkConfigurationLink", 2, @"Renlerio");
+            }
+        }
+    }
+
+    /// <summary>
+    /// Sends a request about configuration links to the integration URL of the setup (with the
+    /// user's own settings), with a token of its token service, and logs it.
+    /// </summary>
+    /// <returns>The HTTP status of the answer; 0 when no answer came.</returns>
+    private static int configurationLinkRequest(string _method, string _path, string _body, bool _interactive, out string _responseText)
+    {
+        GallalinSetup parameters = GallalinSetup.find();
+        GallalinLogger logger = GallalinLogger.construct(Dynamics.AX.Application.ExtensibleEnumValues.GallalinLogTypes_Values.Process);
+        string url = parameters.integrationUrl() + _path;
+        System.Net.HttpWebResponse response = null;
+        int status = 0;
+        _responseText = PredefinedFunctions.GetNullString();
+
+        if (!TrueFalseHelper.TrueFalse(parameters.ConnectionID))
+        {
+            if (_interactive)
+            {
+                Global.warning(LabelHelper.GetLabel(@"GALLALIN", @"GallalinConnectionMustBeFilled"));
+            }
+            return status;
+        }
+
+        try
+        {
+            logger.writeLogOutbound(PredefinedFunctions.strfmt(@"%1 %2", new object[] { _method, url }), _body);
+            string accessToken = GallalinSecurityHelper.getAccessToken(parameters);
+
+            new InteropPermission(InteropKind.ClrInterop).assert();
+            System.Net.HttpWebRequest request = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(url);
+            request.Method = _method;
+            request.Accept = @"application/json";
+            request.Headers.Add(@"Authorization", @"Bearer " + accessToken);
+            if (_method == @"POST")
+            {
+                request.ContentType = @"application/json";
+                System.IO.StreamWriter writer = new System.IO.StreamWriter(request.GetRequestStream());
+                writer.Write(_body);
+                writer.Flush();
+                writer.Close();
+            }
+
+            response = (System.Net.HttpWebResponse)request.GetResponse();
+            System.IO.StreamReader reader = new System.IO.StreamReader(response.GetResponseStream());
+            _responseText = reader.ReadToEnd();
+            reader.Close();
+            status = (int)response.StatusCode;
+            logger.writeLogInbound(PredefinedFunctions.strfmt(@"%1 %2", new object[] { _method, url }), _responseText);
+        }
+        catch (Exception exception)
+        {
+            System.Net.WebException webException = exception as System.Net.WebException;
+            System.Net.HttpWebResponse errorResponse = webException == null ? null : webException.Response as System.Net.HttpWebResponse;
+            if (errorResponse != null)
+            {
+                status = (int)errorResponse.StatusCode;
+                System.IO.StreamReader errorReader = new System.IO.StreamReader(errorResponse.GetResponseStream());
+                _responseText = errorReader.ReadToEnd();
+                errorReader.Close();
+            }
+
+            // A record the configurator does not know is an answer, not a failure.
+            if (status != 404)
+            {
+                logger.writeOutboundError(PredefinedFunctions.strfmt(@"%1 %2", new object[] { _method, url }), _body, exception.Message, _responseText);
+                if (_interactive)
+                {
+                    Global.warning(PredefinedFunctions.strfmt(@"%1: %2 %3", new object[] { LabelHelper.GetLabel(@"GALLALIN", @"GallalinCopyConfigFailed"), url, exception.Message }));
+                }
+            }
+        }
+        finally
+        {
+            if (response != null)
+            {
+                response.Close();
+            }
+        }
+
+        return status;
     }
 
     private Stack<int> __GetXppCoCList(string _methodName)

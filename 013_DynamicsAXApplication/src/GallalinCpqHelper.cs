@@ -36,7 +36,7 @@ namespace Dynamics.AX.Application
         {
             try
             {
-                _ = ReflectionCallHelper.InitializeXppType("GallalinCpqHelper");
+                ReflectionCallHelper.InitializeXppType("GallalinCpqHelper");
                 __k_GallalinCpqHelperId = PredefinedFunctions.ClassName2Id("GallalinCpqHelper");
             }
             catch (Exception e)

@@ -68,7 +68,7 @@ namespace Dynamics.AX.Application
                             url = handleGallalinProcessing(processEntity, recordKey, setId);
                             if (!EqualHelper.Equal(url, ""))
                             {
-                                oneClickControl.SendCommandToJavaScript(url);
+                                oneClickControl.SendCommandToJavaScript(url, false);
                                 handleFormRefreshAndProcessing(callerForm, setId, callerRec);
                             }
                             else

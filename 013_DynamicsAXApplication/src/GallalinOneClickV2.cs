@@ -27,7 +27,7 @@ namespace Dynamics.AX.Application
         {
             try
             {
-                _ = ReflectionCallHelper.InitializeXppType("GallalinOneClickV2");
+                ReflectionCallHelper.InitializeXppType("GallalinOneClickV2");
                 __k_GallalinOneClickV2Id = PredefinedFunctions.ClassName2Id("GallalinOneClickV2");
             }
             catch (Exception e)
@@ -105,7 +105,7 @@ namespace Dynamics.AX.Application
                             newURL = handleGallalinProcessing(processEntity, recordKey, processResult);
                             if (!EqualHelper.Equal(newURL, ""))
                             {
-                                thisControl.SendCommandToJavaScript(newURL);
+                                thisControl.SendCommandToJavaScript(newURL, false);
                                 handleFormRefreshAndProcessing(sender, processResult, callerRec);
                             }
                             else

@@ -399,6 +399,71 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 
+		/// <summary>
+		/// Sends a GET request with the API key to a CPQ service and reads the answer as a JSON token.
+		/// </summary>
+		/// <returns>
+		/// true when the service answered with success and a JSON document; otherwise, false.
+		/// </returns>
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
+		public static bool getJsonResponseAsToken([System.Runtime.InteropServices.InAttribute] string _requestUrl, [System.Runtime.InteropServices.InAttribute] string _apiKey, [System.Runtime.InteropServices.InAttribute][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool __no_apiKey)
+		{
+			bool inPublisherScope = false;
+			bool result = false;
+			try
+			{
+				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio CPQ\\AxClass_GallalinVerifySettingV2.xpp", "Dynamics.AX.Application.GallalinVerifySettingV2::getJsonResponseAsToken", 118);
+				inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:GallalinVerifySettingV2.getJsonResponseAsToken", 2, "Renlerio");
+				// Without a key the one of the setup (with the user's own settings) is sent.
+				if (__no_apiKey)
+				{
+					_apiKey = GallalinSetup.find().APIKey;
+				}
+
+				System.Net.HttpWebResponse response = null;
+				try
+				{
+					new InteropPermission(InteropKind.ClrInterop).assert();
+					System.Net.HttpWebRequest request = (System.Net.HttpWebRequest) System.Net.WebRequest.Create(_requestUrl);
+					request.Method = "GET";
+					request.Accept = "application/json";
+					if (!string.IsNullOrEmpty(_apiKey))
+					{
+						request.Headers.Add("x-api-key", _apiKey);
+					}
+
+					response = (System.Net.HttpWebResponse) request.GetResponse();
+					System.IO.StreamReader reader = new System.IO.StreamReader(response.GetResponseStream());
+					string responseText = reader.ReadToEnd();
+					reader.Close();
+					// A success status alone is not enough: the answer must be a JSON document.
+					Newtonsoft.Json.Linq.JToken token = GallalinJsonHelper.parseJson(responseText);
+					result = (int) response.StatusCode >= 200 && (int) response.StatusCode < 300 && token != null;
+				}
+				catch (System.Exception)
+				{
+					result = false;
+				}
+				finally
+				{
+					if (response != null)
+					{
+						response.Close();
+					}
+				}
+			}
+			finally
+			{
+				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio CPQ\\AxClass_GallalinVerifySettingV2.xpp", "Dynamics.AX.Application.GallalinVerifySettingV2::getJsonResponseAsToken", 118);
+				if (inPublisherScope)
+				{
+					Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:GallalinVerifySettingV2.getJsonResponseAsToken", 2, "Renlerio");
+				}
+			}
+
+			return result;
+		}
+
 		[System.Diagnostics.DebuggerHiddenAttribute]
 		public static bool getJsonResponseAsToken([System.Runtime.InteropServices.InAttribute] string _requestUrl)
 		{

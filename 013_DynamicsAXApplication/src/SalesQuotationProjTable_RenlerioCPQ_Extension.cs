@@ -12,7 +12,7 @@ using Microsoft.Dynamics.Ax.Xpp.Forms;
 using Microsoft.Dynamics.Ax.Xpp.LabelDictionary;
 using Microsoft.Dynamics.Ax.Xpp.DocuDictionary;
 using Microsoft.Dynamics.AX.XppExecutionTraces;
-using DialogRunbase = Microsoft.Dynamics.Ax.Xpp.Dialog.Base.DialogRunbase;
+using DialogRunbase = Dynamics.AX.Application.DialogRunbase;
 using Dynamics.AX.Application;
 using Dynamics.AX.Application.Attributes;
 using Dynamics.AX.Application.DataUtils;

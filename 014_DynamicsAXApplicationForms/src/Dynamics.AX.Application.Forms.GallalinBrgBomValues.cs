@@ -138,7 +138,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden()]
-        public override void doRefresh()
+        public virtual void doRefresh()
         {
             if (GallalinBrgBomValuesCoCHelper.doRefreshList.Count > 0)
             {
@@ -345,7 +345,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         [DebuggerHidden()]
-        public override void setEnabled()
+        public virtual void setEnabled()
         {
             if (GallalinBrgBomValuesCoCHelper.setEnabledList.Count > 0)
             {

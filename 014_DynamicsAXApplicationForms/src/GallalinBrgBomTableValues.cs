@@ -263,6 +263,7 @@ namespace Dynamics.AX.Application.Forms
         private Query _GallalinBrgBomTableValue_q;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private QueryRun _GallalinBrgBomTableValue_qr;
+        private p GallalinBrgBomTableValue_ds;
         private GallalinBrgBomTableValue GallalinBrgBomTableValue
         {
             get
@@ -457,7 +458,7 @@ namespace Dynamics.AX.Application.Forms
                 this.__nedf5550e2b3a412e32b4d4bc();
             }
             
-            public override void __nedf5550e2b3a412e32b4d4bc()
+            public virtual void __nedf5550e2b3a412e32b4d4bc()
             {
                 bool isExecutionPublished = false;
                 try
@@ -491,7 +492,7 @@ namespace Dynamics.AX.Application.Forms
                 this.__n995b7d92b48676e535db934e();
             }
             
-            public override void __n995b7d92b48676e535db934e()
+            public virtual void __n995b7d92b48676e535db934e()
             {
                 bool isExecutionPublished = false;
                 try

@@ -32,6 +32,8 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private QueryRun _GallalinBrgParameter_qr;
 
+        private GallalinBrgParameterDataSource GallalinBrgParameter_ds;
+
         // Public fields to reference element from FormRun(this)
         public Form form;
         public GallalinBrgParameters element;
@@ -530,7 +532,7 @@ namespace Dynamics.AX.Application.Forms
                 this.__nedf5550e2b3a412e32b4d4bc();
             }
 
-            public override void __nedf5550e2b3a412e32b4d4bc()
+            public virtual void __nedf5550e2b3a412e32b4d4bc()
             {
                 bool traceXRfPublisherWasEntered = false;
                 try

@@ -24,6 +24,7 @@ namespace Dynamics.AX.Application.Forms
         private Query _GallalinBrgParameterGlobal_q;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private QueryRun _GallalinBrgParameterGlobal_qr;
+        private GallalinBrgParameterGlobalDataSource GallalinBrgParameterGlobal_ds;
         public FormComboBoxControl GallalinBrgParametersGlobal_GallalinAutoProcess;
         public Form form;
         public GallalinBrgParametersGlobal element;
@@ -145,7 +146,7 @@ namespace Dynamics.AX.Application.Forms
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio BomRoute Generator\\AxForm_GallalinBrgParametersGlobal.xpp", "Dynamics.AX.Application.Forms.GallalinBrgParametersGlobal::__InitMember", 0u);
                 @event_written = ManagedSessionState.EnterPublisherScope("form:GallalinBrgParametersGlobal.__InitMember", 1, "Renlerio");
                 GallalinBrgParametersGlobal.GallalinBrgParameterGlobalDataSource GallalinBrgParameterGlobal_ds = (GallalinBrgParametersGlobal.GallalinBrgParameterGlobalDataSource)this.dataSource((object)"GallalinBrgParameterGlobal");
-                this.GallalinBrgParameterGlobal_ds = (FormDataSource)GallalinBrgParameterGlobal_ds;
+                this.GallalinBrgParameterGlobal_ds = GallalinBrgParameterGlobal_ds;
                 int _GallalinBrgParametersGlobal_GallalinAutoProcess_Control = this.controlId("GallalinBrgParametersGlobal_GallalinAutoProcess");
                 FormComboBoxControl GallalinBrgParametersGlobal_GallalinAutoProcess = (FormComboBoxControl)this.control(_GallalinBrgParametersGlobal_GallalinAutoProcess_Control);
                 this.GallalinBrgParametersGlobal_GallalinAutoProcess = (FormComboBoxControl)GallalinBrgParametersGlobal_GallalinAutoProcess;
@@ -464,7 +465,7 @@ namespace Dynamics.AX.Application.Forms
                 this.__nedf5550e2b3a412e32b4d4bc();
             }
 
-            public override void __nedf5550e2b3a412e32b4d4bc()
+            public virtual void __nedf5550e2b3a412e32b4d4bc()
             {
                 bool @event_written = false;
                 

@@ -1020,7 +1020,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void setEnabled()
+        public virtual void setEnabled()
         {
             if (Dynamics.AX.Application.Forms.GallalinBrgRouteValue.GallalinBrgRouteValueCoCHelper.setEnabledList.Count <= 0)
             {
@@ -1275,7 +1275,7 @@ namespace Dynamics.AX.Application.Forms
             /// After the base activation, the control states are reapplied, and the and/or field is
             /// locked for the first line or an empty grid.
             /// </summary>
-            public override int __nc17c2e91d92137fa308bd418()
+            public virtual int __nc17c2e91d92137fa308bd418()
             {
                 bool inPublisherScope = false;
                 int result;
@@ -1323,7 +1323,7 @@ namespace Dynamics.AX.Application.Forms
                 __nedf5550e2b3a412e32b4d4bc();
             }
 
-            public override void __nedf5550e2b3a412e32b4d4bc()
+            public virtual void __nedf5550e2b3a412e32b4d4bc()
             {
                 bool inPublisherScope = false;
                 try
@@ -1379,7 +1379,7 @@ namespace Dynamics.AX.Application.Forms
             /// -1 means the grid is empty: the line gets one increment as its number and no and/or
             /// operator, since nothing comes before it.
             /// </summary>
-            public override void __n94c64f38c8cd41aaf067bcc7()
+            public virtual void __n94c64f38c8cd41aaf067bcc7()
             {
                 bool inPublisherScope = false;
                 try
@@ -1551,7 +1551,7 @@ namespace Dynamics.AX.Application.Forms
             /// and 20 on one operation, line 20 must carry And or Or and line 10 may keep None. The
             /// check starts from the base result, so any base failure still stands.
             /// </summary>
-            public override bool __na49bab703ea80748792ed031()
+            public virtual bool __na49bab703ea80748792ed031()
             {
                 Dynamics.AX.Application.GallalinBrgRouteValue c1 = null;
                 GallalinBrgVariable z1 = null;

@@ -216,7 +216,7 @@ namespace Dynamics.AX.Application.Forms
             this.__InitFields();
             this.__SetupArgs(_args);
         }
-        internal static Microsoft.Dynamics.AX.FormsEngine.Form __InitializeExtDesign([In()] FormRun formRun)
+        internal static Form __InitializeExtDesign([In()] FormRun formRun)
         {
             bool __EnterScope = false;
             try

@@ -18,6 +18,8 @@ namespace Dynamics.AX.Application.Forms
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)] private Query _GallalinBrgVariable_q;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)] private QueryRun _GallalinBrgVariable_qr;
 
+        GallalinBrgVariableDataSource GallalinBrgVariable_ds;
+
         public FormFunctionButtonControl Values;
         public Form form;
         public GallalinBrgVariables element;
@@ -62,7 +64,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void setEnabled()
+        public virtual void setEnabled()
         {
             if (GallalinBrgVariablesCoCHelper.setEnabledList.Count > 0)
             {

@@ -85,14 +85,14 @@ public sealed class GallalinDcCustomRelationsBuffer_Extension : XppObjectBase
 			}
 			GallalinCustomRelationsBuffer.GallalinCustomRelationsBufferCoCHelper.__na802cad29f2818bff70db4da(_this);
 
-			XppObjectBase.MakeReflectionCallOnObjectType(_this, "addComposition", new object[] { "SalesOrderHeaderEntity", "GallalinDcNameValue", "NameValue" });
-			string salesOrderFields = CastHelper.ObjectToString(XppObjectBase.MakeReflectionCallOnObjectType(_this, "addFields", new object[] { "SalesOrderNumber", "RecordId" }));
+			XppObjectBase.MakeReflectionCallOnObjectType(_this, "addComposition", new object[] { "SalesOrderHeaderEntity", "GallalinDcNameValue", "NameValue", ContainerHelper.connull, false, true });
+			string salesOrderFields = CastHelper.ObjectToString(XppObjectBase.MakeReflectionCallOnObjectType(_this, "addFields", new object[] { "SalesOrderNumber", "RecordId", false }));
 			object[] salesOrderMapping = new object[1];
 			PredefinedFunctions.AddToContainer(PredefinedFunctions.ContainerPack(salesOrderFields), 0, salesOrderMapping);
 			XppObjectBase.MakeReflectionCallOnObjectType(_this, "addMapping", new object[] { salesOrderMapping });
 
-			XppObjectBase.MakeReflectionCallOnObjectType(_this, "addComposition", new object[] { "SalesQuotationHeaderEntity", "GallalinDcNameValue", "NameValue" });
-			string salesQuotationFields = CastHelper.ObjectToString(XppObjectBase.MakeReflectionCallOnObjectType(_this, "addFields", new object[] { "SalesQuotationNumber", "RecordId" }));
+			XppObjectBase.MakeReflectionCallOnObjectType(_this, "addComposition", new object[] { "SalesQuotationHeaderEntity", "GallalinDcNameValue", "NameValue", ContainerHelper.connull, false, true });
+			string salesQuotationFields = CastHelper.ObjectToString(XppObjectBase.MakeReflectionCallOnObjectType(_this, "addFields", new object[] { "SalesQuotationNumber", "RecordId", false }));
 			object[] salesQuotationMapping = new object[1];
 			PredefinedFunctions.AddToContainer(PredefinedFunctions.ContainerPack(salesQuotationFields), 0, salesQuotationMapping);
 			XppObjectBase.MakeReflectionCallOnObjectType(_this, "addMapping", new object[] { salesQuotationMapping });

@@ -16,6 +16,7 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.AX.Framework.Xpp.ManagedConnector;
     using Microsoft.Dynamics.AX.Framework.Xpp.ManagedDataAccess;
     using Microsoft.Dynamics.AX.XppExecutionTraces;
+    using XppExecutionTraces = Microsoft.Dynamics.AX.XppExecutionTraces;
     using Microsoft.Dynamics.Ax.Xpp.WCF.Reflection;
     using Dynamics.AX.Application.Attributes;
     

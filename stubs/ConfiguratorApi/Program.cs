@@ -1,5 +1,6 @@
 // Stand-in of the configurator's web API, run on its own: prints its addresses (to put into
-// GallalinSetup.IntApiUrl and TokenServiceUrl) and every request it gets, until stopped.
+// GallalinSetup.IntApiUrl and TokenServiceUrl, and the proxy that serves the CPQ tenant hosts)
+// and every request it gets, until stopped.
 using System;
 using System.Threading;
 
@@ -12,6 +13,7 @@ namespace Renlerio.Stubs.ConfiguratorApi
             using ConfiguratorApiServer server = ConfiguratorApiServer.Start();
             Console.WriteLine("IntApiUrl:       " + server.BaseUrl);
             Console.WriteLine("TokenServiceUrl: " + server.TokenServiceUrl);
+            Console.WriteLine("Proxy (CPQ tenant hosts): " + server.ProxyUrl);
             Console.WriteLine("Press Ctrl+C to stop.");
             using ManualResetEvent stop = new ManualResetEvent(false);
             Console.CancelKeyPress += (s, e) => { e.Cancel = true; stop.Set(); };

@@ -116,8 +116,16 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
     }
 
+    /// <summary>The base of the collections' enumerators (X++ Enumerator).</summary>
+    public abstract class Enumerator : XppObjectBase
+    {
+        public abstract bool Movenext();
+
+        public abstract object Current();
+    }
+
     /// <summary>Goes through a map's keys in order; the first Movenext goes to the first pair.</summary>
-    public class MapEnumerator : XppObjectBase
+    public class MapEnumerator : Enumerator
     {
         readonly Map map;
         readonly List<object> keys;
@@ -129,7 +137,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             this.keys = keys;
         }
 
-        public bool Movenext()
+        public override bool Movenext()
         {
             while (++position < keys.Count)
             {
@@ -146,7 +154,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public object currentValue() => position >= 0 && position < keys.Count && map.TryGet(keys[position], out object value) ? value : null;
 
         /// <summary>The current element of the map seen as a collection of keys: the key.</summary>
-        public object Current() => currentKey();
+        public override object Current() => currentKey();
 
     }
 
@@ -196,7 +204,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
     }
 
-    public class SetEnumerator : XppObjectBase
+    public class SetEnumerator : Enumerator
     {
         readonly List<object> items;
         int position = -1;
@@ -206,9 +214,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
             this.items = items;
         }
 
-        public bool Movenext() => ++position < items.Count;
+        public override bool Movenext() => ++position < items.Count;
 
-        public object Current() => position >= 0 && position < items.Count ? items[position] : null;
+        public override object Current() => position >= 0 && position < items.Count ? items[position] : null;
 
 
         public void Reset() => position = -1;
@@ -291,7 +299,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
     }
 
-    public class ListEnumerator : XppObjectBase
+    public class ListEnumerator : Enumerator
     {
         readonly List<object> items;
         int position = -1;
@@ -301,9 +309,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
             this.items = items;
         }
 
-        public bool Movenext() => ++position < items.Count;
+        public override bool Movenext() => ++position < items.Count;
 
-        public object Current() => position >= 0 && position < items.Count ? items[position] : null;
+        public override object Current() => position >= 0 && position < items.Count ? items[position] : null;
 
     }
 

@@ -121,10 +121,19 @@ namespace Microsoft.Dynamics.Ax.Xpp
         {
         }
 
-        /// <summary>The index clause: the platform orders by the index; the index's fields are
-        /// AOT metadata that the compiled classes do not carry, so the rows come in RecId order.</summary>
+        /// <summary>The index clause: the rows come in the order of the index's fields (in RecId
+        /// order when the index metadata lists none).</summary>
         public void Index(int indexId)
         {
+            SelectNode node = StatementNode;
+            IndexInfo index = TableIndexes.Find(this.__tablehandle(), indexId);
+            if (index != null)
+            {
+                foreach (FieldInfo field in index.Fields)
+                {
+                    node.OrderBy.Add(new KeyValuePair<int, bool>(field.Id, false));
+                }
+            }
         }
 
         /// <summary>The field list of the select: a field (0) or an aggregate of it (121 minof).</summary>
@@ -531,6 +540,15 @@ namespace Microsoft.Dynamics.Ax.Xpp
             string sqlTable = this.StorageTable(out bool temporary);
             session.EnsureTable(table, sqlTable, temporary);
             long recId = session.NextRecId(sqlTable, temporary);
+            Dictionary<int, object> before = new Dictionary<int, object>();
+            foreach (int system in new[] { Metadata.RecIdFieldId, Metadata.DataAreaIdFieldId, Metadata.RecVersionFieldId })
+            {
+                if (Values.TryGetValue(system, out object value))
+                {
+                    before[system] = value;
+                }
+            }
+            string companyBefore = recordCompany;
             Values[Metadata.RecIdFieldId] = recId;
             Values[Metadata.DataAreaIdFieldId] = Session.Company;
             Values[Metadata.RecVersionFieldId] = 1;
@@ -554,6 +572,19 @@ namespace Microsoft.Dynamics.Ax.Xpp
             }
             catch (SqliteException e) when (e.SqliteErrorCode == 19)
             {
+                // No record was created: the buffer keeps the system fields it had.
+                foreach (int system in new[] { Metadata.RecIdFieldId, Metadata.DataAreaIdFieldId, Metadata.RecVersionFieldId })
+                {
+                    if (before.TryGetValue(system, out object value))
+                    {
+                        Values[system] = value;
+                    }
+                    else
+                    {
+                        Values.Remove(system);
+                    }
+                }
+                recordCompany = companyBefore;
                 string text = "Cannot create a record in " + this.TableLabel + ". The record already exists.";
                 Infolog.Add(InfologLevel.Error, text);
                 throw new DuplicateKeyException(text);
@@ -608,7 +639,19 @@ namespace Microsoft.Dynamics.Ax.Xpp
             parameters.Add(new KeyValuePair<string, object>("$recid", this.RecId));
             parameters.Add(new KeyValuePair<string, object>("$version", (long)version));
             string sql = "UPDATE " + (temporary ? "temp." : "") + DbSession.Quote(sqlTable) + " SET " + string.Join(", ", sets) + " WHERE \"RecId\" = $recid AND \"RecVersion\" = $version";
-            if (session.Write(this.Scope, table, sqlTable, temporary, sql, parameters) == 0)
+            int written;
+            try
+            {
+                written = session.Write(this.Scope, table, sqlTable, temporary, sql, parameters);
+            }
+            catch (SqliteException e) when (e.SqliteErrorCode == 19)
+            {
+                // The new values break a unique index of the table.
+                string text = "Cannot edit a record in " + this.TableLabel + ". The record already exists.";
+                Infolog.Add(InfologLevel.Error, text);
+                throw new DuplicateKeyException(text);
+            }
+            if (written == 0)
             {
                 string text = "Cannot edit a record in " + this.TableLabel + ". An update conflict occurred due to another user process deleting the record or changing one or more fields in the record.";
                 Infolog.Add(InfologLevel.Error, text);

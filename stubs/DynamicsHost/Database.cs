@@ -35,9 +35,16 @@ namespace Microsoft.Dynamics.Ax.Xpp
         internal static DbSession Current => Session0 ?? throw new InvalidOperationException("No database is open.");
 
         /// <summary>Opens the database file (created when absent); later statements run on it.</summary>
+        static string lastFile;
+
         public static void Open(string file)
         {
             Close();
+            if (file != lastFile)
+            {
+                SysGlobalObjectCache.Clear();
+                lastFile = file;
+            }
             DbSession session = new DbSession(file);
             shared = session;
             local.Value = session;
@@ -293,7 +300,38 @@ namespace Microsoft.Dynamics.Ax.Xpp
                     existing.Add(field.Name);
                 }
             }
+            EnsureUniqueIndexes(table, sqlTable, temporary);
             tables[key] = existing;
+        }
+
+        /// <summary>Creates the unique indexes of a table's metadata on its SQL table (for a company
+        /// table the company is part of each key); a database whose rows already break one keeps
+        /// the table without it.</summary>
+        void EnsureUniqueIndexes(TableInfo table, string sqlTable, bool temporary)
+        {
+            bool perCompany = Database.IsCompanyTable(table);
+            foreach (IndexInfo index in TableIndexes.Of(table).Where(i => i.Unique))
+            {
+                List<string> columns = new List<string>();
+                if (perCompany)
+                {
+                    columns.Add(Quote("DataAreaId"));
+                }
+                foreach (FieldInfo field in index.Fields)
+                {
+                    if (!columns.Contains(Quote(field.Name)))
+                    {
+                        columns.Add(Quote(field.Name));
+                    }
+                }
+                try
+                {
+                    Execute("CREATE UNIQUE INDEX IF NOT EXISTS " + (temporary ? "temp." : "") + Quote(sqlTable + "." + index.Name) + " ON " + Quote(sqlTable) + " (" + string.Join(", ", columns) + ")");
+                }
+                catch (SqliteException e) when (e.SqliteErrorCode == 19)
+                {
+                }
+            }
         }
 
         internal string NewTemporaryTableName(TableInfo table) => "tmp_" + table.Name + "_" + (++temporaryTables).ToString(CultureInfo.InvariantCulture);

@@ -1,7 +1,8 @@
 // Stand-in of the host platform: the kernel's DictTable, answered from the registry. A table is
-// its C# class; its fields are the class's public properties (Metadata.TableInfo). What the
-// absent table metadata alone would tell (index fields, primary and replacement keys, field
-// groups, relations, configuration keys) is not known here and answers as "none".
+// its C# class; its fields are the class's public properties (Metadata.TableInfo); its indexes,
+// primary index and replacement key come from its index metadata (TableIndexes). What the absent
+// table metadata alone would tell (field groups, relations, configuration keys) is not known
+// here and answers as "none".
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -85,18 +86,23 @@ namespace Microsoft.Dynamics.Ax.Xpp
         /// <summary>Every table of the stand-in's database has its RecId as surrogate key.</summary>
         public bool Hassurrogatekey() => type != null;
 
-        /// <summary>The primary and replacement keys are table metadata, which is absent: none is known.</summary>
-        public int Primaryindex() => 0;
+        /// <summary>The table's primary index (0 when its metadata names none).</summary>
+        public int Primaryindex() => this.Indexes().FirstOrDefault(i => i.Primary)?.Id ?? 0;
 
-        public int Replacementkey() => 0;
+        /// <summary>The table's replacement key (0 when its metadata names none).</summary>
+        public int Replacementkey() => this.Indexes().FirstOrDefault(i => i.ReplacementKey)?.Id ?? 0;
 
-        /// <summary>The index after the given one (0: the first) of the indexes the table's class names.</summary>
+        IReadOnlyList<IndexInfo> Indexes() => type == null ? new List<IndexInfo>() : TableIndexes.Of(this.Info);
+
+        /// <summary>The index after the given one (0: the first) of the indexes the table's class names
+        /// (and then those only its index metadata declares).</summary>
         public int Indexnext(int indexId)
         {
             if (type == null)
             {
                 return 0;
             }
+            this.Indexes();
             List<int> ids = Metadata.IndexNames(tableId).Select(n => Metadata.Indexname2id(tableId, n)).ToList();
             if (indexId == 0)
             {

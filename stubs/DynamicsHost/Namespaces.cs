@@ -20,18 +20,6 @@ namespace Microsoft.Dynamics.AX.DataAccess.Kernel
     }
 }
 
-namespace Microsoft.Dynamics.Ax.Xpp.Dialog.Base
-{
-    /// <summary>The code names this class only as the target of a using alias (GallalinCopyHelper,
-    /// SalesQuotationProjTable_RenlerioCPQ_Extension); it calls nothing of it.</summary>
-    public sealed class DialogRunbase
-    {
-        DialogRunbase()
-        {
-        }
-    }
-}
-
 namespace Dynamics.AX.Application.Constants
 {
     /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>

@@ -204,10 +204,16 @@ namespace Microsoft.Dynamics.Ax.Xpp
             Dynalinks.Add(new Dynalink { FieldId = fieldId, Record = record, RecordFieldId = recordFieldId });
         }
 
+        /// <summary>Removes the dynalinks; a form then no longer links the data source to its
+        /// caller's record (or to the record of the data source it belongs to).</summary>
         public void clearDynalinks()
         {
             Dynalinks.Clear();
+            DynalinksCleared = true;
         }
+
+        /// <summary>Whether code cleared the dynalinks (the form does not add them again).</summary>
+        internal bool DynalinksCleared;
 
         /// <summary>Whether the join to the parent follows the relations between the two tables.</summary>
         public bool relations(bool value)

@@ -43,6 +43,13 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public UpdateConflictException(string message) : base((int)Kernel.Exception.UpdateConflict, message) { }
     }
 
+    /// <summary>A numeric error of the runtime (Exception::Numeric: overflow, division by zero, a
+    /// conversion that fails), as <c>catch (Exception::Numeric)</c> catches it.</summary>
+    public class NumericException : XppException
+    {
+        public NumericException(string message) : base((int)Kernel.Exception.Numeric, message) { }
+    }
+
     public static class XppExceptions
     {
         public static System.Exception Throw(int exceptionValue) => new XppException(exceptionValue);

@@ -15,6 +15,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
             scopes.GetOrAdd(scope ?? "", _ => new ConcurrentDictionary<object[], object[]>(ContainerKeyComparer.Instance));
 
         /// <summary>The value under the key in that scope; an empty container when there is none.</summary>
+        /// <summary>The cache holds what was read from one database: opening another empties it.</summary>
+        internal static void Clear() => scopes.Clear();
+
         public object[] find(string scope, object[] key) =>
             Scope(scope).TryGetValue(Copy(key), out object[] value) ? Copy(value) : new object[0];
 

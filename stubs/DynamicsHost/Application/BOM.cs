@@ -115,5 +115,30 @@ namespace Dynamics.AX.Application
         {
             return InventTable.find(this.ItemId);
         }
+
+        /// <summary>A BOM line needs its BOM header and an item that exists; with _checkSubBOM a sub-BOM
+        /// it names must exist too.</summary>
+        public virtual bool validateWrite(bool _checkSubBOM)
+        {
+            bool ok = true;
+            if (!BOMTable.exist(this.BOMId))
+            {
+                ok = Global.checkFailed("BOM " + this.BOMId + " does not exist.");
+            }
+            if (!InventTable.exist(this.ItemId))
+            {
+                ok = Global.checkFailed("Item " + this.ItemId + " does not exist.");
+            }
+            if (_checkSubBOM && !string.IsNullOrEmpty(this.ItemBOMId) && !BOMTable.exist(this.ItemBOMId))
+            {
+                ok = Global.checkFailed("BOM " + this.ItemBOMId + " does not exist.");
+            }
+            return ok;
+        }
+
+        public override bool validateWrite()
+        {
+            return this.validateWrite(true);
+        }
     }
 }

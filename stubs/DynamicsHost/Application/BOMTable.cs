@@ -4,6 +4,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
+    [TableIndex("BOMIdx", Unique = true, ReplacementKey = true, Fields = new[] { "BOMId" })]
     public partial class BOMTable : Common
     {
         public static int __k_BOMTableId;
@@ -101,6 +102,25 @@ namespace Dynamics.AX.Application
             PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(bomTable, __k_BOMId_ID), new valueNode(_bomId), 18), bomTable);
             bomTable.EndFind();
             return bomTable;
+        }
+
+        /// <summary>A header needs an id, not used by another header.</summary>
+        public override bool validateWrite()
+        {
+            bool ok = true;
+            if (string.IsNullOrEmpty(this.BOMId))
+            {
+                ok = Global.checkFailed("BOMTable: the id must be filled in.");
+            }
+            else
+            {
+                BOMTable other = find(this.BOMId);
+                if (other.RecId != 0 && other.RecId != this.RecId)
+                {
+                    ok = Global.checkFailed("BOMTable " + this.BOMId + " already exists.");
+                }
+            }
+            return ok;
         }
     }
 }

@@ -13,6 +13,10 @@ namespace Dynamics.AX.Application
         public static int __k_Approved_ID;
         public static int __k_FromDate_ID;
         public static int __k_ToDate_ID;
+        public static int __k_InventDimId_ID;
+        public static int __k_FromQty_ID;
+        public static int __k_Approver_ID;
+        public static int __k_Name_ID;
 
         static BOMVersion()
         {
@@ -23,6 +27,10 @@ namespace Dynamics.AX.Application
             __k_Approved_ID = PredefinedFunctions.Fieldname2id(__k_BOMVersionId, "Approved");
             __k_FromDate_ID = PredefinedFunctions.Fieldname2id(__k_BOMVersionId, "FromDate");
             __k_ToDate_ID = PredefinedFunctions.Fieldname2id(__k_BOMVersionId, "ToDate");
+            __k_InventDimId_ID = PredefinedFunctions.Fieldname2id(__k_BOMVersionId, "InventDimId");
+            __k_FromQty_ID = PredefinedFunctions.Fieldname2id(__k_BOMVersionId, "FromQty");
+            __k_Approver_ID = PredefinedFunctions.Fieldname2id(__k_BOMVersionId, "Approver");
+            __k_Name_ID = PredefinedFunctions.Fieldname2id(__k_BOMVersionId, "Name");
         }
 
         public BOMVersion() : base(__k_BOMVersionId)
@@ -118,6 +126,96 @@ namespace Dynamics.AX.Application
                 bomVersion.EndFind();
             }
             return bomVersion;
+        }
+
+        public string InventDimId
+        {
+            get { return (string)this.Field(__k_InventDimId_ID); }
+            set { this.FieldSet(value, __k_InventDimId_ID); }
+        }
+
+        /// <summary>The lowest quantity the version is for.</summary>
+        public decimal FromQty
+        {
+            get { return (decimal)this.Field(__k_FromQty_ID); }
+            set { this.FieldSet(value, __k_FromQty_ID); }
+        }
+
+        /// <summary>The worker (HcmWorker RecId) who approved the version.</summary>
+        public long Approver
+        {
+            get { return (long)this.Field(__k_Approver_ID); }
+            set { this.FieldSet(value, __k_Approver_ID); }
+        }
+
+        public string Name
+        {
+            get { return (string)this.Field(__k_Name_ID); }
+            set { this.FieldSet(value, __k_Name_ID); }
+        }
+
+        /// <summary>The active version of the item for the date, quantity and dimensions: of the active
+        /// versions valid on the date whose from-quantity is at most the quantity and whose dimensions fit
+        /// the given ones (blank or equal, after the dimensions not active for the item are cleared), the
+        /// one with the highest from-quantity.</summary>
+        public static BOMVersion findActive(string _itemId, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _date, decimal _qty, InventDim _inventDim)
+        {
+            InventDim criteria = new InventDim();
+            criteria.initFromInventDim(_inventDim ?? new InventDim());
+            criteria.clearNotActiveDim(InventDimGroupSetup.newItemId(_itemId));
+            decimal qty = System.Math.Abs(_qty);
+            long bestRecId = 0;
+            decimal bestFromQty = -1;
+            BOMVersion bomVersion = selectActiveBOMVersions(_itemId, _date, _inventDim);
+            while (bomVersion.RecId != 0)
+            {
+                if (bomVersion.FromQty <= qty && bomVersion.FromQty > bestFromQty && InventDim.fitsCriteria(InventDim.find(bomVersion.InventDimId), criteria))
+                {
+                    bestRecId = bomVersion.RecId;
+                    bestFromQty = bomVersion.FromQty;
+                }
+                bomVersion.Next();
+            }
+            return findRecId(bestRecId);
+        }
+
+        /// <summary>A version needs an item that exists, a BOMTable header and a dimension combination
+        /// that exists.</summary>
+        public override bool validateWrite()
+        {
+            bool ok = true;
+            if (!InventTable.exist(this.ItemId))
+            {
+                ok = Global.checkFailed("Item " + this.ItemId + " does not exist.");
+            }
+            if (!BOMTable.exist(this.BOMId))
+            {
+                ok = Global.checkFailed("BOMTable " + this.BOMId + " does not exist.");
+            }
+            if (!string.IsNullOrEmpty(this.InventDimId) && InventDim.find(this.InventDimId).RecId == 0)
+            {
+                ok = Global.checkFailed("Inventory dimensions " + this.InventDimId + " do not exist.");
+            }
+            return ok;
+        }
+
+        /// <summary>Inserts the version; with _checkActive an active version must not share the item,
+        /// dimensions and from-quantity with another active one.</summary>
+        public void insert(bool _checkActive)
+        {
+            if (_checkActive && this.Active == NoYes.Yes)
+            {
+                BOMVersion other = selectActiveBOMVersions(this.ItemId, this.FromDate, InventDim.find(this.InventDimId));
+                while (other.RecId != 0)
+                {
+                    if (other.InventDimId == this.InventDimId && other.FromQty == this.FromQty)
+                    {
+                        throw XppExceptions.Throw((int)Global.error("Item " + this.ItemId + " already has an active BOM version for these dimensions and quantity."));
+                    }
+                    other.Next();
+                }
+            }
+            ((Common)this).insert();
         }
     }
 }

@@ -131,6 +131,16 @@ namespace Dynamics.AX.Application
         {
             return this is EcoResProductMaster;
         }
+
+        /// <summary>The kind of product: a product master, a product variant, else a distinct product.</summary>
+        public virtual EcoResProductSubtype productSubtype()
+        {
+            if (this is EcoResProductMaster)
+            {
+                return EcoResProductSubtype.ProductMaster;
+            }
+            return this is EcoResDistinctProductVariant ? EcoResProductSubtype.ProductVariant : EcoResProductSubtype.Product;
+        }
     }
 
     /// <summary>A product master: a product with variants.</summary>
@@ -216,11 +226,21 @@ namespace Dynamics.AX.Application
     {
         public static int __k_EcoResDistinctProductVariantId;
         public static int __k_ProductMaster_ID;
+        public static int __k_configId_ID;
+        public static int __k_InventSizeId_ID;
+        public static int __k_InventColorId_ID;
+        public static int __k_InventStyleId_ID;
+        public static int __k_InventVersionId_ID;
 
         static EcoResDistinctProductVariant()
         {
             __k_EcoResDistinctProductVariantId = PredefinedFunctions.Tablename2id("EcoResDistinctProductVariant");
             __k_ProductMaster_ID = PredefinedFunctions.Fieldname2id(__k_EcoResDistinctProductVariantId, "ProductMaster");
+            __k_configId_ID = PredefinedFunctions.Fieldname2id(__k_EcoResDistinctProductVariantId, "configId");
+            __k_InventSizeId_ID = PredefinedFunctions.Fieldname2id(__k_EcoResDistinctProductVariantId, "InventSizeId");
+            __k_InventColorId_ID = PredefinedFunctions.Fieldname2id(__k_EcoResDistinctProductVariantId, "InventColorId");
+            __k_InventStyleId_ID = PredefinedFunctions.Fieldname2id(__k_EcoResDistinctProductVariantId, "InventStyleId");
+            __k_InventVersionId_ID = PredefinedFunctions.Fieldname2id(__k_EcoResDistinctProductVariantId, "InventVersionId");
         }
 
         public EcoResDistinctProductVariant() : base(__k_EcoResDistinctProductVariantId)
@@ -245,6 +265,37 @@ namespace Dynamics.AX.Application
         {
             get { return (long)this.Field(__k_ProductMaster_ID); }
             set { this.FieldSet(value, __k_ProductMaster_ID); }
+        }
+
+        /// <summary>The variant's value of a product dimension (as the inventory dimension field names it).</summary>
+        public string configId
+        {
+            get { return (string)this.Field(__k_configId_ID); }
+            set { this.FieldSet(value, __k_configId_ID); }
+        }
+
+        public string InventSizeId
+        {
+            get { return (string)this.Field(__k_InventSizeId_ID); }
+            set { this.FieldSet(value, __k_InventSizeId_ID); }
+        }
+
+        public string InventColorId
+        {
+            get { return (string)this.Field(__k_InventColorId_ID); }
+            set { this.FieldSet(value, __k_InventColorId_ID); }
+        }
+
+        public string InventStyleId
+        {
+            get { return (string)this.Field(__k_InventStyleId_ID); }
+            set { this.FieldSet(value, __k_InventStyleId_ID); }
+        }
+
+        public string InventVersionId
+        {
+            get { return (string)this.Field(__k_InventVersionId_ID); }
+            set { this.FieldSet(value, __k_InventVersionId_ID); }
         }
 
         public static new EcoResDistinctProductVariant find(long _recId, bool _forUpdate = false)

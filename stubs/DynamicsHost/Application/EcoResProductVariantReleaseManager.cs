@@ -1,6 +1,7 @@
 // Stand-in of the host platform: EcoResProductVariantReleaseManager, which releases a product variant
 // to a legal entity: the company gets a variant (InventDimCombination) of the item of its product
-// master, and the product master is released first when it is not yet.
+// master (with the inventory dimensions of the variant's product dimension values), and the product
+// master is released first when it is not yet.
 using System;
 using Microsoft.Dynamics.Ax.Xpp;
 
@@ -31,6 +32,12 @@ namespace Dynamics.AX.Application
                     PredefinedFunctions.ttsbegin();
                     combination.ItemId = inventTable.ItemId;
                     combination.DistinctProductVariant = variant.RecId;
+                    InventDim inventDim = new InventDim();
+                    foreach (string fieldName in EcoResProductVariantDimValue.ProductDimensionFields)
+                    {
+                        inventDim.setFieldValue(fieldName, variant.getFieldValue(fieldName));
+                    }
+                    combination.InventDimId = InventDim.findOrCreate(inventDim).inventDimId;
                     combination.Insert();
                     PredefinedFunctions.ttscommit();
                 }

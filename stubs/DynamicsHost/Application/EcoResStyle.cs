@@ -5,6 +5,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 namespace Dynamics.AX.Application
 {
     [SaveDataPerCompany(false)]
+    [TableIndex("NameIdx", Unique = true, ReplacementKey = true, Fields = new[] { "Name" })]
     public partial class EcoResStyle : Common
     {
         public static int __k_EcoResStyleId;

@@ -20,6 +20,18 @@ namespace Dynamics.AX.Application
         /// <summary>The hash of the text (its UTF-8 bytes) with the given algorithm, as a Base64 string.</summary>
         public static string ComputeHashAsBase64String(string _value, HashType _hashType)
         {
+            return Convert.ToBase64String(ComputeHash(_value, _hashType));
+        }
+
+        /// <summary>The hash of the text (its UTF-8 bytes) with the given algorithm, as a hex string.</summary>
+        public static string ComputeHashAsHexString(string _value, HashType _hashType)
+        {
+            return Convert.ToHexString(ComputeHash(_value, _hashType));
+        }
+
+        /// <summary>The hash of the text (its UTF-8 bytes) with the given algorithm.</summary>
+        public static byte[] ComputeHash(string _value, HashType _hashType)
+        {
             byte[] data = Encoding.UTF8.GetBytes(_value ?? "");
             byte[] hash;
             switch (_hashType)
@@ -40,7 +52,7 @@ namespace Dynamics.AX.Application
                     hash = SHA256.HashData(data);
                     break;
             }
-            return Convert.ToBase64String(hash);
+            return hash;
         }
     }
 }

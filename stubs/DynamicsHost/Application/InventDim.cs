@@ -19,6 +19,18 @@ namespace Dynamics.AX.Application
         public static int __k_inventBatchId_ID;
         public static int __k_inventSerialId_ID;
         public static int __k_LicensePlateId_ID;
+        public static int __k_InventDimension1_ID;
+        public static int __k_InventDimension2_ID;
+        public static int __k_InventDimension3_ID;
+        public static int __k_InventDimension4_ID;
+        public static int __k_InventDimension5_ID;
+        public static int __k_InventDimension6_ID;
+        public static int __k_InventDimension7_ID;
+        public static int __k_InventDimension8_ID;
+        public static int __k_InventDimension9_ID;
+        public static int __k_InventDimension10_ID;
+        public static int __k_InventDimension11_ID;
+        public static int __k_InventDimension12_ID;
 
         static InventDim()
         {
@@ -35,6 +47,18 @@ namespace Dynamics.AX.Application
             __k_inventBatchId_ID = PredefinedFunctions.Fieldname2id(__k_InventDimId, "inventBatchId");
             __k_inventSerialId_ID = PredefinedFunctions.Fieldname2id(__k_InventDimId, "inventSerialId");
             __k_LicensePlateId_ID = PredefinedFunctions.Fieldname2id(__k_InventDimId, "LicensePlateId");
+            __k_InventDimension1_ID = PredefinedFunctions.Fieldname2id(__k_InventDimId, "InventDimension1");
+            __k_InventDimension2_ID = PredefinedFunctions.Fieldname2id(__k_InventDimId, "InventDimension2");
+            __k_InventDimension3_ID = PredefinedFunctions.Fieldname2id(__k_InventDimId, "InventDimension3");
+            __k_InventDimension4_ID = PredefinedFunctions.Fieldname2id(__k_InventDimId, "InventDimension4");
+            __k_InventDimension5_ID = PredefinedFunctions.Fieldname2id(__k_InventDimId, "InventDimension5");
+            __k_InventDimension6_ID = PredefinedFunctions.Fieldname2id(__k_InventDimId, "InventDimension6");
+            __k_InventDimension7_ID = PredefinedFunctions.Fieldname2id(__k_InventDimId, "InventDimension7");
+            __k_InventDimension8_ID = PredefinedFunctions.Fieldname2id(__k_InventDimId, "InventDimension8");
+            __k_InventDimension9_ID = PredefinedFunctions.Fieldname2id(__k_InventDimId, "InventDimension9");
+            __k_InventDimension10_ID = PredefinedFunctions.Fieldname2id(__k_InventDimId, "InventDimension10");
+            __k_InventDimension11_ID = PredefinedFunctions.Fieldname2id(__k_InventDimId, "InventDimension11");
+            __k_InventDimension12_ID = PredefinedFunctions.Fieldname2id(__k_InventDimId, "InventDimension12");
         }
 
         public InventDim() : base(__k_InventDimId)
@@ -140,9 +164,9 @@ namespace Dynamics.AX.Application
         {
             InventDim inventDim = new InventDim();
             exprNode where = null;
-            foreach (int fieldId in DimensionFieldIds())
+            foreach (int fieldId in AllDimensionFieldIds())
             {
-                exprNode equal = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(inventDim, fieldId), new valueNode((string)_inventDim.Field(fieldId) ?? ""), 18);
+                exprNode equal = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(inventDim, fieldId), new valueNode(_inventDim.Field(fieldId)), 18);
                 where = where == null ? equal : PredefinedFunctions.newBinNode(where, equal, 13);
             }
             inventDim.selectForUpdate(_forUpdate);
@@ -171,6 +195,172 @@ namespace Dynamics.AX.Application
                 inventDim.EndFind();
             }
             return inventDim;
+        }
+    
+        /// <summary>Whether the field is one of the product dimensions (configuration, size, colour,
+        /// style, version).</summary>
+        public static bool isFieldIdProductDimension(int _fieldId)
+        {
+            return _fieldId != 0 && (_fieldId == __k_configId_ID || _fieldId == __k_InventSizeId_ID || _fieldId == __k_InventColorId_ID
+                || _fieldId == __k_InventStyleId_ID || _fieldId == __k_InventVersionId_ID);
+        }
+
+        /// <summary>The extra dimensions 1 to 12 (9 a date and time, 10 a number, the others text).</summary>
+        public string InventDimension1
+        {
+            get { return (string)this.Field(__k_InventDimension1_ID); }
+            set { this.FieldSet(value, __k_InventDimension1_ID); }
+        }
+
+        public string InventDimension2
+        {
+            get { return (string)this.Field(__k_InventDimension2_ID); }
+            set { this.FieldSet(value, __k_InventDimension2_ID); }
+        }
+
+        public string InventDimension3
+        {
+            get { return (string)this.Field(__k_InventDimension3_ID); }
+            set { this.FieldSet(value, __k_InventDimension3_ID); }
+        }
+
+        public string InventDimension4
+        {
+            get { return (string)this.Field(__k_InventDimension4_ID); }
+            set { this.FieldSet(value, __k_InventDimension4_ID); }
+        }
+
+        public string InventDimension5
+        {
+            get { return (string)this.Field(__k_InventDimension5_ID); }
+            set { this.FieldSet(value, __k_InventDimension5_ID); }
+        }
+
+        public string InventDimension6
+        {
+            get { return (string)this.Field(__k_InventDimension6_ID); }
+            set { this.FieldSet(value, __k_InventDimension6_ID); }
+        }
+
+        public string InventDimension7
+        {
+            get { return (string)this.Field(__k_InventDimension7_ID); }
+            set { this.FieldSet(value, __k_InventDimension7_ID); }
+        }
+
+        public string InventDimension8
+        {
+            get { return (string)this.Field(__k_InventDimension8_ID); }
+            set { this.FieldSet(value, __k_InventDimension8_ID); }
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime InventDimension9
+        {
+            get { return (Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime)this.Field(__k_InventDimension9_ID); }
+            set { this.FieldSet(value, __k_InventDimension9_ID); }
+        }
+
+        public decimal InventDimension10
+        {
+            get { return (decimal)this.Field(__k_InventDimension10_ID); }
+            set { this.FieldSet(value, __k_InventDimension10_ID); }
+        }
+
+        public string InventDimension11
+        {
+            get { return (string)this.Field(__k_InventDimension11_ID); }
+            set { this.FieldSet(value, __k_InventDimension11_ID); }
+        }
+
+        public string InventDimension12
+        {
+            get { return (string)this.Field(__k_InventDimension12_ID); }
+            set { this.FieldSet(value, __k_InventDimension12_ID); }
+        }
+
+        /// <summary>Takes the dimension values of another combination (not its id).</summary>
+        public virtual void initFromInventDim(InventDim _inventDim)
+        {
+            foreach (int fieldId in AllDimensionFieldIds())
+            {
+                this.FieldSet(_inventDim.Field(fieldId), fieldId);
+            }
+        }
+
+        /// <summary>The stored combination with the buffer's dimension values, stored first when there is none.</summary>
+        public static InventDim findOrCreate(InventDim _inventDim)
+        {
+            InventDim inventDim = findDim(_inventDim);
+            if (inventDim.RecId == 0)
+            {
+                inventDim = new InventDim();
+                inventDim.initFromInventDim(_inventDim);
+                inventDim.inventDimId = newInventDimId();
+                inventDim.Insert();
+            }
+            return inventDim;
+        }
+
+        /// <summary>The stored combination with no dimension values.</summary>
+        public static InventDim findOrCreateBlank()
+        {
+            return findOrCreate(new InventDim());
+        }
+
+        /// <summary>Blanks the dimensions that are not active for the item of the setup.</summary>
+        public virtual void clearNotActiveDim(InventDimGroupSetup _inventDimGroupSetup)
+        {
+            foreach (int fieldId in AllDimensionFieldIds())
+            {
+                if (!_inventDimGroupSetup.isDimensionActive(fieldId))
+                {
+                    this.FieldSet(this.TableInfo.Field(fieldId).DefaultValue(), fieldId);
+                }
+            }
+        }
+
+        /// <summary>All dimension fields: the ones of findDim and the extra dimensions 1 to 12.</summary>
+        internal static int[] AllDimensionFieldIds()
+        {
+            System.Collections.Generic.List<int> ids = new System.Collections.Generic.List<int>(DimensionFieldIds());
+            ids.AddRange(new[] { __k_InventDimension1_ID, __k_InventDimension2_ID, __k_InventDimension3_ID, __k_InventDimension4_ID, __k_InventDimension5_ID, __k_InventDimension6_ID,
+                __k_InventDimension7_ID, __k_InventDimension8_ID, __k_InventDimension9_ID, __k_InventDimension10_ID, __k_InventDimension11_ID, __k_InventDimension12_ID });
+            return ids.ToArray();
+        }
+
+        /// <summary>The first free id of a new combination ("#" and a running number).</summary>
+        static string newInventDimId()
+        {
+            for (long n = 1; ; n++)
+            {
+                string id = "#" + n.ToString("00000000", System.Globalization.CultureInfo.InvariantCulture);
+                if (find(id).RecId == 0)
+                {
+                    return id;
+                }
+            }
+        }
+
+        /// <summary>Whether a version's dimensions fit the criteria: each dimension of the version is
+        /// blank or the criteria's value.</summary>
+        internal static bool fitsCriteria(InventDim _versionDim, InventDim _criteria)
+        {
+            foreach (int fieldId in AllDimensionFieldIds())
+            {
+                object value = _versionDim.Field(fieldId);
+                object blank = _versionDim.TableInfo.Field(fieldId).DefaultValue();
+                if (!Equals(value, blank) && !Equals(value, _criteria.Field(fieldId)))
+                {
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        /// <summary>A copy of the buffer, as an InventDim.</summary>
+        public override InventDim data()
+        {
+            return (InventDim)base.data();
         }
     }
 }

@@ -4,6 +4,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
+    [TableIndex("ItemDimIdx", Unique = true, ReplacementKey = true, Fields = new[] { "ItemId", "InventDimId" })]
     public partial class InventDimCombination : Common
     {
         public static int __k_InventDimCombinationId;

@@ -4,6 +4,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
+    [TableIndex("GroupIdx", Unique = true, ReplacementKey = true, Fields = new[] { "ModelGroupId" })]
     public partial class InventModelGroup : Common
     {
         public static int __k_InventModelGroupId;

@@ -4,17 +4,22 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
+    [TableIndex("ItemIdx", Unique = true, ReplacementKey = true, Fields = new[] { "ItemId" })]
     public partial class InventTable : Common
     {
         public static int __k_InventTableId;
         public static int __k_ItemId_ID;
         public static int __k_Product_ID;
+        public static int __k_ItemType_ID;
+        public static int __k_PrimaryVendorId_ID;
 
         static InventTable()
         {
             __k_InventTableId = PredefinedFunctions.Tablename2id("InventTable");
             __k_ItemId_ID = PredefinedFunctions.Fieldname2id(__k_InventTableId, "ItemId");
             __k_Product_ID = PredefinedFunctions.Fieldname2id(__k_InventTableId, "Product");
+            __k_ItemType_ID = PredefinedFunctions.Fieldname2id(__k_InventTableId, "ItemType");
+            __k_PrimaryVendorId_ID = PredefinedFunctions.Fieldname2id(__k_InventTableId, "PrimaryVendorId");
         }
 
         public InventTable() : base(__k_InventTableId)
@@ -102,6 +107,30 @@ namespace Dynamics.AX.Application
                 inventTable.EndFind();
             }
             return inventTable;
+        }
+
+        public ItemType ItemType
+        {
+            get { return (ItemType)this.Field(__k_ItemType_ID); }
+            set { this.FieldSet(value, __k_ItemType_ID); }
+        }
+
+        /// <summary>The vendor the item is bought from by default.</summary>
+        public string PrimaryVendorId
+        {
+            get { return (string)this.Field(__k_PrimaryVendorId_ID); }
+            set { this.FieldSet(value, __k_PrimaryVendorId_ID); }
+        }
+
+        public InventItemType inventItemType()
+        {
+            return InventItemType.construct(this.ItemType);
+        }
+
+        /// <summary>Whether the item may have a BOM of its own.</summary>
+        public bool isBOMAllowed()
+        {
+            return this.inventItemType().canBeBOM();
         }
     }
 }

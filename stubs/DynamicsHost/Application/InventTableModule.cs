@@ -4,6 +4,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
+    [TableIndex("ModuleTypeItemIdx", Unique = true, ReplacementKey = true, Fields = new[] { "ItemId", "ModuleType" })]
     public partial class InventTableModule : Common
     {
         public static int __k_InventTableModuleId;

@@ -6,6 +6,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 namespace Dynamics.AX.Application
 {
     [SaveDataPerCompany(false)]
+    [TableIndex("NumberSequenceScopeIdx", Unique = true, ReplacementKey = true, Fields = new[] { "NumberSequence", "NumberSequenceScope" })]
     public partial class NumberSequenceTable : Common
     {
         public static int __k_NumberSequenceTableId;

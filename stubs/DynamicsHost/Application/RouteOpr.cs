@@ -72,5 +72,21 @@ namespace Dynamics.AX.Application
             get { return (string)this.Field(__k_SiteId_ID); }
             set { this.FieldSet(value, __k_SiteId_ID); }
         }
+
+        /// <summary>Whether the operation has a relation for this route, item, configuration and site.</summary>
+        public static bool exist(string _oprId, string _routeRelation, string _itemRelation, string _configId, string _siteId)
+        {
+            RouteOpr routeOpr = new RouteOpr();
+            routeOpr.Find(routeOpr.__tablehandle());
+            routeOpr.FirstOnly();
+            exprNode where = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(routeOpr, __k_OprId_ID), new valueNode(_oprId ?? ""), 18);
+            where = PredefinedFunctions.newBinNode(where, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(routeOpr, __k_RouteRelation_ID), new valueNode(_routeRelation ?? ""), 18), 13);
+            where = PredefinedFunctions.newBinNode(where, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(routeOpr, __k_ItemRelation_ID), new valueNode(_itemRelation ?? ""), 18), 13);
+            where = PredefinedFunctions.newBinNode(where, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(routeOpr, __k_ConfigId_ID), new valueNode(_configId ?? ""), 18), 13);
+            where = PredefinedFunctions.newBinNode(where, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(routeOpr, __k_SiteId_ID), new valueNode(_siteId ?? ""), 18), 13);
+            PredefinedFunctions.Where(where, routeOpr);
+            routeOpr.EndFind();
+            return routeOpr.RecId != 0;
+        }
     }
 }

@@ -4,6 +4,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
+    [TableIndex("RouteIdx", Unique = true, ReplacementKey = true, Fields = new[] { "RouteId" })]
     public partial class RouteTable : Common
     {
         public static int __k_RouteTableId;
@@ -12,6 +13,7 @@ namespace Dynamics.AX.Application
         public static int __k_Name_ID;
         public static int __k_Approver_ID;
         public static int __k_ItemGroupId_ID;
+        public static int __k_CheckRoute_ID;
 
         static RouteTable()
         {
@@ -21,6 +23,7 @@ namespace Dynamics.AX.Application
             __k_Name_ID = PredefinedFunctions.Fieldname2id(__k_RouteTableId, "Name");
             __k_Approver_ID = PredefinedFunctions.Fieldname2id(__k_RouteTableId, "Approver");
             __k_ItemGroupId_ID = PredefinedFunctions.Fieldname2id(__k_RouteTableId, "ItemGroupId");
+            __k_CheckRoute_ID = PredefinedFunctions.Fieldname2id(__k_RouteTableId, "CheckRoute");
         }
 
         public RouteTable() : base(__k_RouteTableId)
@@ -85,6 +88,32 @@ namespace Dynamics.AX.Application
             PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(routeTable, __k_RouteId_ID), new valueNode(_routeId), 18), routeTable);
             routeTable.EndFind();
             return routeTable;
+        }
+
+        /// <summary>Whether the route's operations are checked against each other when it is approved.</summary>
+        public NoYes CheckRoute
+        {
+            get { return (NoYes)this.Field(__k_CheckRoute_ID); }
+            set { this.FieldSet(value, __k_CheckRoute_ID); }
+        }
+
+        /// <summary>A header needs an id, not used by another header.</summary>
+        public override bool validateWrite()
+        {
+            bool ok = true;
+            if (string.IsNullOrEmpty(this.RouteId))
+            {
+                ok = Global.checkFailed("RouteTable: the id must be filled in.");
+            }
+            else
+            {
+                RouteTable other = find(this.RouteId);
+                if (other.RecId != 0 && other.RecId != this.RecId)
+                {
+                    ok = Global.checkFailed("RouteTable " + this.RouteId + " already exists.");
+                }
+            }
+            return ok;
         }
     }
 }

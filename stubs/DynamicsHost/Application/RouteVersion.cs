@@ -14,6 +14,9 @@ namespace Dynamics.AX.Application
         public static int __k_Approved_ID;
         public static int __k_FromDate_ID;
         public static int __k_ToDate_ID;
+        public static int __k_FromQty_ID;
+        public static int __k_Approver_ID;
+        public static int __k_Name_ID;
 
         static RouteVersion()
         {
@@ -25,6 +28,9 @@ namespace Dynamics.AX.Application
             __k_Approved_ID = PredefinedFunctions.Fieldname2id(__k_RouteVersionId, "Approved");
             __k_FromDate_ID = PredefinedFunctions.Fieldname2id(__k_RouteVersionId, "FromDate");
             __k_ToDate_ID = PredefinedFunctions.Fieldname2id(__k_RouteVersionId, "ToDate");
+            __k_FromQty_ID = PredefinedFunctions.Fieldname2id(__k_RouteVersionId, "FromQty");
+            __k_Approver_ID = PredefinedFunctions.Fieldname2id(__k_RouteVersionId, "Approver");
+            __k_Name_ID = PredefinedFunctions.Fieldname2id(__k_RouteVersionId, "Name");
         }
 
         public RouteVersion() : base(__k_RouteVersionId)
@@ -132,6 +138,71 @@ namespace Dynamics.AX.Application
         public virtual string inventSiteId()
         {
             return InventDim.find(this.InventDimId).InventSiteId;
+        }
+
+        /// <summary>The lowest quantity the version is for.</summary>
+        public decimal FromQty
+        {
+            get { return (decimal)this.Field(__k_FromQty_ID); }
+            set { this.FieldSet(value, __k_FromQty_ID); }
+        }
+
+        /// <summary>The worker (HcmWorker RecId) who approved the version.</summary>
+        public long Approver
+        {
+            get { return (long)this.Field(__k_Approver_ID); }
+            set { this.FieldSet(value, __k_Approver_ID); }
+        }
+
+        public string Name
+        {
+            get { return (string)this.Field(__k_Name_ID); }
+            set { this.FieldSet(value, __k_Name_ID); }
+        }
+
+        /// <summary>The active version of the item for the date, quantity and dimensions: of the active
+        /// versions valid on the date whose from-quantity is at most the quantity and whose dimensions fit
+        /// the given ones (blank or equal, after the dimensions not active for the item are cleared), the
+        /// one with the highest from-quantity.</summary>
+        public static RouteVersion findActive(string _itemId, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _date, decimal _qty, InventDim _inventDim)
+        {
+            InventDim criteria = new InventDim();
+            criteria.initFromInventDim(_inventDim ?? new InventDim());
+            criteria.clearNotActiveDim(InventDimGroupSetup.newItemId(_itemId));
+            decimal qty = System.Math.Abs(_qty);
+            long bestRecId = 0;
+            decimal bestFromQty = -1;
+            RouteVersion routeVersion = selectActiveRouteVersions(_itemId, _date, _inventDim);
+            while (routeVersion.RecId != 0)
+            {
+                if (routeVersion.FromQty <= qty && routeVersion.FromQty > bestFromQty && InventDim.fitsCriteria(InventDim.find(routeVersion.InventDimId), criteria))
+                {
+                    bestRecId = routeVersion.RecId;
+                    bestFromQty = routeVersion.FromQty;
+                }
+                routeVersion.Next();
+            }
+            return findRecId(bestRecId);
+        }
+
+        /// <summary>A version needs an item that exists, a RouteTable header and a dimension combination
+        /// that exists.</summary>
+        public override bool validateWrite()
+        {
+            bool ok = true;
+            if (!InventTable.exist(this.ItemId))
+            {
+                ok = Global.checkFailed("Item " + this.ItemId + " does not exist.");
+            }
+            if (!RouteTable.exist(this.RouteId))
+            {
+                ok = Global.checkFailed("RouteTable " + this.RouteId + " does not exist.");
+            }
+            if (!string.IsNullOrEmpty(this.InventDimId) && InventDim.find(this.InventDimId).RecId == 0)
+            {
+                ok = Global.checkFailed("Inventory dimensions " + this.InventDimId + " do not exist.");
+            }
+            return ok;
         }
     }
 }

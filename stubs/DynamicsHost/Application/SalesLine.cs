@@ -4,6 +4,8 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
+    [TableIndex("SalesLineIdx", Unique = true, ReplacementKey = true, Fields = new[] { "SalesId", "LineNum" })]
+    [TableIndex("InventTransIdIdx", Fields = new[] { "InventTransId" })]
     public partial class SalesLine : Common
     {
         public static int __k_SalesLineId;
@@ -15,6 +17,10 @@ namespace Dynamics.AX.Application
         public static int __k_LineAmount_ID;
         public static int __k_SalesStatus_ID;
         public static int __k_InventTransId_ID;
+        public static int __k_InterCompanyInventTransId_ID;
+        public static int __k_ItemBOMId_ID;
+        public static int __k_ItemRouteId_ID;
+        public static int __k_InventDimId_ID;
 
         static SalesLine()
         {
@@ -27,6 +33,10 @@ namespace Dynamics.AX.Application
             __k_LineAmount_ID = PredefinedFunctions.Fieldname2id(__k_SalesLineId, "LineAmount");
             __k_SalesStatus_ID = PredefinedFunctions.Fieldname2id(__k_SalesLineId, "SalesStatus");
             __k_InventTransId_ID = PredefinedFunctions.Fieldname2id(__k_SalesLineId, "InventTransId");
+            __k_InterCompanyInventTransId_ID = PredefinedFunctions.Fieldname2id(__k_SalesLineId, "InterCompanyInventTransId");
+            __k_ItemBOMId_ID = PredefinedFunctions.Fieldname2id(__k_SalesLineId, "ItemBOMId");
+            __k_ItemRouteId_ID = PredefinedFunctions.Fieldname2id(__k_SalesLineId, "ItemRouteId");
+            __k_InventDimId_ID = PredefinedFunctions.Fieldname2id(__k_SalesLineId, "InventDimId");
         }
 
         public SalesLine() : base(__k_SalesLineId)
@@ -107,6 +117,78 @@ namespace Dynamics.AX.Application
                 salesLine.EndFind();
             }
             return salesLine;
+        }
+    
+        /// <summary>The lot of the intercompany purchase order line this line was created from.</summary>
+        public string InterCompanyInventTransId
+        {
+            get { return (string)this.Field(__k_InterCompanyInventTransId_ID); }
+            set { this.FieldSet(value, __k_InterCompanyInventTransId_ID); }
+        }
+
+        public virtual SalesTable salesTable(bool _forUpdate = false)
+        {
+            return SalesTable.find(this.SalesId, _forUpdate);
+        }
+
+        /// <summary>Whether the line's order is an intercompany order.</summary>
+        public virtual bool isInterCompanyOrder()
+        {
+            return this.salesTable().isInterCompanyOrder();
+        }
+
+        /// <summary>The BOM the line's item is made by.</summary>
+        public string ItemBOMId
+        {
+            get { return (string)this.Field(__k_ItemBOMId_ID); }
+            set { this.FieldSet(value, __k_ItemBOMId_ID); }
+        }
+
+        /// <summary>The route the line's item is made by.</summary>
+        public string ItemRouteId
+        {
+            get { return (string)this.Field(__k_ItemRouteId_ID); }
+            set { this.FieldSet(value, __k_ItemRouteId_ID); }
+        }
+
+        public string InventDimId
+        {
+            get { return (string)this.Field(__k_InventDimId_ID); }
+            set { this.FieldSet(value, __k_InventDimId_ID); }
+        }
+
+        public InventDim inventDim()
+        {
+            return InventDim.find(this.InventDimId);
+        }
+
+        public static SalesLine findRecId(long _recId, bool _forUpdate = false)
+        {
+            SalesLine salesLine = new SalesLine();
+            if (_recId != 0)
+            {
+                salesLine.selectForUpdate(_forUpdate);
+                salesLine.Find(salesLine.__tablehandle());
+                salesLine.FirstOnly();
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(salesLine, Metadata.RecIdFieldId), new valueNode(_recId), 18), salesLine);
+                salesLine.EndFind();
+            }
+            return salesLine;
+        }
+
+        /// <summary>Whether the order has lines.</summary>
+        public static bool exist(string _salesId)
+        {
+            SalesLine salesLine = new SalesLine();
+            if (string.IsNullOrEmpty(_salesId))
+            {
+                return false;
+            }
+            salesLine.Find(salesLine.__tablehandle());
+            salesLine.FirstOnly();
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(salesLine, __k_SalesId_ID), new valueNode(_salesId), 18), salesLine);
+            salesLine.EndFind();
+            return salesLine.RecId != 0;
         }
     }
 }

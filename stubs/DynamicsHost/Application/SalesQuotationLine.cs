@@ -4,6 +4,8 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
+    [TableIndex("QuotationLineIdx", Unique = true, ReplacementKey = true, Fields = new[] { "QuotationId", "LineNum" })]
+    [TableIndex("InventTransIdIdx", Fields = new[] { "InventTransId" })]
     public partial class SalesQuotationLine : Common
     {
         public static int __k_SalesQuotationLineId;
@@ -14,6 +16,9 @@ namespace Dynamics.AX.Application
         public static int __k_SalesPrice_ID;
         public static int __k_LineAmount_ID;
         public static int __k_InventTransId_ID;
+        public static int __k_ItemBOMId_ID;
+        public static int __k_ItemRouteId_ID;
+        public static int __k_InventDimId_ID;
 
         static SalesQuotationLine()
         {
@@ -25,6 +30,9 @@ namespace Dynamics.AX.Application
             __k_SalesPrice_ID = PredefinedFunctions.Fieldname2id(__k_SalesQuotationLineId, "SalesPrice");
             __k_LineAmount_ID = PredefinedFunctions.Fieldname2id(__k_SalesQuotationLineId, "LineAmount");
             __k_InventTransId_ID = PredefinedFunctions.Fieldname2id(__k_SalesQuotationLineId, "InventTransId");
+            __k_ItemBOMId_ID = PredefinedFunctions.Fieldname2id(__k_SalesQuotationLineId, "ItemBOMId");
+            __k_ItemRouteId_ID = PredefinedFunctions.Fieldname2id(__k_SalesQuotationLineId, "ItemRouteId");
+            __k_InventDimId_ID = PredefinedFunctions.Fieldname2id(__k_SalesQuotationLineId, "InventDimId");
         }
 
         public SalesQuotationLine() : base(__k_SalesQuotationLineId)
@@ -99,6 +107,60 @@ namespace Dynamics.AX.Application
                 quotationLine.EndFind();
             }
             return quotationLine;
+        }
+
+        /// <summary>The BOM the line's item is made by.</summary>
+        public string ItemBOMId
+        {
+            get { return (string)this.Field(__k_ItemBOMId_ID); }
+            set { this.FieldSet(value, __k_ItemBOMId_ID); }
+        }
+
+        /// <summary>The route the line's item is made by.</summary>
+        public string ItemRouteId
+        {
+            get { return (string)this.Field(__k_ItemRouteId_ID); }
+            set { this.FieldSet(value, __k_ItemRouteId_ID); }
+        }
+
+        public string InventDimId
+        {
+            get { return (string)this.Field(__k_InventDimId_ID); }
+            set { this.FieldSet(value, __k_InventDimId_ID); }
+        }
+
+        public InventDim inventDim()
+        {
+            return InventDim.find(this.InventDimId);
+        }
+
+        public static SalesQuotationLine findRecId(long _recId, bool _forUpdate = false)
+        {
+            SalesQuotationLine quotationLine = new SalesQuotationLine();
+            if (_recId != 0)
+            {
+                quotationLine.selectForUpdate(_forUpdate);
+                quotationLine.Find(quotationLine.__tablehandle());
+                quotationLine.FirstOnly();
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(quotationLine, Metadata.RecIdFieldId), new valueNode(_recId), 18), quotationLine);
+                quotationLine.EndFind();
+            }
+            return quotationLine;
+        }
+
+        /// <summary>Whether the quotation has lines.</summary>
+        public static bool exist(string _quotationId)
+        {
+            SalesQuotationLine quotationLine = new SalesQuotationLine();
+            if (string.IsNullOrEmpty(_quotationId))
+            {
+                return false;
+            }
+            quotationLine.Find(quotationLine.__tablehandle());
+            quotationLine.FirstOnly();
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(quotationLine, __k_QuotationId_ID), new valueNode(_quotationId), 18), quotationLine);
+            quotationLine.EndFind();
+            return quotationLine.RecId != 0;
         }
     }
 }

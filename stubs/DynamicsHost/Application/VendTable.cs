@@ -4,12 +4,14 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
+    [TableIndex("AccountIdx", Unique = true, ReplacementKey = true, Fields = new[] { "AccountNum" })]
     public partial class VendTable : Common
     {
         public static int __k_VendTableId;
         public static int __k_AccountNum_ID;
         public static int __k_Currency_ID;
         public static int __k_PriceGroup_ID;
+        public static int __k_InterCompanyCompanyId_ID;
 
         static VendTable()
         {
@@ -17,6 +19,7 @@ namespace Dynamics.AX.Application
             __k_AccountNum_ID = PredefinedFunctions.Fieldname2id(__k_VendTableId, "AccountNum");
             __k_Currency_ID = PredefinedFunctions.Fieldname2id(__k_VendTableId, "Currency");
             __k_PriceGroup_ID = PredefinedFunctions.Fieldname2id(__k_VendTableId, "PriceGroup");
+            __k_InterCompanyCompanyId_ID = PredefinedFunctions.Fieldname2id(__k_VendTableId, "InterCompanyCompanyId");
         }
 
         public VendTable() : base(__k_VendTableId)
@@ -67,6 +70,13 @@ namespace Dynamics.AX.Application
                 vendTable.EndFind();
             }
             return vendTable;
+        }
+
+        /// <summary>The company that an intercompany vendor is; blank for other vendors.</summary>
+        public string InterCompanyCompanyId
+        {
+            get { return (string)this.Field(__k_InterCompanyCompanyId_ID); }
+            set { this.FieldSet(value, __k_InterCompanyCompanyId_ID); }
         }
     }
 }

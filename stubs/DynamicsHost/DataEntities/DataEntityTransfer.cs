@@ -78,10 +78,27 @@ namespace Microsoft.Dynamics.Ax.Xpp
                     }
                     PredefinedFunctions.ttsbegin();
                     long existing = FindEntityRecord(entity);
+                    // The staging row sets the entity fields whose value it changes: those that differ
+                    // from the stored entity record (an update) or from the defaults (a new record).
+                    // A field the row leaves as it was counts as not given, as on a user's edit.
+                    Common record = NewBuffer(entityType);
                     if (existing != 0)
                     {
-                        entity.Values[Metadata.RecIdFieldId] = existing;
+                        DataEntityPersister.SelectByRecId(record, existing, true);
+                        if (record.RecId == 0)
+                        {
+                            record = NewBuffer(entityType);
+                        }
+                        record.Values[Metadata.RecIdFieldId] = existing;
                     }
+                    foreach (FieldInfo field in DbValues.DataFields(entityTable))
+                    {
+                        if (!entityTable.IsSystem(field) && entity.isFieldSet(field.Id) && !object.Equals(DbValues.ToDb(entity.Field(field.Id), field.Type), DbValues.ToDb(record.Field(field.Id), field.Type)))
+                        {
+                            record.FieldSetNum(field.Id, entity.Field(field.Id));
+                        }
+                    }
+                    entity = record;
                     if (!entity.Validatewrite())
                     {
                         throw XppExceptions.Throw(Microsoft.Dynamics.Ax.Xpp.Kernel.Exception.Error);

@@ -29,11 +29,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
         /// <summary>The buffer of the active record.</summary>
         public virtual Common cursor() => null;
 
-        /// <summary>The position of the active record (1 is the first), 0 without one.</summary>
-        public virtual int getPosition() => 0;
+        /// <summary>The position of the active record (1 is the first), -1 without one.</summary>
+        public virtual int getPosition() => -1;
     }
 
-    public class FormDataSource : FormObjectSet
+    public partial class FormDataSource : FormObjectSet
     {
         xFormRun owner;
         string dsName = "";
@@ -239,7 +239,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
         void ApplyLinks()
         {
             QueryBuildDataSource qbds = formQuery.dataSourceNo(1);
-            qbds.clearDynalinks();
+            qbds.Dynalinks.Clear();
+            if (qbds.DynalinksCleared)
+            {
+                // The form's code cleared the dynalinks: the data source shows its own records.
+                return;
+            }
             if (LinkParent != null)
             {
                 foreach (KeyValuePair<int, int> link in LinkFields)
@@ -286,7 +291,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             FormDataSource root = JoinParent ?? this;
             foreach (FormDataSource ds in new[] { root }.Concat(root.Joined))
             {
-                if (ds.Dirty && ds.position >= 0)
+                if ((ds.Dirty || ds.CursorChanged()) && ds.position >= 0)
                 {
                     ds.Dirty = false;
                     ds.write();
@@ -354,8 +359,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return true;
         }
 
-        /// <summary>The position (1 is the first record) of the active record, 0 without one.</summary>
-        public override int getPosition() => (JoinParent ?? this).position + 1;
+        /// <summary>The position (1 is the first record) of the active record, -1 without one.</summary>
+        public override int getPosition() => (JoinParent ?? this).position < 0 ? -1 : (JoinParent ?? this).position + 1;
 
         /// <summary>Makes the last record active; answers the cursor.</summary>
         public virtual Common last()
@@ -375,7 +380,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             }
         }
 
-        /// <summary>The first record held (marked ones only with 1); null when there is none.</summary>
+        /// <summary>The first record held (marked ones only with 1); an empty buffer when there is none.</summary>
         public Common getFirst(int _marked = 0, bool _fetchAhead = true)
         {
             walk = -1;
@@ -400,7 +405,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 }
                 return root.rows[walk][at];
             }
-            return null;
+            // Past the last record: an empty buffer of the table (it tests false).
+            Common none = Common.NewBuffer(Metadata.Table(tableId));
+            none.SetNullCursor();
+            return none;
         }
 
         /// <summary>Marks (1) or unmarks (0) the record at that position (1 is the first).</summary>
@@ -434,11 +442,20 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 return;
             }
             current.SetNullCursor();
-            if (LinkParent != null)
+            bool linked = !(formQuery?.dataSourceNo(1)?.DynalinksCleared ?? false);
+            if (LinkParent != null && linked)
             {
                 foreach (KeyValuePair<int, int> link in LinkFields)
                 {
                     current.FieldSet(LinkParent.cursor().Field(link.Key), link.Value);
+                }
+            }
+            if (CallerRecord != null && linked)
+            {
+                // A new record of a data source linked to the caller's record takes the linked values.
+                foreach (KeyValuePair<int, int> link in CallerFields)
+                {
+                    current.FieldSet(CallerRecord.Field(link.Key), link.Value);
                 }
             }
             this.Leave();

@@ -341,6 +341,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 {
                     links.Add(new KeyValuePair<int, int>(Metadata.RecIdFieldId, Metadata.RecIdFieldId));
                 }
+                if (links.Count == 0 && caller.TableId != first.table())
+                {
+                    links = FormRelations.SharedKeys(first, caller.TableInfo);
+                }
                 first.CallerRecord = caller;
                 first.CallerFields = links.Select(l => new KeyValuePair<int, int>(l.Value, l.Key)).ToList();
             }
@@ -395,7 +399,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
 
         /// <summary>A control shows a data field when the design says so, or when its name is
-        /// "<data source>_<field>" (the platform's naming of data-bound controls).</summary>
+        /// "<data source>_<field>" (the platform's naming of data-bound controls) or "<form>_<field>".</summary>
         void Bind(FormControl control, FormBuildControl build)
         {
             string dsName = build.Properties.TryGetValue("dataSource", out object d) ? CastHelper.ObjectToString(d) : null;
@@ -411,6 +415,17 @@ namespace Microsoft.Dynamics.Ax.Xpp
                         fieldName = name.Substring(ds.name().Length + 1);
                         break;
                     }
+                }
+            }
+            if (dsName == null && control.name().StartsWith(this.name() + "_", StringComparison.OrdinalIgnoreCase))
+            {
+                // A control named "<form>_<field>": the field of the form's first data source that has it.
+                string rest = control.name().Substring(this.name().Length + 1);
+                FormDataSource owner = dataSources.FirstOrDefault(x => Metadata.Table(x.table())?.Field(rest) != null);
+                if (owner != null)
+                {
+                    dsName = owner.name();
+                    fieldName = rest;
                 }
             }
             FormDataSource bound = dsName == null ? null : dataSources.FirstOrDefault(x => string.Equals(x.name(), dsName, StringComparison.OrdinalIgnoreCase));
@@ -566,6 +581,31 @@ namespace Microsoft.Dynamics.Ax.Xpp
                     links.Add(new KeyValuePair<int, int>(field.Id, Metadata.RecIdFieldId));
                     return links;
                 }
+            }
+            return links;
+        }
+
+        /// <summary>The identifying fields (names ending in Id or Num) that both tables have, by
+        /// name and type, as links (field of <paramref name="from"/>, field of <paramref name="to"/>):
+        /// how a record of a table without a key reference to the caller's table belongs to it
+        /// (a BOM line's values by BOM and item, a route operation's by route and operation).</summary>
+        internal static List<KeyValuePair<int, int>> SharedKeys(FormDataSource from, TableInfo to)
+        {
+            List<KeyValuePair<int, int>> links = new List<KeyValuePair<int, int>>();
+            TableInfo table = Metadata.Table(from.table());
+            if (table == null || to == null)
+            {
+                return links;
+            }
+            foreach (FieldInfo field in table.Fields)
+            {
+                FieldInfo other = to.Field(field.Name);
+                if (table.IsSystem(field) || other == null || to.IsSystem(other) || other.Type != field.Type
+                    || !(field.Name.EndsWith("Id", StringComparison.Ordinal) || field.Name.EndsWith("Num", StringComparison.Ordinal)))
+                {
+                    continue;
+                }
+                links.Add(new KeyValuePair<int, int>(field.Id, other.Id));
             }
             return links;
         }

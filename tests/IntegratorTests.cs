@@ -1,0 +1,173 @@
+using System.Linq;
+using Dynamics.AX.Application;
+using Microsoft.Dynamics.Ax.Xpp;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace Renlerio.Tests
+{
+    /// <summary>The Integrator's jobs, through the start as the platform reaches them.</summary>
+    public class IntegratorTests
+    {
+        static void Customers()
+        {
+            PredefinedFunctions.ttsbegin();
+            foreach (var (account, credit) in new[] { ("C001", 1000m), ("C002", 500m) })
+            {
+                CustTable customer = new CustTable();
+                customer.AccountNum = account;
+                customer.CreditMax = credit;
+                customer.Insert();
+            }
+            PredefinedFunctions.ttscommit();
+        }
+
+        /// <summary>The document's schema of the Customer entity: its key and columns.</summary>
+        public static JArray Schema => JArray.Parse(@"[{ ""name"": ""Customer"", ""keys"": [{ ""columns"": [{ ""column"": ""AccountNum"" }] }],
+            ""columns"": [{ ""name"": ""AccountNum"", ""dataType"": { ""name"": ""String"", ""valueType"": ""String"" } },
+                        { ""name"": ""CreditMax"", ""dataType"": { ""name"": ""Decimal"", ""valueType"": ""Decimal"" } }], ""relations"": [] }]");
+
+        static JObject Query(Start start, string operation, object content) =>
+            start.Service("GallalinHostQueryService", operation, new { company = "dat", content = JObject.FromObject(content).ToString() });
+
+        [Fact]
+        public void ConfigurationImportWritesTheRecordsOfTheProcessEntities()
+        {
+            using Start start = new Start();
+            start.Seed(() =>
+            {
+                GallalinProcessEntity entity = new GallalinProcessEntity();
+                entity.Name = "Customer";
+                entity.EntityName = "CustTable";
+                entity.Enabled = NoYes.Yes;
+                entity.Insert();
+            });
+            string document = new JObject
+            {
+                ["configuration"] = new JObject { ["name"] = "Cfg1", ["version"] = "1", ["index"] = 1, ["entity"] = "Customer", ["recordId"] = "" },
+                ["__metadata"] = Schema,
+                ["data"] = new JObject { ["__metadata"] = new JObject { ["entity"] = "Customer", ["action"] = "create" }, ["AccountNum"] = "C100", ["CreditMax"] = 250 }
+            }.ToString();
+
+            JObject result = start.Service("GallalinConfigurationService", "process", new { company = "dat", content = document });
+
+            Assert.Equal("ok", (string)result["status"]);
+            start.Seed(() =>
+            {
+                CustTable customer = CustTable.find("C100");
+                Assert.Equal(250m, customer.CreditMax);
+                GallalinObjectReference reference = new GallalinObjectReference();
+                reference.Find(reference.__tablehandle());
+                reference.EndFind();
+                Assert.Equal(customer.TableId, reference.RefTableId);
+            });
+        }
+
+        [Fact]
+        public void HostQueryAnswersAValueAndOptionsFromTableRows()
+        {
+            using Start start = new Start();
+            start.Seed(Customers);
+
+            JObject value = Query(start, "getValue", new { name = "getvalue", entity = "CustTable", queryType = "query", columns = new[] { new { column = "CreditMax" } }, filters = new[] { new { column = "AccountNum", @operator = "=", value = "C002" } } });
+            JObject options = Query(start, "getOptions", new { name = "getoptions", entity = "CustTable", queryType = "query", columns = new[] { new { column = "AccountNum" } }, filters = new[] { new { column = "CreditMax", @operator = "filter", value = ">600" } } });
+
+            Assert.Equal("ok", (string)value["status"]);
+            Assert.Contains("500", (string)value["content"]);
+            Assert.Contains("C001", (string)options["content"]);
+            Assert.DoesNotContain("C002", (string)options["content"]);
+        }
+
+        [Fact]
+        public void NativeSqlRunsOnlyWhenTheSetupAllowsQueries()
+        {
+            using Start start = new Start();
+            start.Seed(Customers);
+            object request = new { company = "dat", content = new JObject { ["queryType"] = "native", ["queryText"] = "SELECT COUNT(*) FROM CustTable" }.ToString() };
+
+            var (code, output) = start.Run("service", "GallalinHostQueryService", "getValue", Write(start, request));
+            Assert.Equal(1, code);
+            Assert.Contains("GallalinQueriesNotAllowed", output);
+
+            start.Seed(() =>
+            {
+                PredefinedFunctions.ttsbegin();
+                GallalinSetup setup = GallalinSetup.find(true);
+                setup.AllowQueries = GallalinAllowQueries.AllowAll;
+                setup.Update();
+                PredefinedFunctions.ttscommit();
+            });
+            JObject answer = start.Service("GallalinHostQueryService", "getValue", request);
+            Assert.Equal("ok", (string)answer["status"]);
+            Assert.Contains("2", (string)answer["content"]);
+        }
+
+        static string Write(Start start, object request)
+        {
+            string file = start.Db + ".native.json";
+            System.IO.File.WriteAllText(file, JObject.FromObject(request).ToString());
+            return file;
+        }
+
+        [Fact]
+        public void WebFunctionsAnswerAndAnUnknownNameGivesItsError()
+        {
+            using Start start = new Start();
+            start.Seed(Customers);
+
+            JObject unknown = Query(start, "getValue", new { queryType = "procedure", name = "nosuchfunction" });
+
+            Assert.NotEqual("ok", (string)unknown["status"]);
+            Assert.False(string.IsNullOrEmpty((string)unknown["message"]));
+        }
+
+        [Fact]
+        public void MetadataServiceListsTheProceduresOfTheManifest()
+        {
+            using Start start = new Start();
+
+            JObject result = start.Service("GallalinMetadataService", "getMetadata", new { content = new JObject { ["name"] = "getprocedures" }.ToString() });
+
+            Assert.Equal("ok", (string)result["status"]);
+            Assert.Contains("salesprice", (string)result["content"]);
+        }
+
+        [Fact]
+        public void MetadataInitializeCreatesTheProcessEntities()
+        {
+            using Start start = new Start();
+
+            var (code, _) = start.Run("run", "GallalinMetadataInitialize");
+
+            Assert.Equal(0, code);
+            start.Seed(() => Assert.NotEqual(0, GallalinProcessEntity.findByName("SalesOrderLineEntity").RecId));
+        }
+
+        [Fact]
+        public void DataEntityExportAndImportGoThroughStaging()
+        {
+            using Start start = new Start();
+            start.Run("run", "GallalinMetadataInitialize");
+
+            var (code, output) = start.Run("entity", "export", "GallalinProcessEntityEntity");
+            Assert.Equal(0, code);
+            Assert.Contains("0 errors", output);
+            start.Seed(() =>
+            {
+                PredefinedFunctions.ttsbegin();
+                GallalinProcessEntityStaging staging = new GallalinProcessEntityStaging();
+                staging.Find(staging.__tablehandle());
+                staging.ForUpdate();
+                staging.EndFind();
+                staging.Name = "NewEntity";
+                staging.TransferStatus = DMFTransferStatus.NotStarted;
+                staging.Update();
+                PredefinedFunctions.ttscommit();
+            });
+            (code, output) = start.Run("entity", "import", "GallalinProcessEntityEntity");
+
+            Assert.Equal(0, code);
+            start.Seed(() => Assert.NotEqual(0, GallalinProcessEntity.findByName("NewEntity").RecId));
+        }
+    }
+}
