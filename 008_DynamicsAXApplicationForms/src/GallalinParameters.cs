@@ -758,7 +758,8 @@ namespace Dynamics.AX.Application.Forms
                     {
                         var installedModuleName = enumerator1.Current;
 
-                        if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Substr(installedModuleName, 1, 8), @"Renlerio"))
+                        // BelteDex (the BOM/route generator) is the one module whose name lacks the Renlerio prefix.
+                        if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Substr(installedModuleName, 1, 8), @"Renlerio") || Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(installedModuleName, @"BelteDex"))
                         {
                             System.Collections.Generic.IEnumerator<Microsoft.Dynamics.AX.Metadata.MetaModel.ModelInfo> enumerator2 = Microsoft.Dynamics.Ax.Xpp.MetadataSupport.GetModelsInModuleSortedByDisplayName(installedModuleName).GetEnumerator();
                             enumerator2.MoveNext();

@@ -204,6 +204,59 @@ namespace Microsoft.Dynamics.Ax.Xpp
             owner.cursor.MoveNext();
         }
 
+        /// <summary>The stand-in tables' find by one field: selects into this buffer the first record
+        /// whose field equals the value (a blank buffer when there is none).</summary>
+        internal void findFirstBy(int _fieldId, object _value)
+        {
+            this.Find(this.__tablehandle());
+            this.FirstOnly();
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(this, _fieldId), new valueNode(_value), 18), this);
+            this.EndFind();
+        }
+
+        /// <summary>The same, read for update or not as asked.</summary>
+        internal void findFirstBy(int _fieldId, object _value, bool _forUpdate)
+        {
+            this.selectForUpdate(_forUpdate);
+            this.findFirstBy(_fieldId, _value);
+        }
+
+        /// <summary>The stand-in tables' find by several fields: selects into this buffer, read for
+        /// update or not as asked, the first record whose fields all equal their values.</summary>
+        internal void findFirstBy(bool _forUpdate, params (int fieldId, object value)[] _keys)
+        {
+            this.selectForUpdate(_forUpdate);
+            this.Find(this.__tablehandle());
+            this.FirstOnly();
+            exprNode where = null;
+            foreach ((int fieldId, object value) in _keys)
+            {
+                exprNode equal = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(this, fieldId), new valueNode(value), 18);
+                where = where == null ? equal : PredefinedFunctions.newBinNode(where, equal, 13);
+            }
+            PredefinedFunctions.Where(where, this);
+            this.EndFind();
+        }
+
+        /// <summary>The stand-in headers' validateWrite: the id field must be filled in and not used by
+        /// another record of the table.</summary>
+        internal bool validateIdUnique(int _idFieldId)
+        {
+            string id = (string)this.Field(_idFieldId);
+            string table = Metadata.Name(this.__tablehandle());
+            if (string.IsNullOrEmpty(id))
+            {
+                return global::Dynamics.AX.Application.Global.checkFailed(table + ": the id must be filled in.");
+            }
+            Common other = this.makeRecord();
+            other.findFirstBy(_idFieldId, id, false);
+            if (other.RecId != 0 && other.RecId != this.RecId)
+            {
+                return global::Dynamics.AX.Application.Global.checkFailed(table + " " + id + " already exists.");
+            }
+            return true;
+        }
+
         /// <summary>Runs the statement started with Dirs and loads its first row.</summary>
         public void DirFld(int fieldId)
         {

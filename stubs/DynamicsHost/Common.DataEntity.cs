@@ -17,6 +17,18 @@ namespace Microsoft.Dynamics.Ax.Xpp
             _entityCtx.Persister.Persist(_entityCtx);
         }
 
+        /// <summary>The write of a host entity (its __doInsert, __doUpdate or __doDelete) through a new
+        /// persister of it; an insert or update first stops tracking the fields set from outside.</summary>
+        internal void persistEntity(DataEntityDatabaseOperation _operation, DataEntityPersister _persister)
+        {
+            if (_operation != DataEntityDatabaseOperation.Delete)
+            {
+                this.trackFieldExternallySet(false);
+            }
+            DataEntityRuntimeContext ctx = (DataEntityRuntimeContext)new DataEntityRuntimeContext(_operation, this, (DataEntityPersister)_persister.VerifyKernelClass()).VerifyKernelClass();
+            this.persistEntity(ctx);
+        }
+
         /// <summary>Maps the entity record onto one of its data sources (the generated mapping of the
         /// persister). An entity overrides it to add to the mapping.</summary>
         public virtual void mapEntityToDataSource(DataEntityRuntimeContext _entityCtx, DataEntityDataSourceRuntimeContext _dataSourceCtx)

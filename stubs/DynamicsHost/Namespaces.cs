@@ -20,570 +20,75 @@ namespace Microsoft.Dynamics.AX.DataAccess.Kernel
     }
 }
 
-namespace Dynamics.AX.Application.Constants
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Dynamics.AX.Application.DataUtils
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Dynamics.AX.Application.Globalization
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Dynamics.AX.Application.Properties
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.AX.AxShared
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.AX.Data.Core
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.AX.FormsEngine
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.AX.Framework.Reflection.ManagedPredefinedFunctions
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.AX.Framework.Tracing
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.AX.Framework.Xpp
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.AX.Framework.Xpp.FileIO
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.AX.Framework.Xpp.ManagedConnector
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.AX.Framework.Xpp.ManagedDataAccess
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.AX.Framework.Xpp.Xml
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.AX.ManagedInterop
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.AX.ManagedInterop.Collections
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.AX.Metadata
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.AX.Metadata.Core.ExtensionFramework
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.AX.Metadata.Core.MetaModel
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.AX.Metadata.IO.Binary
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.AX.Metadata.Middleware
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.AX.Metadata.Providers
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.AX.Metadata.Service
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.AX.Metadata.Service.Runtime.Contracts
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.AX.Metadata.Storage
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.AX.Xpp
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.AX.Xpp.AxShared
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.AX.Xpp.XMLKernelForbd
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.AX.XppExecutionTraces.ExtensionAttributes
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.ApplicationPlatform.XppServices
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.ApplicationPlatform.XppServices.Instrumentation
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.Ax.Metadata.MetaModel
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.Ax.Metadata.Types
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.Ax.Reflection
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.Ax.Runtime.InstructionLimits
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.Ax.Shared
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.Ax.Xpp.AxShared
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.Ax.Xpp.CommandLine
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.Ax.Xpp.Compiler
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.Ax.Xpp.Compiler.Attributes
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.Ax.Xpp.CompilerIntrinsics
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.Ax.Xpp.Data
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.Ax.Xpp.DataAccess
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.Ax.Xpp.DbAbstractions
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.Ax.Xpp.DocuDictionary
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.Ax.Xpp.FormAbstractions.Support
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.Ax.Xpp.Forms
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.Ax.Xpp.Handle
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.Ax.Xpp.IMF
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.Ax.Xpp.Internal
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.Ax.Xpp.LabelDictionary
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.Ax.Xpp.Lib.Internal
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.Ax.Xpp.MetaModel
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.Ax.Xpp.MethodReflectionSupport
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.Ax.Xpp.Parameters
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.Ax.Xpp.Payload
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.Ax.Xpp.PdsCLRHost
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.Ax.Xpp.Reflection
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.Ax.Xpp.Serialization
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.Ax.Xpp.VirtualFields
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.Ax.Xpp.WCF.Reflection
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.Axa.Xpp.Internal
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.Axa.Xpp.Support
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.Axapta.PubCode.ForBackCompat
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.Axapta.PubCode.ForBackCompat.XppPlatform
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.Framework.Data.Cache
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.Framework.Data.Cache.Association
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.Framework.Diagnostics
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.Framework.Tools.Core
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.Framework.Tools.Internal.Kpi
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
-
-namespace Microsoft.Dynamics.Xpp
-{
-    /// <summary>Placeholder: the code imports this namespace but uses no type of it.</summary>
-    internal static class NamespacePlaceholder
-    {
-    }
-}
+// The namespaces the code imports but uses no type of: one placeholder type each.
+namespace Dynamics.AX.Application.Constants { internal static class NamespacePlaceholder { } }
+namespace Dynamics.AX.Application.DataUtils { internal static class NamespacePlaceholder { } }
+namespace Dynamics.AX.Application.Globalization { internal static class NamespacePlaceholder { } }
+namespace Dynamics.AX.Application.Properties { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.AX.AxShared { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.AX.Data.Core { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.AX.FormsEngine { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.AX.Framework.Reflection.ManagedPredefinedFunctions { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.AX.Framework.Tracing { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.AX.Framework.Xpp { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.AX.Framework.Xpp.FileIO { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.AX.Framework.Xpp.ManagedConnector { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.AX.Framework.Xpp.ManagedDataAccess { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.AX.Framework.Xpp.Xml { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.AX.ManagedInterop { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.AX.ManagedInterop.Collections { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.AX.Metadata { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.AX.Metadata.Core.ExtensionFramework { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.AX.Metadata.Core.MetaModel { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.AX.Metadata.IO.Binary { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.AX.Metadata.Middleware { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.AX.Metadata.Providers { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.AX.Metadata.Service { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.AX.Metadata.Service.Runtime.Contracts { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.AX.Metadata.Storage { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.AX.Xpp { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.AX.Xpp.AxShared { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.AX.Xpp.XMLKernelForbd { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.AX.XppExecutionTraces.ExtensionAttributes { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.ApplicationPlatform.XppServices { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.ApplicationPlatform.XppServices.Instrumentation { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.Ax.Metadata.MetaModel { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.Ax.Metadata.Types { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.Ax.Reflection { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.Ax.Runtime.InstructionLimits { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.Ax.Shared { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.Ax.Xpp.AxShared { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.Ax.Xpp.CommandLine { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.Ax.Xpp.Compiler { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.Ax.Xpp.Compiler.Attributes { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.Ax.Xpp.CompilerIntrinsics { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.Ax.Xpp.Data { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.Ax.Xpp.DataAccess { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.Ax.Xpp.DbAbstractions { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.Ax.Xpp.DocuDictionary { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.Ax.Xpp.FormAbstractions.Support { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.Ax.Xpp.Forms { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.Ax.Xpp.Handle { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.Ax.Xpp.IMF { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.Ax.Xpp.Internal { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.Ax.Xpp.LabelDictionary { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.Ax.Xpp.Lib.Internal { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.Ax.Xpp.MetaModel { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.Ax.Xpp.MethodReflectionSupport { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.Ax.Xpp.Parameters { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.Ax.Xpp.Payload { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.Ax.Xpp.PdsCLRHost { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.Ax.Xpp.Reflection { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.Ax.Xpp.Serialization { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.Ax.Xpp.VirtualFields { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.Ax.Xpp.WCF.Reflection { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.Axa.Xpp.Internal { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.Axa.Xpp.Support { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.Axapta.PubCode.ForBackCompat { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.Axapta.PubCode.ForBackCompat.XppPlatform { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.Framework.Data.Cache { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.Framework.Data.Cache.Association { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.Framework.Diagnostics { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.Framework.Tools.Core { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.Framework.Tools.Internal.Kpi { internal static class NamespacePlaceholder { } }
+namespace Microsoft.Dynamics.Xpp { internal static class NamespacePlaceholder { } }

@@ -98,11 +98,7 @@ namespace Dynamics.AX.Application
         public static BOM findRecId(long _recId, bool _forUpdate = false)
         {
             BOM bom = new BOM();
-            bom.selectForUpdate(_forUpdate);
-            bom.Find(bom.__tablehandle());
-            bom.FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(bom, Metadata.RecIdFieldId), new valueNode(_recId), 18), bom);
-            bom.EndFind();
+            bom.findFirstBy(Metadata.RecIdFieldId, _recId, _forUpdate);
             return bom;
         }
 

@@ -96,31 +96,14 @@ namespace Dynamics.AX.Application
         public static BOMTable find(string _bomId, bool _forUpdate = false)
         {
             BOMTable bomTable = new BOMTable();
-            bomTable.selectForUpdate(_forUpdate);
-            bomTable.Find(bomTable.__tablehandle());
-            bomTable.FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(bomTable, __k_BOMId_ID), new valueNode(_bomId), 18), bomTable);
-            bomTable.EndFind();
+            bomTable.findFirstBy(__k_BOMId_ID, _bomId, _forUpdate);
             return bomTable;
         }
 
         /// <summary>A header needs an id, not used by another header.</summary>
         public override bool validateWrite()
         {
-            bool ok = true;
-            if (string.IsNullOrEmpty(this.BOMId))
-            {
-                ok = Global.checkFailed("BOMTable: the id must be filled in.");
-            }
-            else
-            {
-                BOMTable other = find(this.BOMId);
-                if (other.RecId != 0 && other.RecId != this.RecId)
-                {
-                    ok = Global.checkFailed("BOMTable " + this.BOMId + " already exists.");
-                }
-            }
-            return ok;
+            return this.validateIdUnique(__k_BOMId_ID);
         }
     }
 }

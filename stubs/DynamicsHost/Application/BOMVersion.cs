@@ -94,23 +94,7 @@ namespace Dynamics.AX.Application
         public static BOMVersion selectActiveBOMVersions(string _itemId, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _date, InventDim _inventDim)
         {
             BOMVersion bomVersion = new BOMVersion();
-            Microsoft.Dynamics.Ax.Xpp.AxShared.Date noDate = new Microsoft.Dynamics.Ax.Xpp.AxShared.Date();
-            bomVersion.Find(bomVersion.__tablehandle());
-            FieldList order = new FieldList();
-            order.Add(__k_BOMId_ID, 0);
-            bomVersion.Order(order);
-            exprNode fromOk = PredefinedFunctions.newBinNode(
-                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(bomVersion, __k_FromDate_ID), new valueNode(_date), exprNodeType.BinLe),
-                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(bomVersion, __k_FromDate_ID), new valueNode(noDate), exprNodeType.BinEq), exprNodeType.Or);
-            exprNode toOk = PredefinedFunctions.newBinNode(
-                PredefinedFunctions.newBinNode(new valueNode(_date), PredefinedFunctions.newFieldExpr(bomVersion, __k_ToDate_ID), exprNodeType.BinLe),
-                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(bomVersion, __k_ToDate_ID), new valueNode(noDate), exprNodeType.BinEq), exprNodeType.Or);
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(
-                PredefinedFunctions.newBinNode(
-                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(bomVersion, __k_ItemId_ID), new valueNode(_itemId ?? ""), exprNodeType.BinEq),
-                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(bomVersion, __k_Active_ID), new valueNode((int)NoYes.Yes), exprNodeType.BinEq), exprNodeType.And),
-                PredefinedFunctions.newBinNode(fromOk, toOk, exprNodeType.And), exprNodeType.And), bomVersion);
-            bomVersion.EndFind();
+            ItemVersions.selectActive(bomVersion, __k_BOMId_ID, _itemId, _date);
             return bomVersion;
         }
 
@@ -119,11 +103,7 @@ namespace Dynamics.AX.Application
             BOMVersion bomVersion = new BOMVersion();
             if (_recId != 0)
             {
-                bomVersion.selectForUpdate(_forUpdate);
-                bomVersion.Find(bomVersion.__tablehandle());
-                bomVersion.FirstOnly();
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(bomVersion, Metadata.RecIdFieldId), new valueNode(_recId), 18), bomVersion);
-                bomVersion.EndFind();
+                bomVersion.findFirstBy(Metadata.RecIdFieldId, _recId, _forUpdate);
             }
             return bomVersion;
         }
@@ -160,43 +140,14 @@ namespace Dynamics.AX.Application
         /// one with the highest from-quantity.</summary>
         public static BOMVersion findActive(string _itemId, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _date, decimal _qty, InventDim _inventDim)
         {
-            InventDim criteria = new InventDim();
-            criteria.initFromInventDim(_inventDim ?? new InventDim());
-            criteria.clearNotActiveDim(InventDimGroupSetup.newItemId(_itemId));
-            decimal qty = System.Math.Abs(_qty);
-            long bestRecId = 0;
-            decimal bestFromQty = -1;
-            BOMVersion bomVersion = selectActiveBOMVersions(_itemId, _date, _inventDim);
-            while (bomVersion.RecId != 0)
-            {
-                if (bomVersion.FromQty <= qty && bomVersion.FromQty > bestFromQty && InventDim.fitsCriteria(InventDim.find(bomVersion.InventDimId), criteria))
-                {
-                    bestRecId = bomVersion.RecId;
-                    bestFromQty = bomVersion.FromQty;
-                }
-                bomVersion.Next();
-            }
-            return findRecId(bestRecId);
+            return findRecId(ItemVersions.bestActive(selectActiveBOMVersions(_itemId, _date, _inventDim), _itemId, _qty, _inventDim));
         }
 
         /// <summary>A version needs an item that exists, a BOMTable header and a dimension combination
         /// that exists.</summary>
         public override bool validateWrite()
         {
-            bool ok = true;
-            if (!InventTable.exist(this.ItemId))
-            {
-                ok = Global.checkFailed("Item " + this.ItemId + " does not exist.");
-            }
-            if (!BOMTable.exist(this.BOMId))
-            {
-                ok = Global.checkFailed("BOMTable " + this.BOMId + " does not exist.");
-            }
-            if (!string.IsNullOrEmpty(this.InventDimId) && InventDim.find(this.InventDimId).RecId == 0)
-            {
-                ok = Global.checkFailed("Inventory dimensions " + this.InventDimId + " do not exist.");
-            }
-            return ok;
+            return ItemVersions.validateWrite(this.ItemId, "BOMTable", this.BOMId, BOMTable.exist(this.BOMId), this.InventDimId);
         }
 
         /// <summary>Inserts the version; with _checkActive an active version must not share the item,

@@ -59,11 +59,7 @@ namespace Dynamics.AX.Application
         public static CompanyInfo findDataArea(string _dataArea, bool _forUpdate = false)
         {
             CompanyInfo companyInfo = new CompanyInfo();
-            companyInfo.selectForUpdate(_forUpdate);
-            companyInfo.Find(companyInfo.__tablehandle());
-            companyInfo.FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(companyInfo, __k_DataArea_ID), new valueNode(_dataArea), 18), companyInfo);
-            companyInfo.EndFind();
+            companyInfo.findFirstBy(__k_DataArea_ID, _dataArea, _forUpdate);
             return companyInfo;
         }
 
@@ -78,11 +74,7 @@ namespace Dynamics.AX.Application
             CompanyInfo companyInfo = new CompanyInfo();
             if (_recId != 0)
             {
-                companyInfo.selectForUpdate(_forUpdate);
-                companyInfo.Find(companyInfo.__tablehandle());
-                companyInfo.FirstOnly();
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(companyInfo, Metadata.RecIdFieldId), new valueNode(_recId), 18), companyInfo);
-                companyInfo.EndFind();
+                companyInfo.findFirstBy(Metadata.RecIdFieldId, _recId, _forUpdate);
             }
             return companyInfo;
         }

@@ -51,11 +51,7 @@ namespace Dynamics.AX.Application
         public static CustParameters find(bool _forUpdate = false)
         {
             CustParameters parameters = new CustParameters();
-            parameters.selectForUpdate(_forUpdate);
-            parameters.Find(parameters.__tablehandle());
-            parameters.FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(parameters, __k_Key_ID), new valueNode(0), 18), parameters);
-            parameters.EndFind();
+            parameters.findFirstBy(__k_Key_ID, 0, _forUpdate);
             if (parameters.RecId == 0 && !parameters.isTmp())
             {
                 Company.createParameter(parameters);

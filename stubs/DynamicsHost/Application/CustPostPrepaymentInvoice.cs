@@ -55,10 +55,7 @@ namespace Dynamics.AX.Application
             {
                 string id = "PPI-" + n.ToString("000000", System.Globalization.CultureInfo.InvariantCulture);
                 CustPrepaymentInvoiceTable probe = new CustPrepaymentInvoiceTable();
-                probe.Find(probe.__tablehandle());
-                probe.FirstOnly();
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(probe, CustPrepaymentInvoiceTable.__k_InvoiceId_ID), new valueNode(id), 18), probe);
-                probe.EndFind();
+                probe.findFirstBy(CustPrepaymentInvoiceTable.__k_InvoiceId_ID, id);
                 if (probe.RecId == 0)
                 {
                     return id;

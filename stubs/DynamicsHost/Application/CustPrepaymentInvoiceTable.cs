@@ -158,11 +158,7 @@ namespace Dynamics.AX.Application
             CustPrepaymentInvoiceTable invoiceTable = new CustPrepaymentInvoiceTable();
             if (_recId != 0)
             {
-                invoiceTable.selectForUpdate(_forUpdate);
-                invoiceTable.Find(invoiceTable.__tablehandle());
-                invoiceTable.FirstOnly();
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(invoiceTable, Metadata.RecIdFieldId), new valueNode(_recId), 18), invoiceTable);
-                invoiceTable.EndFind();
+                invoiceTable.findFirstBy(Metadata.RecIdFieldId, _recId, _forUpdate);
             }
             return invoiceTable;
         }

@@ -261,11 +261,7 @@ namespace Dynamics.AX.Application
             CustTable custTable = new CustTable();
             if (!string.IsNullOrEmpty(_custAccount))
             {
-                custTable.selectForUpdate(_forUpdate);
-                custTable.Find(custTable.__tablehandle());
-                custTable.FirstOnly();
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(custTable, __k_AccountNum_ID), new valueNode(_custAccount), 18), custTable);
-                custTable.EndFind();
+                custTable.findFirstBy(__k_AccountNum_ID, _custAccount, _forUpdate);
             }
             return custTable;
         }
@@ -303,10 +299,7 @@ namespace Dynamics.AX.Application
             CustTable custTable = new CustTable();
             if (!string.IsNullOrEmpty(_companyId))
             {
-                custTable.Find(custTable.__tablehandle());
-                custTable.FirstOnly();
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(custTable, __k_InterCompanyCompanyId_ID), new valueNode(_companyId), 18), custTable);
-                custTable.EndFind();
+                custTable.findFirstBy(__k_InterCompanyCompanyId_ID, _companyId);
             }
             return custTable;
         }

@@ -46,11 +46,7 @@ namespace Dynamics.AX.Application
             DirPartyTable party = new DirPartyTable();
             if (_recId != 0)
             {
-                party.selectForUpdate(_forUpdate);
-                party.Find(party.__tablehandle());
-                party.FirstOnly();
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(party, Metadata.RecIdFieldId), new valueNode(_recId), 18), party);
-                party.EndFind();
+                party.findFirstBy(Metadata.RecIdFieldId, _recId, _forUpdate);
             }
             return party;
         }

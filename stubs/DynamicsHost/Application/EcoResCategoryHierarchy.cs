@@ -45,11 +45,7 @@ namespace Dynamics.AX.Application
             EcoResCategoryHierarchy hierarchy = new EcoResCategoryHierarchy();
             if (!string.IsNullOrEmpty(_name))
             {
-                hierarchy.selectForUpdate(_forUpdate);
-                hierarchy.Find(hierarchy.__tablehandle());
-                hierarchy.FirstOnly();
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(hierarchy, __k_Name_ID), new valueNode(_name), 18), hierarchy);
-                hierarchy.EndFind();
+                hierarchy.findFirstBy(__k_Name_ID, _name, _forUpdate);
             }
             return hierarchy;
         }

@@ -72,11 +72,7 @@ namespace Dynamics.AX.Application
             {
                 if (!string.IsNullOrEmpty(_displayProductNumber))
                 {
-                    product.selectForUpdate(_forUpdate);
-                    product.Find(product.__tablehandle());
-                    product.FirstOnly();
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(product, __k_DisplayProductNumber_ID), new valueNode(_displayProductNumber), 18), product);
-                    product.EndFind();
+                    product.findFirstBy(__k_DisplayProductNumber_ID, _displayProductNumber, _forUpdate);
                     if (product.RecId != 0)
                     {
                         return product;
@@ -113,11 +109,7 @@ namespace Dynamics.AX.Application
 
         internal static bool selectRecId(Common _buffer, long _recId, bool _forUpdate)
         {
-            _buffer.selectForUpdate(_forUpdate);
-            _buffer.Find(_buffer.__tablehandle());
-            _buffer.FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_buffer, Metadata.RecIdFieldId), new valueNode(_recId), 18), _buffer);
-            _buffer.EndFind();
+            _buffer.findFirstBy(Metadata.RecIdFieldId, _recId, _forUpdate);
             return _buffer.RecId != 0;
         }
 

@@ -21,11 +21,7 @@ namespace Dynamics.AX.Application
         {
             EcoResProductDimensionGroupFldSetup fieldSetup = new EcoResProductDimensionGroupFldSetup();
             bool _forUpdate = false;
-            fieldSetup.selectForUpdate(_forUpdate);
-            fieldSetup.Find(fieldSetup.__tablehandle());
-            fieldSetup.FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(fieldSetup, EcoResProductDimensionGroupFldSetup.__k_ProductDimensionGroup_ID), new valueNode(productDimensionGroup), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(fieldSetup, EcoResProductDimensionGroupFldSetup.__k_DimensionFieldId_ID), new valueNode(_inventDimFieldId), 18), 13), fieldSetup);
-            fieldSetup.EndFind();
+            fieldSetup.findFirstBy(_forUpdate, (EcoResProductDimensionGroupFldSetup.__k_ProductDimensionGroup_ID, productDimensionGroup), (EcoResProductDimensionGroupFldSetup.__k_DimensionFieldId_ID, _inventDimFieldId));
             return fieldSetup;
         }
     }

@@ -66,11 +66,7 @@ namespace Dynamics.AX.Application
             EcoResProductDimensionAttribute attribute = new EcoResProductDimensionAttribute();
             if (_recId != 0)
             {
-                attribute.selectForUpdate(_forUpdate);
-                attribute.Find(attribute.__tablehandle());
-                attribute.FirstOnly();
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(attribute, Metadata.RecIdFieldId), new valueNode(_recId), 18), attribute);
-                attribute.EndFind();
+                attribute.findFirstBy(Metadata.RecIdFieldId, _recId, _forUpdate);
             }
             return attribute;
         }
@@ -94,11 +90,7 @@ namespace Dynamics.AX.Application
 
             EcoResProductDimensionAttribute attribute = new EcoResProductDimensionAttribute();
             bool _forUpdate = false;
-            attribute.selectForUpdate(_forUpdate);
-            attribute.Find(attribute.__tablehandle());
-            attribute.FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(attribute, __k_DimensionTableId_ID), new valueNode(dimensionTableId), 18), attribute);
-            attribute.EndFind();
+            attribute.findFirstBy(__k_DimensionTableId_ID, dimensionTableId, _forUpdate);
             if (attribute.RecId == 0)
             {
                 PredefinedFunctions.ttsbegin();

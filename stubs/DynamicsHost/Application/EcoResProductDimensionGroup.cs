@@ -45,11 +45,7 @@ namespace Dynamics.AX.Application
             EcoResProductDimensionGroup dimensionGroup = new EcoResProductDimensionGroup();
             if (!string.IsNullOrEmpty(_name))
             {
-                dimensionGroup.selectForUpdate(_forUpdate);
-                dimensionGroup.Find(dimensionGroup.__tablehandle());
-                dimensionGroup.FirstOnly();
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(dimensionGroup, __k_Name_ID), new valueNode(_name), 18), dimensionGroup);
-                dimensionGroup.EndFind();
+                dimensionGroup.findFirstBy(__k_Name_ID, _name, _forUpdate);
             }
             return dimensionGroup;
         }

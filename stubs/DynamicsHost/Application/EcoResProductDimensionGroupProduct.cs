@@ -51,11 +51,7 @@ namespace Dynamics.AX.Application
         public static EcoResProductDimensionGroupProduct findByProduct(long _product, bool _forUpdate = false)
         {
             EcoResProductDimensionGroupProduct groupProduct = new EcoResProductDimensionGroupProduct();
-            groupProduct.selectForUpdate(_forUpdate);
-            groupProduct.Find(groupProduct.__tablehandle());
-            groupProduct.FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(groupProduct, __k_Product_ID), new valueNode(_product), 18), groupProduct);
-            groupProduct.EndFind();
+            groupProduct.findFirstBy(__k_Product_ID, _product, _forUpdate);
             return groupProduct;
         }
     }

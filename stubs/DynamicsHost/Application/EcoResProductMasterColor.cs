@@ -60,11 +60,7 @@ namespace Dynamics.AX.Application
         {
             EcoResProductMasterColor masterValue = new EcoResProductMasterColor();
             bool _forUpdate = false;
-            masterValue.selectForUpdate(_forUpdate);
-            masterValue.Find(masterValue.__tablehandle());
-            masterValue.FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(masterValue, __k_ColorProductMaster_ID), new valueNode(_productMaster), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(masterValue, __k_ColorProductDimensionAttribute_ID), new valueNode(_productDimensionAttribute), 18), 13), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(masterValue, __k_Color_ID), new valueNode(_color), 18), 13), masterValue);
-            masterValue.EndFind();
+            masterValue.findFirstBy(_forUpdate, (__k_ColorProductMaster_ID, _productMaster), (__k_ColorProductDimensionAttribute_ID, _productDimensionAttribute), (__k_Color_ID, _color));
             return masterValue.RecId != 0;
         }
     }

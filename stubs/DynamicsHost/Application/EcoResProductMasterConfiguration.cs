@@ -60,11 +60,7 @@ namespace Dynamics.AX.Application
         {
             EcoResProductMasterConfiguration masterValue = new EcoResProductMasterConfiguration();
             bool _forUpdate = false;
-            masterValue.selectForUpdate(_forUpdate);
-            masterValue.Find(masterValue.__tablehandle());
-            masterValue.FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(masterValue, __k_ConfigProductMaster_ID), new valueNode(_productMaster), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(masterValue, __k_ConfigProductDimensionAttribute_ID), new valueNode(_productDimensionAttribute), 18), 13), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(masterValue, __k_Configuration_ID), new valueNode(_configuration), 18), 13), masterValue);
-            masterValue.EndFind();
+            masterValue.findFirstBy(_forUpdate, (__k_ConfigProductMaster_ID, _productMaster), (__k_ConfigProductDimensionAttribute_ID, _productDimensionAttribute), (__k_Configuration_ID, _configuration));
             return masterValue.RecId != 0;
         }
     }

@@ -118,11 +118,7 @@ namespace Dynamics.AX.Application
             Common dimensionValue = Metadata.TableType(_dimensionTableId) == null ? new Common(_dimensionTableId) : (Common)Activator.CreateInstance(Metadata.TableType(_dimensionTableId));
             int nameFieldId = PredefinedFunctions.Fieldname2id(_dimensionTableId, "Name");
             bool _forUpdate = false;
-            dimensionValue.selectForUpdate(_forUpdate);
-            dimensionValue.Find(dimensionValue.__tablehandle());
-            dimensionValue.FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(dimensionValue, nameFieldId), new valueNode(_value), 18), dimensionValue);
-            dimensionValue.EndFind();
+            dimensionValue.findFirstBy(nameFieldId, _value, _forUpdate);
             if (dimensionValue.RecId == 0)
             {
                 dimensionValue.FieldSet(_value, nameFieldId);

@@ -60,11 +60,7 @@ namespace Dynamics.AX.Application
         {
             EcoResProductMasterSize masterValue = new EcoResProductMasterSize();
             bool _forUpdate = false;
-            masterValue.selectForUpdate(_forUpdate);
-            masterValue.Find(masterValue.__tablehandle());
-            masterValue.FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(masterValue, __k_SizeProductMaster_ID), new valueNode(_productMaster), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(masterValue, __k_SizeProductDimensionAttribute_ID), new valueNode(_productDimensionAttribute), 18), 13), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(masterValue, __k_Size_ID), new valueNode(_size), 18), 13), masterValue);
-            masterValue.EndFind();
+            masterValue.findFirstBy(_forUpdate, (__k_SizeProductMaster_ID, _productMaster), (__k_SizeProductDimensionAttribute_ID, _productDimensionAttribute), (__k_Size_ID, _size));
             return masterValue.RecId != 0;
         }
     }

@@ -60,11 +60,7 @@ namespace Dynamics.AX.Application
         {
             EcoResProductMasterStyle masterValue = new EcoResProductMasterStyle();
             bool _forUpdate = false;
-            masterValue.selectForUpdate(_forUpdate);
-            masterValue.Find(masterValue.__tablehandle());
-            masterValue.FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(masterValue, __k_StyleProductMaster_ID), new valueNode(_productMaster), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(masterValue, __k_StyleProductDimensionAttribute_ID), new valueNode(_productDimensionAttribute), 18), 13), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(masterValue, __k_Style_ID), new valueNode(_style), 18), 13), masterValue);
-            masterValue.EndFind();
+            masterValue.findFirstBy(_forUpdate, (__k_StyleProductMaster_ID, _productMaster), (__k_StyleProductDimensionAttribute_ID, _productDimensionAttribute), (__k_Style_ID, _style));
             return masterValue.RecId != 0;
         }
     }

@@ -60,11 +60,7 @@ namespace Dynamics.AX.Application
         {
             EcoResProductMasterVersion masterValue = new EcoResProductMasterVersion();
             bool _forUpdate = false;
-            masterValue.selectForUpdate(_forUpdate);
-            masterValue.Find(masterValue.__tablehandle());
-            masterValue.FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(masterValue, __k_VersionProductMaster_ID), new valueNode(_productMaster), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(masterValue, __k_VersionProductDimensionAttribute_ID), new valueNode(_productDimensionAttribute), 18), 13), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(masterValue, __k_Version_ID), new valueNode(_version), 18), 13), masterValue);
-            masterValue.EndFind();
+            masterValue.findFirstBy(_forUpdate, (__k_VersionProductMaster_ID, _productMaster), (__k_VersionProductDimensionAttribute_ID, _productDimensionAttribute), (__k_Version_ID, _version));
             return masterValue.RecId != 0;
         }
     }

@@ -63,11 +63,7 @@ namespace Dynamics.AX.Application
         {
             InventTable inventTable = new InventTable();
             bool _forUpdate = false;
-            inventTable.selectForUpdate(_forUpdate);
-            inventTable.Find(inventTable.__tablehandle());
-            inventTable.FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(inventTable, InventTable.__k_Product_ID), new valueNode(_product), 18), inventTable);
-            inventTable.EndFind();
+            inventTable.findFirstBy(InventTable.__k_Product_ID, _product, _forUpdate);
             if (inventTable.RecId == 0)
             {
                 PredefinedFunctions.ttsbegin();

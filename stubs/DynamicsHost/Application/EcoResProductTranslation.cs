@@ -67,11 +67,7 @@ namespace Dynamics.AX.Application
         public static EcoResProductTranslation findByProductLanguage(long _product, string _languageId, bool _forUpdate = false)
         {
             EcoResProductTranslation translation = new EcoResProductTranslation();
-            translation.selectForUpdate(_forUpdate);
-            translation.Find(translation.__tablehandle());
-            translation.FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(translation, __k_Product_ID), new valueNode(_product), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(translation, __k_LanguageId_ID), new valueNode(_languageId), 18), 13), translation);
-            translation.EndFind();
+            translation.findFirstBy(_forUpdate, (__k_Product_ID, _product), (__k_LanguageId_ID, _languageId));
             return translation;
         }
 

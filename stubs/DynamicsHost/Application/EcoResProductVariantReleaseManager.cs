@@ -22,11 +22,7 @@ namespace Dynamics.AX.Application
                 InventTable inventTable = EcoResProductReleaseManager.releasedItem(productMaster.RecId, productMaster.productNumber());
                 InventDimCombination combination = new InventDimCombination();
                 bool _forUpdate = false;
-                combination.selectForUpdate(_forUpdate);
-                combination.Find(combination.__tablehandle());
-                combination.FirstOnly();
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(combination, InventDimCombination.__k_DistinctProductVariant_ID), new valueNode(variant.RecId), 18), combination);
-                combination.EndFind();
+                combination.findFirstBy(InventDimCombination.__k_DistinctProductVariant_ID, variant.RecId, _forUpdate);
                 if (combination.RecId == 0)
                 {
                     PredefinedFunctions.ttsbegin();

@@ -44,11 +44,7 @@ namespace Dynamics.AX.Application
         public static EcoResStyle findByName(string _name, bool _forUpdate = false)
         {
             EcoResStyle dimensionValue = new EcoResStyle();
-            dimensionValue.selectForUpdate(_forUpdate);
-            dimensionValue.Find(dimensionValue.__tablehandle());
-            dimensionValue.FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(dimensionValue, __k_Name_ID), new valueNode(_name), 18), dimensionValue);
-            dimensionValue.EndFind();
+            dimensionValue.findFirstBy(__k_Name_ID, _name, _forUpdate);
             return dimensionValue;
         }
     }

@@ -61,11 +61,7 @@ namespace Dynamics.AX.Application
             HcmWorker worker = new HcmWorker();
             if (!string.IsNullOrEmpty(_personnelNumber))
             {
-                worker.selectForUpdate(_forUpdate);
-                worker.Find(worker.__tablehandle());
-                worker.FirstOnly();
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(worker, __k_PersonnelNumber_ID), new valueNode(_personnelNumber), 18), worker);
-                worker.EndFind();
+                worker.findFirstBy(__k_PersonnelNumber_ID, _personnelNumber, _forUpdate);
             }
             return worker;
         }

@@ -188,11 +188,7 @@ namespace Dynamics.AX.Application
             InventDim inventDim = new InventDim();
             if (!string.IsNullOrEmpty(_inventDimId))
             {
-                inventDim.selectForUpdate(_forUpdate);
-                inventDim.Find(inventDim.__tablehandle());
-                inventDim.FirstOnly();
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(inventDim, __k_inventDimId_ID), new valueNode(_inventDimId), 18), inventDim);
-                inventDim.EndFind();
+                inventDim.findFirstBy(__k_inventDimId_ID, _inventDimId, _forUpdate);
             }
             return inventDim;
         }

@@ -69,11 +69,7 @@ namespace Dynamics.AX.Application
             InventDimCombination combination = new InventDimCombination();
             if (_recId != 0)
             {
-                combination.selectForUpdate(_forUpdate);
-                combination.Find(combination.__tablehandle());
-                combination.FirstOnly();
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(combination, Metadata.RecIdFieldId), new valueNode(_recId), 18), combination);
-                combination.EndFind();
+                combination.findFirstBy(Metadata.RecIdFieldId, _recId, _forUpdate);
             }
             return combination;
         }
@@ -84,11 +80,7 @@ namespace Dynamics.AX.Application
         public static InventDimCombination findByInventDim(string _itemId, InventDim _inventDim, bool _forUpdate = false)
         {
             InventDimCombination combination = new InventDimCombination();
-            combination.selectForUpdate(_forUpdate);
-            combination.Find(combination.__tablehandle());
-            combination.FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(combination, __k_ItemId_ID), new valueNode(_itemId), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(combination, __k_InventDimId_ID), new valueNode(_inventDim.inventDimId), 18), 13), combination);
-            combination.EndFind();
+            combination.findFirstBy(_forUpdate, (__k_ItemId_ID, _itemId), (__k_InventDimId_ID, _inventDim.inventDimId));
             return combination;
         }
     }

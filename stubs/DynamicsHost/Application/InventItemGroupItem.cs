@@ -59,11 +59,7 @@ namespace Dynamics.AX.Application
         public static InventItemGroupItem findByItemIdLegalEntity(string _itemId, string _itemDataAreaId, bool _forUpdate = false)
         {
             InventItemGroupItem groupItem = new InventItemGroupItem();
-            groupItem.selectForUpdate(_forUpdate);
-            groupItem.Find(groupItem.__tablehandle());
-            groupItem.FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(groupItem, __k_ItemId_ID), new valueNode(_itemId), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(groupItem, __k_ItemDataAreaId_ID), new valueNode(_itemDataAreaId), 18), 13), groupItem);
-            groupItem.EndFind();
+            groupItem.findFirstBy(_forUpdate, (__k_ItemId_ID, _itemId), (__k_ItemDataAreaId_ID, _itemDataAreaId));
             return groupItem;
         }
     }

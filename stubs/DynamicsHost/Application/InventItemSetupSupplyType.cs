@@ -59,11 +59,7 @@ namespace Dynamics.AX.Application
         public static InventItemSetupSupplyType find(string _itemId, string _itemDataAreaId, bool _forUpdate = false)
         {
             InventItemSetupSupplyType setup = new InventItemSetupSupplyType();
-            setup.selectForUpdate(_forUpdate);
-            setup.Find(setup.__tablehandle());
-            setup.FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(setup, __k_ItemId_ID), new valueNode(_itemId), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(setup, __k_ItemDataAreaId_ID), new valueNode(_itemDataAreaId), 18), 13), setup);
-            setup.EndFind();
+            setup.findFirstBy(_forUpdate, (__k_ItemId_ID, _itemId), (__k_ItemDataAreaId_ID, _itemDataAreaId));
             return setup;
         }
 

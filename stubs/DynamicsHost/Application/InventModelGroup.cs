@@ -43,11 +43,7 @@ namespace Dynamics.AX.Application
         public static InventModelGroup find(string _modelGroupId, bool _forUpdate = false)
         {
             InventModelGroup modelGroup = new InventModelGroup();
-            modelGroup.selectForUpdate(_forUpdate);
-            modelGroup.Find(modelGroup.__tablehandle());
-            modelGroup.FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(modelGroup, __k_ModelGroupId_ID), new valueNode(_modelGroupId), 18), modelGroup);
-            modelGroup.EndFind();
+            modelGroup.findFirstBy(__k_ModelGroupId_ID, _modelGroupId, _forUpdate);
             return modelGroup;
         }
     }

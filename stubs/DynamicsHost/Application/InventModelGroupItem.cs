@@ -68,11 +68,7 @@ namespace Dynamics.AX.Application
         public static InventModelGroupItem findByItemIdLegalEntity(string _itemId, string _itemDataAreaId, bool _forUpdate = false)
         {
             InventModelGroupItem modelGroupItem = new InventModelGroupItem();
-            modelGroupItem.selectForUpdate(_forUpdate);
-            modelGroupItem.Find(modelGroupItem.__tablehandle());
-            modelGroupItem.FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(modelGroupItem, __k_ItemId_ID), new valueNode(_itemId), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(modelGroupItem, __k_ItemDataAreaId_ID), new valueNode(_itemDataAreaId), 18), 13), modelGroupItem);
-            modelGroupItem.EndFind();
+            modelGroupItem.findFirstBy(_forUpdate, (__k_ItemId_ID, _itemId), (__k_ItemDataAreaId_ID, _itemDataAreaId));
             return modelGroupItem;
         }
 
@@ -82,11 +78,7 @@ namespace Dynamics.AX.Application
             InventModelGroupItem modelGroupItem = new InventModelGroupItem();
             bool _forUpdate = true;
             PredefinedFunctions.ttsbegin();
-            modelGroupItem.selectForUpdate(_forUpdate);
-            modelGroupItem.Find(modelGroupItem.__tablehandle());
-            modelGroupItem.FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(modelGroupItem, __k_ItemId_ID), new valueNode(_itemId), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(modelGroupItem, __k_ItemDataAreaId_ID), new valueNode(_itemDataAreaId), 18), 13), modelGroupItem);
-            modelGroupItem.EndFind();
+            modelGroupItem.findFirstBy(_forUpdate, (__k_ItemId_ID, _itemId), (__k_ItemDataAreaId_ID, _itemDataAreaId));
             modelGroupItem.ModelGroupId = _modelGroupId;
             modelGroupItem.ModelGroupDataAreaId = _modelGroupDataAreaId;
             if (modelGroupItem.RecId != 0)

@@ -57,11 +57,7 @@ namespace Dynamics.AX.Application
             InventTable inventTable = new InventTable();
             if (!string.IsNullOrEmpty(_itemId))
             {
-                inventTable.selectForUpdate(_forUpdate);
-                inventTable.Find(inventTable.__tablehandle());
-                inventTable.FirstOnly();
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(inventTable, __k_ItemId_ID), new valueNode(_itemId), 18), inventTable);
-                inventTable.EndFind();
+                inventTable.findFirstBy(__k_ItemId_ID, _itemId, _forUpdate);
             }
             return inventTable;
         }
@@ -100,11 +96,7 @@ namespace Dynamics.AX.Application
             InventTable inventTable = new InventTable();
             if (_recId != 0)
             {
-                inventTable.selectForUpdate(_forUpdate);
-                inventTable.Find(inventTable.__tablehandle());
-                inventTable.FirstOnly();
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(inventTable, Metadata.RecIdFieldId), new valueNode(_recId), 18), inventTable);
-                inventTable.EndFind();
+                inventTable.findFirstBy(Metadata.RecIdFieldId, _recId, _forUpdate);
             }
             return inventTable;
         }

@@ -77,11 +77,7 @@ namespace Dynamics.AX.Application
             InventTableModule inventTableModule = new InventTableModule();
             if (!string.IsNullOrEmpty(_itemId))
             {
-                inventTableModule.selectForUpdate(_forUpdate);
-                inventTableModule.Find(inventTableModule.__tablehandle());
-                inventTableModule.FirstOnly();
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(inventTableModule, __k_ItemId_ID), new valueNode(_itemId), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(inventTableModule, __k_ModuleType_ID), new valueNode(_moduleType), 18), 13), inventTableModule);
-                inventTableModule.EndFind();
+                inventTableModule.findFirstBy(_forUpdate, (__k_ItemId_ID, _itemId), (__k_ModuleType_ID, _moduleType));
             }
             return inventTableModule;
         }

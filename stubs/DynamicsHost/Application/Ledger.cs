@@ -61,11 +61,7 @@ namespace Dynamics.AX.Application
             Ledger ledger = new Ledger();
             if (_legalEntity != 0)
             {
-                ledger.selectForUpdate(_forUpdate);
-                ledger.Find(ledger.__tablehandle());
-                ledger.FirstOnly();
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(ledger, __k_PrimaryForLegalEntity_ID), new valueNode(_legalEntity), 18), ledger);
-                ledger.EndFind();
+                ledger.findFirstBy(__k_PrimaryForLegalEntity_ID, _legalEntity, _forUpdate);
             }
             return ledger;
         }

@@ -46,10 +46,7 @@ namespace Dynamics.AX.Application
         public static NumberSequenceScope findByDataArea(string _dataArea)
         {
             NumberSequenceScope scope = new NumberSequenceScope();
-            scope.Find(scope.__tablehandle());
-            scope.FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(scope, __k_DataArea_ID), new valueNode(_dataArea ?? ""), 18), scope);
-            scope.EndFind();
+            scope.findFirstBy(__k_DataArea_ID, _dataArea ?? "");
             return scope;
         }
     }

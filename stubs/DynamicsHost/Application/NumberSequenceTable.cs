@@ -105,11 +105,7 @@ namespace Dynamics.AX.Application
         public static NumberSequenceTable find(long _recId, bool _forUpdate)
         {
             NumberSequenceTable table = new NumberSequenceTable();
-            table.selectForUpdate(_forUpdate);
-            table.Find(table.__tablehandle());
-            table.FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(table, Metadata.RecIdFieldId), new valueNode(_recId), 18), table);
-            table.EndFind();
+            table.findFirstBy(Metadata.RecIdFieldId, _recId, _forUpdate);
             return table;
         }
     }

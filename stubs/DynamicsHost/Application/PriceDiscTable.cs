@@ -157,11 +157,7 @@ namespace Dynamics.AX.Application
             PriceDiscTable priceDiscTable = new PriceDiscTable();
             if (_recId != 0)
             {
-                priceDiscTable.selectForUpdate(_forUpdate);
-                priceDiscTable.Find(priceDiscTable.__tablehandle());
-                priceDiscTable.FirstOnly();
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(priceDiscTable, Metadata.RecIdFieldId), new valueNode(_recId), 18), priceDiscTable);
-                priceDiscTable.EndFind();
+                priceDiscTable.findFirstBy(Metadata.RecIdFieldId, _recId, _forUpdate);
             }
             return priceDiscTable;
         }

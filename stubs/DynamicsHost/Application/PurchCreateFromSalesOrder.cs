@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
     {
         SalesTable salesTable = new SalesTable();
 
-        Dictionary<string, Stack<int>> callStacks;
+        readonly CoCCallStacks callStacks = new CoCCallStacks();
 
         /// <summary>The delegate type of createPurchaseOrders' chain entries.</summary>
         public delegate void __ne382643ba0393ea6f6e53c89(PurchCreateFromSalesOrder _this);
@@ -32,21 +32,8 @@ namespace Dynamics.AX.Application
         {
             if (PurchCreateFromSalesOrderCoCHelper.createPurchaseOrdersList.Count > 0)
             {
-                Stack<int> stack = this.getCallStack("createPurchaseOrders");
-                try
-                {
-                    stack.Push(0);
-                    PurchCreateFromSalesOrderCoCHelper.__na2697af148ec06164dc4196f(this);
-                    return;
-                }
-                finally
-                {
-                    stack.Pop();
-                    if (stack.Count <= 0)
-                    {
-                        callStacks.Remove("createPurchaseOrders");
-                    }
-                }
+                callStacks.Run("createPurchaseOrders", () => PurchCreateFromSalesOrderCoCHelper.__na2697af148ec06164dc4196f(this));
+                return;
             }
             this.createPurchaseOrdersImpl();
         }
@@ -159,10 +146,7 @@ namespace Dynamics.AX.Application
             {
                 string id = _prefix + n.ToString("000000", System.Globalization.CultureInfo.InvariantCulture);
                 Common probe = _table.makeRecord();
-                probe.Find(probe.__tablehandle());
-                probe.FirstOnly();
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(probe, _idFieldId), new valueNode(id), 18), probe);
-                probe.EndFind();
+                probe.findFirstBy(_idFieldId, id);
                 if (probe.RecId == 0)
                 {
                     return id;
@@ -197,17 +181,6 @@ namespace Dynamics.AX.Application
             return Convert.ToInt64(last.Field(_numberFieldId)) + 1;
         }
 
-        Stack<int> getCallStack(string methodName)
-        {
-            callStacks = callStacks ?? new Dictionary<string, Stack<int>>();
-            if (!callStacks.TryGetValue(methodName, out Stack<int> stack))
-            {
-                stack = new Stack<int>();
-                callStacks.Add(methodName, stack);
-            }
-            return stack;
-        }
-
         public class PurchCreateFromSalesOrderCoCHelper
         {
             public static readonly List<__ne382643ba0393ea6f6e53c89> createPurchaseOrdersList = new List<__ne382643ba0393ea6f6e53c89>(4);
@@ -217,23 +190,11 @@ namespace Dynamics.AX.Application
             /// instance's type, or the standard creation when none is left.</summary>
             public static void __na2697af148ec06164dc4196f(PurchCreateFromSalesOrder instance)
             {
-                Stack<int> stack = instance.getCallStack("createPurchaseOrders");
-                if (stack.Count != 0)
+                __ne382643ba0393ea6f6e53c89 step = instance.callStacks.Next("createPurchaseOrders", instance, createPurchaseOrdersList, createPurchaseOrdersTypeList);
+                if (step != null)
                 {
-                    int index = stack.Peek();
-                    while (index < createPurchaseOrdersTypeList.Count && !instance.GetType().Equals(createPurchaseOrdersTypeList[index]) && !instance.GetType().IsSubclassOf(createPurchaseOrdersTypeList[index]))
-                    {
-                        index++;
-                    }
-                    if (index < createPurchaseOrdersList.Count)
-                    {
-                        stack.Pop();
-                        stack.Push(index + 1);
-                        createPurchaseOrdersList[index](instance);
-                        return;
-                    }
-                    stack.Pop();
-                    stack.Push(index);
+                    step(instance);
+                    return;
                 }
                 instance.createPurchaseOrdersImpl();
             }

@@ -94,11 +94,7 @@ namespace Dynamics.AX.Application
             PurchLine purchLine = new PurchLine();
             if (!string.IsNullOrEmpty(_inventTransId))
             {
-                purchLine.selectForUpdate(_forUpdate);
-                purchLine.Find(purchLine.__tablehandle());
-                purchLine.FirstOnly();
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(purchLine, __k_InventTransId_ID), new valueNode(_inventTransId), 18), purchLine);
-                purchLine.EndFind();
+                purchLine.findFirstBy(__k_InventTransId_ID, _inventTransId, _forUpdate);
             }
             return purchLine;
         }

@@ -72,11 +72,7 @@ namespace Dynamics.AX.Application
             PurchTable purchTable = new PurchTable();
             if (!string.IsNullOrEmpty(_purchId))
             {
-                purchTable.selectForUpdate(_forUpdate);
-                purchTable.Find(purchTable.__tablehandle());
-                purchTable.FirstOnly();
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(purchTable, __k_PurchId_ID), new valueNode(_purchId), 18), purchTable);
-                purchTable.EndFind();
+                purchTable.findFirstBy(__k_PurchId_ID, _purchId, _forUpdate);
             }
             return purchTable;
         }

@@ -101,11 +101,7 @@ namespace Dynamics.AX.Application
             RetailPricingSimulatorSalesLine salesLine = new RetailPricingSimulatorSalesLine();
             if (_recId != 0)
             {
-                salesLine.selectForUpdate(_forUpdate);
-                salesLine.Find(salesLine.__tablehandle());
-                salesLine.FirstOnly();
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(salesLine, Metadata.RecIdFieldId), new valueNode(_recId), 18), salesLine);
-                salesLine.EndFind();
+                salesLine.findFirstBy(Metadata.RecIdFieldId, _recId, _forUpdate);
             }
             return salesLine;
         }

@@ -69,11 +69,7 @@ namespace Dynamics.AX.Application
             RetailPricingSimulatorSalesTransaction salesTransaction = new RetailPricingSimulatorSalesTransaction();
             if (_recId != 0)
             {
-                salesTransaction.selectForUpdate(_forUpdate);
-                salesTransaction.Find(salesTransaction.__tablehandle());
-                salesTransaction.FirstOnly();
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(salesTransaction, Metadata.RecIdFieldId), new valueNode(_recId), 18), salesTransaction);
-                salesTransaction.EndFind();
+                salesTransaction.findFirstBy(Metadata.RecIdFieldId, _recId, _forUpdate);
             }
             return salesTransaction;
         }

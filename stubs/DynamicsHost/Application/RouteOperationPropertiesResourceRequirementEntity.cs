@@ -22,7 +22,7 @@ namespace Dynamics.AX.Application
 
         public delegate void MapEntityToDataSourceDelegate(RouteOperationPropertiesResourceRequirementEntity _this, DataEntityRuntimeContext _entityCtx, DataEntityDataSourceRuntimeContext _dataSourceCtx);
 
-        Dictionary<string, Stack<int>> __CallStacks;
+        readonly CoCCallStacks __CallStacks = new CoCCallStacks();
 
         static RouteOperationPropertiesResourceRequirementEntity()
         {
@@ -91,27 +91,17 @@ namespace Dynamics.AX.Application
 
         public override void __doInsert()
         {
-            this.Persist(DataEntityDatabaseOperation.Insert, true);
+            this.persistEntity(DataEntityDatabaseOperation.Insert, new __Persister__());
         }
 
         public override void __doUpdate()
         {
-            this.Persist(DataEntityDatabaseOperation.Update, true);
+            this.persistEntity(DataEntityDatabaseOperation.Update, new __Persister__());
         }
 
         public override void __doDelete()
         {
-            this.Persist(DataEntityDatabaseOperation.Delete, false);
-        }
-
-        void Persist(DataEntityDatabaseOperation operation, bool stopTracking)
-        {
-            if (stopTracking)
-            {
-                this.trackFieldExternallySet(false);
-            }
-            DataEntityRuntimeContext ctx = (DataEntityRuntimeContext)new DataEntityRuntimeContext(operation, this, (__Persister__)new __Persister__().VerifyKernelClass()).VerifyKernelClass();
-            this.persistEntity(ctx);
+            this.persistEntity(DataEntityDatabaseOperation.Delete, new __Persister__());
         }
 
         protected internal override string getDataEntityWritableDataSourceIds() => "1";
@@ -121,21 +111,8 @@ namespace Dynamics.AX.Application
         {
             if (RouteOperationPropertiesResourceRequirementEntityCoCHelper.mapEntityToDataSourceList.Count > 0)
             {
-                Stack<int> stackFrame = this.getCallStack("mapEntityToDataSource");
-                try
-                {
-                    stackFrame.Push(0);
-                    RouteOperationPropertiesResourceRequirementEntityCoCHelper.nextMapEntityToDataSource(this, _entityCtx, _dataSourceCtx);
-                    return;
-                }
-                finally
-                {
-                    stackFrame.Pop();
-                    if (stackFrame.Count <= 0)
-                    {
-                        this.removeCallStack("mapEntityToDataSource");
-                    }
-                }
+                __CallStacks.Run("mapEntityToDataSource", () => RouteOperationPropertiesResourceRequirementEntityCoCHelper.nextMapEntityToDataSource(this, _entityCtx, _dataSourceCtx));
+                return;
             }
             this.mapEntityToDataSourceImpl(_entityCtx, _dataSourceCtx);
         }
@@ -146,22 +123,6 @@ namespace Dynamics.AX.Application
             base.mapEntityToDataSource(_entityCtx, _dataSourceCtx);
         }
 
-        Stack<int> getCallStack(string methodName)
-        {
-            __CallStacks ??= new Dictionary<string, Stack<int>>();
-            if (!__CallStacks.TryGetValue(methodName, out Stack<int> stackFrame))
-            {
-                stackFrame = new Stack<int>();
-                __CallStacks.Add(methodName, stackFrame);
-            }
-            return stackFrame;
-        }
-
-        void removeCallStack(string methodName)
-        {
-            __CallStacks.Remove(methodName);
-        }
-
         private class __Persister__ : SysDataEntityPersister
         {
             RouteOpr m_RouteOpr;
@@ -169,17 +130,6 @@ namespace Dynamics.AX.Application
             public __Persister__()
             {
                 m_RouteOpr = new RouteOpr();
-            }
-
-            static T toTableBuffer<T>(Common _buffer) where T : Common, new()
-            {
-                if ((object)_buffer != null && _buffer.GetType() != typeof(Common))
-                {
-                    return (T)(object)_buffer.GetMapTable();
-                }
-                T empty = new T();
-                empty.SetNullCursor();
-                return empty;
             }
 
             protected internal override void initializeDataSources([In] DataEntityRuntimeContext _entityCtx)
@@ -281,24 +231,11 @@ namespace Dynamics.AX.Application
             /// standard mapping when none is left.</summary>
             public static void nextMapEntityToDataSource(RouteOperationPropertiesResourceRequirementEntity instance, DataEntityRuntimeContext arg0, DataEntityDataSourceRuntimeContext arg1)
             {
-                Stack<int> stackFrame = instance.getCallStack("mapEntityToDataSource");
-                if (stackFrame != null && stackFrame.Count != 0)
+                MapEntityToDataSourceDelegate nextStep = instance.__CallStacks.Next("mapEntityToDataSource", instance, mapEntityToDataSourceList, mapEntityToDataSourceTypeList);
+                if (nextStep != null)
                 {
-                    int nextIndex = stackFrame.Peek();
-                    while (nextIndex < mapEntityToDataSourceTypeList.Count && !instance.GetType().Equals(mapEntityToDataSourceTypeList[nextIndex]) && !instance.GetType().IsSubclassOf(mapEntityToDataSourceTypeList[nextIndex]))
-                    {
-                        nextIndex++;
-                    }
-                    if (nextIndex < mapEntityToDataSourceList.Count)
-                    {
-                        MapEntityToDataSourceDelegate nextStep = mapEntityToDataSourceList[nextIndex];
-                        stackFrame.Pop();
-                        stackFrame.Push(nextIndex + 1);
-                        nextStep(instance, arg0, arg1);
-                        return;
-                    }
-                    stackFrame.Pop();
-                    stackFrame.Push(nextIndex);
+                    nextStep(instance, arg0, arg1);
+                    return;
                 }
                 instance.mapEntityToDataSourceImpl(arg0, arg1);
             }

@@ -82,11 +82,7 @@ namespace Dynamics.AX.Application
         public static RouteTable find(string _routeId, bool _forUpdate = false)
         {
             RouteTable routeTable = new RouteTable();
-            routeTable.selectForUpdate(_forUpdate);
-            routeTable.Find(routeTable.__tablehandle());
-            routeTable.FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(routeTable, __k_RouteId_ID), new valueNode(_routeId), 18), routeTable);
-            routeTable.EndFind();
+            routeTable.findFirstBy(__k_RouteId_ID, _routeId, _forUpdate);
             return routeTable;
         }
 
@@ -100,20 +96,7 @@ namespace Dynamics.AX.Application
         /// <summary>A header needs an id, not used by another header.</summary>
         public override bool validateWrite()
         {
-            bool ok = true;
-            if (string.IsNullOrEmpty(this.RouteId))
-            {
-                ok = Global.checkFailed("RouteTable: the id must be filled in.");
-            }
-            else
-            {
-                RouteTable other = find(this.RouteId);
-                if (other.RecId != 0 && other.RecId != this.RecId)
-                {
-                    ok = Global.checkFailed("RouteTable " + this.RouteId + " already exists.");
-                }
-            }
-            return ok;
+            return this.validateIdUnique(__k_RouteId_ID);
         }
     }
 }

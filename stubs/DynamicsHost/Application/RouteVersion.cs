@@ -100,23 +100,7 @@ namespace Dynamics.AX.Application
         public static RouteVersion selectActiveRouteVersions(string _itemId, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _date, InventDim _inventDim)
         {
             RouteVersion routeVersion = new RouteVersion();
-            Microsoft.Dynamics.Ax.Xpp.AxShared.Date noDate = new Microsoft.Dynamics.Ax.Xpp.AxShared.Date();
-            routeVersion.Find(routeVersion.__tablehandle());
-            FieldList order = new FieldList();
-            order.Add(__k_RouteId_ID, 0);
-            routeVersion.Order(order);
-            exprNode fromOk = PredefinedFunctions.newBinNode(
-                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(routeVersion, __k_FromDate_ID), new valueNode(_date), exprNodeType.BinLe),
-                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(routeVersion, __k_FromDate_ID), new valueNode(noDate), exprNodeType.BinEq), exprNodeType.Or);
-            exprNode toOk = PredefinedFunctions.newBinNode(
-                PredefinedFunctions.newBinNode(new valueNode(_date), PredefinedFunctions.newFieldExpr(routeVersion, __k_ToDate_ID), exprNodeType.BinLe),
-                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(routeVersion, __k_ToDate_ID), new valueNode(noDate), exprNodeType.BinEq), exprNodeType.Or);
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(
-                PredefinedFunctions.newBinNode(
-                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(routeVersion, __k_ItemId_ID), new valueNode(_itemId ?? ""), exprNodeType.BinEq),
-                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(routeVersion, __k_Active_ID), new valueNode((int)NoYes.Yes), exprNodeType.BinEq), exprNodeType.And),
-                PredefinedFunctions.newBinNode(fromOk, toOk, exprNodeType.And), exprNodeType.And), routeVersion);
-            routeVersion.EndFind();
+            ItemVersions.selectActive(routeVersion, __k_RouteId_ID, _itemId, _date);
             return routeVersion;
         }
 
@@ -125,11 +109,7 @@ namespace Dynamics.AX.Application
             RouteVersion routeVersion = new RouteVersion();
             if (_recId != 0)
             {
-                routeVersion.selectForUpdate(_forUpdate);
-                routeVersion.Find(routeVersion.__tablehandle());
-                routeVersion.FirstOnly();
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(routeVersion, Metadata.RecIdFieldId), new valueNode(_recId), 18), routeVersion);
-                routeVersion.EndFind();
+                routeVersion.findFirstBy(Metadata.RecIdFieldId, _recId, _forUpdate);
             }
             return routeVersion;
         }
@@ -166,43 +146,14 @@ namespace Dynamics.AX.Application
         /// one with the highest from-quantity.</summary>
         public static RouteVersion findActive(string _itemId, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _date, decimal _qty, InventDim _inventDim)
         {
-            InventDim criteria = new InventDim();
-            criteria.initFromInventDim(_inventDim ?? new InventDim());
-            criteria.clearNotActiveDim(InventDimGroupSetup.newItemId(_itemId));
-            decimal qty = System.Math.Abs(_qty);
-            long bestRecId = 0;
-            decimal bestFromQty = -1;
-            RouteVersion routeVersion = selectActiveRouteVersions(_itemId, _date, _inventDim);
-            while (routeVersion.RecId != 0)
-            {
-                if (routeVersion.FromQty <= qty && routeVersion.FromQty > bestFromQty && InventDim.fitsCriteria(InventDim.find(routeVersion.InventDimId), criteria))
-                {
-                    bestRecId = routeVersion.RecId;
-                    bestFromQty = routeVersion.FromQty;
-                }
-                routeVersion.Next();
-            }
-            return findRecId(bestRecId);
+            return findRecId(ItemVersions.bestActive(selectActiveRouteVersions(_itemId, _date, _inventDim), _itemId, _qty, _inventDim));
         }
 
         /// <summary>A version needs an item that exists, a RouteTable header and a dimension combination
         /// that exists.</summary>
         public override bool validateWrite()
         {
-            bool ok = true;
-            if (!InventTable.exist(this.ItemId))
-            {
-                ok = Global.checkFailed("Item " + this.ItemId + " does not exist.");
-            }
-            if (!RouteTable.exist(this.RouteId))
-            {
-                ok = Global.checkFailed("RouteTable " + this.RouteId + " does not exist.");
-            }
-            if (!string.IsNullOrEmpty(this.InventDimId) && InventDim.find(this.InventDimId).RecId == 0)
-            {
-                ok = Global.checkFailed("Inventory dimensions " + this.InventDimId + " do not exist.");
-            }
-            return ok;
+            return ItemVersions.validateWrite(this.ItemId, "RouteTable", this.RouteId, RouteTable.exist(this.RouteId), this.InventDimId);
         }
     }
 }

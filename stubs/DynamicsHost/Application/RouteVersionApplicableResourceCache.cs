@@ -36,11 +36,7 @@ namespace Dynamics.AX.Application
             {
                 RouteOpr routeOpr = new RouteOpr();
                 bool _forUpdate = false;
-                routeOpr.selectForUpdate(_forUpdate);
-                routeOpr.Find(routeOpr.__tablehandle());
-                routeOpr.FirstOnly();
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(routeOpr, RouteOpr.__k_OprId_ID), new valueNode(oprId), 18), routeOpr);
-                routeOpr.EndFind();
+                routeOpr.findFirstBy(RouteOpr.__k_OprId_ID, oprId, _forUpdate);
                 if (routeOpr.RecId == 0)
                 {
                     return RouteFeasibilityStatus.Infeasible;

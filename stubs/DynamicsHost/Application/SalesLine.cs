@@ -110,11 +110,7 @@ namespace Dynamics.AX.Application
             SalesLine salesLine = new SalesLine();
             if (!string.IsNullOrEmpty(_inventTransId))
             {
-                salesLine.selectForUpdate(_forUpdate);
-                salesLine.Find(salesLine.__tablehandle());
-                salesLine.FirstOnly();
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(salesLine, __k_InventTransId_ID), new valueNode(_inventTransId), 18), salesLine);
-                salesLine.EndFind();
+                salesLine.findFirstBy(__k_InventTransId_ID, _inventTransId, _forUpdate);
             }
             return salesLine;
         }
@@ -167,11 +163,7 @@ namespace Dynamics.AX.Application
             SalesLine salesLine = new SalesLine();
             if (_recId != 0)
             {
-                salesLine.selectForUpdate(_forUpdate);
-                salesLine.Find(salesLine.__tablehandle());
-                salesLine.FirstOnly();
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(salesLine, Metadata.RecIdFieldId), new valueNode(_recId), 18), salesLine);
-                salesLine.EndFind();
+                salesLine.findFirstBy(Metadata.RecIdFieldId, _recId, _forUpdate);
             }
             return salesLine;
         }
@@ -184,10 +176,7 @@ namespace Dynamics.AX.Application
             {
                 return false;
             }
-            salesLine.Find(salesLine.__tablehandle());
-            salesLine.FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(salesLine, __k_SalesId_ID), new valueNode(_salesId), 18), salesLine);
-            salesLine.EndFind();
+            salesLine.findFirstBy(__k_SalesId_ID, _salesId);
             return salesLine.RecId != 0;
         }
     }

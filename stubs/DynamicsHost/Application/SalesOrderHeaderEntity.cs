@@ -69,27 +69,17 @@ namespace Dynamics.AX.Application
 
         public override void __doInsert()
         {
-            this.Persist(DataEntityDatabaseOperation.Insert, true);
+            this.persistEntity(DataEntityDatabaseOperation.Insert, new __Persister__());
         }
 
         public override void __doUpdate()
         {
-            this.Persist(DataEntityDatabaseOperation.Update, true);
+            this.persistEntity(DataEntityDatabaseOperation.Update, new __Persister__());
         }
 
         public override void __doDelete()
         {
-            this.Persist(DataEntityDatabaseOperation.Delete, false);
-        }
-
-        void Persist(DataEntityDatabaseOperation operation, bool stopTracking)
-        {
-            if (stopTracking)
-            {
-                this.trackFieldExternallySet(false);
-            }
-            DataEntityRuntimeContext ctx = (DataEntityRuntimeContext)new DataEntityRuntimeContext(operation, this, (__Persister__)new __Persister__().VerifyKernelClass()).VerifyKernelClass();
-            this.persistEntity(ctx);
+            this.persistEntity(DataEntityDatabaseOperation.Delete, new __Persister__());
         }
 
         protected internal override string getDataEntityWritableDataSourceIds() => "1";
@@ -101,17 +91,6 @@ namespace Dynamics.AX.Application
             public __Persister__()
             {
                 m_SalesTable = new SalesTable();
-            }
-
-            static T toTableBuffer<T>(Common _buffer) where T : Common, new()
-            {
-                if ((object)_buffer != null && _buffer.GetType() != typeof(Common))
-                {
-                    return (T)(object)_buffer.GetMapTable();
-                }
-                T empty = new T();
-                empty.SetNullCursor();
-                return empty;
             }
 
             protected internal override void initializeDataSources([In] DataEntityRuntimeContext _entityCtx)

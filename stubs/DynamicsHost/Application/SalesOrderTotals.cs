@@ -52,11 +52,7 @@ namespace Dynamics.AX.Application
             SalesOrderTotals salesOrderTotals = new SalesOrderTotals();
             if (!string.IsNullOrEmpty(_salesId))
             {
-                salesOrderTotals.selectForUpdate(_forUpdate);
-                salesOrderTotals.Find(salesOrderTotals.__tablehandle());
-                salesOrderTotals.FirstOnly();
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(salesOrderTotals, __k_SalesId_ID), new valueNode(_salesId), 18), salesOrderTotals);
-                salesOrderTotals.EndFind();
+                salesOrderTotals.findFirstBy(__k_SalesId_ID, _salesId, _forUpdate);
             }
             return salesOrderTotals;
         }

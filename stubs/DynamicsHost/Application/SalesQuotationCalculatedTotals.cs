@@ -52,11 +52,7 @@ namespace Dynamics.AX.Application
             SalesQuotationCalculatedTotals salesQuotationCalculatedTotals = new SalesQuotationCalculatedTotals();
             if (!string.IsNullOrEmpty(_quotationId))
             {
-                salesQuotationCalculatedTotals.selectForUpdate(_forUpdate);
-                salesQuotationCalculatedTotals.Find(salesQuotationCalculatedTotals.__tablehandle());
-                salesQuotationCalculatedTotals.FirstOnly();
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(salesQuotationCalculatedTotals, __k_QuotationId_ID), new valueNode(_quotationId), 18), salesQuotationCalculatedTotals);
-                salesQuotationCalculatedTotals.EndFind();
+                salesQuotationCalculatedTotals.findFirstBy(__k_QuotationId_ID, _quotationId, _forUpdate);
             }
             return salesQuotationCalculatedTotals;
         }

@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
         public delegate void RunDelegate(SalesQuotationEditLinesForm_Sales_Confir _this);
 
         SalesTable salesTableCreated = new SalesTable();
-        Dictionary<string, Stack<int>> coCStacks;
+        readonly CoCCallStacks coCStacks = new CoCCallStacks();
 
         /// <summary>The sales order the last run created.</summary>
         public virtual SalesTable parmSalesTableCreated() => salesTableCreated;
@@ -21,20 +21,7 @@ namespace Dynamics.AX.Application
         {
             if (SalesQuotationEditLinesForm_Sales_ConfirCoCHelper.runList.Count > 0)
             {
-                Stack<int> stack = this.getCoCStack("run");
-                try
-                {
-                    stack.Push(0);
-                    SalesQuotationEditLinesForm_Sales_ConfirCoCHelper.nextRun(this);
-                }
-                finally
-                {
-                    stack.Pop();
-                    if (stack.Count <= 0)
-                    {
-                        coCStacks.Remove("run");
-                    }
-                }
+                coCStacks.Run("run", () => SalesQuotationEditLinesForm_Sales_ConfirCoCHelper.nextRun(this));
                 return;
             }
             this.runBody();
@@ -97,17 +84,6 @@ namespace Dynamics.AX.Application
             }
         }
 
-        Stack<int> getCoCStack(string _method)
-        {
-            coCStacks ??= new Dictionary<string, Stack<int>>();
-            if (!coCStacks.TryGetValue(_method, out Stack<int> stack))
-            {
-                stack = new Stack<int>();
-                coCStacks.Add(_method, stack);
-            }
-            return stack;
-        }
-
         public class SalesQuotationEditLinesForm_Sales_ConfirCoCHelper
         {
             public static readonly List<RunDelegate> runList = new List<RunDelegate>(4);
@@ -122,24 +98,11 @@ namespace Dynamics.AX.Application
 
             public static void nextRun(SalesQuotationEditLinesForm_Sales_Confir instance)
             {
-                Stack<int> stack = instance.getCoCStack("run");
-                if (stack.Count != 0)
+                RunDelegate step = instance.coCStacks.Next("run", instance, runList, runTypeList);
+                if (step != null)
                 {
-                    int next = stack.Peek();
-                    while (next < runTypeList.Count && !instance.GetType().Equals(runTypeList[next]) && !instance.GetType().IsSubclassOf(runTypeList[next]))
-                    {
-                        next++;
-                    }
-                    if (next < runList.Count)
-                    {
-                        RunDelegate step = runList[next];
-                        stack.Pop();
-                        stack.Push(next + 1);
-                        step(instance);
-                        return;
-                    }
-                    stack.Pop();
-                    stack.Push(next);
+                    step(instance);
+                    return;
                 }
                 instance.runBody();
             }

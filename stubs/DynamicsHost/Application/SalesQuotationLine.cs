@@ -100,11 +100,7 @@ namespace Dynamics.AX.Application
             SalesQuotationLine quotationLine = new SalesQuotationLine();
             if (!string.IsNullOrEmpty(_inventTransId))
             {
-                quotationLine.selectForUpdate(_forUpdate);
-                quotationLine.Find(quotationLine.__tablehandle());
-                quotationLine.FirstOnly();
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(quotationLine, __k_InventTransId_ID), new valueNode(_inventTransId), 18), quotationLine);
-                quotationLine.EndFind();
+                quotationLine.findFirstBy(__k_InventTransId_ID, _inventTransId, _forUpdate);
             }
             return quotationLine;
         }
@@ -139,11 +135,7 @@ namespace Dynamics.AX.Application
             SalesQuotationLine quotationLine = new SalesQuotationLine();
             if (_recId != 0)
             {
-                quotationLine.selectForUpdate(_forUpdate);
-                quotationLine.Find(quotationLine.__tablehandle());
-                quotationLine.FirstOnly();
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(quotationLine, Metadata.RecIdFieldId), new valueNode(_recId), 18), quotationLine);
-                quotationLine.EndFind();
+                quotationLine.findFirstBy(Metadata.RecIdFieldId, _recId, _forUpdate);
             }
             return quotationLine;
         }
@@ -156,10 +148,7 @@ namespace Dynamics.AX.Application
             {
                 return false;
             }
-            quotationLine.Find(quotationLine.__tablehandle());
-            quotationLine.FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(quotationLine, __k_QuotationId_ID), new valueNode(_quotationId), 18), quotationLine);
-            quotationLine.EndFind();
+            quotationLine.findFirstBy(__k_QuotationId_ID, _quotationId);
             return quotationLine.RecId != 0;
         }
     }

@@ -77,11 +77,7 @@ namespace Dynamics.AX.Application
             SalesQuotationTable salesQuotationTable = new SalesQuotationTable();
             if (!string.IsNullOrEmpty(_quotationId))
             {
-                salesQuotationTable.selectForUpdate(_forUpdate);
-                salesQuotationTable.Find(salesQuotationTable.__tablehandle());
-                salesQuotationTable.FirstOnly();
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(salesQuotationTable, __k_QuotationId_ID), new valueNode(_quotationId), 18), salesQuotationTable);
-                salesQuotationTable.EndFind();
+                salesQuotationTable.findFirstBy(__k_QuotationId_ID, _quotationId, _forUpdate);
             }
             return salesQuotationTable;
         }
@@ -95,26 +91,13 @@ namespace Dynamics.AX.Application
 
         public delegate void DeleteDelegate(SalesQuotationTable _this);
 
-        System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> coCStacks;
+        readonly CoCCallStacks coCStacks = new CoCCallStacks();
 
         public override void delete()
         {
             if (SalesQuotationTableCoCHelper.deleteList.Count > 0)
             {
-                System.Collections.Generic.Stack<int> stack = this.getCoCStack("delete");
-                try
-                {
-                    stack.Push(0);
-                    SalesQuotationTableCoCHelper.nextDelete(this);
-                }
-                finally
-                {
-                    stack.Pop();
-                    if (stack.Count <= 0)
-                    {
-                        this.removeCoCStack("delete");
-                    }
-                }
+                coCStacks.Run("delete", () => SalesQuotationTableCoCHelper.nextDelete(this));
                 return;
             }
             this.deleteBody();
@@ -130,22 +113,6 @@ namespace Dynamics.AX.Application
             line.DeleteAll();
             base.delete();
             PredefinedFunctions.ttscommit();
-        }
-
-        System.Collections.Generic.Stack<int> getCoCStack(string _method)
-        {
-            coCStacks ??= new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
-            if (!coCStacks.TryGetValue(_method, out System.Collections.Generic.Stack<int> stack))
-            {
-                stack = new System.Collections.Generic.Stack<int>();
-                coCStacks.Add(_method, stack);
-            }
-            return stack;
-        }
-
-        void removeCoCStack(string _method)
-        {
-            coCStacks.Remove(_method);
         }
 
         public class SalesQuotationTableCoCHelper
@@ -164,24 +131,11 @@ namespace Dynamics.AX.Application
             /// the standard delete when none is left.</summary>
             public static void nextDelete(SalesQuotationTable instance)
             {
-                System.Collections.Generic.Stack<int> stack = instance.getCoCStack("delete");
-                if (stack.Count != 0)
+                DeleteDelegate step = instance.coCStacks.Next("delete", instance, deleteList, deleteTypeList);
+                if (step != null)
                 {
-                    int next = stack.Peek();
-                    while (next < deleteTypeList.Count && !instance.GetType().Equals(deleteTypeList[next]) && !instance.GetType().IsSubclassOf(deleteTypeList[next]))
-                    {
-                        next++;
-                    }
-                    if (next < deleteList.Count)
-                    {
-                        DeleteDelegate step = deleteList[next];
-                        stack.Pop();
-                        stack.Push(next + 1);
-                        step(instance);
-                        return;
-                    }
-                    stack.Pop();
-                    stack.Push(next);
+                    step(instance);
+                    return;
                 }
                 instance.deleteBody();
             }

@@ -99,11 +99,7 @@ namespace Dynamics.AX.Application
             SalesTable salesTable = new SalesTable();
             if (!string.IsNullOrEmpty(_salesId))
             {
-                salesTable.selectForUpdate(_forUpdate);
-                salesTable.Find(salesTable.__tablehandle());
-                salesTable.FirstOnly();
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(salesTable, __k_SalesId_ID), new valueNode(_salesId), 18), salesTable);
-                salesTable.EndFind();
+                salesTable.findFirstBy(__k_SalesId_ID, _salesId, _forUpdate);
             }
             return salesTable;
         }
@@ -143,26 +139,13 @@ namespace Dynamics.AX.Application
 
         public delegate void DeleteDelegate(SalesTable _this);
 
-        System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> coCStacks;
+        readonly CoCCallStacks coCStacks = new CoCCallStacks();
 
         public override void delete()
         {
             if (SalesTableCoCHelper.deleteList.Count > 0)
             {
-                System.Collections.Generic.Stack<int> stack = this.getCoCStack("delete");
-                try
-                {
-                    stack.Push(0);
-                    SalesTableCoCHelper.nextDelete(this);
-                }
-                finally
-                {
-                    stack.Pop();
-                    if (stack.Count <= 0)
-                    {
-                        this.removeCoCStack("delete");
-                    }
-                }
+                coCStacks.Run("delete", () => SalesTableCoCHelper.nextDelete(this));
                 return;
             }
             this.deleteBody();
@@ -178,22 +161,6 @@ namespace Dynamics.AX.Application
             line.DeleteAll();
             base.delete();
             PredefinedFunctions.ttscommit();
-        }
-
-        System.Collections.Generic.Stack<int> getCoCStack(string _method)
-        {
-            coCStacks ??= new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
-            if (!coCStacks.TryGetValue(_method, out System.Collections.Generic.Stack<int> stack))
-            {
-                stack = new System.Collections.Generic.Stack<int>();
-                coCStacks.Add(_method, stack);
-            }
-            return stack;
-        }
-
-        void removeCoCStack(string _method)
-        {
-            coCStacks.Remove(_method);
         }
 
         public class SalesTableCoCHelper
@@ -212,24 +179,11 @@ namespace Dynamics.AX.Application
             /// the standard delete when none is left.</summary>
             public static void nextDelete(SalesTable instance)
             {
-                System.Collections.Generic.Stack<int> stack = instance.getCoCStack("delete");
-                if (stack.Count != 0)
+                DeleteDelegate step = instance.coCStacks.Next("delete", instance, deleteList, deleteTypeList);
+                if (step != null)
                 {
-                    int next = stack.Peek();
-                    while (next < deleteTypeList.Count && !instance.GetType().Equals(deleteTypeList[next]) && !instance.GetType().IsSubclassOf(deleteTypeList[next]))
-                    {
-                        next++;
-                    }
-                    if (next < deleteList.Count)
-                    {
-                        DeleteDelegate step = deleteList[next];
-                        stack.Pop();
-                        stack.Push(next + 1);
-                        step(instance);
-                        return;
-                    }
-                    stack.Pop();
-                    stack.Push(next);
+                    step(instance);
+                    return;
                 }
                 instance.deleteBody();
             }

@@ -45,11 +45,7 @@ namespace Dynamics.AX.Application
             UnitOfMeasure unitOfMeasure = new UnitOfMeasure();
             if (!string.IsNullOrEmpty(_symbol))
             {
-                unitOfMeasure.selectForUpdate(_forUpdate);
-                unitOfMeasure.Find(unitOfMeasure.__tablehandle());
-                unitOfMeasure.FirstOnly();
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(unitOfMeasure, __k_Symbol_ID), new valueNode(_symbol), 18), unitOfMeasure);
-                unitOfMeasure.EndFind();
+                unitOfMeasure.findFirstBy(__k_Symbol_ID, _symbol, _forUpdate);
             }
             return unitOfMeasure;
         }
@@ -59,11 +55,7 @@ namespace Dynamics.AX.Application
             UnitOfMeasure unitOfMeasure = new UnitOfMeasure();
             if (_recId != 0)
             {
-                unitOfMeasure.selectForUpdate(_forUpdate);
-                unitOfMeasure.Find(unitOfMeasure.__tablehandle());
-                unitOfMeasure.FirstOnly();
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(unitOfMeasure, Metadata.RecIdFieldId), new valueNode(_recId), 18), unitOfMeasure);
-                unitOfMeasure.EndFind();
+                unitOfMeasure.findFirstBy(Metadata.RecIdFieldId, _recId, _forUpdate);
             }
             return unitOfMeasure;
         }

@@ -63,11 +63,7 @@ namespace Dynamics.AX.Application
             VendTable vendTable = new VendTable();
             if (!string.IsNullOrEmpty(_vendAccount))
             {
-                vendTable.selectForUpdate(_forUpdate);
-                vendTable.Find(vendTable.__tablehandle());
-                vendTable.FirstOnly();
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(vendTable, __k_AccountNum_ID), new valueNode(_vendAccount), 18), vendTable);
-                vendTable.EndFind();
+                vendTable.findFirstBy(__k_AccountNum_ID, _vendAccount, _forUpdate);
             }
             return vendTable;
         }

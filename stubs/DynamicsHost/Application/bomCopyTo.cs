@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application
 
         string toBOMId;
 
-        Dictionary<string, Stack<int>> callStacks;
+        readonly CoCCallStacks callStacks = new CoCCallStacks();
 
         /// <summary>The delegate type of copyTo's chain entries.</summary>
         public delegate void __n7437cd3863b335b147dd51c5(bomCopyTo _this, BomCopyFrom copyFrom, BOMSearchBase search, BOMMap toBOMMap, bool copyRef);
@@ -45,21 +45,8 @@ namespace Dynamics.AX.Application
         {
             if (bomCopyToCoCHelper.copyToList.Count > 0)
             {
-                Stack<int> stack = this.getCallStack("copyTo");
-                try
-                {
-                    stack.Push(0);
-                    bomCopyToCoCHelper.__ndab5fa084bab7596f6d19844(this, copyFrom, search, toBOMMap, copyRef, false);
-                    return;
-                }
-                finally
-                {
-                    stack.Pop();
-                    if (stack.Count <= 0)
-                    {
-                        callStacks.Remove("copyTo");
-                    }
-                }
+                callStacks.Run("copyTo", () => bomCopyToCoCHelper.__ndab5fa084bab7596f6d19844(this, copyFrom, search, toBOMMap, copyRef, false));
+                return;
             }
             this.copyToImpl(copyFrom, search, toBOMMap, copyRef);
         }
@@ -80,17 +67,6 @@ namespace Dynamics.AX.Application
             lineOffset = toLine.LineNum;
         }
 
-        Stack<int> getCallStack(string methodName)
-        {
-            callStacks = callStacks ?? new Dictionary<string, Stack<int>>();
-            if (!callStacks.TryGetValue(methodName, out Stack<int> stack))
-            {
-                stack = new Stack<int>();
-                callStacks.Add(methodName, stack);
-            }
-            return stack;
-        }
-
         public class bomCopyToCoCHelper
         {
             public static readonly List<__n7437cd3863b335b147dd51c5> copyToList = new List<__n7437cd3863b335b147dd51c5>(4);
@@ -104,23 +80,11 @@ namespace Dynamics.AX.Application
                 {
                     copyRef = true;
                 }
-                Stack<int> stack = instance.getCallStack("copyTo");
-                if (stack.Count != 0)
+                __n7437cd3863b335b147dd51c5 step = instance.callStacks.Next("copyTo", instance, copyToList, copyToTypeList);
+                if (step != null)
                 {
-                    int index = stack.Peek();
-                    while (index < copyToTypeList.Count && !instance.GetType().Equals(copyToTypeList[index]) && !instance.GetType().IsSubclassOf(copyToTypeList[index]))
-                    {
-                        index++;
-                    }
-                    if (index < copyToList.Count)
-                    {
-                        stack.Pop();
-                        stack.Push(index + 1);
-                        copyToList[index](instance, copyFrom, search, toBOMMap, copyRef);
-                        return;
-                    }
-                    stack.Pop();
-                    stack.Push(index);
+                    step(instance, copyFrom, search, toBOMMap, copyRef);
+                    return;
                 }
                 instance.copyToImpl(copyFrom, search, toBOMMap, copyRef);
             }

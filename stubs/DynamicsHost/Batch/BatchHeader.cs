@@ -125,11 +125,7 @@ namespace Dynamics.AX.Application
             BatchJob job = new BatchJob();
             if (_recId != 0)
             {
-                job.selectForUpdate(_forUpdate);
-                job.Find(job.__tablehandle());
-                job.FirstOnly();
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(job, Metadata.RecIdFieldId), new valueNode(_recId), 18), job);
-                job.EndFind();
+                job.findFirstBy(Metadata.RecIdFieldId, _recId, _forUpdate);
             }
             return job;
         }
@@ -483,11 +479,7 @@ namespace Dynamics.AX.Application
         static Batch FindTask(long taskId)
         {
             Batch task = new Batch();
-            task.selectForUpdate(true);
-            task.Find(task.__tablehandle());
-            task.FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(task, Metadata.RecIdFieldId), new valueNode(taskId), 18), task);
-            task.EndFind();
+            task.findFirstBy(Metadata.RecIdFieldId, taskId, true);
             return task;
         }
 

@@ -453,6 +453,20 @@ namespace Dynamics.AX.Application
             return found;
         }
 
+        /// <summary>A data source's or the entity's buffer as its typed table (the compiled persisters'
+        /// toTableBuffer, for the host's own entities): an empty record with a null cursor for a null or
+        /// bare Common buffer.</summary>
+        internal static T toTableBuffer<T>(Common _buffer) where T : Common, new()
+        {
+            if ((object)_buffer != null && _buffer.GetType() != typeof(Common))
+            {
+                return (T)(object)_buffer.GetMapTable();
+            }
+            T empty = new T();
+            empty.SetNullCursor();
+            return empty;
+        }
+
         // ---- extensions of the entity (no model adds data sources or fields to these entities) ----
 
         public void mapEntityToDataSourcesExtensions(DataEntityRuntimeContext _entityCtx)

@@ -23,7 +23,7 @@ namespace Dynamics.AX.Application.Forms
         public FormStringControl GallalinStatus;
         public FormFunctionButtonControl GALLALINOneClickSalesQuoteV2;
 
-        Dictionary<string, Stack<int>> coCStacks;
+        readonly CoCCallStacks coCStacks = new CoCCallStacks();
 
         public SalesQuotationTable()
         {
@@ -53,36 +53,12 @@ namespace Dynamics.AX.Application.Forms
                 base.init();
                 return;
             }
-            Stack<int> stack = this.getCoCStack("init");
-            try
-            {
-                stack.Push(0);
-                SalesQuotationTableCoCHelper.nextInit(this);
-            }
-            finally
-            {
-                stack.Pop();
-                if (stack.Count <= 0)
-                {
-                    coCStacks.Remove("init");
-                }
-            }
+            coCStacks.Run("init", () => SalesQuotationTableCoCHelper.nextInit(this));
         }
 
         void initBody()
         {
             base.init();
-        }
-
-        Stack<int> getCoCStack(string _method)
-        {
-            coCStacks ??= new Dictionary<string, Stack<int>>();
-            if (!coCStacks.TryGetValue(_method, out Stack<int> stack))
-            {
-                stack = new Stack<int>();
-                coCStacks.Add(_method, stack);
-            }
-            return stack;
         }
 
         public class SalesQuotationTableCoCHelper
@@ -99,24 +75,11 @@ namespace Dynamics.AX.Application.Forms
             /// <summary>The next wrapper of init whose type the form is, or the kernel's init.</summary>
             public static void nextInit(SalesQuotationTable instance)
             {
-                Stack<int> stack = instance.coCStacks != null && instance.coCStacks.TryGetValue("init", out Stack<int> s) ? s : null;
-                if (stack != null && stack.Count != 0)
+                InitDelegate step = instance.coCStacks.Next("init", instance, initList, initTypeList);
+                if (step != null)
                 {
-                    int next = stack.Peek();
-                    while (next < initTypeList.Count && !instance.GetType().Equals(initTypeList[next]) && !instance.GetType().IsSubclassOf(initTypeList[next]))
-                    {
-                        next++;
-                    }
-                    if (next < initList.Count)
-                    {
-                        InitDelegate step = initList[next];
-                        stack.Pop();
-                        stack.Push(next + 1);
-                        step(instance);
-                        return;
-                    }
-                    stack.Pop();
-                    stack.Push(next);
+                    step(instance);
+                    return;
                 }
                 instance.initBody();
             }

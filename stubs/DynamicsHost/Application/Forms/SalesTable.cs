@@ -19,22 +19,35 @@ namespace Dynamics.AX.Application.Forms
         public FormDataSource SalesLine_ds;
         public FormDataSource InventDim_ds;
 
-        // The controls of the add-on's form extension: the CPQ status, the one-click button of V2.
+        // The controls of the add-on's form extension: the CPQ status, the one-click button of V2
+        // (and the one-click control, see addOneClickControl).
         public FormStringControl GallalinStatus;
         public FormFunctionButtonControl GALLALINOneClickSalesOrderV2;
 
-        Dictionary<string, Stack<int>> coCStacks;
+        readonly CoCCallStacks coCStacks = new CoCCallStacks();
 
         public SalesTable()
         {
             Args args = new Args();
             args.name("SalesTable");
             this.@new(args);
+            this.addOneClickControl();
         }
 
         public SalesTable(xArgs _args)
         {
             this.@new(_args);
+            this.addOneClickControl();
+        }
+
+        /// <summary>The one-click control of the add-on's form extension: a custom control of the
+        /// CPQ model, so it is put on the design by its class name when that model is loaded.</summary>
+        void addOneClickControl()
+        {
+            if (Metadata.FindType("GallalinOneClickButtonControl", t => typeof(FormControl).IsAssignableFrom(t)) != null)
+            {
+                this.form().design().AddControlOfClass("GallalinOneClickButtonControl", "GallalinOneClickButtonControl");
+            }
         }
 
         public override void __InitMember()
@@ -53,36 +66,12 @@ namespace Dynamics.AX.Application.Forms
                 base.init();
                 return;
             }
-            Stack<int> stack = this.getCoCStack("init");
-            try
-            {
-                stack.Push(0);
-                SalesTableCoCHelper.nextInit(this);
-            }
-            finally
-            {
-                stack.Pop();
-                if (stack.Count <= 0)
-                {
-                    coCStacks.Remove("init");
-                }
-            }
+            coCStacks.Run("init", () => SalesTableCoCHelper.nextInit(this));
         }
 
         void initBody()
         {
             base.init();
-        }
-
-        Stack<int> getCoCStack(string _method)
-        {
-            coCStacks ??= new Dictionary<string, Stack<int>>();
-            if (!coCStacks.TryGetValue(_method, out Stack<int> stack))
-            {
-                stack = new Stack<int>();
-                coCStacks.Add(_method, stack);
-            }
-            return stack;
         }
 
         public class SalesTableCoCHelper
@@ -99,24 +88,11 @@ namespace Dynamics.AX.Application.Forms
             /// <summary>The next wrapper of init whose type the form is, or the kernel's init.</summary>
             public static void nextInit(SalesTable instance)
             {
-                Stack<int> stack = instance.coCStacks != null && instance.coCStacks.TryGetValue("init", out Stack<int> s) ? s : null;
-                if (stack != null && stack.Count != 0)
+                InitDelegate step = instance.coCStacks.Next("init", instance, initList, initTypeList);
+                if (step != null)
                 {
-                    int next = stack.Peek();
-                    while (next < initTypeList.Count && !instance.GetType().Equals(initTypeList[next]) && !instance.GetType().IsSubclassOf(initTypeList[next]))
-                    {
-                        next++;
-                    }
-                    if (next < initList.Count)
-                    {
-                        InitDelegate step = initList[next];
-                        stack.Pop();
-                        stack.Push(next + 1);
-                        step(instance);
-                        return;
-                    }
-                    stack.Pop();
-                    stack.Push(next);
+                    step(instance);
+                    return;
                 }
                 instance.initBody();
             }

@@ -1,0 +1,496 @@
+using System.Linq;
+using Dynamics.AX.Application;
+using Dynamics.AX.Application.ExtensibleEnumValues;
+using Microsoft.Dynamics.Ax.Xpp;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace Renlerio.Tests
+{
+    /// <summary>The Integrator's other jobs: re-import, V2 documents, web functions with data, metadata,
+    /// batch status, match calculation, the process-entity wizard, forms and the 009 extension.</summary>
+    public class IntegratorJobsTests
+    {
+        static void ProcessEntity(string name, string table)
+        {
+            GallalinProcessEntity entity = new GallalinProcessEntity();
+            entity.Name = name;
+            entity.EntityName = table;
+            entity.RootTable = table;
+            entity.Enabled = NoYes.Yes;
+            entity.Insert();
+        }
+
+        static string CustomerDocument(decimal credit) => new JObject
+        {
+            ["configuration"] = new JObject { ["name"] = "Cfg1", ["version"] = "1", ["index"] = 1, ["entity"] = "Customer", ["recordId"] = "" },
+            ["__metadata"] = IntegratorTests.Schema,
+            ["data"] = new JObject { ["__metadata"] = new JObject { ["entity"] = "Customer", ["action"] = "create" }, ["AccountNum"] = "C100", ["CreditMax"] = credit }
+        }.ToString();
+
+        static int Count(Common record)
+        {
+            int count = 0;
+            record.Search(record.__tablehandle());
+            while (record.NextRec())
+            {
+                count++;
+            }
+            return count;
+        }
+
+        [Fact]
+        public void ImportingTheSameDocumentTwiceUpdatesTheRecordAndAnswersItsKey()
+        {
+            using Start start = new Start();
+            start.Seed(() =>
+            {
+                ProcessEntity("Customer", "CustTable");
+                foreach (decimal credit in new[] { 250m, 300m })
+                {
+                    GallalinConfigurationProcessContract request = new GallalinConfigurationProcessContract();
+                    request.__k_company = "dat";
+                    request.__k_content = CustomerDocument(credit);
+
+                    GallalinProcessResultContract result = new GallalinConfigurationService().process(request);
+
+                    Assert.Equal(GallalinProcessStatuses_Values.Success, result.processStatus());
+                    Assert.Equal("C100", result.recordKey());
+                }
+
+                Assert.Equal(1, Count(new CustTable()));
+                Assert.Equal(300m, CustTable.find("C100").CreditMax);
+                Assert.Equal(1, Count(new GallalinObjectReference()));
+            });
+        }
+
+        [Fact]
+        public void AVersion2DocumentIsImported()
+        {
+            using Start start = new Start();
+            start.Seed(() => ProcessEntity("Customer", "CustTable"));
+            string document = new JObject
+            {
+                ["schemaVersion"] = "2.0",
+                ["hostParameters"] = new JObject { ["name"] = "Cfg2", ["version"] = "1", ["index"] = 1, ["entity"] = "Customer", ["recordId"] = "" },
+                ["entitySchema"] = IntegratorTests.Schema,
+                ["entityData"] = new JArray(new JObject
+                {
+                    ["metadata"] = new JObject { ["entity"] = "Customer", ["action"] = "create" },
+                    ["columns"] = new JArray(new JObject { ["name"] = "AccountNum", ["value"] = "C200" }, new JObject { ["name"] = "CreditMax", ["value"] = 75 })
+                })
+            }.ToString();
+
+            JObject result = start.Service("GallalinConfigurationService", "processData", new { company = "dat", content = document });
+
+            Assert.Equal("ok", (string)result["status"]);
+            start.Seed(() =>
+            {
+                CustTable customer = CustTable.find("C200");
+                Assert.Equal(75m, customer.CreditMax);
+                GallalinObjectReference reference = GallalinObjectReference.findByRecord(customer);
+                Assert.Equal(GallalinDocumentVersion_Values.V2, GallalinConfigurationVersion.findByObjectId(reference.RecId).DocVersion);
+            });
+        }
+
+        [Fact]
+        public void SalesPriceComesFromTheTradeAgreementElseTheItemBasePrice()
+        {
+            using Start start = new Start();
+            start.Seed(() =>
+            {
+                PredefinedFunctions.ttsbegin();
+                CompanyInfo company = new CompanyInfo();
+                company.DataArea = "dat";
+                company.Insert();
+                Ledger ledger = new Ledger();
+                ledger.PrimaryForLegalEntity = company.RecId;
+                ledger.AccountingCurrency = "EUR";
+                ledger.Insert();
+                CustTable customer = new CustTable();
+                customer.AccountNum = "C001";
+                customer.PriceGroup = "RETAIL";
+                customer.Insert();
+                foreach (var (item, price) in new[] { ("ITEM1", 10m), ("ITEM2", 25m) })
+                {
+                    InventTable inventTable = new InventTable();
+                    inventTable.ItemId = item;
+                    inventTable.Insert();
+                    InventTableModule module = new InventTableModule();
+                    module.ItemId = item;
+                    module.ModuleType = ModuleInventPurchSales.Sales;
+                    module.UnitId = "pcs";
+                    module.Price = price;
+                    module.Insert();
+                }
+                // The customer's price group gets 8.75 for ITEM1 from 10 pieces on.
+                PriceDiscTable agreement = new PriceDiscTable();
+                agreement.Relation = PriceType.PriceSales;
+                agreement.Module = ModuleInventCustVend.Cust;
+                agreement.ItemCode = TableGroupAll.Table;
+                agreement.ItemRelation = "ITEM1";
+                agreement.AccountCode = TableGroupAll.GroupId;
+                agreement.AccountRelation = "RETAIL";
+                agreement.Currency = "EUR";
+                agreement.UnitId = "pcs";
+                agreement.QuantityAmountFrom = 10;
+                agreement.Amount = 8.75m;
+                agreement.Insert();
+                PredefinedFunctions.ttscommit();
+            });
+            string Price(string item, string qty)
+            {
+                JArray parameters = new JArray(new JObject { ["name"] = "Account", ["value"] = "C001" }, new JObject { ["name"] = "Item", ["value"] = item }, new JObject { ["name"] = "Qty", ["value"] = qty });
+                JObject result = start.Service("GallalinHostQueryService", "getValue", new { company = "dat", content = new JObject { ["queryType"] = "procedure", ["queryText"] = "salesprice", ["parameters"] = parameters }.ToString() });
+                Assert.Equal("ok", (string)result["status"]);
+                return (string)result["content"];
+            }
+
+            Assert.Equal(8.75m, decimal.Parse(Price("ITEM1", "12"), System.Globalization.CultureInfo.InvariantCulture));
+            Assert.Equal(10m, decimal.Parse(Price("ITEM1", "2"), System.Globalization.CultureInfo.InvariantCulture));
+            Assert.Equal(25m, decimal.Parse(Price("ITEM2", "12"), System.Globalization.CultureInfo.InvariantCulture));
+        }
+
+        [Fact]
+        public void MetadataServiceDescribesAnEntityAndAnEnum()
+        {
+            using Start start = new Start();
+            start.Run("run", "GallalinMetadataInitialize");
+            JObject Metadata(JObject content) => start.Service("GallalinMetadataService", "getMetadata", new { content = content.ToString() });
+
+            JObject entity = Metadata(new JObject { ["name"] = "getentity", ["entity"] = "SalesOrderLineEntity" });
+            JObject enumeration = Metadata(new JObject { ["name"] = "getenum", ["enum"] = "NoYes" });
+            JObject unknown = Metadata(new JObject { ["name"] = "getentity", ["entity"] = "NoSuchEntity" });
+
+            Assert.Equal("ok", (string)entity["status"]);
+            JObject description = JObject.Parse((string)entity["content"]);
+            Assert.Equal("SalesOrderLineEntity", (string)description["name"]);
+            Assert.Contains(description["columns"], c => (string)c["name"] == "ItemNumber" && (string)c["dataType"]["valueType"] == "String");
+            Assert.Equal("ok", (string)enumeration["status"]);
+            Assert.Equal(new[] { "No", "Yes" }, JObject.Parse((string)enumeration["content"])["options"].Select(o => (string)o["name"]));
+            Assert.NotEqual("ok", (string)unknown["status"]);
+            Assert.Contains("GallalinUnknownEntity", (string)unknown["message"]);
+        }
+
+        static long SalesOrderInBatch(string salesId, GallalinProcessStatuses status, string notes)
+        {
+            SalesTable order = new SalesTable();
+            order.SalesId = salesId;
+            order.Insert();
+            GallalinConfigProcessStatus processStatus = new GallalinConfigProcessStatus();
+            processStatus.RefTableId = order.TableId;
+            processStatus.RecordKey = salesId;
+            processStatus.EntityName = "SalesOrder";
+            processStatus.Insert();
+            GallalinConfigBatchProcess batch = new GallalinConfigBatchProcess();
+            batch.ConfigName = "Cfg" + salesId;
+            batch.ConfigVersion = "1";
+            batch.ConfigIndex = 1;
+            batch.ConfigProcessId = processStatus.RecId;
+            batch.ProcessStatus = status;
+            batch.ReturnNotes = notes;
+            batch.Insert();
+            return order.RecId;
+        }
+
+        [Fact]
+        public void TheBatchStatusOfARecordIsShownInTheInfolog()
+        {
+            using Start start = new Start();
+            long failed = 0, running = 0;
+            start.Seed(() =>
+            {
+                ProcessEntity("SalesOrder", "SalesTable");
+                failed = SalesOrderInBatch("SO-1", GallalinProcessStatuses_Values.Error, "Item missing | Price missing");
+                running = SalesOrderInBatch("SO-2", GallalinProcessStatuses_Values.Processing, "");
+            });
+
+            var (code, output) = start.Run("run", "GallalinBackgroundHelper", "--record", "SalesTable", failed.ToString());
+            Assert.Equal(0, code);
+            Assert.Contains("Info: Item missing", output);
+            Assert.Contains("Info: Price missing", output);
+
+            (code, output) = start.Run("run", "GallalinBackgroundHelper", "--record", "SalesTable", running.ToString());
+            Assert.Equal(0, code);
+            Assert.Contains("GallalinBatchJobRunning", output);
+        }
+
+        [Fact]
+        public void OkToProcessAsksOnlyWhenTheRecordWaitsInBatch()
+        {
+            using Start start = new Start();
+            start.Seed(() =>
+            {
+                ProcessEntity("SalesOrder", "SalesTable");
+                SalesOrderInBatch("SO-2", GallalinProcessStatuses_Values.Processing, "");
+                GallalinProcessEntity entity = GallalinProcessEntity.findByName("SalesOrder");
+
+                Assert.True(GallalinBackgroundHelper.okToProcess(entity, "SO-2"));
+
+                PredefinedFunctions.ttsbegin();
+                GallalinSetup setup = GallalinSetup.find(true);
+                setup.ProcessInBatch = NoYes.Yes;
+                setup.Update();
+                PredefinedFunctions.ttscommit();
+
+                // The question whether to go on is answered with its default, No.
+                Assert.False(GallalinBackgroundHelper.okToProcess(entity, "SO-2"));
+                Assert.True(GallalinBackgroundHelper.okToProcess(entity, "SO-3"));
+            });
+        }
+
+        static long ItemMatch(params string[] items)
+        {
+            PredefinedFunctions.ttsbegin();
+            foreach (string itemId in items)
+            {
+                InventTable item = new InventTable();
+                item.ItemId = itemId;
+                item.Insert();
+            }
+            ProcessEntity("Item", "InventTable");
+            GallalinProcessEntityMatch match = new GallalinProcessEntityMatch();
+            match.ProcessEntity = GallalinProcessEntity.findByName("Item").RecId;
+            match.Active = NoYes.Yes;
+            match.Insert();
+            GallalinProcessEntityMatchField field = new GallalinProcessEntityMatchField();
+            field.EntityMatchId = match.RecId;
+            field.MatchField = "ItemId";
+            field.Insert();
+            PredefinedFunctions.ttscommit();
+            return match.RecId;
+        }
+
+        [Fact]
+        public void MatchCalculationWritesAMatchObjectForEveryRecord()
+        {
+            using Start start = new Start();
+            long match = 0;
+            start.Seed(() => match = ItemMatch("I-1", "I-2"));
+
+            var (code, _) = start.Run("run", "GallalinMatchCalculateController", "--record", "GallalinProcessEntityMatch", match.ToString());
+
+            Assert.Equal(0, code);
+            start.Seed(() =>
+            {
+                long entity = GallalinProcessEntity.findByName("Item").RecId;
+                foreach (string itemId in new[] { "I-1", "I-2" })
+                {
+                    GallalinProcessEntityMatchObject matchObject = GallalinProcessEntityMatchObject.findByEntityAndRecord(entity, InventTable.find(itemId));
+                    Assert.Equal(GallalinMatchingHelper.matchStringToHash(GallalinMatchingHelper.getMatchStr(InventTable.find(itemId))), matchObject.Hash);
+                }
+                Assert.Equal(2, Count(new GallalinProcessEntityMatchObject()));
+            });
+        }
+
+        [Fact]
+        public void ARecalculationRewritesOnlyTheOutdatedMatchObjects()
+        {
+            using Start start = new Start();
+            long match = 0;
+            start.Seed(() => match = ItemMatch("I-1", "I-2"));
+            start.Run("run", "GallalinMatchCalculateController", "--record", "GallalinProcessEntityMatch", match.ToString());
+            start.Seed(() =>
+            {
+                PredefinedFunctions.ttsbegin();
+                InventTable item = new InventTable();
+                item.ItemId = "I-3";
+                item.Insert();
+                PredefinedFunctions.ttscommit();
+                GallalinProcessEntityMatch.setRecalculate(match);
+            });
+
+            start.Run("run", "GallalinMatchCalculateController", "--record", "GallalinProcessEntityMatch", match.ToString());
+
+            start.Seed(() =>
+            {
+                GallalinProcessEntityMatch setup = GallalinProcessEntityMatch.find(match);
+                Assert.Equal(NoYes.No, setup.Recalculate);
+                GallalinProcessEntityMatchObject matchObject = new GallalinProcessEntityMatchObject();
+                matchObject.Search(matchObject.__tablehandle());
+                int count = 0;
+                while (matchObject.NextRec())
+                {
+                    Assert.Equal(setup.MatchVersion, matchObject.MatchVersion);
+                    count++;
+                }
+                // I-3 has no match object yet: a recalculation does not write new ones.
+                Assert.Equal(2, count);
+            });
+        }
+
+        [Fact]
+        public void TheWizardCreatesTheProcessEntityOfTheChosenTable()
+        {
+            using Start start = new Start();
+            FormRun.onWait = wizard =>
+            {
+                Assert.Equal("GallalinProcessEntityWizard", wizard.name());
+                wizard.userClick("NextButton");
+                Assert.True(wizard.userInput("AOTTable", "custtrans"));
+                wizard.userClick("NextButton");
+                wizard.userClick("FinishButton");
+            };
+            try
+            {
+                var (code, _) = start.Run("run", "GallalinProcessingEntityWizard");
+                Assert.Equal(0, code);
+            }
+            finally
+            {
+                FormRun.onWait = null;
+            }
+
+            start.Seed(() =>
+            {
+                GallalinProcessEntity entity = GallalinProcessEntity.findByName("CustTrans");
+                Assert.Equal("CustTrans", entity.RootTable);
+                Assert.Equal(NoYes.Yes, entity.Enabled);
+            });
+        }
+
+        [Fact]
+        public void TheParametersVersionsTabShowsTheModulesVersions()
+        {
+            using Start start = new Start();
+            start.Seed(() =>
+            {
+                FormRun form = FormRun.open("GallalinParameters");
+                form.userClick("VersionsTab");
+
+                foreach (string control in new[] { "VersionIntegrator", "VersionCPQ", "VersionBomRouteGen", "VersionDigitalComm", "VersionGUP" })
+                {
+                    Assert.Equal("1.0.0.0", ((FormStringControl)form.design().controlName(control)).text());
+                }
+            });
+        }
+
+        [Fact]
+        public void ReleaseCompaniesRefuseTheCurrentCompany()
+        {
+            using Start start = new Start();
+            string[] Release(string company) => new[] { "new", "GallalinReleaseProductCompany", "set", "GallalinReleaseProductCompany.CompanyId", company, "set", "GallalinReleaseProductCompany.ProductNumber", "5", "save" };
+
+            var (_, output) = start.Run(new[] { "form", "GallalinReleaseProductCompany" }.Concat(Release("usmf")).Concat(Release("dat")).ToArray());
+
+            Assert.Contains("Warning: Releasing to the current company", output);
+            start.Seed(() =>
+            {
+                GallalinReleaseProductCompany release = new GallalinReleaseProductCompany();
+                release.Search(release.__tablehandle());
+                Assert.True(release.NextRec());
+                Assert.Equal("usmf", release.CompanyId);
+                Assert.False(release.NextRec());
+            });
+        }
+
+        [Fact]
+        public void LogTraceStartsAndStopsLogging()
+        {
+            using Start start = new Start();
+            start.Seed(() =>
+            {
+                GallalinLogInstance instance = new GallalinLogInstance();
+                instance.Name = "L1";
+                instance.Process = NoYes.Yes;
+                instance.TimeToRunInHours = 8;
+                instance.Insert();
+            });
+
+            start.Run("form", "GallalinLogTrace", "click", "StartLogging");
+            start.Seed(() =>
+            {
+                GallalinLogInstance instance = GallalinLogInstance.findByName("L1");
+                Assert.Equal(NoYes.Yes, instance.Active);
+                Assert.NotEqual(default, instance.StartTime);
+            });
+            start.Run("form", "GallalinLogTrace", "click", "StopLogging");
+            start.Seed(() => Assert.Equal(NoYes.No, GallalinLogInstance.findByName("L1").Active));
+        }
+
+        [Fact]
+        public void MatchObjectsFormTogglesIgnore()
+        {
+            using Start start = new Start();
+            long match = 0;
+            start.Seed(() =>
+            {
+                PredefinedFunctions.ttsbegin();
+                GallalinProcessEntity entity = GallalinProcessEntity.initProcessEntity("CustTable");
+                CustTable customer = new CustTable();
+                customer.AccountNum = "C001";
+                customer.Insert();
+                GallalinProcessEntityMatchObject.writeMatch(entity.RecId, customer, "C001");
+                match = GallalinProcessEntityMatch.findOrcreateFromProcessEntity(entity).RecId;
+                PredefinedFunctions.ttscommit();
+            });
+            NoYes Ignore()
+            {
+                NoYes ignore = NoYes.No;
+                start.Seed(() => ignore = GallalinProcessEntityMatchObject.findByRecord(CustTable.find("C001")).Ignore);
+                return ignore;
+            }
+
+            start.Run("form", "GallalinProcessEntityMatchObject", "--record", "GallalinProcessEntityMatch", match.ToString(), "click", "ToggleIgnoreControl");
+            Assert.Equal(NoYes.Yes, Ignore());
+            start.Run("form", "GallalinProcessEntityMatchObject", "--record", "GallalinProcessEntityMatch", match.ToString(), "click", "ToggleIgnoreControl");
+            Assert.Equal(NoYes.No, Ignore());
+        }
+
+        [Fact]
+        public void AFailedQueuedConfigurationGetsANewBatchJob()
+        {
+            using Start start = new Start();
+            long row = 0;
+            start.Seed(() =>
+            {
+                GallalinConfigBatchProcess batch = new GallalinConfigBatchProcess();
+                batch.ConfigName = "cfg";
+                batch.ConfigVersion = "1";
+                batch.ReturnNotes = "failed";
+                batch.ProcessStatus = GallalinProcessStatuses_Values.Error;
+                batch.setConfigData("{}");
+                batch.Insert();
+                row = batch.RecId;
+            });
+
+            var (code, _) = start.Run("form", "GallalinConfigBatchProcess", "click", "PrepareBatchJobButton");
+
+            Assert.Equal(0, code);
+            start.Seed(() =>
+            {
+                GallalinConfigBatchProcess batch = GallalinConfigBatchProcess.find(row);
+                Assert.Equal(GallalinProcessStatuses_Values.New, batch.ProcessStatus);
+                BatchJob job = new BatchJob();
+                job.Search(job.__tablehandle());
+                Assert.True(job.NextRec());
+                Assert.Equal(job.RecId, batch.BatchJobId);
+            });
+        }
+
+        [Fact]
+        public void AnInsertThroughTheRouteOperationResourceEntityReachesRouteOpr()
+        {
+            using Start start = new Start();
+            start.Seed(() =>
+            {
+                Assert.Contains(RouteOperationPropertiesResourceRequirementEntity.RouteOperationPropertiesResourceRequirementEntityCoCHelper.mapEntityToDataSourceList,
+                    d => d.Method.DeclaringType == typeof(GallalinRouteOperationPropertiesResourceRequirementEntity_Extension));
+
+                PredefinedFunctions.ttsbegin();
+                RouteOperationPropertiesResourceRequirementEntity entity = new RouteOperationPropertiesResourceRequirementEntity();
+                entity.RouteId = "R1";
+                entity.RouteOperationId = "10";
+                entity.ItemNumber = "ITEM1";
+                entity.ProductionSiteId = "S1";
+                entity.Insert();
+                PredefinedFunctions.ttscommit();
+
+                RouteOpr routeOpr = new RouteOpr();
+                routeOpr.Search(routeOpr.__tablehandle());
+                Assert.True(routeOpr.NextRec());
+                Assert.Equal(("R1", "10", "ITEM1", "S1"), (routeOpr.RouteRelation, routeOpr.OprId, routeOpr.ItemRelation, routeOpr.SiteId));
+            });
+        }
+    }
+}
