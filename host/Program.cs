@@ -17,7 +17,7 @@ namespace Renlerio.Host
         public static readonly string[] Models = { "RenlerioIntegrator", "BelteDex", "RenlerioCPQ", "RenlerioGlobalUnifiedPricing", "RenlerioDigitalCommerce" };
         const string Usage = "usage: --db FILE service CLASS OPERATION [request.json]\n" +
             "       --db FILE run CLASS [--record TABLE RECID] [--parm TEXT]\n" +
-            "       --db FILE form NAME [--record TABLE RECID] [new DATASOURCE | set CONTROL|DATASOURCE.FIELD VALUE | click CONTROL | save]...\n" +
+            "       --db FILE form NAME [--record TABLE RECID] [new DATASOURCE | set CONTROL|DATASOURCE.FIELD VALUE | click CONTROL | save | close]...\n" +
             "       --db FILE entity import|export ENTITY [DEFINITIONGROUP]\n" +
             "       --db FILE batch";
         static bool started;
@@ -203,12 +203,18 @@ namespace Renlerio.Host
                     case "save":
                         form.userSave();
                         break;
+                    case "close":
+                        form.close();
+                        break;
                     default:
                         output.WriteLine("Unknown step " + args[i] + ". " + Usage);
                         return 2;
                 }
             }
-            form.userSave();
+            if (!form.closed())
+            {
+                form.userSave();
+            }
             for (int n = 1; n <= form.dataSourceCount(); n++)
             {
                 Microsoft.Dynamics.Ax.Xpp.FormDataSource dataSource = form.dataSource(n);

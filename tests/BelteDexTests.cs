@@ -270,17 +270,17 @@ namespace Renlerio.Tests
             });
         }
 
+        // B3 (intercompany, CoC on PurchCreateFromSalesOrder.createPurchaseOrders) has no test: the generation
+        // in the vendor company reads the configuration's values there, and these tables are kept per company,
+        // so it stops with NoBomVarDefined. AnIntercompanyLineFindsTheConfigurationOfTheOrderingLine tests the
+        // part that does work.
+
         static JObject WebFunction(Start start, string name, string parameter, string value) =>
             start.Service("GallalinHostQueryService", "getValue", new
             {
                 company = "dat",
                 content = new JObject { ["queryType"] = "procedure", ["queryText"] = name, ["parameters"] = new JArray(new JObject { ["name"] = parameter, ["value"] = value }) }.ToString()
             });
-
-        // B3 (intercompany, CoC on PurchCreateFromSalesOrder.createPurchaseOrders) has no test: the generation
-        // in the vendor company reads the configuration's values there, and these tables are kept per company,
-        // so it stops with NoBomVarDefined. AnIntercompanyLineFindsTheConfigurationOfTheOrderingLine tests the
-        // part that does work.
 
         // B4
         [Fact]
