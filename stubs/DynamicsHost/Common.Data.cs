@@ -221,6 +221,24 @@ namespace Microsoft.Dynamics.Ax.Xpp
             this.findFirstBy(_fieldId, _value);
         }
 
+        /// <summary>The stand-in tables' find by their key (find, findRecId, exist): a new buffer of the
+        /// table holding the first record whose field equals the key, read for update or not as asked;
+        /// a blank buffer, selecting nothing, for an empty key (an empty string, the RecId 0).</summary>
+        internal static T findByKey<T>(int _fieldId, object _key, bool _forUpdate) where T : Common, new()
+        {
+            bool empty = _key == null || _key is string text && text.Length == 0 || _key is long number && number == 0;
+            return empty ? new T() : findBy<T>(_fieldId, _key, _forUpdate);
+        }
+
+        /// <summary>The same for the finds that select whatever the key: a new buffer of the table
+        /// holding the first record whose field equals the value (a blank buffer when there is none).</summary>
+        internal static T findBy<T>(int _fieldId, object _value, bool _forUpdate) where T : Common, new()
+        {
+            T buffer = new T();
+            buffer.findFirstBy(_fieldId, _value, _forUpdate);
+            return buffer;
+        }
+
         /// <summary>The stand-in tables' find by several fields: selects into this buffer, read for
         /// update or not as asked, the first record whose fields all equal their values.</summary>
         internal void findFirstBy(bool _forUpdate, params (int fieldId, object value)[] _keys)

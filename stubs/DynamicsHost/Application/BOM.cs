@@ -95,12 +95,7 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_InventDimId_ID); }
         }
 
-        public static BOM findRecId(long _recId, bool _forUpdate = false)
-        {
-            BOM bom = new BOM();
-            bom.findFirstBy(Metadata.RecIdFieldId, _recId, _forUpdate);
-            return bom;
-        }
+        public static BOM findRecId(long _recId, bool _forUpdate = false) => findBy<BOM>(Metadata.RecIdFieldId, _recId, _forUpdate);
 
         public InventDim inventDim()
         {

@@ -93,12 +93,7 @@ namespace Dynamics.AX.Application
             return !string.IsNullOrEmpty(_bomId) && BOMTable.find(_bomId).RecId != 0;
         }
 
-        public static BOMTable find(string _bomId, bool _forUpdate = false)
-        {
-            BOMTable bomTable = new BOMTable();
-            bomTable.findFirstBy(__k_BOMId_ID, _bomId, _forUpdate);
-            return bomTable;
-        }
+        public static BOMTable find(string _bomId, bool _forUpdate = false) => findBy<BOMTable>(__k_BOMId_ID, _bomId, _forUpdate);
 
         /// <summary>A header needs an id, not used by another header.</summary>
         public override bool validateWrite()

@@ -98,15 +98,7 @@ namespace Dynamics.AX.Application
             return bomVersion;
         }
 
-        public static BOMVersion findRecId(long _recId, bool _forUpdate = false)
-        {
-            BOMVersion bomVersion = new BOMVersion();
-            if (_recId != 0)
-            {
-                bomVersion.findFirstBy(Metadata.RecIdFieldId, _recId, _forUpdate);
-            }
-            return bomVersion;
-        }
+        public static BOMVersion findRecId(long _recId, bool _forUpdate = false) => findByKey<BOMVersion>(Metadata.RecIdFieldId, _recId, _forUpdate);
 
         public string InventDimId
         {

@@ -56,12 +56,7 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_LanguageId_ID); }
         }
 
-        public static CompanyInfo findDataArea(string _dataArea, bool _forUpdate = false)
-        {
-            CompanyInfo companyInfo = new CompanyInfo();
-            companyInfo.findFirstBy(__k_DataArea_ID, _dataArea, _forUpdate);
-            return companyInfo;
-        }
+        public static CompanyInfo findDataArea(string _dataArea, bool _forUpdate = false) => findBy<CompanyInfo>(__k_DataArea_ID, _dataArea, _forUpdate);
 
         /// <summary>The RecId of the legal entity of the current company (curext).</summary>
         public static long current()
@@ -69,14 +64,6 @@ namespace Dynamics.AX.Application
             return CompanyInfo.findDataArea(PredefinedFunctions.curext()).RecId;
         }
 
-        public static CompanyInfo findRecId(long _recId, bool _forUpdate = false)
-        {
-            CompanyInfo companyInfo = new CompanyInfo();
-            if (_recId != 0)
-            {
-                companyInfo.findFirstBy(Metadata.RecIdFieldId, _recId, _forUpdate);
-            }
-            return companyInfo;
-        }
+        public static CompanyInfo findRecId(long _recId, bool _forUpdate = false) => findByKey<CompanyInfo>(Metadata.RecIdFieldId, _recId, _forUpdate);
     }
 }

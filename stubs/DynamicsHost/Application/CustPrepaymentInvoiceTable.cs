@@ -153,14 +153,6 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_InvoiceId_ID); }
         }
 
-        public static CustPrepaymentInvoiceTable findRecId(long _recId, bool _forUpdate = false)
-        {
-            CustPrepaymentInvoiceTable invoiceTable = new CustPrepaymentInvoiceTable();
-            if (_recId != 0)
-            {
-                invoiceTable.findFirstBy(Metadata.RecIdFieldId, _recId, _forUpdate);
-            }
-            return invoiceTable;
-        }
+        public static CustPrepaymentInvoiceTable findRecId(long _recId, bool _forUpdate = false) => findByKey<CustPrepaymentInvoiceTable>(Metadata.RecIdFieldId, _recId, _forUpdate);
     }
 }

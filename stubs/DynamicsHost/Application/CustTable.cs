@@ -256,15 +256,7 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_CreditMax_ID); }
         }
 
-        public static CustTable find(string _custAccount, bool _forUpdate = false)
-        {
-            CustTable custTable = new CustTable();
-            if (!string.IsNullOrEmpty(_custAccount))
-            {
-                custTable.findFirstBy(__k_AccountNum_ID, _custAccount, _forUpdate);
-            }
-            return custTable;
-        }
+        public static CustTable find(string _custAccount, bool _forUpdate = false) => findByKey<CustTable>(__k_AccountNum_ID, _custAccount, _forUpdate);
 
         public static bool exist(string _custAccount)
         {
@@ -294,14 +286,6 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>The customer that stands for the given company in intercompany trade.</summary>
-        public static CustTable findByInterCompanyCompanyId(string _companyId)
-        {
-            CustTable custTable = new CustTable();
-            if (!string.IsNullOrEmpty(_companyId))
-            {
-                custTable.findFirstBy(__k_InterCompanyCompanyId_ID, _companyId);
-            }
-            return custTable;
-        }
+        public static CustTable findByInterCompanyCompanyId(string _companyId) => findByKey<CustTable>(__k_InterCompanyCompanyId_ID, _companyId, false);
     }
 }

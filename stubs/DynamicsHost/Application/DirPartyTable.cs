@@ -41,14 +41,6 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>The party of that RecId (an empty buffer when there is none).</summary>
-        public static DirPartyTable findRec(long _recId, bool _forUpdate = false)
-        {
-            DirPartyTable party = new DirPartyTable();
-            if (_recId != 0)
-            {
-                party.findFirstBy(Metadata.RecIdFieldId, _recId, _forUpdate);
-            }
-            return party;
-        }
+        public static DirPartyTable findRec(long _recId, bool _forUpdate = false) => findByKey<DirPartyTable>(Metadata.RecIdFieldId, _recId, _forUpdate);
     }
 }

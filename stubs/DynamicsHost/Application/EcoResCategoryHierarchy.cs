@@ -40,14 +40,6 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_Name_ID); }
         }
 
-        public static EcoResCategoryHierarchy findByName(string _name, bool _forUpdate = false)
-        {
-            EcoResCategoryHierarchy hierarchy = new EcoResCategoryHierarchy();
-            if (!string.IsNullOrEmpty(_name))
-            {
-                hierarchy.findFirstBy(__k_Name_ID, _name, _forUpdate);
-            }
-            return hierarchy;
-        }
+        public static EcoResCategoryHierarchy findByName(string _name, bool _forUpdate = false) => findByKey<EcoResCategoryHierarchy>(__k_Name_ID, _name, _forUpdate);
     }
 }

@@ -41,11 +41,6 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_Name_ID); }
         }
 
-        public static EcoResColor findByName(string _name, bool _forUpdate = false)
-        {
-            EcoResColor dimensionValue = new EcoResColor();
-            dimensionValue.findFirstBy(__k_Name_ID, _name, _forUpdate);
-            return dimensionValue;
-        }
+        public static EcoResColor findByName(string _name, bool _forUpdate = false) => findBy<EcoResColor>(__k_Name_ID, _name, _forUpdate);
     }
 }

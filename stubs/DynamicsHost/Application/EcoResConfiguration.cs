@@ -41,11 +41,6 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_Name_ID); }
         }
 
-        public static EcoResConfiguration findByName(string _name, bool _forUpdate = false)
-        {
-            EcoResConfiguration dimensionValue = new EcoResConfiguration();
-            dimensionValue.findFirstBy(__k_Name_ID, _name, _forUpdate);
-            return dimensionValue;
-        }
+        public static EcoResConfiguration findByName(string _name, bool _forUpdate = false) => findBy<EcoResConfiguration>(__k_Name_ID, _name, _forUpdate);
     }
 }

@@ -61,15 +61,7 @@ namespace Dynamics.AX.Application
             };
         }
 
-        public static EcoResProductDimensionAttribute find(long _recId, bool _forUpdate = false)
-        {
-            EcoResProductDimensionAttribute attribute = new EcoResProductDimensionAttribute();
-            if (_recId != 0)
-            {
-                attribute.findFirstBy(Metadata.RecIdFieldId, _recId, _forUpdate);
-            }
-            return attribute;
-        }
+        public static EcoResProductDimensionAttribute find(long _recId, bool _forUpdate = false) => findByKey<EcoResProductDimensionAttribute>(Metadata.RecIdFieldId, _recId, _forUpdate);
 
         /// <summary>The product dimension of an inventory dimension field. The dimension rows are system
         /// data: the row of a dimension table is made the first time it is asked for.</summary>

@@ -40,14 +40,6 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_Name_ID); }
         }
 
-        public static EcoResProductDimensionGroup findByDimensionGroupName(string _name, bool _forUpdate = false)
-        {
-            EcoResProductDimensionGroup dimensionGroup = new EcoResProductDimensionGroup();
-            if (!string.IsNullOrEmpty(_name))
-            {
-                dimensionGroup.findFirstBy(__k_Name_ID, _name, _forUpdate);
-            }
-            return dimensionGroup;
-        }
+        public static EcoResProductDimensionGroup findByDimensionGroupName(string _name, bool _forUpdate = false) => findByKey<EcoResProductDimensionGroup>(__k_Name_ID, _name, _forUpdate);
     }
 }

@@ -48,11 +48,6 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_ProductDimensionGroup_ID); }
         }
 
-        public static EcoResProductDimensionGroupProduct findByProduct(long _product, bool _forUpdate = false)
-        {
-            EcoResProductDimensionGroupProduct groupProduct = new EcoResProductDimensionGroupProduct();
-            groupProduct.findFirstBy(__k_Product_ID, _product, _forUpdate);
-            return groupProduct;
-        }
+        public static EcoResProductDimensionGroupProduct findByProduct(long _product, bool _forUpdate = false) => findBy<EcoResProductDimensionGroupProduct>(__k_Product_ID, _product, _forUpdate);
     }
 }

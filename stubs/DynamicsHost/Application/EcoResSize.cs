@@ -41,11 +41,6 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_Name_ID); }
         }
 
-        public static EcoResSize findByName(string _name, bool _forUpdate = false)
-        {
-            EcoResSize dimensionValue = new EcoResSize();
-            dimensionValue.findFirstBy(__k_Name_ID, _name, _forUpdate);
-            return dimensionValue;
-        }
+        public static EcoResSize findByName(string _name, bool _forUpdate = false) => findBy<EcoResSize>(__k_Name_ID, _name, _forUpdate);
     }
 }

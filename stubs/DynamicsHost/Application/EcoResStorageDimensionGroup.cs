@@ -40,14 +40,6 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_Name_ID); }
         }
 
-        public static EcoResStorageDimensionGroup findByDimensionGroupName(string _name, bool _forUpdate = false)
-        {
-            EcoResStorageDimensionGroup dimensionGroup = new EcoResStorageDimensionGroup();
-            if (!string.IsNullOrEmpty(_name))
-            {
-                dimensionGroup.findFirstBy(__k_Name_ID, _name, _forUpdate);
-            }
-            return dimensionGroup;
-        }
+        public static EcoResStorageDimensionGroup findByDimensionGroupName(string _name, bool _forUpdate = false) => findByKey<EcoResStorageDimensionGroup>(__k_Name_ID, _name, _forUpdate);
     }
 }

@@ -48,11 +48,6 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_StorageDimensionGroup_ID); }
         }
 
-        public static EcoResStorageDimensionGroupProduct findByProduct(long _product, bool _forUpdate = false)
-        {
-            EcoResStorageDimensionGroupProduct groupProduct = new EcoResStorageDimensionGroupProduct();
-            groupProduct.findFirstBy(__k_Product_ID, _product, _forUpdate);
-            return groupProduct;
-        }
+        public static EcoResStorageDimensionGroupProduct findByProduct(long _product, bool _forUpdate = false) => findBy<EcoResStorageDimensionGroupProduct>(__k_Product_ID, _product, _forUpdate);
     }
 }

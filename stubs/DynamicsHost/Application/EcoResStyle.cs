@@ -41,11 +41,6 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_Name_ID); }
         }
 
-        public static EcoResStyle findByName(string _name, bool _forUpdate = false)
-        {
-            EcoResStyle dimensionValue = new EcoResStyle();
-            dimensionValue.findFirstBy(__k_Name_ID, _name, _forUpdate);
-            return dimensionValue;
-        }
+        public static EcoResStyle findByName(string _name, bool _forUpdate = false) => findBy<EcoResStyle>(__k_Name_ID, _name, _forUpdate);
     }
 }

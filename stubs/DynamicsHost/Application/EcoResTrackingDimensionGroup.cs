@@ -40,14 +40,6 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_Name_ID); }
         }
 
-        public static EcoResTrackingDimensionGroup findByDimensionGroupName(string _name, bool _forUpdate = false)
-        {
-            EcoResTrackingDimensionGroup dimensionGroup = new EcoResTrackingDimensionGroup();
-            if (!string.IsNullOrEmpty(_name))
-            {
-                dimensionGroup.findFirstBy(__k_Name_ID, _name, _forUpdate);
-            }
-            return dimensionGroup;
-        }
+        public static EcoResTrackingDimensionGroup findByDimensionGroupName(string _name, bool _forUpdate = false) => findByKey<EcoResTrackingDimensionGroup>(__k_Name_ID, _name, _forUpdate);
     }
 }

@@ -48,11 +48,6 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_TrackingDimensionGroup_ID); }
         }
 
-        public static EcoResTrackingDimensionGroupProduct findByProduct(long _product, bool _forUpdate = false)
-        {
-            EcoResTrackingDimensionGroupProduct groupProduct = new EcoResTrackingDimensionGroupProduct();
-            groupProduct.findFirstBy(__k_Product_ID, _product, _forUpdate);
-            return groupProduct;
-        }
+        public static EcoResTrackingDimensionGroupProduct findByProduct(long _product, bool _forUpdate = false) => findBy<EcoResTrackingDimensionGroupProduct>(__k_Product_ID, _product, _forUpdate);
     }
 }

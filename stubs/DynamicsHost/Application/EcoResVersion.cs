@@ -41,11 +41,6 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_Name_ID); }
         }
 
-        public static EcoResVersion findByName(string _name, bool _forUpdate = false)
-        {
-            EcoResVersion dimensionValue = new EcoResVersion();
-            dimensionValue.findFirstBy(__k_Name_ID, _name, _forUpdate);
-            return dimensionValue;
-        }
+        public static EcoResVersion findByName(string _name, bool _forUpdate = false) => findBy<EcoResVersion>(__k_Name_ID, _name, _forUpdate);
     }
 }

@@ -56,14 +56,6 @@ namespace Dynamics.AX.Application
             return DirPartyTable.findRec(this.Person).Name;
         }
 
-        public static HcmWorker findByPersonnelNumber(string _personnelNumber, bool _forUpdate = false)
-        {
-            HcmWorker worker = new HcmWorker();
-            if (!string.IsNullOrEmpty(_personnelNumber))
-            {
-                worker.findFirstBy(__k_PersonnelNumber_ID, _personnelNumber, _forUpdate);
-            }
-            return worker;
-        }
+        public static HcmWorker findByPersonnelNumber(string _personnelNumber, bool _forUpdate = false) => findByKey<HcmWorker>(__k_PersonnelNumber_ID, _personnelNumber, _forUpdate);
     }
 }

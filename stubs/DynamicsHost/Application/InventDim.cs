@@ -183,15 +183,7 @@ namespace Dynamics.AX.Application
         {
         }
 
-        public static InventDim find(string _inventDimId, bool _forUpdate = false)
-        {
-            InventDim inventDim = new InventDim();
-            if (!string.IsNullOrEmpty(_inventDimId))
-            {
-                inventDim.findFirstBy(__k_inventDimId_ID, _inventDimId, _forUpdate);
-            }
-            return inventDim;
-        }
+        public static InventDim find(string _inventDimId, bool _forUpdate = false) => findByKey<InventDim>(__k_inventDimId_ID, _inventDimId, _forUpdate);
     
         /// <summary>Whether the field is one of the product dimensions (configuration, size, colour,
         /// style, version).</summary>

@@ -64,15 +64,7 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_RetailVariantId_ID); }
         }
 
-        public static InventDimCombination findRecId(long _recId, bool _forUpdate = false)
-        {
-            InventDimCombination combination = new InventDimCombination();
-            if (_recId != 0)
-            {
-                combination.findFirstBy(Metadata.RecIdFieldId, _recId, _forUpdate);
-            }
-            return combination;
-        }
+        public static InventDimCombination findRecId(long _recId, bool _forUpdate = false) => findByKey<InventDimCombination>(Metadata.RecIdFieldId, _recId, _forUpdate);
 
         /// <summary>The inventory dimensions of the combination.</summary>
         public InventDim inventDim() => InventDim.find(this.InventDimId);

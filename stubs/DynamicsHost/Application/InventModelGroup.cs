@@ -40,11 +40,6 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_ModelGroupId_ID); }
         }
 
-        public static InventModelGroup find(string _modelGroupId, bool _forUpdate = false)
-        {
-            InventModelGroup modelGroup = new InventModelGroup();
-            modelGroup.findFirstBy(__k_ModelGroupId_ID, _modelGroupId, _forUpdate);
-            return modelGroup;
-        }
+        public static InventModelGroup find(string _modelGroupId, bool _forUpdate = false) => findBy<InventModelGroup>(__k_ModelGroupId_ID, _modelGroupId, _forUpdate);
     }
 }

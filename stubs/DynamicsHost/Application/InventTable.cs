@@ -52,15 +52,7 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_Product_ID); }
         }
 
-        public static InventTable find(string _itemId, bool _forUpdate = false)
-        {
-            InventTable inventTable = new InventTable();
-            if (!string.IsNullOrEmpty(_itemId))
-            {
-                inventTable.findFirstBy(__k_ItemId_ID, _itemId, _forUpdate);
-            }
-            return inventTable;
-        }
+        public static InventTable find(string _itemId, bool _forUpdate = false) => findByKey<InventTable>(__k_ItemId_ID, _itemId, _forUpdate);
 
         public static bool exist(string _itemId)
         {
@@ -91,15 +83,7 @@ namespace Dynamics.AX.Application
             return InventTableModule.find(this.ItemId, ModuleInventPurchSales.Sales).LineDisc;
         }
 
-        public static InventTable findRecId(long _recId, bool _forUpdate = false)
-        {
-            InventTable inventTable = new InventTable();
-            if (_recId != 0)
-            {
-                inventTable.findFirstBy(Metadata.RecIdFieldId, _recId, _forUpdate);
-            }
-            return inventTable;
-        }
+        public static InventTable findRecId(long _recId, bool _forUpdate = false) => findByKey<InventTable>(Metadata.RecIdFieldId, _recId, _forUpdate);
 
         public ItemType ItemType
         {

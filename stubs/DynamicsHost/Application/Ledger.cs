@@ -56,15 +56,7 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_AccountingCurrency_ID); }
         }
 
-        public static Ledger findByLegalEntity(long _legalEntity, bool _forUpdate = false)
-        {
-            Ledger ledger = new Ledger();
-            if (_legalEntity != 0)
-            {
-                ledger.findFirstBy(__k_PrimaryForLegalEntity_ID, _legalEntity, _forUpdate);
-            }
-            return ledger;
-        }
+        public static Ledger findByLegalEntity(long _legalEntity, bool _forUpdate = false) => findByKey<Ledger>(__k_PrimaryForLegalEntity_ID, _legalEntity, _forUpdate);
 
         /// <summary>The accounting currency of the legal entity (a CompanyInfo RecId).</summary>
         public static string accountingCurrency(long _legalEntity)

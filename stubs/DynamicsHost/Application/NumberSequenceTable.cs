@@ -102,11 +102,6 @@ namespace Dynamics.AX.Application
             return table;
         }
 
-        public static NumberSequenceTable find(long _recId, bool _forUpdate)
-        {
-            NumberSequenceTable table = new NumberSequenceTable();
-            table.findFirstBy(Metadata.RecIdFieldId, _recId, _forUpdate);
-            return table;
-        }
+        public static NumberSequenceTable find(long _recId, bool _forUpdate) => findBy<NumberSequenceTable>(Metadata.RecIdFieldId, _recId, _forUpdate);
     }
 }

@@ -152,14 +152,6 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_Percent1_ID); }
         }
 
-        public static PriceDiscTable findRecId(long _recId, bool _forUpdate = false)
-        {
-            PriceDiscTable priceDiscTable = new PriceDiscTable();
-            if (_recId != 0)
-            {
-                priceDiscTable.findFirstBy(Metadata.RecIdFieldId, _recId, _forUpdate);
-            }
-            return priceDiscTable;
-        }
+        public static PriceDiscTable findRecId(long _recId, bool _forUpdate = false) => findByKey<PriceDiscTable>(Metadata.RecIdFieldId, _recId, _forUpdate);
     }
 }

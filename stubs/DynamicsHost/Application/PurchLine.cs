@@ -89,14 +89,6 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_InventRefTransId_ID); }
         }
 
-        public static PurchLine findInventTransId(string _inventTransId, bool _forUpdate = false)
-        {
-            PurchLine purchLine = new PurchLine();
-            if (!string.IsNullOrEmpty(_inventTransId))
-            {
-                purchLine.findFirstBy(__k_InventTransId_ID, _inventTransId, _forUpdate);
-            }
-            return purchLine;
-        }
+        public static PurchLine findInventTransId(string _inventTransId, bool _forUpdate = false) => findByKey<PurchLine>(__k_InventTransId_ID, _inventTransId, _forUpdate);
     }
 }

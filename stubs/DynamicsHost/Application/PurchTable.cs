@@ -67,15 +67,7 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_InterCompanyCompanyId_ID); }
         }
 
-        public static PurchTable find(string _purchId, bool _forUpdate = false)
-        {
-            PurchTable purchTable = new PurchTable();
-            if (!string.IsNullOrEmpty(_purchId))
-            {
-                purchTable.findFirstBy(__k_PurchId_ID, _purchId, _forUpdate);
-            }
-            return purchTable;
-        }
+        public static PurchTable find(string _purchId, bool _forUpdate = false) => findByKey<PurchTable>(__k_PurchId_ID, _purchId, _forUpdate);
 
         public bool isInterCompanyOrder()
         {

@@ -96,14 +96,6 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_DiscPct_ID); }
         }
 
-        public static RetailPricingSimulatorSalesLine findRecId(long _recId, bool _forUpdate = false)
-        {
-            RetailPricingSimulatorSalesLine salesLine = new RetailPricingSimulatorSalesLine();
-            if (_recId != 0)
-            {
-                salesLine.findFirstBy(Metadata.RecIdFieldId, _recId, _forUpdate);
-            }
-            return salesLine;
-        }
+        public static RetailPricingSimulatorSalesLine findRecId(long _recId, bool _forUpdate = false) => findByKey<RetailPricingSimulatorSalesLine>(Metadata.RecIdFieldId, _recId, _forUpdate);
     }
 }

@@ -64,14 +64,6 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_SimulationName_ID); }
         }
 
-        public static RetailPricingSimulatorSalesTransaction findRecId(long _recId, bool _forUpdate = false)
-        {
-            RetailPricingSimulatorSalesTransaction salesTransaction = new RetailPricingSimulatorSalesTransaction();
-            if (_recId != 0)
-            {
-                salesTransaction.findFirstBy(Metadata.RecIdFieldId, _recId, _forUpdate);
-            }
-            return salesTransaction;
-        }
+        public static RetailPricingSimulatorSalesTransaction findRecId(long _recId, bool _forUpdate = false) => findByKey<RetailPricingSimulatorSalesTransaction>(Metadata.RecIdFieldId, _recId, _forUpdate);
     }
 }

@@ -79,12 +79,7 @@ namespace Dynamics.AX.Application
             return !string.IsNullOrEmpty(_routeId) && RouteTable.find(_routeId).RecId != 0;
         }
 
-        public static RouteTable find(string _routeId, bool _forUpdate = false)
-        {
-            RouteTable routeTable = new RouteTable();
-            routeTable.findFirstBy(__k_RouteId_ID, _routeId, _forUpdate);
-            return routeTable;
-        }
+        public static RouteTable find(string _routeId, bool _forUpdate = false) => findBy<RouteTable>(__k_RouteId_ID, _routeId, _forUpdate);
 
         /// <summary>Whether the route's operations are checked against each other when it is approved.</summary>
         public NoYes CheckRoute

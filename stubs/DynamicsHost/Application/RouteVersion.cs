@@ -104,15 +104,7 @@ namespace Dynamics.AX.Application
             return routeVersion;
         }
 
-        public static RouteVersion findRecId(long _recId, bool _forUpdate = false)
-        {
-            RouteVersion routeVersion = new RouteVersion();
-            if (_recId != 0)
-            {
-                routeVersion.findFirstBy(Metadata.RecIdFieldId, _recId, _forUpdate);
-            }
-            return routeVersion;
-        }
+        public static RouteVersion findRecId(long _recId, bool _forUpdate = false) => findByKey<RouteVersion>(Metadata.RecIdFieldId, _recId, _forUpdate);
 
         /// <summary>The site the version is for, from its inventory dimensions.</summary>
         public virtual string inventSiteId()

@@ -105,15 +105,7 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_InventTransId_ID); }
         }
 
-        public static SalesLine findInventTransId(string _inventTransId, bool _forUpdate = false)
-        {
-            SalesLine salesLine = new SalesLine();
-            if (!string.IsNullOrEmpty(_inventTransId))
-            {
-                salesLine.findFirstBy(__k_InventTransId_ID, _inventTransId, _forUpdate);
-            }
-            return salesLine;
-        }
+        public static SalesLine findInventTransId(string _inventTransId, bool _forUpdate = false) => findByKey<SalesLine>(__k_InventTransId_ID, _inventTransId, _forUpdate);
     
         /// <summary>The lot of the intercompany purchase order line this line was created from.</summary>
         public string InterCompanyInventTransId
@@ -158,26 +150,9 @@ namespace Dynamics.AX.Application
             return InventDim.find(this.InventDimId);
         }
 
-        public static SalesLine findRecId(long _recId, bool _forUpdate = false)
-        {
-            SalesLine salesLine = new SalesLine();
-            if (_recId != 0)
-            {
-                salesLine.findFirstBy(Metadata.RecIdFieldId, _recId, _forUpdate);
-            }
-            return salesLine;
-        }
+        public static SalesLine findRecId(long _recId, bool _forUpdate = false) => findByKey<SalesLine>(Metadata.RecIdFieldId, _recId, _forUpdate);
 
         /// <summary>Whether the order has lines.</summary>
-        public static bool exist(string _salesId)
-        {
-            SalesLine salesLine = new SalesLine();
-            if (string.IsNullOrEmpty(_salesId))
-            {
-                return false;
-            }
-            salesLine.findFirstBy(__k_SalesId_ID, _salesId);
-            return salesLine.RecId != 0;
-        }
+        public static bool exist(string _salesId) => findByKey<SalesLine>(__k_SalesId_ID, _salesId, false).RecId != 0;
     }
 }

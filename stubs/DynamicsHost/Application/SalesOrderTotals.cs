@@ -47,15 +47,7 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_OrderTotalAmount_ID); }
         }
 
-        public static SalesOrderTotals find(string _salesId, bool _forUpdate = false)
-        {
-            SalesOrderTotals salesOrderTotals = new SalesOrderTotals();
-            if (!string.IsNullOrEmpty(_salesId))
-            {
-                salesOrderTotals.findFirstBy(__k_SalesId_ID, _salesId, _forUpdate);
-            }
-            return salesOrderTotals;
-        }
+        public static SalesOrderTotals find(string _salesId, bool _forUpdate = false) => findByKey<SalesOrderTotals>(__k_SalesId_ID, _salesId, _forUpdate);
 
         public static bool exist(string _salesId)
         {

@@ -47,15 +47,7 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_QuotationTotalAmount_ID); }
         }
 
-        public static SalesQuotationCalculatedTotals find(string _quotationId, bool _forUpdate = false)
-        {
-            SalesQuotationCalculatedTotals salesQuotationCalculatedTotals = new SalesQuotationCalculatedTotals();
-            if (!string.IsNullOrEmpty(_quotationId))
-            {
-                salesQuotationCalculatedTotals.findFirstBy(__k_QuotationId_ID, _quotationId, _forUpdate);
-            }
-            return salesQuotationCalculatedTotals;
-        }
+        public static SalesQuotationCalculatedTotals find(string _quotationId, bool _forUpdate = false) => findByKey<SalesQuotationCalculatedTotals>(__k_QuotationId_ID, _quotationId, _forUpdate);
 
         public static bool exist(string _quotationId)
         {

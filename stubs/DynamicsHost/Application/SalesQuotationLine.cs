@@ -95,15 +95,7 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_InventTransId_ID); }
         }
 
-        public static SalesQuotationLine findInventTransId(string _inventTransId, bool _forUpdate = false)
-        {
-            SalesQuotationLine quotationLine = new SalesQuotationLine();
-            if (!string.IsNullOrEmpty(_inventTransId))
-            {
-                quotationLine.findFirstBy(__k_InventTransId_ID, _inventTransId, _forUpdate);
-            }
-            return quotationLine;
-        }
+        public static SalesQuotationLine findInventTransId(string _inventTransId, bool _forUpdate = false) => findByKey<SalesQuotationLine>(__k_InventTransId_ID, _inventTransId, _forUpdate);
 
         /// <summary>The BOM the line's item is made by.</summary>
         public string ItemBOMId
@@ -130,26 +122,9 @@ namespace Dynamics.AX.Application
             return InventDim.find(this.InventDimId);
         }
 
-        public static SalesQuotationLine findRecId(long _recId, bool _forUpdate = false)
-        {
-            SalesQuotationLine quotationLine = new SalesQuotationLine();
-            if (_recId != 0)
-            {
-                quotationLine.findFirstBy(Metadata.RecIdFieldId, _recId, _forUpdate);
-            }
-            return quotationLine;
-        }
+        public static SalesQuotationLine findRecId(long _recId, bool _forUpdate = false) => findByKey<SalesQuotationLine>(Metadata.RecIdFieldId, _recId, _forUpdate);
 
         /// <summary>Whether the quotation has lines.</summary>
-        public static bool exist(string _quotationId)
-        {
-            SalesQuotationLine quotationLine = new SalesQuotationLine();
-            if (string.IsNullOrEmpty(_quotationId))
-            {
-                return false;
-            }
-            quotationLine.findFirstBy(__k_QuotationId_ID, _quotationId);
-            return quotationLine.RecId != 0;
-        }
+        public static bool exist(string _quotationId) => findByKey<SalesQuotationLine>(__k_QuotationId_ID, _quotationId, false).RecId != 0;
     }
 }

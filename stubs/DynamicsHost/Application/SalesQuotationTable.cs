@@ -72,15 +72,7 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_CurrencyCode_ID); }
         }
 
-        public static SalesQuotationTable find(string _quotationId, bool _forUpdate = false)
-        {
-            SalesQuotationTable salesQuotationTable = new SalesQuotationTable();
-            if (!string.IsNullOrEmpty(_quotationId))
-            {
-                salesQuotationTable.findFirstBy(__k_QuotationId_ID, _quotationId, _forUpdate);
-            }
-            return salesQuotationTable;
-        }
+        public static SalesQuotationTable find(string _quotationId, bool _forUpdate = false) => findByKey<SalesQuotationTable>(__k_QuotationId_ID, _quotationId, _forUpdate);
 
         public static bool exist(string _quotationId)
         {

@@ -94,15 +94,7 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_SalesStatus_ID); }
         }
 
-        public static SalesTable find(string _salesId, bool _forUpdate = false)
-        {
-            SalesTable salesTable = new SalesTable();
-            if (!string.IsNullOrEmpty(_salesId))
-            {
-                salesTable.findFirstBy(__k_SalesId_ID, _salesId, _forUpdate);
-            }
-            return salesTable;
-        }
+        public static SalesTable find(string _salesId, bool _forUpdate = false) => findByKey<SalesTable>(__k_SalesId_ID, _salesId, _forUpdate);
 
         public static bool exist(string _salesId)
         {

@@ -40,24 +40,8 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_Symbol_ID); }
         }
 
-        public static UnitOfMeasure findBySymbol(string _symbol, bool _forUpdate = false)
-        {
-            UnitOfMeasure unitOfMeasure = new UnitOfMeasure();
-            if (!string.IsNullOrEmpty(_symbol))
-            {
-                unitOfMeasure.findFirstBy(__k_Symbol_ID, _symbol, _forUpdate);
-            }
-            return unitOfMeasure;
-        }
+        public static UnitOfMeasure findBySymbol(string _symbol, bool _forUpdate = false) => findByKey<UnitOfMeasure>(__k_Symbol_ID, _symbol, _forUpdate);
 
-        public static UnitOfMeasure find(long _recId, bool _forUpdate = false)
-        {
-            UnitOfMeasure unitOfMeasure = new UnitOfMeasure();
-            if (_recId != 0)
-            {
-                unitOfMeasure.findFirstBy(Metadata.RecIdFieldId, _recId, _forUpdate);
-            }
-            return unitOfMeasure;
-        }
+        public static UnitOfMeasure find(long _recId, bool _forUpdate = false) => findByKey<UnitOfMeasure>(Metadata.RecIdFieldId, _recId, _forUpdate);
     }
 }

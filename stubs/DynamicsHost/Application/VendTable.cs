@@ -58,15 +58,7 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_PriceGroup_ID); }
         }
 
-        public static VendTable find(string _vendAccount, bool _forUpdate = false)
-        {
-            VendTable vendTable = new VendTable();
-            if (!string.IsNullOrEmpty(_vendAccount))
-            {
-                vendTable.findFirstBy(__k_AccountNum_ID, _vendAccount, _forUpdate);
-            }
-            return vendTable;
-        }
+        public static VendTable find(string _vendAccount, bool _forUpdate = false) => findByKey<VendTable>(__k_AccountNum_ID, _vendAccount, _forUpdate);
 
         /// <summary>The company that an intercompany vendor is; blank for other vendors.</summary>
         public string InterCompanyCompanyId

@@ -120,15 +120,7 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_Runs_ID); }
         }
 
-        public static BatchJob find(long _recId, bool _forUpdate = false)
-        {
-            BatchJob job = new BatchJob();
-            if (_recId != 0)
-            {
-                job.findFirstBy(Metadata.RecIdFieldId, _recId, _forUpdate);
-            }
-            return job;
-        }
+        public static BatchJob find(long _recId, bool _forUpdate = false) => findByKey<BatchJob>(Metadata.RecIdFieldId, _recId, _forUpdate);
     }
 
     /// <summary>A batch task: the class that runs (by class id), its packed parameters and status.</summary>
