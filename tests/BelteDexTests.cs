@@ -12,7 +12,7 @@ namespace Renlerio.Tests
     {
         /// <summary>Master item FG with BOM MBOM (lines 10 C1, 20 C2, 30 C3) and route MROU (10 CUT, 20 PAINT);
         /// C2 is kept for a red configuration, C3 and PAINT for a blue one, C1 takes its quantity from QTY.</summary>
-        static void Master()
+        static void Master(bool variables = true)
         {
             PredefinedFunctions.ttsbegin();
             NumberSeqScope scope = NumberSeqScopeFactory.createDefaultScope();
@@ -86,8 +86,11 @@ namespace Renlerio.Tests
                 routeOpr.RouteRelation = "MROU";
                 routeOpr.Insert();
             }
-            Variable("COLOR", GallalinBrgType.Selection, GallalinBrgDatatype.String);
-            Variable("QTY", GallalinBrgType.QtyTime, GallalinBrgDatatype.Real, "BOM", "BOMQty");
+            if (variables)
+            {
+                Variable("COLOR", GallalinBrgType.Selection, GallalinBrgDatatype.String);
+                Variable("QTY", GallalinBrgType.QtyTime, GallalinBrgDatatype.Real, "BOM", "BOMQty");
+            }
             BomRule("C1", 10, "QTY", "");
             BomRule("C2", 20, "COLOR", "Red");
             BomRule("C3", 30, "COLOR", "Blue");
@@ -270,10 +273,52 @@ namespace Renlerio.Tests
             });
         }
 
-        // B3 (intercompany, CoC on PurchCreateFromSalesOrder.createPurchaseOrders) has no test: the generation
-        // in the vendor company reads the configuration's values there, and these tables are kept per company,
-        // so it stops with NoBomVarDefined. AnIntercompanyLineFindsTheConfigurationOfTheOrderingLine tests the
-        // part that does work.
+        // B3
+        [Fact]
+        public void PurchaseOrdersFromASalesOrderGenerateInTheVendorCompany()
+        {
+            using Start start = new Start();
+            start.Seed(() =>
+            {
+                Master();
+                PredefinedFunctions.ttsbegin();
+                InventTable finished = InventTable.find("FG", true);
+                finished.PrimaryVendorId = "V1";
+                finished.update();
+                VendTable vendor = new VendTable();
+                vendor.AccountNum = "V1";
+                vendor.InterCompanyCompanyId = "ic2";
+                vendor.Insert();
+                SalesTable order = new SalesTable();
+                order.SalesId = "SO1";
+                order.Insert();
+                OrderLine("SO1", 1, "Red");
+                PredefinedFunctions.ttscommit();
+                using (PredefinedFunctions.changecompany("ic2"))
+                {
+                    Master(variables: false);
+                    PredefinedFunctions.ttsbegin();
+                    GallalinBrgParameter parameter = GallalinBrgParameter.find(true);
+                    parameter.AllowIntCompProcessing = NoYes.Yes;
+                    parameter.update();
+                    CustTable customer = new CustTable();
+                    customer.AccountNum = "CDAT";
+                    customer.InterCompanyCompanyId = "dat";
+                    customer.Insert();
+                    PredefinedFunctions.ttscommit();
+                }
+
+                PurchCreateFromSalesOrder purchCreate = PurchCreateFromSalesOrder.construct();
+                purchCreate.parmSalesTable(SalesTable.find("SO1"));
+                purchCreate.createPurchaseOrders();
+
+                using (PredefinedFunctions.changecompany("ic2"))
+                {
+                    SalesLine vendorLine = Rows<SalesLine>(l => l.ItemId == "FG").Single();
+                    Assert.Equal(new[] { "10 C1 5", "20 C2 2" }, BomLines(vendorLine.ItemBOMId));
+                }
+            });
+        }
 
         static JObject WebFunction(Start start, string name, string parameter, string value) =>
             start.Service("GallalinHostQueryService", "getValue", new

@@ -98,11 +98,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
         // ---- tables that keep rows per company, and temporary tables ----
 
         /// <summary>Tables whose rows the platform keeps per company (SaveDataPerCompany); a table
-        /// class marked [SaveDataPerCompany(false)] keeps shared rows.</summary>
+        /// class marked [SaveDataPerCompany(false)], or a table a model's schema file marks
+        /// saveDataPerCompany="false", keeps shared rows.</summary>
         internal static bool IsCompanyTable(TableInfo table)
         {
             object[] marks = table.Type.GetCustomAttributes(typeof(SaveDataPerCompanyAttribute), true);
-            return marks.Length == 0 || ((SaveDataPerCompanyAttribute)marks[0]).Value;
+            return (marks.Length == 0 || ((SaveDataPerCompanyAttribute)marks[0]).Value) && !TableIndexes.IsShared(table.Name);
         }
 
         // The temporary tables of the project (TableType TempDB/InMemory). Their table type is AOT

@@ -86,6 +86,18 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         static readonly object gate = new object();
         static Dictionary<string, List<Declared>> fromFiles;
+        static HashSet<string> sharedTables = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+
+        /// <summary>Whether a schema file marks the table saveDataPerCompany="false": its rows are
+        /// shared by all companies.</summary>
+        internal static bool IsShared(string tableName)
+        {
+            SchemaFiles();
+            lock (gate)
+            {
+                return sharedTables.Contains(tableName);
+            }
+        }
         static int assembliesSeen;
         static readonly Dictionary<Type, List<IndexInfo>> byTable = new Dictionary<Type, List<IndexInfo>>();
 
@@ -152,6 +164,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 }
             }
             Dictionary<string, List<Declared>> tables = new Dictionary<string, List<Declared>>(StringComparer.OrdinalIgnoreCase);
+            HashSet<string> shared = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
             foreach (Assembly assembly in assemblies.Where(a => !a.IsDynamic))
             {
                 string[] names;
@@ -176,6 +189,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
                         if (string.IsNullOrEmpty(tableName))
                         {
                             continue;
+                        }
+                        if ((bool?)table.Attribute("saveDataPerCompany") == false)
+                        {
+                            shared.Add(tableName);
                         }
                         if (!tables.TryGetValue(tableName, out List<Declared> list))
                         {
@@ -202,6 +219,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
                     byTable.Clear();
                 }
                 fromFiles = tables;
+                sharedTables = shared;
                 assembliesSeen = assemblies.Length;
                 return fromFiles;
             }
