@@ -259,7 +259,14 @@ namespace Renlerio.Stubs.ConfiguratorApi
                 }
                 catch (Exception e)
                 {
-                    Reply(context, HttpStatusCode.InternalServerError, new JObject { ["error"] = e.Message });
+                    try
+                    {
+                        Reply(context, HttpStatusCode.InternalServerError, new JObject { ["error"] = e.Message });
+                    }
+                    catch (Exception gone) when (gone is ObjectDisposedException || gone is HttpListenerException || gone is InvalidOperationException)
+                    {
+                        // The caller has gone, or the server is stopping: there is no one to answer.
+                    }
                 }
             }
         }
@@ -609,7 +616,17 @@ namespace Renlerio.Stubs.ConfiguratorApi
                 {
                     return;
                 }
-                ThreadPool.QueueUserWorkItem(_ => Forward(client));
+                ThreadPool.QueueUserWorkItem(_ =>
+                {
+                    try
+                    {
+                        Forward(client);
+                    }
+                    catch (Exception e) when (e is IOException || e is SocketException || e is ObjectDisposedException || e is HttpRequestException || e is InvalidOperationException)
+                    {
+                        // The caller has gone, or the server is stopping: nothing more to forward.
+                    }
+                });
             }
         }
 
