@@ -64,6 +64,53 @@ namespace Renlerio.Tests
             });
         }
 
+        /// <summary>A document of order SO9 with its lines (line, item, quantity) as a composition.</summary>
+        static string OrderDocument(params (int line, string item, decimal qty)[] lines) => new JObject
+        {
+            ["configuration"] = new JObject { ["name"] = "CfgSO", ["version"] = "1", ["index"] = 1, ["entity"] = "SalesTable", ["recordId"] = "SO9" },
+            ["__metadata"] = JArray.Parse(@"[{ ""name"": ""SalesTable"", ""keys"": [{ ""columns"": [{ ""column"": ""SalesId"" }] }], ""columns"": [{ ""name"": ""SalesId"", ""dataType"": { ""name"": ""String"" } }],
+                    ""relations"": [{ ""name"": ""Lines"", ""entity2"": ""SalesLine"", ""multiplicity2"": ""Collection"", ""keyMappings"": [{ ""keyColumn1"": ""SalesId"", ""keyColumn2"": ""SalesId"" }] }] },
+                { ""name"": ""SalesLine"", ""keys"": [{ ""columns"": [{ ""column"": ""SalesId"" }, { ""column"": ""LineNum"" }] }],
+                    ""columns"": [{ ""name"": ""SalesId"", ""dataType"": { ""name"": ""String"" } }, { ""name"": ""LineNum"", ""dataType"": { ""name"": ""Decimal"" } },
+                        { ""name"": ""ItemId"", ""dataType"": { ""name"": ""String"" } }, { ""name"": ""SalesQty"", ""dataType"": { ""name"": ""Decimal"" } }] }]"),
+            ["data"] = new JObject
+            {
+                ["__metadata"] = new JObject { ["entity"] = "SalesTable", ["action"] = "create" }, ["SalesId"] = "SO9",
+                ["Lines"] = new JArray(lines.Select(l => new JObject
+                {
+                    ["__metadata"] = new JObject { ["entity"] = "SalesLine", ["action"] = "create" }, ["SalesId"] = "SO9", ["LineNum"] = l.line, ["ItemId"] = l.item, ["SalesQty"] = l.qty
+                }))
+            }
+        }.ToString();
+
+        [Fact]
+        public void ReImportingAnOrderWithItsLinesUpdatesTheLines()
+        {
+            using Start start = new Start();
+            start.Seed(() =>
+            {
+                ProcessEntity("SalesTable", "SalesTable");
+                ProcessEntity("SalesLine", "SalesLine");
+            });
+
+            JObject first = start.Service("GallalinConfigurationService", "process", new { company = "dat", content = OrderDocument((1, "A", 2), (2, "B", 3)) });
+            JObject again = start.Service("GallalinConfigurationService", "process", new { company = "dat", content = OrderDocument((1, "A", 5), (2, "C", 7)) });
+
+            Assert.Equal("ok", (string)first["status"]);
+            Assert.True((string)again["status"] == "ok", (string)again["message"]);
+            start.Seed(() =>
+            {
+                SalesLine line = new SalesLine();
+                line.Search(line.__tablehandle());
+                var lines = new System.Collections.Generic.List<string>();
+                while (line.NextRec())
+                {
+                    lines.Add($"{line.LineNum} {line.ItemId} {line.SalesQty}");
+                }
+                Assert.Equal(new[] { "1 A 5", "2 C 7" }, lines.OrderBy(l => l));
+            });
+        }
+
         [Fact]
         public void AVersion2DocumentIsImported()
         {

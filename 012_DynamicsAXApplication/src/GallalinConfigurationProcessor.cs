@@ -481,7 +481,7 @@ namespace Dynamics.AX.Application
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinConfigurationProcessor.xpp", "Dynamics.AX.Application.GallalinConfigurationProcessor::processRecordAction", 182u);
                 dummy = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:GallalinConfigurationProcessor.processRecordAction", 5, "Renlerio");
                 global::Dynamics.AX.Application.GallalinRecordActions ret = global::Dynamics.AX.Application.ExtensibleEnumValues.GallalinRecordActions_Values.Read;
-                if (processingNode.isComposition() && parentConnector.isActionCreate() && !connector.forceAction())
+                if (processingNode.isComposition() && parentConnector.isActionCreate() && !connector.forceAction() && !connector.isActionUpdate())
                 {
                     ret = global::Dynamics.AX.Application.ExtensibleEnumValues.GallalinRecordActions_Values.Create;
                 }

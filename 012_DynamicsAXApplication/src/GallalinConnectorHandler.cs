@@ -194,8 +194,9 @@ namespace Dynamics.AX.Application
         /// </param>
         public virtual bool deleteCompositionDetails(Common record)
         {
-            // Always reports success; nothing is deleted here.
-            return true;
+            // Nothing is deleted here, so it answers false: the parent keeps its action and the
+            // details are found by their keys and updated.
+            return false;
         }
 
         /// <summary>
