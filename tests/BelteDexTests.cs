@@ -811,5 +811,29 @@ namespace Renlerio.Tests
                 }
             });
         }
+
+        // B7
+        [Fact]
+        public void TheBomValuesFormShowsTheSelectionOrTheQtyTimeRules()
+        {
+            using Start start = new Start();
+            long line = 0;
+            start.Seed(() =>
+            {
+                Master();
+                PredefinedFunctions.ttsbegin();
+                BomRule("C1", 10, "COLOR", "Red");
+                PredefinedFunctions.ttscommit();
+                line = Rows<BOM>(l => l.BOMId == "MBOM" && l.LineNum == 10).Single().RecId;
+            });
+
+            var (_, selection) = start.Run("form", "GallalinBrgBomValues", "--record", "BOM", line.ToString(), "click", "ShowSelection");
+            var (_, qtyTime) = start.Run("form", "GallalinBrgBomValues", "--record", "BOM", line.ToString(), "click", "ShowQtyTime");
+
+            Assert.Contains("Variable=COLOR, Value=Red", selection);
+            Assert.DoesNotContain("Variable=QTY, Value=", selection);
+            Assert.Contains("Variable=QTY, Value=", qtyTime);
+            Assert.DoesNotContain("Variable=COLOR, Value=Red", qtyTime);
+        }
     }
 }

@@ -2,7 +2,7 @@ namespace Dynamics.AX.Application
 {
     public enum GallalinBrgType
     {
-        Selection = 0,
-        QtyTime = 1
+        Selection = 1,
+        QtyTime = 0
     }
 }
