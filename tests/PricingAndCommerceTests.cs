@@ -162,7 +162,7 @@ namespace Renlerio.Tests
 
         // ---- Digital Commerce ----
 
-        /// <summary>Customer C3 (30 % prepayment), order S1 of 100 + 50, category Prepay in hierarchy Sales,
+        /// <summary>Customer C3 (30 % prepayment, terms N30 by CHK, spec S1, group G1), order S1 of 100 + 50, category Prepay in hierarchy Sales,
         /// and the quotations Q1, Q2 of two I1 at 10.</summary>
         static void OrdersAndQuotations()
         {
@@ -171,6 +171,10 @@ namespace Renlerio.Tests
             customer.AccountNum = "C3";
             customer.PrepayType = SalesPrepayType.Percent;
             customer.PrepaymentValue = 30m;
+            customer.PaymTermId = "N30";
+            customer.PaymMode = "CHK";
+            customer.PaymSpec = "S1";
+            customer.CustGroup = "G1";
             customer.Insert();
             SalesTable order = new SalesTable();
             order.SalesId = "S1";
@@ -237,6 +241,7 @@ namespace Renlerio.Tests
                 Assert.Equal("S1", posted.SalesId);
                 Assert.Equal(CustPrepaymentInvoiceStatus.Posted, posted.Status);
                 Assert.Equal(150m, posted.InvoiceAmount);
+                Assert.Equal(("N30", "CHK", "S1", "G1"), (posted.Payment, posted.PaymMode, posted.PaymSpec, posted.CustGroup));
                 Assert.Equal(SalesQuotationStatus.Confirmed, SalesQuotationTable.find("Q1").QuotationStatus);
                 Assert.Equal(SalesQuotationStatus.Cancelled, SalesQuotationTable.find("Q2").QuotationStatus);
             });

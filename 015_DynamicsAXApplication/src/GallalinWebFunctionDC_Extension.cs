@@ -203,6 +203,10 @@ namespace Dynamics.AX.Application
                 fieldListCustTable.Add(tiPrepayTypeCustTable, 0);
                 var setpaymvalueCustTable = CustTable.__k_PrepaymentValue_ID;
                 fieldListCustTable.Add(setpaymvalueCustTable, 0);
+                fieldListCustTable.Add(CustTable.__k_PaymTermId_ID, 0);
+                fieldListCustTable.Add(CustTable.__k_PaymMode_ID, 0);
+                fieldListCustTable.Add(CustTable.__k_PaymSpec_ID, 0);
+                fieldListCustTable.Add(CustTable.__k_CustGroup_ID, 0);
                 custTable.AggregationList(fieldListCustTable);
                 custTable.FirstOnly();
                 var custTableQuery = custTable;
