@@ -519,13 +519,6 @@ namespace Dynamics.AX.Application
         /// public static GallalinLogEntry find
         /// </summary>
         /// <param name = "_recId"></param>
-        /// <returns>
-        /// (Translated from X++ type: <c>GallalinLogEntry</c>)
-        /// </returns>
-        /// <summary>
-        /// public static GallalinLogEntry find
-        /// </summary>
-        /// <param name = "_recId"></param>
         /// <param name = "_forupdate"></param>
         /// <param name = "_forupdateDefaultValue"></param>
         /// <returns>
@@ -563,6 +556,13 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        /// <summary>
+        /// public static GallalinLogEntry find
+        /// </summary>
+        /// <param name = "_recId"></param>
+        /// <returns>
+        /// (Translated from X++ type: <c>GallalinLogEntry</c>)
+        /// </returns>
         [System.Diagnostics.DebuggerHidden()]
         public static Dynamics.AX.Application.GallalinLogEntry find(long _recId)
         {

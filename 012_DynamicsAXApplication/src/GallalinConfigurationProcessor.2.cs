@@ -670,7 +670,7 @@ namespace Dynamics.AX.Application
             return returnString1;
         }
         /// <summary>
-        /// Chain-of-command wrapper around checkLevelForModificationsCore.
+        /// Chain-of-command wrapper around checkLevelForModificationsImpl.
         /// </summary>
         [DebuggerHidden]
         protected internal virtual bool checkLevelForModifications([In] GallalinEntityConnector connector)

@@ -358,34 +358,76 @@ namespace Dynamics.AX.Application
 
         public static bool propertyValuesExistOriginal([In] string _setId)
         {
-            _setId = EdtHelper.GetEdtStringTruncated(_setId, "GallalinPropertySetId");
-            GallalinPropertyTable property = new GallalinPropertyTable();
-            property.Find(property.__tablehandle());
-            property.FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(property, __k_SetId_ID), new valueNode(_setId), 18), property);
-            property.EndFind();
-            return TrueFalseHelper.TrueFalse(property.RecId);
+            bool __esf__mth_current_stackframe_pushed = false;
+            try
+            {
+                global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio Integrator\AxTable_GallalinPropertyTable.xpp", @"Dynamics.AX.Application.GallalinPropertyTable::propertyValuesExist", 12);
+                __esf__mth_current_stackframe_pushed = ManagedSessionState.EnterPublisherScope(@"table:GallalinPropertyTable.propertyValuesExist", 5, @"Renlerio");
+                _setId = EdtHelper.GetEdtStringTruncated(_setId, "GallalinPropertySetId");
+                GallalinPropertyTable property = new GallalinPropertyTable();
+                property.Find(property.__tablehandle());
+                property.FirstOnly();
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(property, __k_SetId_ID), new valueNode(_setId), 18), property);
+                property.EndFind();
+                return TrueFalseHelper.TrueFalse(property.RecId);
+            }
+            finally
+            {
+                global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/Renlerio Integrator\AxTable_GallalinPropertyTable.xpp", @"Dynamics.AX.Application.GallalinPropertyTable::propertyValuesExist", 12);
+                if (__esf__mth_current_stackframe_pushed)
+                {
+                    ManagedSessionState.LeavePublisherScope(@"table:GallalinPropertyTable.propertyValuesExist", 5, @"Renlerio");
+                }
+            }
         }
 
         public static GallalinPropertyTable getPropertyValuesOriginal([In] string _setId)
         {
-            _setId = EdtHelper.GetEdtStringTruncated(_setId, "GallalinPropertySetId");
-            GallalinPropertyTable property = new GallalinPropertyTable();
-            property.Find(property.__tablehandle());
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(property, __k_SetId_ID), new valueNode(_setId), 18), property);
-            property.EndFind();
-            return property;
+            bool __esf__mth_current_stackframe_pushed = false;
+            try
+            {
+                global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio Integrator\AxTable_GallalinPropertyTable.xpp", @"Dynamics.AX.Application.GallalinPropertyTable::getPropertyValues", 27);
+                __esf__mth_current_stackframe_pushed = ManagedSessionState.EnterPublisherScope(@"table:GallalinPropertyTable.getPropertyValues", 5, @"Renlerio");
+                _setId = EdtHelper.GetEdtStringTruncated(_setId, "GallalinPropertySetId");
+                GallalinPropertyTable property = new GallalinPropertyTable();
+                property.Find(property.__tablehandle());
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(property, __k_SetId_ID), new valueNode(_setId), 18), property);
+                property.EndFind();
+                return property;
+            }
+            finally
+            {
+                global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/Renlerio Integrator\AxTable_GallalinPropertyTable.xpp", @"Dynamics.AX.Application.GallalinPropertyTable::getPropertyValues", 27);
+                if (__esf__mth_current_stackframe_pushed)
+                {
+                    ManagedSessionState.LeavePublisherScope(@"table:GallalinPropertyTable.getPropertyValues", 5, @"Renlerio");
+                }
+            }
         }
 
         public static void deletePropertyValuesOriginal([In] string _setId)
         {
-            _setId = EdtHelper.GetEdtStringTruncated(_setId, "GallalinPropertySetId");
-            GallalinPropertyTable property = new GallalinPropertyTable();
-            PredefinedFunctions.ttsbegin();
-            property.Find(property.__tablehandle());
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(property, __k_SetId_ID), new valueNode(_setId), 18), property);
-            property.DeleteAll();
-            PredefinedFunctions.ttscommit();
+            bool __esf__mth_current_stackframe_pushed = false;
+            try
+            {
+                global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio Integrator\AxTable_GallalinPropertyTable.xpp", @"Dynamics.AX.Application.GallalinPropertyTable::deletePropertyValues", 41);
+                __esf__mth_current_stackframe_pushed = ManagedSessionState.EnterPublisherScope(@"table:GallalinPropertyTable.deletePropertyValues", 5, @"Renlerio");
+                _setId = EdtHelper.GetEdtStringTruncated(_setId, "GallalinPropertySetId");
+                GallalinPropertyTable property = new GallalinPropertyTable();
+                PredefinedFunctions.ttsbegin();
+                property.Find(property.__tablehandle());
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(property, __k_SetId_ID), new valueNode(_setId), 18), property);
+                property.DeleteAll();
+                PredefinedFunctions.ttscommit();
+            }
+            finally
+            {
+                global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/Renlerio Integrator\AxTable_GallalinPropertyTable.xpp", @"Dynamics.AX.Application.GallalinPropertyTable::deletePropertyValues", 41);
+                if (__esf__mth_current_stackframe_pushed)
+                {
+                    ManagedSessionState.LeavePublisherScope(@"table:GallalinPropertyTable.deletePropertyValues", 5, @"Renlerio");
+                }
+            }
         }
 
         public object[] getTableFieldIdOriginal([In] object[] _defTableNames, [In] [DefaultParameterValue(true)] bool c)

@@ -343,7 +343,7 @@ namespace Dynamics.AX.Application
         public override void initValue()
         {
             // The defaults are set after the base initialisation so they are not overwritten; both
-            // conflict options start on Yes and queries start as Forbidden.
+            // conflict options start on Yes and queries start as Off.
             base.Initvalue();
             this.IntegrationUserName = EdtHelper.GetEdtStringTruncated("integration@vendor.example", "EmailBase");
             this.IntegrationClientId = EdtHelper.GetEdtStringTruncated("YOUR_CLIENT_ID", "GallalinIntegrationClientId");
