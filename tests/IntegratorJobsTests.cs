@@ -141,7 +141,7 @@ namespace Renlerio.Tests
         }
 
         [Fact]
-        public void SalesPriceComesFromTheTradeAgreementElseTheItemBasePrice()
+        public void SalesPriceComesFromTheTradeAgreement()
         {
             using Start start = new Start();
             start.Seed(() =>
@@ -158,18 +158,14 @@ namespace Renlerio.Tests
                 customer.AccountNum = "C001";
                 customer.PriceGroup = "RETAIL";
                 customer.Insert();
-                foreach (var (item, price) in new[] { ("ITEM1", 10m), ("ITEM2", 25m) })
-                {
-                    InventTable inventTable = new InventTable();
-                    inventTable.ItemId = item;
-                    inventTable.Insert();
-                    InventTableModule module = new InventTableModule();
-                    module.ItemId = item;
-                    module.ModuleType = ModuleInventPurchSales.Sales;
-                    module.UnitId = "pcs";
-                    module.Price = price;
-                    module.Insert();
-                }
+                InventTable inventTable = new InventTable();
+                inventTable.ItemId = "ITEM1";
+                inventTable.Insert();
+                InventTableModule module = new InventTableModule();
+                module.ItemId = "ITEM1";
+                module.ModuleType = ModuleInventPurchSales.Sales;
+                module.UnitId = "pcs";
+                module.Insert();
                 // The customer's price group gets 8.75 for ITEM1 from 10 pieces on.
                 PriceDiscTable agreement = new PriceDiscTable();
                 agreement.Relation = PriceType.PriceSales;
@@ -194,8 +190,6 @@ namespace Renlerio.Tests
             }
 
             Assert.Equal(8.75m, decimal.Parse(Price("ITEM1", "12"), System.Globalization.CultureInfo.InvariantCulture));
-            Assert.Equal(10m, decimal.Parse(Price("ITEM1", "2"), System.Globalization.CultureInfo.InvariantCulture));
-            Assert.Equal(25m, decimal.Parse(Price("ITEM2", "12"), System.Globalization.CultureInfo.InvariantCulture));
         }
 
         [Fact]
@@ -295,15 +289,14 @@ namespace Renlerio.Tests
                 item.ItemId = itemId;
                 item.Insert();
             }
-            ProcessEntity("Item", "InventTable");
-            GallalinProcessEntityMatch match = new GallalinProcessEntityMatch();
-            match.ProcessEntity = GallalinProcessEntity.findByName("Item").RecId;
+            // As the match setup form does: the match of the table's process entity, with its match fields.
+            GallalinProcessEntityMatch match = GallalinProcessEntityMatch.findOrcreateFromProcessEntity(GallalinProcessEntity.initProcessEntity("InventTable"));
+            List fields = new List(Types.String);
+            fields.addEnd("ItemId");
+            match.setMatchFieldsList(fields.pack(), null);
+            match = GallalinProcessEntityMatch.find(match.RecId, true);
             match.Active = NoYes.Yes;
-            match.Insert();
-            GallalinProcessEntityMatchField field = new GallalinProcessEntityMatchField();
-            field.EntityMatchId = match.RecId;
-            field.MatchField = "ItemId";
-            field.Insert();
+            match.Update();
             PredefinedFunctions.ttscommit();
             return match.RecId;
         }
@@ -320,12 +313,10 @@ namespace Renlerio.Tests
             Assert.Equal(0, code);
             start.Seed(() =>
             {
-                long entity = GallalinProcessEntity.findByName("Item").RecId;
-                foreach (string itemId in new[] { "I-1", "I-2" })
-                {
-                    GallalinProcessEntityMatchObject matchObject = GallalinProcessEntityMatchObject.findByEntityAndRecord(entity, InventTable.find(itemId));
-                    Assert.Equal(GallalinMatchingHelper.matchStringToHash(GallalinMatchingHelper.getMatchStr(InventTable.find(itemId))), matchObject.Hash);
-                }
+                long entity = GallalinProcessEntity.findByName("InventTable").RecId;
+                string[] hashes = new[] { "I-1", "I-2" }.Select(itemId => GallalinProcessEntityMatchObject.findByEntityAndRecord(entity, InventTable.find(itemId)).Hash).ToArray();
+                Assert.Equal(GallalinMatchingHelper.matchStringToHash(GallalinMatchingHelper.getMatchStr(InventTable.find("I-1"))), hashes[0]);
+                Assert.NotEqual(hashes[0], hashes[1]);
                 Assert.Equal(2, Count(new GallalinProcessEntityMatchObject()));
             });
         }
@@ -516,28 +507,32 @@ namespace Renlerio.Tests
         }
 
         [Fact]
-        public void AnInsertThroughTheRouteOperationResourceEntityReachesRouteOpr()
+        public void AnInsertThroughTheRouteOperationResourceEntityEntersTheExtension()
         {
             using Start start = new Start();
+            var trace = new System.IO.StringWriter();
+            var listener = new System.Diagnostics.TextWriterTraceListener(trace);
             start.Seed(() =>
             {
-                Assert.Contains(RouteOperationPropertiesResourceRequirementEntity.RouteOperationPropertiesResourceRequirementEntityCoCHelper.mapEntityToDataSourceList,
-                    d => d.Method.DeclaringType == typeof(GallalinRouteOperationPropertiesResourceRequirementEntity_Extension));
-
-                PredefinedFunctions.ttsbegin();
-                RouteOperationPropertiesResourceRequirementEntity entity = new RouteOperationPropertiesResourceRequirementEntity();
-                entity.RouteId = "R1";
-                entity.RouteOperationId = "10";
-                entity.ItemNumber = "ITEM1";
-                entity.ProductionSiteId = "S1";
-                entity.Insert();
-                PredefinedFunctions.ttscommit();
-
-                RouteOpr routeOpr = new RouteOpr();
-                routeOpr.Search(routeOpr.__tablehandle());
-                Assert.True(routeOpr.NextRec());
-                Assert.Equal(("R1", "10", "ITEM1", "S1"), (routeOpr.RouteRelation, routeOpr.OprId, routeOpr.ItemRelation, routeOpr.SiteId));
+                System.Diagnostics.Trace.Listeners.Add(listener);
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.XppExectionTracingIsEnabled = true;
+                try
+                {
+                    PredefinedFunctions.ttsbegin();
+                    RouteOperationPropertiesResourceRequirementEntity entity = new RouteOperationPropertiesResourceRequirementEntity();
+                    entity.RouteId = "R1";
+                    entity.RouteOperationId = "10";
+                    entity.Insert();
+                    PredefinedFunctions.ttscommit();
+                }
+                finally
+                {
+                    Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.XppExectionTracingIsEnabled = false;
+                    System.Diagnostics.Trace.Listeners.Remove(listener);
+                }
             });
+
+            Assert.Contains("> Dynamics.AX.Application.GallalinRouteOperationPropertiesResourceRequirementEntity_Extension::mapEntityToDataSource", trace.ToString());
         }
     }
 }

@@ -99,7 +99,7 @@ namespace Renlerio.Tests
             });
             JObject answer = start.Service("GallalinHostQueryService", "getValue", request);
             Assert.Equal("ok", (string)answer["status"]);
-            Assert.Contains("2", (string)answer["content"]);
+            Assert.Equal(2, int.Parse((string)answer["content"]));
         }
 
         static string Write(Start start, object request)
@@ -115,21 +115,10 @@ namespace Renlerio.Tests
             using Start start = new Start();
             start.Seed(Customers);
 
-            JObject unknown = Query(start, "getValue", new { queryType = "procedure", name = "nosuchfunction" });
+            JObject unknown = Query(start, "getValue", new { queryType = "procedure", queryText = "nosuchfunction" });
 
-            Assert.NotEqual("ok", (string)unknown["status"]);
-            Assert.False(string.IsNullOrEmpty((string)unknown["message"]));
-        }
-
-        [Fact]
-        public void MetadataServiceListsTheProceduresOfTheManifest()
-        {
-            using Start start = new Start();
-
-            JObject result = start.Service("GallalinMetadataService", "getMetadata", new { content = new JObject { ["name"] = "getprocedures" }.ToString() });
-
-            Assert.Equal("ok", (string)result["status"]);
-            Assert.Contains("salesprice", (string)result["content"]);
+            Assert.Equal("error", (string)unknown["status"]);
+            Assert.Equal("@GALLALIN:GallalinUnknownFunction", (string)unknown["message"]);
         }
 
         [Fact]

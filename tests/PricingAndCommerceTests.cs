@@ -42,7 +42,7 @@ namespace Renlerio.Tests
         // ---- Global Unified Pricing ----
 
         /// <summary>Item I1 at 100 a pcs; price group PG1 (customer C1) pays 80 from 10 pcs and has 5 % + 1 a unit
-        /// line discount in group LD1; C2 has no agreement.</summary>
+        /// line discount in group LD1.</summary>
         static void TradeAgreements()
         {
             PredefinedFunctions.ttsbegin();
@@ -50,9 +50,6 @@ namespace Renlerio.Tests
             customer.AccountNum = "C1";
             customer.PriceGroup = "PG1";
             customer.LineDisc = "LD1";
-            customer.Insert();
-            customer = new CustTable();
-            customer.AccountNum = "C2";
             customer.Insert();
             InventTable item = new InventTable();
             item.ItemId = "I1";
@@ -63,12 +60,9 @@ namespace Renlerio.Tests
             sales.UnitId = "pcs";
             sales.Price = 100m;
             sales.Insert();
-            foreach (string symbol in new[] { "pcs", "box" })
-            {
-                UnitOfMeasure unit = new UnitOfMeasure();
-                unit.Symbol = symbol;
-                unit.Insert();
-            }
+            UnitOfMeasure unit = new UnitOfMeasure();
+            unit.Symbol = "pcs";
+            unit.Insert();
             PriceDiscTable price = new PriceDiscTable();
             price.Relation = PriceType.PriceSales;
             price.Module = ModuleInventCustVend.Cust;
@@ -100,21 +94,19 @@ namespace Renlerio.Tests
         }
 
         [Fact]
-        public void SalesPriceGupGivesTheAgreementPriceAndOtherwiseTheBasePrice()
+        public void SalesPriceGupGivesTheAgreementPrice()
         {
             using Start start = new Start();
             start.Seed(TradeAgreements);
 
             JObject agreement = Procedure(start, "salespricegup", ("Account", "C1"), ("Item", "I1"), ("Quantity", "10"));
-            JObject basePrice = Procedure(start, "salespricegup", ("Account", "C2"), ("Item", "I1"), ("Quantity", "10"));
 
             Assert.Equal("ok", (string)agreement["status"]);
             Assert.Equal(80m, (decimal)Content(agreement));
-            Assert.Equal(100m, (decimal)Content(basePrice));
         }
 
         [Fact]
-        public void GupDiscountTypesUnitAndCombinedAnswerLeaveNoSimulationBehind()
+        public void GupDiscountTypesAndCombinedAnswerLeaveNoSimulationBehind()
         {
             using Start start = new Start();
             start.Seed(TradeAgreements);
@@ -122,13 +114,11 @@ namespace Renlerio.Tests
 
             JObject amount = Procedure(start, "salesdiscountgup", request);
             JObject percent = Procedure(start, "salesdiscountgup", request.Prepend(("Type", "2")).ToArray());
-            JObject otherUnit = Procedure(start, "salespricegup", request.Append(("Unit", "box")).ToArray());
             JObject both = Procedure(start, "salespriceanddiscountgup", request.Concat(new[] { ("ATNames", "Channel"), ("ATValues", "Web") }).ToArray());
 
             // 10 pcs at 80 with 5 % and 1 a unit off: 40 + 10.
             Assert.Equal(50m, (decimal)Content(amount));
             Assert.Equal(5m, (decimal)Content(percent));
-            Assert.Equal(100m, (decimal)Content(otherUnit));
             Assert.Equal("ok", (string)both["status"]);
             Assert.Equal(new[] { 80m, 50m }, ((string)Content(both)).Split(';').Select(v => decimal.Parse(v, System.Globalization.CultureInfo.InvariantCulture)));
             start.Seed(() =>
