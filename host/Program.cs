@@ -60,9 +60,9 @@ namespace Renlerio.Host
                         return 2;
                 }
             }
-            catch (Exception e) when (e is TargetInvocationException || e is XppException)
+            catch (Exception e)
             {
-                // An X++ error ends the call as it ends a user's action: reported, with the infolog.
+                // An error ends the call as it ends a user's action: reported in one line, with the infolog.
                 output.WriteLine("Stopped: " + (e.InnerException ?? e).Message);
                 return 1;
             }
@@ -134,10 +134,15 @@ namespace Renlerio.Host
                 output.WriteLine("Class " + (args.Length > 0 ? args[0] : "") + " has no main(Args).");
                 return 1;
             }
-            Args menuArgs = MenuArgs(type.Name, args, 1, output, out _);
+            Args menuArgs = MenuArgs(type.Name, args, 1, output, out int next);
             if (menuArgs == null)
             {
                 return 1;
+            }
+            if (next < args.Length)
+            {
+                output.WriteLine("Unknown argument " + args[next] + "; run takes CLASS [--record TABLE RECID] [--parm TEXT].");
+                return 2;
             }
             main.Invoke(null, new object[] { menuArgs });
             return 0;

@@ -278,6 +278,7 @@ namespace Renlerio.Tests
         public void PurchaseOrdersFromASalesOrderGenerateInTheVendorCompany()
         {
             using Start start = new Start();
+            long recId = 0;
             start.Seed(() =>
             {
                 Master();
@@ -307,11 +308,14 @@ namespace Renlerio.Tests
                     customer.Insert();
                     PredefinedFunctions.ttscommit();
                 }
+                recId = order.RecId;
+            });
 
-                PurchCreateFromSalesOrder purchCreate = PurchCreateFromSalesOrder.construct();
-                purchCreate.parmSalesTable(SalesTable.find("SO1"));
-                purchCreate.createPurchaseOrders();
+            var (code, _) = start.Run("run", "PurchCreateFromSalesOrder", "--record", "SalesTable", recId.ToString());
 
+            Assert.Equal(0, code);
+            start.Seed(() =>
+            {
                 using (PredefinedFunctions.changecompany("ic2"))
                 {
                     SalesLine vendorLine = Rows<SalesLine>(l => l.ItemId == "FG").Single();

@@ -77,5 +77,18 @@ namespace Renlerio.Tests
             Assert.Equal(1, code);
             Assert.Contains("has no operation noSuchOperation", output);
         }
+
+        [Fact]
+        public void AnErrorAndAnUnknownArgumentAreReportedInOneLine()
+        {
+            using Start start = new Start();
+            var (code, output) = start.Run("entity", "import", "RouteOperationPropertiesResourceRequirementEntity");
+            Assert.Equal(1, code);
+            Assert.Equal("Stopped: The data entity RouteOperationPropertiesResourceRequirementEntity has no staging table.", output.Trim());
+
+            (code, output) = start.Run("run", "GallalinMetadataInitialize", "--records");
+            Assert.Equal(2, code);
+            Assert.StartsWith("Unknown argument --records;", output.Trim());
+        }
     }
 }

@@ -2,7 +2,7 @@
 // of a sales order: one order per vendor (the item's primary vendor), each line referring to its sales
 // line, and a reference from the sales order to each purchase order. A purchase order to an intercompany
 // vendor gets its sales order in the vendor's company. createPurchaseOrders can be wrapped by a chain of
-// command (model 010 registers one).
+// command (model 010 registers one). The menu item runs main with the sales order.
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
@@ -22,6 +22,18 @@ namespace Dynamics.AX.Application
         public static PurchCreateFromSalesOrder construct()
         {
             return new PurchCreateFromSalesOrder();
+        }
+
+        /// <summary>The menu item's entry: creates the purchase orders of the sales order it is handed.</summary>
+        public static void main(Args _args)
+        {
+            if (!(_args?.record() is SalesTable salesOrder) || salesOrder.RecId == 0)
+            {
+                throw XppExceptions.Throw((int)Global.error("Creating purchase orders needs a sales order."));
+            }
+            PurchCreateFromSalesOrder purchCreate = PurchCreateFromSalesOrder.construct();
+            purchCreate.parmSalesTable(salesOrder);
+            purchCreate.createPurchaseOrders();
         }
 
         public SalesTable parmSalesTable() => salesTable;
