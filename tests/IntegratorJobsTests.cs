@@ -3,6 +3,7 @@ using Dynamics.AX.Application;
 using Dynamics.AX.Application.ExtensibleEnumValues;
 using Microsoft.Dynamics.Ax.Xpp;
 using Newtonsoft.Json.Linq;
+using Renlerio.Stubs.ConfiguratorApi;
 using Xunit;
 
 namespace Renlerio.Tests
@@ -363,6 +364,20 @@ namespace Renlerio.Tests
                     Assert.Equal("1.0.0.0", ((FormStringControl)form.design().controlName(control)).text());
                 }
             });
+        }
+
+        [Fact]
+        public void VerifyOnTheParametersFormAsksTheApiForItsConnection()
+        {
+            using Start start = new Start();
+            using ConfiguratorApiServer api = ConfiguratorApiServer.Start();
+            api.ClientId = "renlerio";
+            api.AddConnection("conn-1");
+            string Verify(string connection) => start.Run("form", "GallalinParameters", "set", "GallalinSetup.IntApiUrl", api.BaseUrl, "set", "GallalinSetup.TokenServiceUrl", api.TokenServiceUrl,
+                "set", "GallalinSetup.IntegrationClientId", "renlerio", "set", "GallalinSetup.ConnectionID", connection, "save", "click", "Verify").output;
+
+            Assert.Contains("GallalinVerifyApiSuccess: " + api.BaseUrl + "/v1.0/integration/conn-1 1.0", Verify("conn-1"));
+            Assert.Contains("GallalinVerifyApiFailed: The remote server returned an error: (404) Not Found.", Verify("conn-2"));
         }
 
         [Fact]

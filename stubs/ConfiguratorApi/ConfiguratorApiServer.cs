@@ -1,7 +1,7 @@
 // Stand-in of the configurator's web API that the Integrator calls (GallalinSetup.TokenServiceUrl
 // and GallalinSetup.IntApiUrl): an OAuth token service and the integration endpoint
-// /v1.0/integration/<connection id>, served by an HttpListener on 127.0.0.1 at a free port. It
-// keeps every request it got, so a caller can check what was sent.
+// /v1.0/integration/<connection id> of the connections it holds, served by an HttpListener on
+// 127.0.0.1 at a free port. It keeps every request it got, so a caller can check what was sent.
 // It also keeps the configurations of records (entity, record id, company) that states posted to
 // a connection carry, and answers the CPQ's configuration links: whether a record has one
 // (GET .../configurationlink) and copies of one record's configuration to another (POST
@@ -90,6 +90,7 @@ namespace Renlerio.Stubs.ConfiguratorApi
         readonly HashSet<string> organizations = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
         readonly HashSet<string> connectionTags = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
         readonly HashSet<string> sites = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+        readonly HashSet<string> connections = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
         TcpListener proxy;
         Thread proxyWorker;
 
@@ -178,6 +179,12 @@ namespace Renlerio.Stubs.ConfiguratorApi
         public void AddSite(Guid orgId, Guid siteId)
         {
             lock (gate) { sites.Add(Id(orgId.ToString()) + "/" + Id(siteId.ToString())); }
+        }
+
+        /// <summary>A connection the integration endpoint holds (GET describes it; another is not found).</summary>
+        public void AddConnection(string connectionId)
+        {
+            lock (gate) { connections.Add(connectionId); }
         }
 
         /// <summary>The address of the server as an HTTP proxy (on 127.0.0.1): every request sent
@@ -392,7 +399,12 @@ namespace Renlerio.Stubs.ConfiguratorApi
             }
             if (request.Method == "GET")
             {
-                return (HttpStatusCode.OK, new JObject { ["connectionId"] = connectionId, ["version"] = ApiVersion });
+                lock (gate)
+                {
+                    return connections.Contains(connectionId)
+                        ? (HttpStatusCode.OK, new JObject { ["connectionId"] = connectionId, ["version"] = ApiVersion })
+                        : (HttpStatusCode.NotFound, new JObject { ["error"] = "connection_not_found" });
+                }
             }
             if (request.Method != "POST")
             {
