@@ -1,5 +1,5 @@
 // Stand-in of the host platform: the one registry of table, field, index, class and enum ids.
-// A table's fields are the public properties of its C# class; ids are handed out by name.
+// A table's fields are the public properties of its C# class; ids follow from the names.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -19,7 +19,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
         static readonly Dictionary<int, string> namesById = new Dictionary<int, string>();
         static readonly Dictionary<Type, TableInfo> tables = new Dictionary<Type, TableInfo>();
         static readonly Dictionary<string, int> extensionSymbols = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
-        static int nextId = 10000;
+        const int FirstId = 10000;
+        static int assembliesNamed;
 
         /// <summary>The types of every loaded assembly that holds application or kernel code.</summary>
         public static IEnumerable<Type> LoadedTypes()
@@ -103,7 +104,18 @@ namespace Microsoft.Dynamics.Ax.Xpp
             {
                 if (!idsByName.TryGetValue(name, out int id))
                 {
-                    id = nextId++;
+                    // The id follows from the name alone, so that it is the same in every run
+                    // (on the platform ids are fixed metadata); a taken id moves on to the next free one.
+                    uint hash = 2166136261;
+                    foreach (char c in name.ToUpperInvariant())
+                    {
+                        hash = (hash ^ c) * 16777619;
+                    }
+                    id = FirstId + (int)(hash % (uint)(int.MaxValue - FirstId));
+                    while (namesById.ContainsKey(id))
+                    {
+                        id = id == int.MaxValue - 1 ? FirstId : id + 1;
+                    }
                     idsByName[name] = id;
                     namesById[id] = name;
                 }
@@ -115,6 +127,15 @@ namespace Microsoft.Dynamics.Ax.Xpp
         {
             lock (gate)
             {
+                if (!namesById.ContainsKey(id) && id >= FirstId && AppDomain.CurrentDomain.GetAssemblies().Length != assembliesNamed)
+                {
+                    // An id that an earlier run stored: the names of the loaded types give it.
+                    assembliesNamed = AppDomain.CurrentDomain.GetAssemblies().Length;
+                    foreach (Type t in LoadedTypes().Where(t => !t.IsNested).OrderBy(t => t.FullName, StringComparer.Ordinal))
+                    {
+                        Id(t.Name);
+                    }
+                }
                 return namesById.TryGetValue(id, out string name) ? name : "";
             }
         }
