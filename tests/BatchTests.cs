@@ -43,7 +43,7 @@ namespace Renlerio.Tests
                 Assert.NotEqual(0, GallalinConfigBatchProcess.findByConfigId("CFG1", "1", 1).RecId);
             });
 
-            var (code, output) = start.Run("batch");
+            var (code, output) = start.RunProcess("batch");
 
             Assert.Equal(0, code);
             Assert.Contains("1 batch tasks ran.", output);

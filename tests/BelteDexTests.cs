@@ -260,7 +260,7 @@ namespace Renlerio.Tests
                 ["data"] = new JObject { ["__metadata"] = new JObject { ["entity"] = "SalesTable", ["action"] = "create" }, ["SalesId"] = "SO2" }
             }.ToString();
 
-            JObject result = start.Service("GallalinConfigurationService", "process", new { company = "dat", content = document });
+            JObject result = start.Service("GallalinConfigurationService", "process", new { company = "dat", content = document }, ownProcess: true);
 
             Assert.Equal("ok", (string)result["status"]);
             start.Seed(() =>

@@ -329,8 +329,8 @@ namespace Renlerio.Tests
             }.ToString();
         }
 
-        static JObject Import(Start start, string document) =>
-            start.Service("GallalinConfigurationService", "process", new { company = "dat", content = document });
+        static JObject Import(Start start, string document, bool ownProcess = false) =>
+            start.Service("GallalinConfigurationService", "process", new { company = "dat", content = document }, ownProcess);
 
         /// <summary>The name/value pairs held for a record, as "name=value".</summary>
         static string[] Pairs(int rootTableId, string recordId)
@@ -354,26 +354,27 @@ namespace Renlerio.Tests
             using Start start = new Start();
             start.Seed(() => HeaderEntities(NoYes.No, NoYes.No));
 
-            JObject order = Import(start, Header(true, "S7", "create", ("color", "red"), ("size", "L")));
-            JObject quotation = Import(start, Header(false, "Q7", "create", ("color", "blue")));
+            // The order and the quotation of one number arrive in runs of their own.
+            JObject order = Import(start, Header(true, "Z7", "create", ("color", "red"), ("size", "L")), ownProcess: true);
+            JObject quotation = Import(start, Header(false, "Z7", "create", ("color", "blue")));
 
             Assert.Equal("ok", (string)order["status"]);
             Assert.Equal("ok", (string)quotation["status"]);
             start.Seed(() =>
             {
-                Assert.Equal(new[] { "color=red", "size=L" }, Pairs(SalesTable.__k_SalesTableId, "S7"));
-                Assert.Equal(new[] { "color=blue" }, Pairs(SalesQuotationTable.__k_SalesQuotationTableId, "Q7"));
+                Assert.Equal(new[] { "color=red", "size=L" }, Pairs(SalesTable.__k_SalesTableId, "Z7"));
+                Assert.Equal(new[] { "color=blue" }, Pairs(SalesQuotationTable.__k_SalesQuotationTableId, "Z7"));
 
                 PredefinedFunctions.ttsbegin();
-                SalesTable.find("S7", true).Delete();
+                SalesTable.find("Z7", true).Delete();
                 PredefinedFunctions.ttscommit();
-                Assert.Empty(Pairs(SalesTable.__k_SalesTableId, "S7"));
-                Assert.Single(Pairs(SalesQuotationTable.__k_SalesQuotationTableId, "Q7"));
+                Assert.Empty(Pairs(SalesTable.__k_SalesTableId, "Z7"));
+                Assert.Single(Pairs(SalesQuotationTable.__k_SalesQuotationTableId, "Z7"));
 
                 PredefinedFunctions.ttsbegin();
-                SalesQuotationTable.find("Q7", true).Delete();
+                SalesQuotationTable.find("Z7", true).Delete();
                 PredefinedFunctions.ttscommit();
-                Assert.Empty(Pairs(SalesQuotationTable.__k_SalesQuotationTableId, "Q7"));
+                Assert.Empty(Pairs(SalesQuotationTable.__k_SalesQuotationTableId, "Z7"));
             });
         }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using Microsoft.Dynamics.Ax.Xpp;
@@ -46,12 +47,28 @@ namespace Renlerio.Tests
             return (code, output.ToString());
         }
 
-        /// <summary>Runs a service operation with the request's members, and gives its answer as JSON.</summary>
-        public JObject Service(string service, string operation, object request)
+        /// <summary>Runs the start in a process of its own, as a user's next command runs.</summary>
+        public (int code, string output) RunProcess(params string[] args)
+        {
+            ProcessStartInfo info = new ProcessStartInfo("dotnet") { RedirectStandardOutput = true };
+            foreach (string arg in new[] { typeof(Program).Assembly.Location, "--db", Db }.Concat(args))
+            {
+                info.ArgumentList.Add(arg);
+            }
+            using Process process = Process.Start(info);
+            string output = process.StandardOutput.ReadToEnd();
+            process.WaitForExit();
+            return (process.ExitCode, output);
+        }
+
+        /// <summary>Runs a service operation with the request's members (in a process of its own when
+        /// asked), and gives its answer as JSON.</summary>
+        public JObject Service(string service, string operation, object request, bool ownProcess = false)
         {
             string file = Db + ".request.json";
             File.WriteAllText(file, JObject.FromObject(request).ToString());
-            var (code, output) = this.Run("service", service, operation, file);
+            string[] args = { "service", service, operation, file };
+            var (code, output) = ownProcess ? this.RunProcess(args) : this.Run(args);
             Assert.True(code == 0, output);
             return JObject.Parse(output.Substring(0, output.LastIndexOf('}') + 1));
         }
