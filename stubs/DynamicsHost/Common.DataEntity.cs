@@ -18,9 +18,26 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
 
         /// <summary>The write of a host entity (its __doInsert, __doUpdate or __doDelete) through a new
-        /// persister of it; an insert or update first stops tracking the fields set from outside.</summary>
+        /// persister of it; an insert or update first stops tracking the fields set from outside. A
+        /// temporary buffer of the entity keeps its rows itself.</summary>
         internal void persistEntity(DataEntityDatabaseOperation _operation, DataEntityPersister _persister)
         {
+            if (this.IsTemporaryBuffer)
+            {
+                if (_operation == DataEntityDatabaseOperation.Insert)
+                {
+                    this.InsertRow();
+                }
+                else if (_operation == DataEntityDatabaseOperation.Update)
+                {
+                    this.UpdateRow();
+                }
+                else
+                {
+                    this.DeleteRow();
+                }
+                return;
+            }
             if (_operation != DataEntityDatabaseOperation.Delete)
             {
                 this.trackFieldExternallySet(false);

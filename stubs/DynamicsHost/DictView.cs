@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using Dynamics.AX.Application;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
@@ -57,10 +58,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
     /// getDataEntityWritableDataSourceIds. (A stand-in entity of the host, with neither, is known by
     /// its name ending in "Entity".) Its data sources are the tables of the persister's
     /// mapToDataSource_DS1, _DS2 … methods, named after their parameters (_processEntity →
-    /// ProcessEntity). An entity without those methods has the one data source whose table shares
-    /// the most field names with it. An entity field maps to the field of its name in the first data
-    /// source that has one, or else to a field of a data source whose name prefixes it
-    /// (ProcessEntity_Name → ProcessEntity.Name); other fields map to none.</summary>
+    /// ProcessEntity), the root first, as the entity declares them; an entity without those methods
+    /// has none. An entity field maps to the data source field its persister fills it from (see
+    /// DataEntityViews), or else to the field of its name in the first data source that has one, or
+    /// else to a field of a data source whose name prefixes it (ProcessEntity_Name →
+    /// ProcessEntity.Name); other fields map to none.</summary>
     internal sealed class EntityInfo
     {
         internal sealed class DataSource
@@ -133,27 +135,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 info.DataSources.AddRange(numbered.Values);
             }
             TableInfo entityTable = Metadata.Table(type);
-            if (info.DataSources.Count == 0)
-            {
-                Type best = null;
-                int bestCount = 0;
-                HashSet<string> names = new HashSet<string>(entityTable.Fields.Where(f => !entityTable.IsSystem(f)).Select(f => f.Name), StringComparer.OrdinalIgnoreCase);
-                foreach (Type candidate in Metadata.LoadedTypes().Where(t => !t.IsNested && !t.IsAbstract && t != type && typeof(Common).IsAssignableFrom(t) && t != typeof(Common)
-                    && !t.Name.EndsWith("Staging", StringComparison.Ordinal) && !IsEntity(t)).OrderBy(t => t.Name, StringComparer.Ordinal))
-                {
-                    TableInfo table = Metadata.Table(candidate);
-                    int count = table.Fields.Count(f => !table.IsSystem(f) && names.Contains(f.Name));
-                    if (count > bestCount)
-                    {
-                        best = candidate;
-                        bestCount = count;
-                    }
-                }
-                if (best != null)
-                {
-                    info.DataSources.Add(new DataSource { Name = best.Name, Table = best });
-                }
-            }
             foreach (FieldInfo field in entityTable.Fields.Where(f => !entityTable.IsSystem(f)))
             {
                 KeyValuePair<int, string>? mapped = null;
@@ -185,8 +166,24 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return info;
         }
 
+        /// <summary>The data source and its field that an entity field maps to: the persister's generated
+        /// mapping (the entity's view), else the field found by name as above.</summary>
+        bool Mapping(string fieldName, out KeyValuePair<int, string> mapping)
+        {
+            FieldInfo field = fieldName == null ? null : Metadata.Table(Type).Field(fieldName);
+            DataEntityView view = field == null ? null : DataEntityViews.Of(Type);
+            FieldInfo source = view != null && view.Fields.TryGetValue(field.Id, out EntityFieldMapping m) ? view.Source(m.DataSource)?.Table.Field(m.DataSourceFieldId) : null;
+            if (source != null)
+            {
+                mapping = new KeyValuePair<int, string>(view.Fields[field.Id].DataSource, source.Name);
+                return true;
+            }
+            mapping = default;
+            return fieldName != null && fieldMap.TryGetValue(fieldName, out mapping);
+        }
+
         /// <summary>The 1-based data source of an entity field, 0 when it maps to none.</summary>
-        internal int FieldDataSource(string fieldName) => fieldName != null && fieldMap.TryGetValue(fieldName, out KeyValuePair<int, string> m) ? m.Key : 0;
+        internal int FieldDataSource(string fieldName) => this.Mapping(fieldName, out KeyValuePair<int, string> m) ? m.Key : 0;
 
         internal string FieldDataSourceName(string fieldName)
         {
@@ -194,7 +191,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return number == 0 ? "" : DataSources[number - 1].Name;
         }
 
-        internal string FieldDataField(string fieldName) => fieldName != null && fieldMap.TryGetValue(fieldName, out KeyValuePair<int, string> m) ? m.Value : "";
+        internal string FieldDataField(string fieldName) => this.Mapping(fieldName, out KeyValuePair<int, string> m) ? m.Value : "";
 
         /// <summary>An entity none of whose data sources is writable (getDataEntityWritableDataSourceIds answers "").</summary>
         internal bool IsReadOnly()

@@ -1,5 +1,8 @@
-// Stand-in of the host platform: the standard data entity EcoResReleasedProductEntity (released products). The stand-in keeps the rows of the entity itself, one per released item (ItemNumber is InventTable.ItemId).
+// Stand-in of the host platform: the standard data entity EcoResReleasedProductEntity (released products), in the compiled entity shape:
+// its root data source is InventTable, one row per released item (ItemNumber is InventTable.ItemId); inserts, updates and deletes go
+// through its persister, selects read its view.
 using System;
+using System.Runtime.InteropServices;
 using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
@@ -69,6 +72,94 @@ namespace Dynamics.AX.Application
         {
             get { return (string)this.Field(__k_SalesUnitSymbol_ID); }
             set { this.FieldSet(value, __k_SalesUnitSymbol_ID); }
+        }
+
+        public override void __doInsert()
+        {
+            this.persistEntity(DataEntityDatabaseOperation.Insert, new __Persister__());
+        }
+
+        public override void __doUpdate()
+        {
+            this.persistEntity(DataEntityDatabaseOperation.Update, new __Persister__());
+        }
+
+        public override void __doDelete()
+        {
+            this.persistEntity(DataEntityDatabaseOperation.Delete, new __Persister__());
+        }
+
+        protected internal override string getDataEntityWritableDataSourceIds() => "1";
+
+        private class __Persister__ : SysDataEntityPersister
+        {
+            InventTable m_InventTable;
+
+            public __Persister__()
+            {
+                m_InventTable = new InventTable();
+            }
+
+            protected internal override void initializeDataSources([In] DataEntityRuntimeContext _entityCtx)
+            {
+                initializeDataSource(_entityCtx, "InventTable", m_InventTable, getDataSourceId("InventTable"), getDataSourceRuntimeId("InventTable"), false, false, false, false, false);
+            }
+
+            protected internal override void mapEntityToDataSources([In] DataEntityRuntimeContext _entityCtx)
+            {
+                validateFieldFailed = false;
+                mapEntityToDataSource(_entityCtx, _entityCtx.getRuntimeContextByName("InventTable"));
+                if (validateFieldFailed)
+                {
+                    throw XppExceptions.Throw(Microsoft.Dynamics.Ax.Xpp.Kernel.Exception.Error);
+                }
+            }
+
+            void mapToDataSource_DS1([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx, [In] InventTable _inventTable, [In] EcoResReleasedProductEntity _entity)
+            {
+                mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _entity, __k_ItemNumber_ID, _inventTable, InventTable.__k_ItemId_ID, 1);
+                _inventTable.trackFieldExternallySet(false);
+            }
+
+            void mapFromDataSource_DS1([In] DataEntityDataSourceRuntimeContext _dataSourceCtx, [In] InventTable _inventTable, [In] EcoResReleasedProductEntity _entity)
+            {
+                mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_ItemId_ID, _entity, __k_ItemNumber_ID, false);
+                _entity.fromViewDataSource(_dataSourceCtx.id(), _inventTable);
+            }
+
+            protected internal override void doMapEntityToDataSource([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
+            {
+                if (_dataSourceCtx.id() == 1)
+                {
+                    mapToDataSource_DS1(_entityCtx, _dataSourceCtx, toTableBuffer<InventTable>(_dataSourceCtx.getBuffer()), toTableBuffer<EcoResReleasedProductEntity>(_entityCtx.getEntityRecord()));
+                }
+            }
+
+            protected internal override void doMapDataSourceToEntity([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
+            {
+                if (_dataSourceCtx.id() == 1)
+                {
+                    mapFromDataSource_DS1(_dataSourceCtx, toTableBuffer<InventTable>(_dataSourceCtx.getBuffer()), toTableBuffer<EcoResReleasedProductEntity>(_entityCtx.getEntityRecord()));
+                }
+            }
+
+            /// <summary>The InventTable record of the entity's item.</summary>
+            protected internal override Common doFindDataSource([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
+            {
+                if (_dataSourceCtx.id() != 1)
+                {
+                    return doFindDataSourceExtensions(_entityCtx, _dataSourceCtx);
+                }
+                return InventTable.find(toTableBuffer<InventTable>(_dataSourceCtx.getBuffer()).ItemId, true);
+            }
+
+            protected internal override void mapDataSourceToMatchingRecord([In] DataEntityDataSourceRuntimeContext _dataSourceCtx, [In] Common _matchingRecord)
+            {
+                if (_dataSourceCtx.id() == 1)
+                {
+                    mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), toTableBuffer<InventTable>(_dataSourceCtx.getBuffer()), InventTable.__k_ItemId_ID, toTableBuffer<InventTable>(_matchingRecord), InventTable.__k_ItemId_ID, 1);
+                }
+            }
         }
     }
 }

@@ -1,5 +1,8 @@
-// Stand-in of the host platform: the standard data entity SalesOrderLineEntity (sales order lines), with the fields the add-on reads and writes.
+// Stand-in of the host platform: the standard data entity SalesOrderLineEntity (sales order lines), with the fields the add-on reads and writes,
+// in the compiled entity shape: its root data source is SalesLine (the fields the stand-in table has are mapped onto it); inserts,
+// updates and deletes go through its persister, selects read its view.
 using System;
+using System.Runtime.InteropServices;
 using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
@@ -181,6 +184,107 @@ namespace Dynamics.AX.Application
         {
             get { return (string)this.Field(__k_ItemSerialNumber_ID); }
             set { this.FieldSet(value, __k_ItemSerialNumber_ID); }
+        }
+
+        public override void __doInsert()
+        {
+            this.persistEntity(DataEntityDatabaseOperation.Insert, new __Persister__());
+        }
+
+        public override void __doUpdate()
+        {
+            this.persistEntity(DataEntityDatabaseOperation.Update, new __Persister__());
+        }
+
+        public override void __doDelete()
+        {
+            this.persistEntity(DataEntityDatabaseOperation.Delete, new __Persister__());
+        }
+
+        protected internal override string getDataEntityWritableDataSourceIds() => "1";
+
+        private class __Persister__ : SysDataEntityPersister
+        {
+            SalesLine m_SalesLine;
+
+            public __Persister__()
+            {
+                m_SalesLine = new SalesLine();
+            }
+
+            protected internal override void initializeDataSources([In] DataEntityRuntimeContext _entityCtx)
+            {
+                initializeDataSource(_entityCtx, "SalesLine", m_SalesLine, getDataSourceId("SalesLine"), getDataSourceRuntimeId("SalesLine"), false, false, false, false, false);
+            }
+
+            protected internal override void mapEntityToDataSources([In] DataEntityRuntimeContext _entityCtx)
+            {
+                validateFieldFailed = false;
+                mapEntityToDataSource(_entityCtx, _entityCtx.getRuntimeContextByName("SalesLine"));
+                if (validateFieldFailed)
+                {
+                    throw XppExceptions.Throw(Microsoft.Dynamics.Ax.Xpp.Kernel.Exception.Error);
+                }
+            }
+
+            void mapToDataSource_DS1([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx, [In] SalesLine _salesLine, [In] SalesOrderLineEntity _entity)
+            {
+                DataEntityDatabaseOperation operation = _dataSourceCtx.getDatabaseOperation();
+                mapEntityFieldToDataSourceField(operation, _entity, __k_SalesOrderNumber_ID, _salesLine, SalesLine.__k_SalesId_ID, 1);
+                mapEntityFieldToDataSourceField(operation, _entity, __k_InventoryLotId_ID, _salesLine, SalesLine.__k_InventTransId_ID, 1);
+                mapEntityFieldToDataSourceField(operation, _entity, __k_ItemNumber_ID, _salesLine, SalesLine.__k_ItemId_ID, 1);
+                mapEntityFieldToDataSourceField(operation, _entity, __k_OrderedSalesQuantity_ID, _salesLine, SalesLine.__k_SalesQty_ID, 1);
+                mapEntityFieldToDataSourceField(operation, _entity, __k_SalesPrice_ID, _salesLine, SalesLine.__k_SalesPrice_ID, 1);
+                _salesLine.trackFieldExternallySet(false);
+            }
+
+            void mapFromDataSource_DS1([In] DataEntityDataSourceRuntimeContext _dataSourceCtx, [In] SalesLine _salesLine, [In] SalesOrderLineEntity _entity)
+            {
+                mapDataSourceFieldToEntityField(_salesLine, SalesLine.__k_SalesId_ID, _entity, __k_SalesOrderNumber_ID, false);
+                mapDataSourceFieldToEntityField(_salesLine, SalesLine.__k_InventTransId_ID, _entity, __k_InventoryLotId_ID, false);
+                mapDataSourceFieldToEntityField(_salesLine, SalesLine.__k_ItemId_ID, _entity, __k_ItemNumber_ID, false);
+                mapDataSourceFieldToEntityField(_salesLine, SalesLine.__k_SalesQty_ID, _entity, __k_OrderedSalesQuantity_ID, false);
+                mapDataSourceFieldToEntityField(_salesLine, SalesLine.__k_SalesPrice_ID, _entity, __k_SalesPrice_ID, false);
+                _entity.fromViewDataSource(_dataSourceCtx.id(), _salesLine);
+            }
+
+            protected internal override void doMapEntityToDataSource([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
+            {
+                if (_dataSourceCtx.id() == 1)
+                {
+                    mapToDataSource_DS1(_entityCtx, _dataSourceCtx, toTableBuffer<SalesLine>(_dataSourceCtx.getBuffer()), toTableBuffer<SalesOrderLineEntity>(_entityCtx.getEntityRecord()));
+                }
+            }
+
+            protected internal override void doMapDataSourceToEntity([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
+            {
+                if (_dataSourceCtx.id() == 1)
+                {
+                    mapFromDataSource_DS1(_dataSourceCtx, toTableBuffer<SalesLine>(_dataSourceCtx.getBuffer()), toTableBuffer<SalesOrderLineEntity>(_entityCtx.getEntityRecord()));
+                }
+            }
+
+            /// <summary>The SalesLine record of the entity's lot id.</summary>
+            protected internal override Common doFindDataSource([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
+            {
+                if (_dataSourceCtx.id() != 1)
+                {
+                    return doFindDataSourceExtensions(_entityCtx, _dataSourceCtx);
+                }
+                SalesLine key = toTableBuffer<SalesLine>(_dataSourceCtx.getBuffer());
+                return SalesLine.findInventTransId(key.InventTransId, true);
+            }
+
+            protected internal override void mapDataSourceToMatchingRecord([In] DataEntityDataSourceRuntimeContext _dataSourceCtx, [In] Common _matchingRecord)
+            {
+                if (_dataSourceCtx.id() == 1)
+                {
+                    SalesLine salesLine = toTableBuffer<SalesLine>(_dataSourceCtx.getBuffer());
+                    SalesLine matching = toTableBuffer<SalesLine>(_matchingRecord);
+                    DataEntityDatabaseOperation operation = _dataSourceCtx.getDatabaseOperation();
+                    mapEntityFieldToDataSourceField(operation, salesLine, SalesLine.__k_InventTransId_ID, matching, SalesLine.__k_InventTransId_ID, 1);
+                }
+            }
         }
     }
 }
