@@ -1,6 +1,9 @@
-// Stand-in of the host platform: the kernel's DictRelation. Table relations are table metadata,
-// which is absent: a relation loads no lines. (The add-on keeps its own relation catalogue in
+// Stand-in of the host platform: the kernel's DictRelation, answered from the table's declared
+// relations (TableIndexes.Relations). (The add-on also keeps its own relation catalogue in
 // GallalinCustomRelationsBuffer.)
+using System.Collections.Generic;
+using System.Linq;
+
 namespace Microsoft.Dynamics.Ax.Xpp
 {
     /// <summary>The kind of a relation line.</summary>
@@ -20,18 +23,31 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public override object VerifyKernelClass() => Metadata.TableType(tableId) == null ? null : this;
 
-        public bool loadFieldRelation(int fieldId) => false;
+        RelationInfo loaded;
 
-        public bool loadNameRelation(string relationName) => false;
+        IReadOnlyList<RelationInfo> Relations() => TableIndexes.Relations(Metadata.Table(tableId));
 
-        public int lines() => 0;
+        /// <summary>Loads the first relation that has a line of the field.</summary>
+        public bool loadFieldRelation(int fieldId)
+        {
+            loaded = this.Relations().FirstOrDefault(r => r.Lines.Any(l => l.Key == fieldId));
+            return loaded != null;
+        }
 
-        public int externTable() => 0;
+        public bool loadNameRelation(string relationName)
+        {
+            loaded = this.Relations().FirstOrDefault(r => string.Equals(r.Name, relationName, System.StringComparison.OrdinalIgnoreCase));
+            return loaded != null;
+        }
+
+        public int lines() => loaded == null ? 0 : loaded.Lines.Count;
+
+        public int externTable() => loaded == null ? 0 : loaded.ExternTableId;
 
         public TableRelation lineType(int lineNo) => TableRelation.Field;
 
-        public int lineTableValue(int lineNo) => 0;
+        public int lineTableValue(int lineNo) => lineNo >= 1 && lineNo <= this.lines() ? loaded.Lines[lineNo - 1].Key : 0;
 
-        public int lineExternTableValue(int lineNo) => 0;
+        public int lineExternTableValue(int lineNo) => lineNo >= 1 && lineNo <= this.lines() ? loaded.Lines[lineNo - 1].Value : 0;
     }
 }

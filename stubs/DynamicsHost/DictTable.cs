@@ -1,8 +1,8 @@
 // Stand-in of the host platform: the kernel's DictTable, answered from the registry. A table is
 // its C# class; its fields are the class's public properties (Metadata.TableInfo); its indexes,
-// primary index and replacement key come from its index metadata (TableIndexes). What the absent
-// table metadata alone would tell (field groups, relations, configuration keys) is not known
-// here and answers as "none".
+// primary index and replacement key, and its relations, come from its index and relation metadata
+// (TableIndexes). What the absent table metadata alone would tell (field groups, configuration
+// keys) is not known here and answers as "none".
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -43,12 +43,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public int Id() => type == null ? 0 : tableId;
 
-        /// <summary>The number of the table's relations: relations are table metadata, which is
-        /// absent, so none is known.</summary>
-        public int relationCnt() => 0;
+        /// <summary>The number of the table's declared relations.</summary>
+        public int relationCnt() => TableIndexes.Relations(this.Info).Count;
 
         /// <summary>The name of the table's relation of that number ("" for none).</summary>
-        public string relation(int relationNo) => "";
+        public string relation(int relationNo) => relationNo >= 1 && relationNo <= this.relationCnt() ? TableIndexes.Relations(this.Info)[relationNo - 1].Name : "";
 
         /// <summary>The label files are absent: a table's label is its name.</summary>
         public string Label() => type == null ? "" : type.Name;

@@ -6,6 +6,8 @@ namespace Dynamics.AX.Application
 {
     [TableIndex("SalesLineIdx", Unique = true, ReplacementKey = true, Fields = new[] { "SalesId", "LineNum" })]
     [TableIndex("InventTransIdIdx", Fields = new[] { "InventTransId" })]
+    [Relation("SalesTable", Table = "SalesTable", Fields = new[] { "SalesId=SalesId" })]
+    [Relation("InventTable", Table = "InventTable", Fields = new[] { "ItemId=ItemId" })]
     public partial class SalesLine : Common
     {
         public static int __k_SalesLineId;

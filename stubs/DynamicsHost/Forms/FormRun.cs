@@ -277,9 +277,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
             }
         }
 
-        /// <summary>Links the data sources from their tables (the design's join and link metadata is
-        /// absent): a data source whose table refers to an earlier one's shows the records of that
-        /// one's active record; one that an earlier one refers to is joined into its query. The
+        /// <summary>Links the data sources by their tables' relations (the design's join and link
+        /// metadata is absent): a data source whose table refers to an earlier one's shows the records
+        /// of that one's active record; one that an earlier one refers to is joined into its query. The
         /// first data source of its own is linked to the caller's record when it refers to it (or
         /// is of its table).</summary>
         void LinkDataSources()
@@ -336,7 +336,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             FormDataSource first = dataSources.FirstOrDefault(d => d.JoinParent == null && d.LinkParent == null);
             if (caller != null && first != null)
             {
-                List<KeyValuePair<int, int>> links = FormRelations.References(first, caller.TableInfo, caller.TableInfo?.Name ?? "");
+                List<KeyValuePair<int, int>> links = FormRelations.References(first, caller.TableInfo);
                 if (links.Count == 0 && caller.TableId == first.table() && caller.RecId != 0)
                 {
                     links.Add(new KeyValuePair<int, int>(Metadata.RecIdFieldId, Metadata.RecIdFieldId));
@@ -521,68 +521,22 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
     }
 
-    /// <summary>How two data sources' tables relate, found from their fields (relations are
-    /// metadata that is absent): a field of one named by the other table's name (its natural key
-    /// field, or a reference to its RecId), or a RecId reference whose name (less "Id"/"RecId")
-    /// the other's data source or table name contains.</summary>
+    /// <summary>How two data sources' tables relate: by the relations declared on their tables
+    /// (TableIndexes.Relations), or for a caller's record by the keys its table shares.</summary>
     internal static class FormRelations
     {
         /// <summary>The links (field of <paramref name="from"/>, field of <paramref name="to"/>) by
-        /// which <paramref name="from"/>'s table refers to <paramref name="to"/>'s; empty when it does not.</summary>
+        /// which <paramref name="from"/>'s table refers to <paramref name="to"/>'s: the lines of its
+        /// first relation to that table; empty when it has none.</summary>
         internal static List<KeyValuePair<int, int>> References(FormDataSource from, FormDataSource to)
         {
-            return References(from, Metadata.Table(to.table()), to.name());
+            return References(from, Metadata.Table(to.table()));
         }
 
-        internal static List<KeyValuePair<int, int>> References(FormDataSource from, TableInfo to, string toName)
+        internal static List<KeyValuePair<int, int>> References(FormDataSource from, TableInfo to)
         {
-            List<KeyValuePair<int, int>> links = new List<KeyValuePair<int, int>>();
-            TableInfo table = Metadata.Table(from.table());
-            if (table == null || to == null)
-            {
-                return links;
-            }
-            FieldInfo best = null;
-            foreach (FieldInfo field in table.Fields)
-            {
-                if (table.IsSystem(field) || field.Name.Length < 3 || !to.Name.EndsWith(field.Name, StringComparison.OrdinalIgnoreCase))
-                {
-                    continue;
-                }
-                if (best == null || field.Name.Length > best.Name.Length)
-                {
-                    best = field;
-                }
-            }
-            if (best != null)
-            {
-                FieldInfo key = to.Field(best.Name);
-                if (key != null && !to.IsSystem(key))
-                {
-                    links.Add(new KeyValuePair<int, int>(best.Id, key.Id));
-                    return links;
-                }
-                if (DbValues.Plain(best.Type) == typeof(long))
-                {
-                    links.Add(new KeyValuePair<int, int>(best.Id, Metadata.RecIdFieldId));
-                    return links;
-                }
-            }
-            foreach (FieldInfo field in table.Fields)
-            {
-                if (table.IsSystem(field) || DbValues.Plain(field.Type) != typeof(long))
-                {
-                    continue;
-                }
-                string stem = field.Name.EndsWith("RecId", StringComparison.OrdinalIgnoreCase) ? field.Name.Substring(0, field.Name.Length - 5)
-                    : field.Name.EndsWith("Id", StringComparison.OrdinalIgnoreCase) ? field.Name.Substring(0, field.Name.Length - 2) : "";
-                if (stem.Length >= 3 && (toName.IndexOf(stem, StringComparison.OrdinalIgnoreCase) >= 0 || to.Name.IndexOf(stem, StringComparison.OrdinalIgnoreCase) >= 0))
-                {
-                    links.Add(new KeyValuePair<int, int>(field.Id, Metadata.RecIdFieldId));
-                    return links;
-                }
-            }
-            return links;
+            RelationInfo relation = to == null ? null : TableIndexes.Relations(Metadata.Table(from.table())).FirstOrDefault(r => r.ExternTableId == to.Id);
+            return relation == null ? new List<KeyValuePair<int, int>>() : relation.Lines.ToList();
         }
 
         /// <summary>The identifying fields (names ending in Id or Num) that both tables have, by
