@@ -423,6 +423,39 @@ namespace Renlerio.Tests
             start.Seed(() => Assert.Equal(new[] { "10 C1 5", "20 C2 2" }, BomLines(SalesLine.findInventTransId("SO1-1").ItemBOMId)));
         }
 
+        // B7: in line-number mode the BOM values form keeps the line's position only as its query's range.
+        [Fact]
+        public void ARuleEnteredInTheBomValuesFormIsAppliedByGeneration()
+        {
+            using Start start = new Start();
+            string c3 = "", line = "";
+            start.Seed(() =>
+            {
+                Master();
+                PredefinedFunctions.ttsbegin();
+                GallalinBrgBomValue rule = new GallalinBrgBomValue();
+                rule.Search(rule.__tablehandle());
+                rule.ForUpdate();
+                while (rule.NextRec())
+                {
+                    if (rule.ItemId == "C3")
+                    {
+                        rule.Delete();
+                    }
+                }
+                line = OrderLine("SO1", 1, "Red").RecId.ToString();
+                PredefinedFunctions.ttscommit();
+                c3 = Rows<BOM>(l => l.ItemId == "C3").Single().RecId.ToString();
+            });
+
+            start.Run("form", "GallalinBrgBomValues", "--record", "BOM", c3, "click", "NewRecord", "set", "GallalinBrgBomValues_Variable", "COLOR", "set", "GallalinBrgBomValues_Value", "Blue");
+            var (code, output) = start.Run("run", "GallalinBOMROUGeneration", "--record", "SalesLine", line);
+
+            Assert.Equal(0, code);
+            Assert.Contains("GallalinGenerationOk", output);
+            start.Seed(() => Assert.Equal(new[] { "10 C1 5", "20 C2 2" }, BomLines(SalesLine.findInventTransId("SO1-1").ItemBOMId)));
+        }
+
         // B7
         [Fact]
         public void TheFormsShowTheCallersRulesAndValuesAndSaveNewOnes()

@@ -133,6 +133,19 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return And(positive, negative);
         }
 
+        /// <summary>The value of a plain single-value range of a field (one value: no list, negation,
+        /// interval, comparison, wildcard or expression); null for any other range.</summary>
+        internal static object SingleValue(string text, Common buffer, int fieldId)
+        {
+            text = text?.Trim() ?? "";
+            FieldInfo field = buffer.TableInfo.Field(fieldId);
+            if (text.Length == 0 || field == null || text.StartsWith("(", StringComparison.Ordinal) || text.StartsWith("!", StringComparison.Ordinal) || Split(text, ',').Count != 1)
+            {
+                return null;
+            }
+            return Alternative(text, buffer, field) is binNode node && node.Operator == exprNodeType.BinEq && node.Right is valueNode value ? value.Value : null;
+        }
+
         static exprNode Alternative(string text, Common buffer, FieldInfo field)
         {
             fieldExpr column = new fieldExpr(buffer, field.Id);

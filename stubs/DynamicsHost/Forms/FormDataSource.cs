@@ -458,6 +458,15 @@ namespace Microsoft.Dynamics.Ax.Xpp
                     current.FieldSet(CallerRecord.Field(link.Key), link.Value);
                 }
             }
+            // A field left empty takes the value of a plain single-value range of the data source's query.
+            foreach (QueryBuildRange range in formQuery?.dataSourceNo(1)?.Ranges ?? new List<QueryBuildRange>())
+            {
+                object value = QueryRange.SingleValue(range.value(), current, range.FieldId);
+                if (value != null && !XppValue.IsTrue(current.Field(range.FieldId)))
+                {
+                    current.FieldSet(value, range.FieldId);
+                }
+            }
             this.Leave();
             this.initValue();
             Dirty = true;
