@@ -166,6 +166,7 @@ namespace Renlerio.Tests
             JObject description = JObject.Parse((string)entity["content"]);
             Assert.Equal("SalesOrderLineEntity", (string)description["name"]);
             Assert.Contains(description["columns"], c => (string)c["name"] == "ItemNumber" && (string)c["dataType"]["valueType"] == "String");
+            Assert.Contains(description["relations"], r => (string)r["entity2"] == "SalesOrderHeaderEntity" && (string)r["keyMappings"][0]["keyColumn1"] == "SalesOrderNumber");
             Assert.Equal("ok", (string)enumeration["status"]);
             Assert.Equal(new[] { "No", "Yes" }, JObject.Parse((string)enumeration["content"])["options"].Select(o => (string)o["name"]));
             Assert.NotEqual("ok", (string)unknown["status"]);
@@ -261,6 +262,24 @@ namespace Renlerio.Tests
             return match.RecId;
         }
 
+        /// <summary>Runs the match calculation of a match, the user ticking Write new in its dialog or not.</summary>
+        static (int, string) Calculate(Start start, long match, bool writeNew)
+        {
+            SysOperationServiceController.onPrompt = controller =>
+            {
+                ((GallalinMatchCalculateContract)controller.getDataContractObject()).parmWriteNew(writeNew, false);
+                return true;
+            };
+            try
+            {
+                return start.Run("run", "GallalinMatchCalculateController", "--record", "GallalinProcessEntityMatch", match.ToString());
+            }
+            finally
+            {
+                SysOperationServiceController.onPrompt = null;
+            }
+        }
+
         [Fact]
         public void MatchCalculationWritesAMatchObjectForEveryRecord()
         {
@@ -268,7 +287,7 @@ namespace Renlerio.Tests
             long match = 0;
             start.Seed(() => match = ItemMatch("I-1", "I-2"));
 
-            var (code, _) = start.Run("run", "GallalinMatchCalculateController", "--record", "GallalinProcessEntityMatch", match.ToString());
+            var (code, _) = Calculate(start, match, writeNew: true);
 
             Assert.Equal(0, code);
             start.Seed(() =>
@@ -284,12 +303,62 @@ namespace Renlerio.Tests
         }
 
         [Fact]
+        public void MatchCalculationWithoutMatchFieldsIsRefusedByItsContract()
+        {
+            using Start start = new Start();
+            long match = 0;
+            start.Seed(() =>
+            {
+                match = ItemMatch("I-1");
+                PredefinedFunctions.ttsbegin();
+                GallalinProcessEntityMatchField field = new GallalinProcessEntityMatchField();
+                field.Search(field.__tablehandle());
+                field.ForUpdate();
+                while (field.NextRec())
+                {
+                    field.Delete();
+                }
+                PredefinedFunctions.ttscommit();
+            });
+
+            var (code, output) = Calculate(start, match, writeNew: true);
+
+            Assert.Equal(1, code);
+            Assert.Contains("GallalinMatchCalculateError", output);
+            start.Seed(() => Assert.Equal(0, Count(new GallalinProcessEntityMatchObject())));
+        }
+
+        [Fact]
+        public void AReferenceAddedInTheMatchSetupFormIsSavedToItsMatch()
+        {
+            using Start start = new Start();
+            long line = 0, match = 0;
+            start.Seed(() =>
+            {
+                PredefinedFunctions.ttsbegin();
+                ProcessEntity("SalesOrderLineEntity", "SalesOrderLineEntity");
+                ProcessEntity("EcoResReleasedProductVariantEntity", "EcoResReleasedProductVariantEntity");
+                line = GallalinProcessEntity.findByName("SalesOrderLineEntity").RecId;
+                PredefinedFunctions.ttscommit();
+            });
+
+            var (code, output) = start.Run("form", "GallalinProcessEntityMatchSetup", "--record", "GallalinProcessEntity", line.ToString(),
+                "new", "GallalinProcessEntityMatchRef", "set", "GallalinProcessEntityMatchRef.RefEntityName", "EcoResReleasedProductVariantEntity", "save");
+            var (_, shown) = start.Run("form", "GallalinProcessEntityMatchSetup", "--record", "GallalinProcessEntity", line.ToString());
+
+            Assert.Equal(0, code);
+            Assert.DoesNotContain("GallalinInvalidReference", output);
+            start.Seed(() => match = GallalinProcessEntityMatch.findByProcessEntityRecId(line).RecId);
+            Assert.Contains("EntityMatchId=" + match + ", RefEntityName=EcoResReleasedProductVariantEntity", shown);
+        }
+
+        [Fact]
         public void ARecalculationRewritesOnlyTheOutdatedMatchObjects()
         {
             using Start start = new Start();
             long match = 0;
             start.Seed(() => match = ItemMatch("I-1", "I-2"));
-            start.Run("run", "GallalinMatchCalculateController", "--record", "GallalinProcessEntityMatch", match.ToString());
+            Calculate(start, match, writeNew: true);
             start.Seed(() =>
             {
                 PredefinedFunctions.ttsbegin();
@@ -300,7 +369,7 @@ namespace Renlerio.Tests
                 GallalinProcessEntityMatch.setRecalculate(match);
             });
 
-            start.Run("run", "GallalinMatchCalculateController", "--record", "GallalinProcessEntityMatch", match.ToString());
+            Calculate(start, match, writeNew: false);
 
             start.Seed(() =>
             {

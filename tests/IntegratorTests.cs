@@ -140,7 +140,11 @@ namespace Renlerio.Tests
             var (code, _) = start.Run("run", "GallalinMetadataInitialize");
 
             Assert.Equal(0, code);
-            start.Seed(() => Assert.NotEqual(0, GallalinProcessEntity.findByName("SalesOrderLineEntity").RecId));
+            start.Seed(() =>
+            {
+                Assert.Equal("SalesLine", GallalinProcessEntity.findByName("SalesOrderLineEntity").RootTable);
+                Assert.Equal("InventTable", GallalinProcessEntity.findByName("EcoResReleasedProductEntity").RootTable);
+            });
         }
 
         [Fact]

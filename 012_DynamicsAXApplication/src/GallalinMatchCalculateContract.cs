@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
     using global::Microsoft.Dynamics.AX.XppExecutionTraces;
     
     [DataContractAttribute]
-    public partial class GallalinMatchCalculateContract : XppObjectBase
+    public partial class GallalinMatchCalculateContract : XppObjectBase, SysOperationValidatable
     {
         #region Fields
         public static int __k_GallalinMatchCalculateContractId;

@@ -20,6 +20,13 @@ namespace Dynamics.AX.Application
         ScheduledBatch = 3
     }
 
+    /// <summary>A data contract that validates itself: the framework calls validate before it runs
+    /// the operation.</summary>
+    public interface SysOperationValidatable
+    {
+        bool validate();
+    }
+
     /// <summary>The base of the classes whose methods a controller runs.</summary>
     public class SysOperationServiceBase : XppObjectBase
     {
@@ -127,8 +134,12 @@ namespace Dynamics.AX.Application
             return null;
         }
 
-        /// <summary>The dialog of the contracts, answered with the values they hold: OK.</summary>
-        public virtual bool prompt() => true;
+        /// <summary>The dialog of the contracts: the user (onPrompt) may set their values and answers
+        /// OK (true) or Cancel; with no user it is answered OK with the values they hold.</summary>
+        public virtual bool prompt() => onPrompt == null || onPrompt(this);
+
+        /// <summary>The user of the operations' dialogs: gets each controller whose dialog shows.</summary>
+        public static Func<SysOperationServiceController, bool> onPrompt;
 
         /// <summary>Runs the operation: at once when synchronous, otherwise as a batch job of its own.</summary>
         public virtual void startOperation()
@@ -149,7 +160,8 @@ namespace Dynamics.AX.Application
             Global.info("Batch job " + header.parmBatchHeaderId() + " (" + this.caption() + ") is waiting to run.");
         }
 
-        /// <summary>Calls the service method with the data contracts.</summary>
+        /// <summary>Calls the service method with the data contracts; a contract that validates itself
+        /// and fails stops the operation with an error.</summary>
         public virtual void run()
         {
             MethodInfo operation = this.Operation();
@@ -157,6 +169,10 @@ namespace Dynamics.AX.Application
             object[] parameters = operation.GetParameters()
                 .Select(p => IsDataContract(p.ParameterType) ? this.getDataContractObject(p.Name) : (p.ParameterType.IsValueType ? Activator.CreateInstance(p.ParameterType) : null))
                 .ToArray();
+            if (parameters.OfType<SysOperationValidatable>().Any(contract => !contract.validate()))
+            {
+                throw XppExceptions.Throw(Microsoft.Dynamics.Ax.Xpp.Kernel.Exception.Error);
+            }
             XppReflection.Invoke(() => operation.Invoke(service, parameters));
         }
 
