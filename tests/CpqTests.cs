@@ -250,6 +250,13 @@ namespace Renlerio.Tests
             return ((SalesQuotationEditLinesForm_Sales_Confir)confirm).parmSalesTableCreated().SalesId;
         }
 
+        /// <summary>Verify V2 as its button's Clicked event runs it (the button is hidden and disabled
+        /// while the cloud CPQ is not in use, see isOberon).</summary>
+        static void VerifyV2(string formName, FormControlEventDelegate handler)
+        {
+            handler(FormRun.open(formName).design().controlName("Verify_V2"), new FormControlEventArgs());
+        }
+
         [Fact]
         public void VerifyV2OnTheParameterFormsCallsTheCpqServicesWithTheApiKey()
         {
@@ -257,7 +264,7 @@ namespace Renlerio.Tests
             {
                 CloudCpq(api);
 
-                ThroughProxy(api, () => FormRun.open("GallalinParameters").userClick("Verify_V2"));
+                ThroughProxy(api, () => VerifyV2("GallalinParameters", GallalinVerifySettingV2.Verify_V2_OnClicked));
 
                 Assert.True(Logged("GallalinVerifyV2Success"));
                 Assert.Equal(new[]
@@ -280,7 +287,7 @@ namespace Renlerio.Tests
                 api.CpqApiKey = "user-key";
                 Infolog.Clear();
 
-                ThroughProxy(api, () => FormRun.open("GallalinParametersUserSpec").userClick("Verify_V2"));
+                ThroughProxy(api, () => VerifyV2("GallalinParametersUserSpec", GallalinVerifySettingV2.Verify_V2_User_OnClicked));
 
                 Assert.True(Logged("GallalinVerifyV2Success"));
                 Assert.Equal(6, api.Requests.Count(r => r.StatusCode == 200));
@@ -355,7 +362,7 @@ namespace Renlerio.Tests
                 CloudCpq(api);
                 api.CpqApiKey = "another key";
 
-                ThroughProxy(api, () => FormRun.open("GallalinParameters").userClick("Verify_V2"));
+                ThroughProxy(api, () => VerifyV2("GallalinParameters", GallalinVerifySettingV2.Verify_V2_OnClicked));
 
                 Assert.True(Logged("GallalinVerifyV2Failed"));
                 Assert.Equal(401, Assert.Single(api.Requests).StatusCode);
@@ -365,7 +372,7 @@ namespace Renlerio.Tests
                 setup.CPQTenant = "";
                 setup.Update();
                 PredefinedFunctions.ttscommit();
-                ThroughProxy(api, () => FormRun.open("GallalinParameters").userClick("Verify_V2"));
+                ThroughProxy(api, () => VerifyV2("GallalinParameters", GallalinVerifySettingV2.Verify_V2_OnClicked));
 
                 Assert.True(Logged("GallalinVerifyV2CPQTenantNotEmpty"));
                 Assert.Single(api.Requests);

@@ -111,6 +111,10 @@ namespace Dynamics.AX.Application.EventHandler
             Dynamics.AX.Application.Forms.SalesQuotationTable.SalesQuotationTableCoCHelper.initTypeList.Add(typeof(Dynamics.AX.Application.Forms.SalesQuotationTable));
             Dynamics.AX.Application.Forms.SalesQuotationProjTable.SalesQuotationProjTableCoCHelper.initList.Add(SalesQuotationProjTable_RenlerioCPQ_Extension.init);
             Dynamics.AX.Application.Forms.SalesQuotationProjTable.SalesQuotationProjTableCoCHelper.initTypeList.Add(typeof(Dynamics.AX.Application.Forms.SalesQuotationProjTable));
+            Dynamics.AX.Application.Forms.GallalinParameters.GallalinParametersCoCHelper.initList.Add(GallalinParameters_RenlerioCPQ_Extension.init);
+            Dynamics.AX.Application.Forms.GallalinParameters.GallalinParametersCoCHelper.initTypeList.Add(typeof(Dynamics.AX.Application.Forms.GallalinParameters));
+            Dynamics.AX.Application.Forms.GallalinParametersUserSpec.GallalinParametersUserSpecCoCHelper.initList.Add(GallalinParametersUserSpec_RenlerioCPQ_Extension.init);
+            Dynamics.AX.Application.Forms.GallalinParametersUserSpec.GallalinParametersUserSpecCoCHelper.initTypeList.Add(typeof(Dynamics.AX.Application.Forms.GallalinParametersUserSpec));
             // Confirming a quotation copies its configuration to the sales order it creates.
             SalesQuotationEditLinesForm_Sales_Confir.SalesQuotationEditLinesForm_Sales_ConfirCoCHelper.runList.Add(SalesQuotationEditLinesForm_Sales_Confir_GallalinCPQ_Extension.run);
             SalesQuotationEditLinesForm_Sales_Confir.SalesQuotationEditLinesForm_Sales_ConfirCoCHelper.runTypeList.Add(typeof(SalesQuotationEditLinesForm_Sales_Confir));

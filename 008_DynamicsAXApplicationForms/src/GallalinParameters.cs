@@ -819,6 +819,38 @@ namespace Dynamics.AX.Application.Forms
 
         }
 
+        /// <summary>The tab page of the cloud CPQ (V2) settings; the CPQ model's extension shows it for V2 only.</summary>
+        class CPQV2Tab : FormTabPageControl
+        {
+            public CPQV2Tab()
+            {
+            }
+
+            public CPQV2Tab(System.IntPtr handle, object caller) : base(handle)
+            {
+            }
+
+            public CPQV2Tab(System.IntPtr handle) : base(handle)
+            {
+            }
+        }
+
+        /// <summary>Verifies the cloud CPQ (V2) settings: the CPQ model handles its Clicked event and its extension shows it for V2 only.</summary>
+        class Verify_V2 : FormButtonControl
+        {
+            public Verify_V2()
+            {
+            }
+
+            public Verify_V2(System.IntPtr handle, object caller) : base(handle)
+            {
+            }
+
+            public Verify_V2(System.IntPtr handle) : base(handle)
+            {
+            }
+        }
+
         #region private System.Collections.Generic.Stack<int> getCoCStack(string methodName)
         private System.Collections.Generic.Stack<int> getCoCStack([System.Runtime.InteropServices.In] string methodName)
         {

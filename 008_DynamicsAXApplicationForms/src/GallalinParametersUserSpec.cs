@@ -136,7 +136,7 @@ namespace Dynamics.AX.Application.Forms
                     {
                         __InitializeExtDesign(this); //set design layout in code during init
                     }
-                    base.init();
+                    GallalinParametersUserSpecCoCHelper.Call_init(this);
                 }
                 finally
                 {
@@ -338,10 +338,67 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
         }
+        /// <summary>The tab page of the cloud CPQ (V2) settings; the CPQ model's extension shows it for V2 only.</summary>
+        class CPQV2Tab : FormTabPageControl
+        {
+            public CPQV2Tab()
+            {
+            }
+
+            public CPQV2Tab(System.IntPtr handle, object caller) : base(handle)
+            {
+            }
+
+            public CPQV2Tab(System.IntPtr handle) : base(handle)
+            {
+            }
+        }
+
+        /// <summary>Verifies the cloud CPQ (V2) settings: the CPQ model handles its Clicked event and its extension shows it for V2 only.</summary>
+        class Verify_V2 : FormButtonControl
+        {
+            public Verify_V2()
+            {
+            }
+
+            public Verify_V2(System.IntPtr handle, object caller) : base(handle)
+            {
+            }
+
+            public Verify_V2(System.IntPtr handle) : base(handle)
+            {
+            }
+        }
+        public delegate void InitDelegate(GallalinParametersUserSpec __instance);
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        private readonly CoCCallStacks coCStacks = new CoCCallStacks();
         public class GallalinParametersUserSpecCoCHelper
         {
+            public static System.Collections.Generic.List<InitDelegate> initList = new System.Collections.Generic.List<InitDelegate>(4);
+            public static System.Collections.Generic.List<System.Type> initTypeList = new System.Collections.Generic.List<System.Type>(4);
             static GallalinParametersUserSpecCoCHelper()
             {
+            }
+            /// <summary>
+            /// The form's init has no body of its own in the form's source, so the wrappers of init
+            /// (in the order registered, those whose type the form is) wrap the kernel's init, which
+            /// the form's init runs after the extension design; each wrapper's next call goes on to
+            /// the kernel's init.
+            /// </summary>
+            public static void Call_init(GallalinParametersUserSpec instance)
+            {
+                instance.coCStacks.Run("init", () =>
+                {
+                    InitDelegate wrapper = instance.coCStacks.Next("init", instance, initList, initTypeList);
+                    if (wrapper != null)
+                    {
+                        wrapper(instance);
+                    }
+                    else
+                    {
+                        FormRun.FormRunCoCHelper.__nedf5550e2b3a412e32b4d4bc(instance);
+                    }
+                });
             }
         }
     }

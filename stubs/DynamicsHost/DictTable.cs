@@ -18,6 +18,18 @@ namespace Microsoft.Dynamics.Ax.Xpp
         AllFields = 2
     }
 
+    /// <summary>The table's form reference (FormRef) when its form has another name than the table.</summary>
+    [AttributeUsage(AttributeTargets.Class, Inherited = false)]
+    public sealed class FormRefAttribute : Attribute
+    {
+        public FormRefAttribute(string form)
+        {
+            Form = form;
+        }
+
+        public string Form { get; }
+    }
+
     public class DictTable : XppObjectBase
     {
         readonly int tableId;
@@ -138,12 +150,18 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return ids;
         }
 
-        /// <summary>The form that shows the table: the form class of the table's name, when there is one.</summary>
+        /// <summary>The form that shows the table: the form its class names ([FormRef]), or else
+        /// the form class of the table's name, when there is one.</summary>
         public string Formref()
         {
             if (type == null)
             {
                 return "";
+            }
+            FormRefAttribute formRef = (FormRefAttribute)Attribute.GetCustomAttribute(type, typeof(FormRefAttribute), false);
+            if (formRef != null)
+            {
+                return formRef.Form;
             }
             Type form = Metadata.FindType(type.Name, t => t.Namespace == "Dynamics.AX.Application.Forms" && t.IsClass);
             return form == null ? "" : form.Name;

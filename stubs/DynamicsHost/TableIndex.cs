@@ -165,51 +165,31 @@ namespace Microsoft.Dynamics.Ax.Xpp
             }
             Dictionary<string, List<Declared>> tables = new Dictionary<string, List<Declared>>(StringComparer.OrdinalIgnoreCase);
             HashSet<string> shared = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
-            foreach (Assembly assembly in assemblies.Where(a => !a.IsDynamic))
+            foreach (XElement table in ModelFiles.Read(assemblies, ResourceFile).SelectMany(file => file.Root.Elements("table")))
             {
-                string[] names;
-                try
-                {
-                    names = assembly.GetManifestResourceNames();
-                }
-                catch (NotSupportedException)
+                string tableName = (string)table.Attribute("name");
+                if (string.IsNullOrEmpty(tableName))
                 {
                     continue;
                 }
-                foreach (string resource in names.Where(n => n.Equals(ResourceFile, StringComparison.OrdinalIgnoreCase) || n.EndsWith("." + ResourceFile, StringComparison.OrdinalIgnoreCase)))
+                if ((bool?)table.Attribute("saveDataPerCompany") == false)
                 {
-                    using Stream stream = assembly.GetManifestResourceStream(resource);
-                    if (stream == null)
+                    shared.Add(tableName);
+                }
+                if (!tables.TryGetValue(tableName, out List<Declared> list))
+                {
+                    tables[tableName] = list = new List<Declared>();
+                }
+                foreach (XElement index in table.Elements("index"))
+                {
+                    list.Add(new Declared
                     {
-                        continue;
-                    }
-                    foreach (XElement table in XDocument.Load(stream).Root.Elements("table"))
-                    {
-                        string tableName = (string)table.Attribute("name");
-                        if (string.IsNullOrEmpty(tableName))
-                        {
-                            continue;
-                        }
-                        if ((bool?)table.Attribute("saveDataPerCompany") == false)
-                        {
-                            shared.Add(tableName);
-                        }
-                        if (!tables.TryGetValue(tableName, out List<Declared> list))
-                        {
-                            tables[tableName] = list = new List<Declared>();
-                        }
-                        foreach (XElement index in table.Elements("index"))
-                        {
-                            list.Add(new Declared
-                            {
-                                Name = (string)index.Attribute("name"),
-                                Unique = (bool?)index.Attribute("unique") ?? false,
-                                Primary = (bool?)index.Attribute("primary") ?? false,
-                                ReplacementKey = (bool?)index.Attribute("replacementKey") ?? false,
-                                Fields = ((string)index.Attribute("fields") ?? "").Split(',').Select(f => f.Trim()).Where(f => f.Length > 0).ToArray()
-                            });
-                        }
-                    }
+                        Name = (string)index.Attribute("name"),
+                        Unique = (bool?)index.Attribute("unique") ?? false,
+                        Primary = (bool?)index.Attribute("primary") ?? false,
+                        ReplacementKey = (bool?)index.Attribute("replacementKey") ?? false,
+                        Fields = ((string)index.Attribute("fields") ?? "").Split(',').Select(f => f.Trim()).Where(f => f.Length > 0).ToArray()
+                    });
                 }
             }
             lock (gate)
@@ -222,6 +202,35 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 sharedTables = shared;
                 assembliesSeen = assemblies.Length;
                 return fromFiles;
+            }
+        }
+    }
+
+    /// <summary>The files of a name that the loaded models embed (manifest resources named so, or
+    /// ending in "." and the name), read as XML.</summary>
+    internal static class ModelFiles
+    {
+        internal static IEnumerable<XDocument> Read(IEnumerable<Assembly> assemblies, string fileName)
+        {
+            foreach (Assembly assembly in assemblies.Where(a => !a.IsDynamic))
+            {
+                string[] names;
+                try
+                {
+                    names = assembly.GetManifestResourceNames();
+                }
+                catch (NotSupportedException)
+                {
+                    continue;
+                }
+                foreach (string resource in names.Where(n => n.Equals(fileName, StringComparison.OrdinalIgnoreCase) || n.EndsWith("." + fileName, StringComparison.OrdinalIgnoreCase)))
+                {
+                    using Stream stream = assembly.GetManifestResourceStream(resource);
+                    if (stream != null)
+                    {
+                        yield return XDocument.Load(stream);
+                    }
+                }
             }
         }
     }

@@ -5,6 +5,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 namespace Dynamics.AX.Application
 {
     [TableIndex("ItemIdx", Unique = true, ReplacementKey = true, Fields = new[] { "ItemId" })]
+    [FormRef("EcoResProductDetailsExtended")]
     public partial class InventTable : Common
     {
         public static int __k_InventTableId;

@@ -147,6 +147,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        /// <summary>A property that the design gives the control (null: none).</summary>
+        internal string Design(string property) => Build != null && Build.Properties.TryGetValue(property, out object value) ? CastHelper.ObjectToString(value) : null;
+
         /// <summary>Raises an event of this control to the handlers subscribed to it.</summary>
         internal void Raise(FormControlEventType eventType)
         {
@@ -253,7 +256,8 @@ namespace Dynamics.AX.Application
         public Microsoft.Dynamics.Ax.Xpp.FormRun lookupFormRun() => lookupForm;
     }
 
-    /// <summary>A button that runs a (display) menu item: its own (menuItemName) or else the menu item of its name.</summary>
+    /// <summary>A button that runs a menu item: its own (menuItemName, of its menuItemType, display
+    /// unless the design says otherwise) or else the menu item of its name.</summary>
     public class FormFunctionButtonControl : FormButtonControl
     {
         string menuItem = "";
@@ -270,11 +274,14 @@ namespace Dynamics.AX.Application
 
         public string menuItemName(string value) => menuItem = value ?? "";
 
-        /// <summary>Runs the menu item with the form as caller and its current record.</summary>
+        /// <summary>Runs the menu item with the form as caller, the current record of the button's
+        /// data source (the design's dataSource, or else the form's first) and the menu item's
+        /// parameter (the design's parameters).</summary>
         public override void clicked()
         {
             string item = menuItem != "" ? menuItem : this.name();
-            MenuFunction function = new MenuFunction(item, MenuItemType.Display).VerifyKernelClass() as MenuFunction;
+            MenuItemType type = Enum.TryParse(this.Design("menuItemType"), out MenuItemType designed) ? designed : MenuItemType.Display;
+            MenuFunction function = new MenuFunction(item, type).VerifyKernelClass() as MenuFunction;
             if (function == null)
             {
                 Global.warning("The menu item " + item + " of button " + this.name() + " does not exist.");
@@ -283,10 +290,14 @@ namespace Dynamics.AX.Application
             {
                 Args args = new Args();
                 args.caller(this.formRun());
-                FormDataSource first = this.Owner?.dataSource(1);
+                FormDataSource first = this.Design("dataSource") is string dataSource ? this.Owner?.dataSource(dataSource) : this.Owner?.dataSource(1);
                 if (first != null && first.cursor() != null && first.cursor().RecId != 0)
                 {
                     args.record(first.cursor());
+                }
+                if (this.Design("parameters") is string parameters)
+                {
+                    args.parm(parameters);
                 }
                 function.run(args);
             }

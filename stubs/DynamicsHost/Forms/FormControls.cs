@@ -157,9 +157,14 @@ namespace Microsoft.Dynamics.Ax.Xpp
             this.Raise(FormControlEventType.PageActivated);
         }
 
-        /// <summary>Clicking a tab page activates it (the tab it belongs to decides, see tabChange).</summary>
+        /// <summary>Clicking a tab page activates it (the tab it belongs to decides, see tabChange); a
+        /// hidden tab page cannot be clicked.</summary>
         public override void userClick()
         {
+            if (!this.visible())
+            {
+                throw new XppException((int)Kernel.Exception.Error, "The tab page " + this.name() + " is not shown.");
+            }
             FormTabControl tab = this.Owner?.Design.TabOf(this);
             if (tab != null)
             {

@@ -3,8 +3,8 @@
 // initialised (init: its data sources and controls are made from the design, __InitMember binds
 // the form's fields to them, the data sources initialise) and run (run: the data sources read
 // their records). The start opens a form by name (open), acts as the user on it (userInput,
-// userClick) and lists the data sources' records; a form that code waits on (wait, modal) is
-// handed to the user through onWait.
+// userClick) and lists the data sources' records; a form that opens is handed to the user
+// through onOpen, and a form that code waits on (wait, modal) through onWait.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -63,6 +63,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
                     buildForm.DataSourceNamed(name, true);
                 }
             }
+            // The controls that the models' form extensions add (their design files).
+            FormExtensionDesigns.AddTo(buildForm);
             // Controls of the form that event handlers subscribe to (an extension's controls):
             // a clicked control is a button, an activated one a tab page.
             foreach (KeyValuePair<string, FormControlEventType> subscribed in FormControlEventManager.ControlsOf(this.name()))
@@ -200,6 +202,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             {
                 ds.executeQuery();
             }
+            onOpen?.Invoke(this as FormRun);
         }
 
         /// <summary>Whether the form may close now.</summary>
@@ -260,6 +263,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
         /// <summary>The user of the forms that code waits on: gets each form when it waits, and
         /// acts on it as a user does (the start sets it).</summary>
         public static Action<FormRun> onWait;
+
+        /// <summary>The user of the forms that open: gets each form when it runs (the start sets it,
+        /// so that its next steps act on the form that a step opened).</summary>
+        public static Action<FormRun> onOpen;
 
         // ---- the design made real ----
 

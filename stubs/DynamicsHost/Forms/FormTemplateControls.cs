@@ -5,6 +5,7 @@
 // and __createFormControl (see FormBuildControl.addControlEx and xFormRun).
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Dynamics.AX.Application;
 using Microsoft.Dynamics.Ax.Xpp;
 
@@ -114,6 +115,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         /// <summary>The property of that name (null: none).</summary>
         public FormProperty property(string _name) => controlProperties.TryGetValue(_name ?? "", out FormProperty p) ? p : null;
+
+        /// <summary>The control's value as text: the properties that hold a value (name=value), as
+        /// its client part shows them.</summary>
+        public override string valueStr() => string.Join(", ", controlProperties.Values
+            .Where(p => XppValue.ToText(p.parmValue()) != "")
+            .Select(p => p.name() + "=" + XppValue.ToText(p.parmValue())));
     }
 
     public class FormTemplateContainerControl : FormTemplateControl

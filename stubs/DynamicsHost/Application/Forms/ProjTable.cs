@@ -1,8 +1,8 @@
 // Stand-in of the host platform: the standard form ProjTable (projects). Its design is metadata,
-// which is absent: the form class declares the data sources and the controls that the add-on's code
-// names on it, among them the controls that the add-on's form extension of ProjTable adds (that
-// extension's design is absent too). Its init runs through the chain of command that extensions
-// register on it (initList / initTypeList), ending in the kernel's init.
+// which is absent: the form class declares the data source that the add-on's code names on it (the
+// controls that the add-on's form extension adds come from that model's design file). Its init runs
+// through the chain of command that extensions register on it (initList / initTypeList), ending in
+// the kernel's init.
 using System;
 using System.Collections.Generic;
 using Dynamics.AX.Application;
@@ -15,10 +15,6 @@ namespace Dynamics.AX.Application.Forms
         public delegate void InitDelegate(ProjTable _this);
 
         public FormDataSource ProjTable_ds;
-
-        // The controls of the add-on's form extension: the CPQ status, the one-click button of V2.
-        public FormStringControl GallalinStatus;
-        public FormFunctionButtonControl GALLALINOneClickProjectV2;
 
         readonly CoCCallStacks coCStacks = new CoCCallStacks();
 

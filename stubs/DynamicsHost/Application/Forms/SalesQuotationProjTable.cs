@@ -1,10 +1,9 @@
 // Stand-in of the host platform: the standard form SalesQuotationProjTable (project quotations: the
 // quotation headers (of type Project), their lines and the lines' inventory dimensions). Its design
-// is metadata, which is absent: the form class declares the data sources and the controls that the
-// add-on's code names on it, among them the controls that the add-on's form extension of
-// SalesQuotationProjTable adds (that extension's design is absent too). Its init runs through the
-// chain of command that extensions register on it (initList / initTypeList), ending in the kernel's
-// init.
+// is metadata, which is absent: the form class declares the data sources and the standard controls
+// that the add-on's code names on it (the controls that the add-on's form extension adds come from
+// that model's design file). Its init runs through the chain of command that extensions register on
+// it (initList / initTypeList), ending in the kernel's init.
 using System;
 using System.Collections.Generic;
 using Dynamics.AX.Application;
@@ -24,11 +23,6 @@ namespace Dynamics.AX.Application.Forms
         public FormTabControl Tab;
         public FormTabPageControl TabPageGrid;
         public FormTabPageControl TabPageDetails;
-
-        // The controls of the add-on's form extension: the CPQ status, the one-click button of V2.
-        public FormActionPaneTabControl CPQ;
-        public FormStringControl GallalinStatus;
-        public FormFunctionButtonControl GALLALINOneClickProjectQuoteV2;
 
         readonly CoCCallStacks coCStacks = new CoCCallStacks();
 

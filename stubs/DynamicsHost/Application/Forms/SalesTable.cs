@@ -1,9 +1,8 @@
 // Stand-in of the host platform: the standard form SalesTable (sales orders: the order headers,
 // their lines and the lines' inventory dimensions). Its design is metadata, which is absent: the
-// form class declares the data sources and the controls that the add-on's code names on it, among
-// them the controls that the add-on's form extension of SalesTable adds (that extension's design is
-// absent too). Its init runs through the chain of command that extensions register on it (initList
-// / initTypeList), ending in the kernel's init.
+// form class declares the data sources that the add-on's code names on it (the controls that the
+// add-on's form extension adds come from that model's design file). Its init runs through the chain
+// of command that extensions register on it (initList / initTypeList), ending in the kernel's init.
 using System;
 using System.Collections.Generic;
 using Dynamics.AX.Application;
@@ -19,11 +18,6 @@ namespace Dynamics.AX.Application.Forms
         public FormDataSource SalesLine_ds;
         public FormDataSource InventDim_ds;
 
-        // The controls of the add-on's form extension: the CPQ status, the one-click button of V2
-        // (and the one-click control, see addOneClickControl).
-        public FormStringControl GallalinStatus;
-        public FormFunctionButtonControl GALLALINOneClickSalesOrderV2;
-
         readonly CoCCallStacks coCStacks = new CoCCallStacks();
 
         public SalesTable()
@@ -31,23 +25,11 @@ namespace Dynamics.AX.Application.Forms
             Args args = new Args();
             args.name("SalesTable");
             this.@new(args);
-            this.addOneClickControl();
         }
 
         public SalesTable(xArgs _args)
         {
             this.@new(_args);
-            this.addOneClickControl();
-        }
-
-        /// <summary>The one-click control of the add-on's form extension: a custom control of the
-        /// CPQ model, so it is put on the design by its class name when that model is loaded.</summary>
-        void addOneClickControl()
-        {
-            if (Metadata.FindType("GallalinOneClickButtonControl", t => typeof(FormControl).IsAssignableFrom(t)) != null)
-            {
-                this.form().design().AddControlOfClass("GallalinOneClickButtonControl", "GallalinOneClickButtonControl");
-            }
         }
 
         public override void __InitMember()
