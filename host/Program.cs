@@ -16,8 +16,9 @@ namespace Renlerio.Host
     {
         public static readonly string[] Models = { "RenlerioIntegrator", "BelteDex", "RenlerioCPQ", "RenlerioGlobalUnifiedPricing", "RenlerioDigitalCommerce" };
         const string Usage = "usage: --db FILE service CLASS OPERATION [request.json]\n" +
-            "       --db FILE run CLASS [--record TABLE RECID] [--parm TEXT]\n" +
-            "       --db FILE form NAME [--record TABLE RECID] [new DATASOURCE | set CONTROL|DATASOURCE.FIELD VALUE | click CONTROL | save | close]...\n" +
+            "       --db FILE run CLASS [--record TABLE RECID] [--parm TEXT] [STEP]...\n" +
+            "       --db FILE form NAME [--record TABLE RECID] [STEP]...\n" +
+            "       STEP: new DATASOURCE | set CONTROL|DATASOURCE.FIELD VALUE | click CONTROL | save | close | file PATH\n" +
             "       --db FILE entity import|export ENTITY [DEFINITIONGROUP]\n" +
             "       --db FILE batch";
         static bool started;
@@ -68,6 +69,13 @@ namespace Renlerio.Host
             }
             finally
             {
+                // The files offered for download are saved beside the database.
+                foreach (KeyValuePair<string, string> download in Dynamics.AX.Application.File.takeUserDownloads())
+                {
+                    string saved = Path.Combine(Path.GetDirectoryName(Path.GetFullPath(file)), Path.GetFileName(download.Key) is string name && name != "" ? name : "download");
+                    File.WriteAllText(saved, download.Value);
+                    output.WriteLine("Downloaded " + download.Key + ": " + saved);
+                }
                 foreach (KeyValuePair<InfologLevel, string> line in Infolog.Lines)
                 {
                     output.WriteLine(line.Key + ": " + line.Value);
@@ -123,7 +131,8 @@ namespace Renlerio.Host
             return 0;
         }
 
-        /// <summary>A menu item: the class's main(Args), with the record and parameter the menu item hands on.</summary>
+        /// <summary>A menu item: the class's main(Args), with the record and parameter the menu item
+        /// hands on; the user's steps act on the forms it opens.</summary>
         static int MenuItem(string[] args, TextWriter output)
         {
             Type type = Metadata.FindType(args.Length > 0 ? args[0] : "", t => t.IsClass && t.Namespace != null && t.Namespace.StartsWith("Dynamics.AX.Application"));
@@ -134,13 +143,18 @@ namespace Renlerio.Host
                 output.WriteLine("Class " + (args.Length > 0 ? args[0] : "") + " has no main(Args).");
                 return 1;
             }
-            Args menuArgs = MenuArgs(type.Name, args, 1, output, out _);
+            Args menuArgs = MenuArgs(type.Name, args, 1, output, out int next);
             if (menuArgs == null)
             {
                 return 1;
             }
-            main.Invoke(null, new object[] { menuArgs });
-            return 0;
+            using User user = User.Of(args, next, output);
+            if (user == null)
+            {
+                return 2;
+            }
+            user.Run(() => main.Invoke(null, new object[] { menuArgs }));
+            return user.Done() ? 0 : 2;
         }
 
         /// <summary>The Args a menu item hands on: --record TABLE RECID, --parm TEXT; next is the first other argument.</summary>
@@ -185,20 +199,114 @@ namespace Renlerio.Host
             {
                 return 1;
             }
-            Microsoft.Dynamics.Ax.Xpp.FormRun form = Microsoft.Dynamics.Ax.Xpp.FormRun.open(args[0], formArgs);
-            for (; i < args.Length; i++)
+            using User user = User.Of(args, i, output);
+            if (user == null)
             {
-                switch (args[i])
+                return 2;
+            }
+            Microsoft.Dynamics.Ax.Xpp.FormRun form = Microsoft.Dynamics.Ax.Xpp.FormRun.open(args[0], formArgs);
+            user.Act(form);
+            user.Leave(form, false);
+            return user.Done() ? 0 : 2;
+        }
+
+        /// <summary>The user: takes the steps one after another on the form they act on. A form that a
+        /// step (or the menu item) opens takes the next steps until it is closed, then the form that
+        /// opened it takes them again; a form that code waits on waits for them. A form the steps
+        /// leave is shown: its data sources' records and its custom controls' values.</summary>
+        sealed class User : IDisposable
+        {
+            static readonly Dictionary<string, int> Arguments = new Dictionary<string, int> { ["new"] = 1, ["set"] = 2, ["click"] = 1, ["save"] = 0, ["close"] = 0, ["file"] = 1 };
+            readonly string[] steps;
+            readonly TextWriter output;
+            readonly Action<Microsoft.Dynamics.Ax.Xpp.FormRun> waited = Microsoft.Dynamics.Ax.Xpp.FormRun.onWait;
+            readonly Action<Microsoft.Dynamics.Ax.Xpp.FormRun> opening = Microsoft.Dynamics.Ax.Xpp.FormRun.onOpen;
+            List<Microsoft.Dynamics.Ax.Xpp.FormRun> opened;
+            int next;
+
+            User(string[] steps, int from, TextWriter output)
+            {
+                this.steps = steps;
+                this.output = output;
+                next = from;
+                Microsoft.Dynamics.Ax.Xpp.FormRun.onOpen = form => opened?.Add(form);
+                Microsoft.Dynamics.Ax.Xpp.FormRun.onWait = form =>
                 {
-                    case "set" when i + 2 < args.Length:
-                        form.userInput(args[i + 1], args[i + 2]);
-                        i += 2;
+                    this.Act(form);
+                    this.Leave(form);
+                };
+            }
+
+            /// <summary>The user of the steps from <paramref name="from"/> on; null (reported) when one is unknown.</summary>
+            internal static User Of(string[] steps, int from, TextWriter output)
+            {
+                for (int i = from; i < steps.Length; i += Arguments[steps[i]] + 1)
+                {
+                    if (!Arguments.ContainsKey(steps[i]) || i + Arguments[steps[i]] >= steps.Length)
+                    {
+                        output.WriteLine("Unknown step " + steps[i] + ". " + Usage);
+                        return null;
+                    }
+                }
+                return new User(steps, from, output);
+            }
+
+            /// <summary>Runs the action (the steps before it that offer files are taken first), then
+            /// the steps act on the forms it opened.</summary>
+            internal void Run(Action action)
+            {
+                while (next < steps.Length && steps[next] == "file")
+                {
+                    Dynamics.AX.Application.File.offerUserFile(steps[next + 1]);
+                    next += 2;
+                }
+                this.Opening(action);
+            }
+
+            /// <summary>Takes the steps on the form until it is closed.</summary>
+            internal void Act(Microsoft.Dynamics.Ax.Xpp.FormRun form)
+            {
+                while (next < steps.Length && !form.closed())
+                {
+                    this.Opening(() => this.Step(form));
+                }
+            }
+
+            /// <summary>Runs the action; the forms it opened (and left open) take the next steps.</summary>
+            void Opening(Action action)
+            {
+                List<Microsoft.Dynamics.Ax.Xpp.FormRun> outer = opened;
+                List<Microsoft.Dynamics.Ax.Xpp.FormRun> mine = opened = new List<Microsoft.Dynamics.Ax.Xpp.FormRun>();
+                try
+                {
+                    action();
+                }
+                finally
+                {
+                    opened = outer;
+                }
+                foreach (Microsoft.Dynamics.Ax.Xpp.FormRun form in mine.Distinct().Where(f => !f.closed()))
+                {
+                    this.Act(form);
+                    this.Leave(form);
+                }
+            }
+
+            void Step(Microsoft.Dynamics.Ax.Xpp.FormRun form)
+            {
+                string step = steps[next];
+                string[] values = steps.Skip(next + 1).Take(Arguments[step]).ToArray();
+                next += values.Length + 1;
+                switch (step)
+                {
+                    case "set":
+                        form.userInput(values[0], values[1]);
                         break;
-                    case "click" when i + 1 < args.Length:
-                        form.userClick(args[++i]);
+                    case "click":
+                        form.userClick(values[0]);
                         break;
-                    case "new" when i + 1 < args.Length:
-                        form.dataSource(args[++i]).create();
+                    case "new":
+                        form.dataSource(values[0]).create();
                         break;
                     case "save":
                         form.userSave();
@@ -206,25 +314,56 @@ namespace Renlerio.Host
                     case "close":
                         form.close();
                         break;
-                    default:
-                        output.WriteLine("Unknown step " + args[i] + ". " + Usage);
-                        return 2;
+                    case "file":
+                        Dynamics.AX.Application.File.offerUserFile(values[0]);
+                        break;
                 }
             }
-            if (!form.closed())
+
+            /// <summary>The steps leave the form: its changes are saved while it is open, and it is shown.</summary>
+            internal void Leave(Microsoft.Dynamics.Ax.Xpp.FormRun form, bool named = true)
             {
-                form.userSave();
-            }
-            for (int n = 1; n <= form.dataSourceCount(); n++)
-            {
-                Microsoft.Dynamics.Ax.Xpp.FormDataSource dataSource = form.dataSource(n);
-                output.WriteLine(dataSource.name() + ":");
-                foreach (Common record in dataSource.records().Where(r => r != null))
+                if (!form.closed())
                 {
-                    output.WriteLine("  " + RecordText(record));
+                    form.userSave();
+                }
+                if (named)
+                {
+                    output.WriteLine("Form " + form.name() + ":");
+                }
+                for (int n = 1; n <= form.dataSourceCount(); n++)
+                {
+                    Microsoft.Dynamics.Ax.Xpp.FormDataSource dataSource = form.dataSource(n);
+                    output.WriteLine(dataSource.name() + ":");
+                    foreach (Common record in dataSource.records().Where(r => r != null))
+                    {
+                        output.WriteLine("  " + RecordText(record));
+                    }
+                }
+                for (int n = 1; n <= form.design().controlCount(); n++)
+                {
+                    if (form.design().control(n) is Microsoft.Dynamics.Ax.Xpp.FormTemplateControl control && control.valueStr() != "")
+                    {
+                        output.WriteLine(control.name() + ": " + control.valueStr());
+                    }
                 }
             }
-            return 0;
+
+            /// <summary>Whether every step was taken; the ones no form was open for are reported.</summary>
+            internal bool Done()
+            {
+                if (next < steps.Length)
+                {
+                    output.WriteLine("No form is open for the steps from " + steps[next] + " on.");
+                }
+                return next >= steps.Length;
+            }
+
+            public void Dispose()
+            {
+                Microsoft.Dynamics.Ax.Xpp.FormRun.onWait = waited;
+                Microsoft.Dynamics.Ax.Xpp.FormRun.onOpen = opening;
+            }
         }
 
         static string RecordText(Common record) => string.Join(", ", record.TableInfo.Fields

@@ -535,22 +535,8 @@ namespace Renlerio.Tests
         public void TheWizardGivesTheItemConfigEntityItsConnectorHandler()
         {
             using Start start = new Start();
-            FormRun.onWait = wizard =>
-            {
-                wizard.userInput("AOTTable", "GallalinBrgItemConfigEntity");
-                wizard.userClick("NextButton");
-                wizard.userClick("NextButton");
-                wizard.userClick("FinishButton");
-            };
-            try
-            {
-                var (code, output) = start.Run("run", "GallalinProcessingEntityWizard");
-                Assert.True(code == 0, output);
-            }
-            finally
-            {
-                FormRun.onWait = null;
-            }
+            var (code, output) = start.Run("run", "GallalinProcessingEntityWizard", "set", "AOTTable", "GallalinBrgItemConfigEntity", "click", "NextButton", "click", "NextButton", "click", "FinishButton");
+            Assert.True(code == 0, output);
             start.Seed(() => Assert.Equal("GallalinBrgConnectorHandler", GallalinProcessEntity.findByName("GallalinBrgItemConfigEntity").ConnectorHandler));
         }
 

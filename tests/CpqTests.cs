@@ -34,27 +34,30 @@ namespace Renlerio.Tests
             });
         }
 
+        /// <summary>Runs a test through the start on a database of its own with the setup pointed at
+        /// the stand-in configurator API.</summary>
+        static void CpqStart(Action<Start, ConfiguratorApiServer> test)
+        {
+            using Start start = new Start();
+            using ConfiguratorApiServer api = ConfiguratorApiServer.Start();
+            start.Seed(() => Parameters(api));
+            test(start, api);
+        }
+
         /// <summary>The setup, process entities named after their root tables, orders SO-1 and SO-2, a line of SO-1.</summary>
         static void Setup(ConfiguratorApiServer api)
         {
-            GallalinSetup setup = new GallalinSetup();
-            setup.initValue();
-            setup.IntApiUrl = api.BaseUrl;
-            setup.TokenServiceUrl = api.TokenServiceUrl;
-            setup.IntegrationClientId = "client";
-            setup.ConnectionID = "conn1";
-            setup.ConfiguratorURL = api.BaseUrl + "/configurator";
-            setup.CopyQuoteToOrder = NoYes.Yes;
-            setup.Insert();
+            Parameters(api);
             foreach (string table in new[] { "InventTable", "SalesTable", "SalesQuotationTable" })
             {
-                GallalinProcessEntity entity = new GallalinProcessEntity();
-                entity.Name = table;
-                entity.EntityName = table;
-                entity.RootTable = table;
-                entity.Enabled = NoYes.Yes;
-                entity.Insert();
+                IntegratorJobsTests.ProcessEntity(table, table);
             }
+            Orders();
+        }
+
+        /// <summary>Orders SO-1 and SO-2, a line of SO-1 (item ITEM1, lot LOT-001).</summary>
+        static void Orders()
+        {
             foreach (string id in new[] { "SO-1", "SO-2" })
             {
                 SalesTable order = new SalesTable();
@@ -69,6 +72,20 @@ namespace Renlerio.Tests
             line.SalesQty = 1;
             line.InventTransId = "LOT-001";
             line.Insert();
+        }
+
+        /// <summary>The setup: the configurator and its API are the stand-in.</summary>
+        static void Parameters(ConfiguratorApiServer api)
+        {
+            GallalinSetup setup = new GallalinSetup();
+            setup.initValue();
+            setup.IntApiUrl = api.BaseUrl;
+            setup.TokenServiceUrl = api.TokenServiceUrl;
+            setup.IntegrationClientId = "client";
+            setup.ConnectionID = "conn1";
+            setup.ConfiguratorURL = api.BaseUrl + "/configurator";
+            setup.CopyQuoteToOrder = NoYes.Yes;
+            setup.Insert();
         }
 
         /// <summary>The cloud CPQ (V2) settings, known to the stand-in API with the key key-1.</summary>
@@ -146,66 +163,93 @@ namespace Renlerio.Tests
         static bool Logged(string label) => Infolog.Lines.Any(l => l.Value.Contains(label));
 
         [Fact]
-        public void ConfigureMarksTheLineProcessingOpensTheConfiguratorAndCopiesThePropertiesBack()
+        public void ConfigureOnAnOrderLineMarksItProcessingOpensTheConfiguratorAndClosingItCopiesThePropertiesBack()
         {
-            Cpq(api =>
+            CpqStart((start, api) =>
             {
-                GallalinPropertyTable property = new GallalinPropertyTable();
-                property.SetId = "LOT-001";
-                property.LineNum = 1;
-                property.FieldName = "SalesQty";
-                property.Value = "5";
-                property.Insert();
-                SalesLine line = SalesLine.findInventTransId("LOT-001");
+                start.Seed(() =>
+                {
+                    Orders();
+                    IntegratorJobsTests.ProcessEntity("EcoResReleasedProductEntity", "InventTable");
+                    GallalinPropertyTable property = new GallalinPropertyTable();
+                    property.SetId = "LOT-001";
+                    property.LineNum = 1;
+                    property.FieldName = "SalesQty";
+                    property.Value = "5";
+                    property.Insert();
+                });
 
-                string url = Configurator(() => GallalinConfigure.main(Args(line, FormRun.open("SalesTable"), "InventTable")));
+                var (code, output) = start.Run("form", "SalesTable", "click", "GallalinConfigureSalesLine", "close");
 
-                Assert.Contains("?entity=InventTable&recordid=ITEM1&company=dat&connectionid=conn1", url);
-                Assert.EndsWith("&propertySetId=LOT-001", url);
-                Assert.Equal(GallalinProcessStatuses.Processing, GallalinConfigProcessStatus.findByRecordKey(PredefinedFunctions.Tablename2id("InventTable"), "ITEM1").Status);
-                Assert.Equal(5m, line.SalesQty);
-                Assert.False(GallalinPropertyTable.propertyValuesExist("LOT-001"));
+                Assert.True(code == 0, output);
+                Assert.Contains("gallalinUrl=" + api.BaseUrl + "/configurator?entity=EcoResReleasedProductEntity&recordid=ITEM1&company=dat&connectionid=conn1&", output);
+                Assert.Contains("&propertySetId=LOT-001", output);
+                start.Seed(() =>
+                {
+                    Assert.Equal(GallalinProcessStatuses.Processing, GallalinConfigProcessStatus.findByRecordKey(PredefinedFunctions.Tablename2id("EcoResReleasedProductEntity"), "ITEM1").Status);
+                    Assert.Equal(5m, SalesLine.findInventTransId("LOT-001").SalesQty);
+                    Assert.False(GallalinPropertyTable.propertyValuesExist("LOT-001"));
+                });
             });
         }
 
         [Fact]
         public void OneClickV1AndV2SendTheConfiguratorUrlToTheOneClickControl()
         {
-            Cpq(api =>
+            CpqStart((start, api) =>
             {
-                FormRun form = FormRun.open("SalesTable");
-                Args args = Args(SalesTable.find("SO-1"), form);
+                start.Seed(() =>
+                {
+                    Orders();
+                    IntegratorJobsTests.ProcessEntity("SalesTable", "SalesTable");
+                });
 
-                GallalinOneClick.main(args);
-                Assert.StartsWith(api.BaseUrl + "/configurator?entity=SalesTable&recordid=SO-1&company=dat&connectionid=conn1", OneClickUrl(form));
+                var (code, output) = start.Run("form", "SalesTable", "click", "GALLALINOneClickSalesOrder");
+                Assert.True(code == 0, output);
+                Assert.Contains("\"url\": \"" + api.BaseUrl + "/configurator?entity=SalesTable&recordid=SO-1&company=dat&connectionid=conn1", output);
 
-                CloudCpq(api);
-                ThroughProxy(api, () => GallalinOneClickV2.main(args));
-                Assert.StartsWith("http://acme.cpq.localhost/app/configurator?orgId=", OneClickUrl(form));
-                ReceivedConfigurationSetLink link = Assert.Single(api.ConfigurationSetLinks);
-                Assert.Equal(("SalesTable", "SO-1", "dat"), (link.Entity, link.RecordId, link.Company));
-                Assert.Contains("externalId=" + link.ExternalId, OneClickUrl(form));
+                // V2's button is hidden while the cloud CPQ is not in use (isOberon): its class runs as the button would.
+                start.Seed(() =>
+                {
+                    CloudCpq(api);
+                    FormRun form = FormRun.open("SalesTable");
+                    Assert.False(form.design().controlName("GALLALINOneClickSalesOrderV2").visible());
+                    ThroughProxy(api, () => GallalinOneClickV2.main(Args(SalesTable.find("SO-1"), form)));
+                    Assert.StartsWith("http://acme.cpq.localhost/app/configurator?orgId=", OneClickUrl(form));
+                    ReceivedConfigurationSetLink link = Assert.Single(api.ConfigurationSetLinks);
+                    Assert.Equal(("SalesTable", "SO-1", "dat"), (link.Entity, link.RecordId, link.Company));
+                    Assert.Contains("externalId=" + link.ExternalId, OneClickUrl(form));
+                });
             });
         }
 
-        [Fact]
-        public void CopyHelperCopiesTheConfigurationPickedInTheLookupAndOpensTheConfiguratorOnTheTarget()
+        /// <summary>CopyConfig on each standard form: records K-1 and K-2 made on the form, K-2's
+        /// configuration picked in the lookup is copied to K-1, the form's active record, and the
+        /// configurator opens on K-1.</summary>
+        [Theory]
+        [InlineData("SalesTable", "SalesTable", "SalesId", "SalesTable", "GallalinSalesTable")]
+        [InlineData("SalesQuotationTable", "SalesQuotationTable", "QuotationId", "SalesQuotationHeaderEntity", "GallalinQuoteTable")]
+        [InlineData("SalesQuotationProjTable", "SalesQuotationTable", "QuotationId", "ProjQuotationHeaderEntity", "GallalinProjectQuoteTable")]
+        [InlineData("ProjTable", "ProjTable", "ProjId", "ProjTable", "GallalinProjectTable")]
+        [InlineData("EcoResProductDetailsExtended", "InventTable", "ItemId", "InventTable", "GallalinReleasedProduct")]
+        public void CopyConfigCopiesTheConfigurationPickedInTheLookupAndOpensTheConfiguratorOnTheRecord(string form, string table, string key, string entity, string lookup)
         {
-            Cpq(api =>
+            CpqStart((start, api) =>
             {
-                api.AddConfiguration("conn1", "SalesTable", "SO-1", "dat", "{\"a\":1}");
+                start.Seed(() => IntegratorJobsTests.ProcessEntity(entity, table));
+                string[] type = form == "SalesQuotationProjTable" ? new[] { "set", "SalesQuotationTable.QuotationType", "Project" } : new string[0];
+                string[] record(string id) => new[] { "new", table, "set", table + "." + key, id }.Concat(type).Append("save").ToArray();
+                start.Run(new[] { "form", form }.Concat(record("K-1")).Concat(record("K-2")).ToArray());
+                api.AddConfiguration("conn1", entity, "K-2", "dat", "{\"a\":1}");
 
-                string url = Configurator(() => GallalinCopyHelper.main(Args(SalesTable.find("SO-2"), FormRun.open("SalesTable"))), lookup =>
-                {
-                    Assert.Equal("GallalinSalesTable", lookup.name());
-                    lookup.dataSource("SalesTable").positionToRecord(SalesTable.find("SO-1"));
-                    lookup.userClick("Copy");
-                });
+                var (code, output) = start.Run("form", form, "click", "CopyConfig", "click", "Copy", "close");
 
-                StoredConfiguration copy = api.FindConfiguration("conn1", "SalesTable", "SO-2", "dat");
-                Assert.Equal("SalesTable/SO-1/dat", copy.CopiedFrom);
+                Assert.True(code == 0, output);
+                Assert.Contains("Form " + lookup + ":", output);
+                Assert.Contains("?entity=" + entity + "&recordid=K-1&", output);
+                StoredConfiguration copy = api.FindConfiguration("conn1", entity, "K-1", "dat");
+                Assert.Equal(entity + "/K-2/dat", copy.CopiedFrom);
                 Assert.Equal("{\"a\":1}", copy.Content);
-                Assert.Contains("?entity=SalesTable&recordid=SO-2&", url);
             });
         }
 
@@ -255,6 +299,22 @@ namespace Renlerio.Tests
         static void VerifyV2(string formName, FormControlEventDelegate handler)
         {
             handler(FormRun.open(formName).design().controlName("Verify_V2"), new FormControlEventArgs());
+        }
+
+        [Fact]
+        public void TheParameterFormsOpenWithTheV2TabAndVerifyHidden()
+        {
+            CpqStart((start, api) =>
+            {
+                foreach (string form in new[] { "GallalinParameters", "GallalinParametersUserSpec" })
+                {
+                    var (code, output) = start.Run("form", form, "click", "CPQV2Tab");
+                    Assert.Equal(1, code);
+                    Assert.Contains("The tab page CPQV2Tab is not shown.", output);
+                    (code, output) = start.Run("form", form, "click", "Verify_V2");
+                    Assert.Contains("The button Verify_V2 is not enabled.", output);
+                }
+            });
         }
 
         [Fact]

@@ -11,7 +11,7 @@ namespace Renlerio.Tests
     /// batch status, match calculation, the process-entity wizard, forms and the 009 extension.</summary>
     public class IntegratorJobsTests
     {
-        static void ProcessEntity(string name, string table)
+        internal static void ProcessEntity(string name, string table)
         {
             GallalinProcessEntity entity = new GallalinProcessEntity();
             entity.Name = name;
@@ -323,23 +323,11 @@ namespace Renlerio.Tests
         public void TheWizardCreatesTheProcessEntityOfTheChosenTable()
         {
             using Start start = new Start();
-            FormRun.onWait = wizard =>
-            {
-                Assert.Equal("GallalinProcessEntityWizard", wizard.name());
-                wizard.userClick("NextButton");
-                Assert.True(wizard.userInput("AOTTable", "custtrans"));
-                wizard.userClick("NextButton");
-                wizard.userClick("FinishButton");
-            };
-            try
-            {
-                var (code, _) = start.Run("run", "GallalinProcessingEntityWizard");
-                Assert.Equal(0, code);
-            }
-            finally
-            {
-                FormRun.onWait = null;
-            }
+
+            var (code, output) = start.Run("run", "GallalinProcessingEntityWizard", "click", "NextButton", "set", "AOTTable", "custtrans", "click", "NextButton", "click", "FinishButton");
+
+            Assert.True(code == 0, output);
+            Assert.Contains("Form GallalinProcessEntityWizard:", output);
 
             start.Seed(() =>
             {
@@ -406,6 +394,34 @@ namespace Renlerio.Tests
             });
             start.Run("form", "GallalinLogTrace", "click", "StopLogging");
             start.Seed(() => Assert.Equal(NoYes.No, GallalinLogInstance.findByName("L1").Active));
+        }
+
+        [Fact]
+        public void LogTraceRunsTheOfferedFileAndDownloadsItsLogAndTheDebugFormRunsAFile()
+        {
+            using Start start = new Start();
+            start.Seed(() => ProcessEntity("Customer", "CustTable"));
+            // The file name's first letters (PR: a process request) tell the forms what it holds.
+            string Request(decimal credit)
+            {
+                string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "PR-" + credit + "-" + System.IO.Path.GetFileName(start.Db) + ".json");
+                System.IO.File.WriteAllText(path, CustomerDocument(credit));
+                return path;
+            }
+            string first = Request(250), second = Request(300);
+
+            var (code, output) = start.Run("form", "GallalinLogTrace", "new", "GallalinLogInstance", "set", "GallalinLogInstance.Name", "L1", "set", "GallalinLogInstance.Process", "Yes",
+                "set", "GallalinLogInstance.Details", "Yes", "save", "click", "StartLogging", "file", first, "click", "Runfile", "click", "Download");
+
+            Assert.True(code == 0, output);
+            string downloaded = output.Split('\n').Single(l => l.StartsWith("Downloaded ")).Split(": ", 2)[1].Trim();
+            Assert.Contains("C100", System.IO.File.ReadAllText(downloaded));
+            System.IO.File.Delete(downloaded);
+            start.Seed(() => Assert.Equal(250m, CustTable.find("C100").CreditMax));
+            start.Run("form", "GallalinDebugForm", "file", second, "click", "RunAction");
+            start.Seed(() => Assert.Equal(300m, CustTable.find("C100").CreditMax));
+            System.IO.File.Delete(first);
+            System.IO.File.Delete(second);
         }
 
         [Fact]

@@ -77,5 +77,18 @@ namespace Renlerio.Tests
             Assert.Equal(1, code);
             Assert.Contains("has no operation noSuchOperation", output);
         }
+
+        [Fact]
+        public void StepsThatNoFormIsOpenForAreReportedAndAnUnknownStepIsRefused()
+        {
+            using Start start = new Start();
+            var (code, output) = start.Run("run", "GallalinMetadataInitialize", "click", "Ok");
+            Assert.Equal(2, code);
+            Assert.Contains("No form is open for the steps from click on.", output);
+
+            (code, output) = start.Run("form", "GallalinParameters", "press", "Verify");
+            Assert.Equal(2, code);
+            Assert.Contains("Unknown step press.", output);
+        }
     }
 }
