@@ -96,16 +96,20 @@ namespace Renlerio.Tests
         }
 
         [Fact]
-        public void AnErrorAndAnUnknownArgumentAreReportedInOneLine()
+        public void AnErrorIsReportedInOneLineAndAnUnknownStepIsRefused()
         {
             using Start start = new Start();
             var (code, output) = start.Run("entity", "import", "RouteOperationPropertiesResourceRequirementEntity");
             Assert.Equal(1, code);
             Assert.Equal("Stopped: The data entity RouteOperationPropertiesResourceRequirementEntity has no staging table.", output.Trim());
 
-            (code, output) = start.Run("run", "GallalinMetadataInitialize", "--records");
+            (code, output) = start.Run("run", "GallalinMetadataInitialize", "click", "Ok");
             Assert.Equal(2, code);
-            Assert.StartsWith("Unknown argument --records;", output.Trim());
+            Assert.Contains("No form is open for the steps from click on.", output);
+
+            (code, output) = start.Run("form", "GallalinParameters", "press", "Verify");
+            Assert.Equal(2, code);
+            Assert.Contains("Unknown step press.", output);
         }
     }
 }
