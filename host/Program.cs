@@ -221,6 +221,7 @@ namespace Renlerio.Host
             readonly TextWriter output;
             readonly Action<Microsoft.Dynamics.Ax.Xpp.FormRun> waited = Microsoft.Dynamics.Ax.Xpp.FormRun.onWait;
             readonly Action<Microsoft.Dynamics.Ax.Xpp.FormRun> opening = Microsoft.Dynamics.Ax.Xpp.FormRun.onOpen;
+            readonly Action<Dynamics.AX.Application.DialogRunbase> shown = Dynamics.AX.Application.DialogRunbase.onRun;
             List<Microsoft.Dynamics.Ax.Xpp.FormRun> opened;
             int next;
 
@@ -235,6 +236,7 @@ namespace Renlerio.Host
                     this.Act(form);
                     this.Leave(form);
                 };
+                Dynamics.AX.Application.DialogRunbase.onRun = this.Answer;
             }
 
             /// <summary>The user of the steps from <paramref name="from"/> on; null (reported) when one is unknown.</summary>
@@ -320,6 +322,35 @@ namespace Renlerio.Host
                 }
             }
 
+            /// <summary>Takes the steps on a dialog that code shows until they answer it (OK or Cancel), then shows it.</summary>
+            void Answer(Dynamics.AX.Application.DialogRunbase dialog)
+            {
+                while (next < steps.Length && !dialog.closed())
+                {
+                    string step = steps[next];
+                    string[] values = steps.Skip(next + 1).Take(Arguments[step]).ToArray();
+                    next += values.Length + 1;
+                    switch (step)
+                    {
+                        case "set":
+                            dialog.userInput(values[0], values[1]);
+                            break;
+                        case "click":
+                            dialog.userClick(values[0]);
+                            break;
+                        case "close":
+                            dialog.close();
+                            break;
+                        case "file":
+                            Dynamics.AX.Application.File.offerUserFile(values[0]);
+                            break;
+                        default:
+                            throw new XppException((int)Microsoft.Dynamics.Ax.Xpp.Kernel.Exception.Error, "The dialog " + dialog.caption() + " has no data sources to " + step + ".");
+                    }
+                }
+                output.WriteLine(("Dialog " + dialog.caption() + ": " + dialog.valuesText()).TrimEnd());
+            }
+
             /// <summary>The steps leave the form: its changes are saved while it is open, and it is shown.</summary>
             internal void Leave(Microsoft.Dynamics.Ax.Xpp.FormRun form, bool named = true)
             {
@@ -363,6 +394,7 @@ namespace Renlerio.Host
             {
                 Microsoft.Dynamics.Ax.Xpp.FormRun.onWait = waited;
                 Microsoft.Dynamics.Ax.Xpp.FormRun.onOpen = opening;
+                Dynamics.AX.Application.DialogRunbase.onRun = shown;
             }
         }
 

@@ -304,22 +304,9 @@ namespace Renlerio.Tests
         }
 
         /// <summary>Runs the match calculation of a match, the user ticking Write new in its dialog or not.</summary>
-        static (int, string) Calculate(Start start, long match, bool writeNew)
-        {
-            SysOperationServiceController.onPrompt = controller =>
-            {
-                ((GallalinMatchCalculateContract)controller.getDataContractObject()).parmWriteNew(writeNew, false);
-                return true;
-            };
-            try
-            {
-                return start.Run("run", "GallalinMatchCalculateController", "--record", "GallalinProcessEntityMatch", match.ToString());
-            }
-            finally
-            {
-                SysOperationServiceController.onPrompt = null;
-            }
-        }
+        static (int, string) Calculate(Start start, long match, bool writeNew) =>
+            start.Run(new[] { "run", "GallalinMatchCalculateController", "--record", "GallalinProcessEntityMatch", match.ToString() }
+                .Concat(writeNew ? new[] { "set", "parmWriteNew", "Yes", "click", "OK" } : new string[0]).ToArray());
 
         [Fact]
         public void MatchCalculationWritesAMatchObjectForEveryRecord()
@@ -339,6 +326,20 @@ namespace Renlerio.Tests
                 Assert.NotEqual(hashes[0], hashes[1]);
                 Assert.Equal(2, Count(new GallalinProcessEntityMatchObject()));
             });
+        }
+
+        [Fact]
+        public void MatchCalculationWithNeitherActionTickedIsRefusedByItsContract()
+        {
+            using Start start = new Start();
+            long match = 0;
+            start.Seed(() => match = ItemMatch("I-1"));
+
+            var (code, output) = Calculate(start, match, writeNew: false);
+
+            Assert.Equal(1, code);
+            Assert.Contains("GallalinNoActionSelected", output);
+            start.Seed(() => Assert.Equal(0, Count(new GallalinProcessEntityMatchObject())));
         }
 
         [Fact]

@@ -1,6 +1,12 @@
 // Stand-in of the host platform: RunBase and RunBaseBatch, the base of the application's
-// operations (dialog, pack/unpack, run), and the dialog they show. A dialog is answered with the
-// values it shows, by its default button (OK), as the start has no user at a screen.
+// operations (dialog, pack/unpack, run), and the dialog they (and SysOperation controllers) show.
+// A dialog waits for the user (onRun, which the start sets) to fill in its fields and answer OK or
+// Cancel; with no user, or one that leaves it open, it is answered with its default button, OK.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.Serialization;
 using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
@@ -83,11 +89,14 @@ namespace Dynamics.AX.Application
         public override bool canGoBatch() => true;
     }
 
-    /// <summary>The dialog of a RunBase operation.</summary>
+    /// <summary>The dialog of a RunBase operation or of a controller's data contracts: a field for each
+    /// data member of the contracts it shows, by the member's name.</summary>
     public class DialogRunbase : XppObjectBase
     {
         string captionText;
         readonly XppObjectBase caller;
+        readonly List<KeyValuePair<object, PropertyInfo>> fields = new List<KeyValuePair<object, PropertyInfo>>();
+        bool? answer;
 
         public DialogRunbase(string _caption, XppObjectBase _caller)
         {
@@ -95,9 +104,57 @@ namespace Dynamics.AX.Application
             caller = _caller;
         }
 
+        public string caption() => captionText;
+
         public string caption(string _caption) => captionText = _caption ?? "";
 
-        /// <summary>Shows the dialog; it is closed with its default button, OK.</summary>
-        public bool run() => true;
+        /// <summary>Shows the data members of the contract as the dialog's fields.</summary>
+        internal void AddContract(object _contract)
+        {
+            fields.AddRange(_contract.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance)
+                .Where(p => p.GetCustomAttribute<DataMemberAttribute>() != null && p.CanWrite)
+                .Select(p => new KeyValuePair<object, PropertyInfo>(_contract, p)));
+        }
+
+        static string FieldName(PropertyInfo _member) => _member.GetCustomAttribute<DataMemberAttribute>().Name ?? _member.Name;
+
+        /// <summary>Shows the dialog until the user answers it: OK (true) or Cancel.</summary>
+        public bool run()
+        {
+            onRun?.Invoke(this);
+            return answer ?? true;
+        }
+
+        public bool closed() => answer != null;
+
+        /// <summary>The user types the text into the field of that name.</summary>
+        public void userInput(string _field, string _value)
+        {
+            KeyValuePair<object, PropertyInfo> field = fields.FirstOrDefault(f => string.Equals(FieldName(f.Value), _field, StringComparison.OrdinalIgnoreCase));
+            if (field.Value == null)
+            {
+                throw new XppException((int)Microsoft.Dynamics.Ax.Xpp.Kernel.Exception.Error, "The dialog " + captionText + " has no field " + _field + ".");
+            }
+            Type type = field.Value.PropertyType;
+            object value = DbValues.Coerce(_value, type == typeof(bool) ? typeof(NoYes) : type);
+            field.Value.SetValue(field.Key, type == typeof(bool) ? (object)((NoYes)value == NoYes.Yes) : value);
+        }
+
+        /// <summary>The user clicks OK or Cancel.</summary>
+        public void userClick(string _button)
+        {
+            answer = string.Equals(_button, "OK", StringComparison.OrdinalIgnoreCase) ? true
+                : string.Equals(_button, "Cancel", StringComparison.OrdinalIgnoreCase) ? false
+                : throw new XppException((int)Microsoft.Dynamics.Ax.Xpp.Kernel.Exception.Error, "The dialog " + captionText + " has no button " + _button + ".");
+        }
+
+        /// <summary>The user closes the dialog's window: Cancel.</summary>
+        public void close() => answer ??= false;
+
+        /// <summary>The fields and their values, as the dialog shows them.</summary>
+        public string valuesText() => string.Join(", ", fields.Select(f => FieldName(f.Value) + "=" + XppValue.ToText(f.Value.GetValue(f.Key))));
+
+        /// <summary>The user of the dialogs: gets each dialog when it is shown (the start sets it).</summary>
+        public static Action<DialogRunbase> onRun;
     }
 }

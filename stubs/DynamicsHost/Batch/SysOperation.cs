@@ -134,12 +134,17 @@ namespace Dynamics.AX.Application
             return null;
         }
 
-        /// <summary>The dialog of the contracts: the user (onPrompt) may set their values and answers
-        /// OK (true) or Cancel; with no user it is answered OK with the values they hold.</summary>
-        public virtual bool prompt() => onPrompt == null || onPrompt(this);
-
-        /// <summary>The user of the operations' dialogs: gets each controller whose dialog shows.</summary>
-        public static Func<SysOperationServiceController, bool> onPrompt;
+        /// <summary>The dialog of the contracts: the user may set their data members and answers OK
+        /// (true) or Cancel.</summary>
+        public virtual bool prompt()
+        {
+            DialogRunbase dialog = new DialogRunbase(this.caption(), this);
+            foreach (ParameterInfo parameter in this.Operation().GetParameters().Where(p => IsDataContract(p.ParameterType)))
+            {
+                dialog.AddContract(this.getDataContractObject(parameter.Name));
+            }
+            return dialog.run();
+        }
 
         /// <summary>Runs the operation: at once when synchronous, otherwise as a batch job of its own.</summary>
         public virtual void startOperation()
