@@ -9,11 +9,13 @@ namespace Dynamics.AX.Application
     {
         public static int __k_ProjTableId;
         public static int __k_ProjId_ID;
+        public static int __k_ParentId_ID;
 
         static ProjTable()
         {
             __k_ProjTableId = PredefinedFunctions.Tablename2id("ProjTable");
             __k_ProjId_ID = PredefinedFunctions.Fieldname2id(__k_ProjTableId, "ProjId");
+            __k_ParentId_ID = PredefinedFunctions.Fieldname2id(__k_ProjTableId, "ParentId");
         }
 
         public ProjTable() : base(__k_ProjTableId)
@@ -38,6 +40,13 @@ namespace Dynamics.AX.Application
         {
             get { return (string)this.Field(__k_ProjId_ID); }
             set { this.FieldSet(value, __k_ProjId_ID); }
+        }
+
+        /// <summary>The project this one is a subproject of.</summary>
+        public string ParentId
+        {
+            get { return (string)this.Field(__k_ParentId_ID); }
+            set { this.FieldSet(value, __k_ParentId_ID); }
         }
     }
 }
