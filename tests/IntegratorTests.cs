@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Xml.Linq;
 using Dynamics.AX.Application;
 using Microsoft.Dynamics.Ax.Xpp;
 using Newtonsoft.Json.Linq;
@@ -131,8 +132,17 @@ namespace Renlerio.Tests
             Assert.Equal(0, code);
             start.Seed(() =>
             {
+                // Every entity of the resource is created on a root table that is no entity.
+                string resource = (string)SysResource.getResourceNodeData(SysResource.getResourceNode("GallalinInitProcessEntity"))[0];
+                foreach (string name in XDocument.Parse(resource).Root.Elements("entity").Select(e => (string)e.Element("name")))
+                {
+                    GallalinProcessEntity entity = GallalinProcessEntity.findByName(name);
+                    Assert.True(entity.RecId != 0 && entity.RootTable != "" && !GallalinDataEntityHelper.isEntityName(entity.RootTable), name);
+                }
                 Assert.Equal("SalesLine", GallalinProcessEntity.findByName("SalesOrderLineEntity").RootTable);
                 Assert.Equal("InventTable", GallalinProcessEntity.findByName("EcoResReleasedProductEntity").RootTable);
+                Assert.Equal("InventDimCombination", GallalinProcessEntity.findByName("EcoResReleasedProductVariantEntity").RootTable);
+                Assert.Equal("BOMVersion", GallalinProcessEntity.findByName("BOMBillOfMaterialsVersionEntity").RootTable);
             });
         }
 
