@@ -6,6 +6,7 @@ namespace Dynamics.AX.Application
 {
     [TableIndex("QuotationLineIdx", Unique = true, ReplacementKey = true, Fields = new[] { "QuotationId", "LineNum" })]
     [TableIndex("InventTransIdIdx", Fields = new[] { "InventTransId" })]
+    [Relation("SalesQuotationTable", Table = "SalesQuotationTable", Fields = new[] { "QuotationId=QuotationId" })]
     public partial class SalesQuotationLine : Common
     {
         public static int __k_SalesQuotationLineId;

@@ -441,6 +441,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 JoinParent.create(_append);
                 return;
             }
+            // The record the user leaves is written first, as the kernel does, and so is the
+            // record of the data source this one's records belong to.
+            this.Leave();
+            LinkParent?.Leave();
             current.SetNullCursor();
             bool linked = !(formQuery?.dataSourceNo(1)?.DynalinksCleared ?? false);
             if (LinkParent != null && linked)
@@ -467,7 +471,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
                     current.FieldSet(value, range.FieldId);
                 }
             }
-            this.Leave();
             this.initValue();
             Dirty = true;
             Common[] row = new Common[1 + Joined.Count];
@@ -475,6 +478,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
             int index = _append || position < 0 ? rows.Count : position + 1;
             rows.Insert(index, row);
             position = index;
+            // The new record is the active one: the records that belong to it are read.
+            this.active();
         }
 
         public virtual bool validateWrite() => current.Validatewrite();
