@@ -18,7 +18,8 @@ namespace Renlerio.Host
         const string Usage = "usage: --db FILE service CLASS OPERATION [request.json]\n" +
             "       --db FILE run CLASS [--record TABLE RECID] [--parm TEXT] [STEP]...\n" +
             "       --db FILE form NAME [--record TABLE RECID] [STEP]...\n" +
-            "       STEP: new DATASOURCE | set CONTROL|DATASOURCE.FIELD VALUE | click CONTROL | save | close | file PATH\n" +
+            "       STEP: new DATASOURCE | set CONTROL|DATASOURCE.FIELD|DATASOURCE.EDITMETHOD VALUE | select DATASOURCE.FIELD VALUE\n" +
+            "             | click CONTROL | save | close | file PATH\n" +
             "       --db FILE entity import|export ENTITY [DEFINITIONGROUP]\n" +
             "       --db FILE batch";
         static bool started;
@@ -216,7 +217,7 @@ namespace Renlerio.Host
         /// leave is shown: its data sources' records and its custom controls' values.</summary>
         sealed class User : IDisposable
         {
-            static readonly Dictionary<string, int> Arguments = new Dictionary<string, int> { ["new"] = 1, ["set"] = 2, ["click"] = 1, ["save"] = 0, ["close"] = 0, ["file"] = 1 };
+            static readonly Dictionary<string, int> Arguments = new Dictionary<string, int> { ["new"] = 1, ["set"] = 2, ["select"] = 2, ["click"] = 1, ["save"] = 0, ["close"] = 0, ["file"] = 1 };
             readonly string[] steps;
             readonly TextWriter output;
             readonly Action<Microsoft.Dynamics.Ax.Xpp.FormRun> waited = Microsoft.Dynamics.Ax.Xpp.FormRun.onWait;
@@ -301,6 +302,9 @@ namespace Renlerio.Host
                 {
                     case "set":
                         form.userInput(values[0], values[1]);
+                        break;
+                    case "select":
+                        form.userSelect(values[0], values[1]);
                         break;
                     case "click":
                         form.userClick(values[0]);

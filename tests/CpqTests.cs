@@ -162,33 +162,39 @@ namespace Renlerio.Tests
 
         static bool Logged(string label) => Infolog.Lines.Any(l => l.Value.Contains(label));
 
+        /// <summary>Configure on a line of SO-2 entered on the form (it takes the order's key); the form
+        /// opened on SO-2 shows SO-2's own line, not SO-1's.</summary>
         [Fact]
         public void ConfigureOnAnOrderLineMarksItProcessingOpensTheConfiguratorAndClosingItCopiesThePropertiesBack()
         {
             CpqStart((start, api) =>
             {
+                string order = "";
                 start.Seed(() =>
                 {
                     Orders();
+                    order = SalesTable.find("SO-2").RecId.ToString();
                     IntegratorJobsTests.ProcessEntity("EcoResReleasedProductEntity", "InventTable");
                     GallalinPropertyTable property = new GallalinPropertyTable();
-                    property.SetId = "LOT-001";
+                    property.SetId = "LOT-002";
                     property.LineNum = 1;
                     property.FieldName = "SalesQty";
                     property.Value = "5";
                     property.Insert();
                 });
 
-                var (code, output) = start.Run("form", "SalesTable", "click", "GallalinConfigureSalesLine", "close");
+                start.Run("form", "SalesTable", "--record", "SalesTable", order, "new", "SalesLine", "set", "SalesLine.LineNum", "1", "set", "SalesLine.ItemId", "ITEM1", "set", "SalesLine.InventTransId", "LOT-002", "save");
+
+                var (code, output) = start.Run("form", "SalesTable", "--record", "SalesTable", order, "click", "GallalinConfigureSalesLine", "close");
 
                 Assert.True(code == 0, output);
                 Assert.Contains("gallalinUrl=" + api.BaseUrl + "/configurator?entity=EcoResReleasedProductEntity&recordid=ITEM1&company=dat&connectionid=conn1&", output);
-                Assert.Contains("&propertySetId=LOT-001", output);
+                Assert.Contains("&propertySetId=LOT-002", output);
                 start.Seed(() =>
                 {
                     Assert.Equal(GallalinProcessStatuses.Processing, GallalinConfigProcessStatus.findByRecordKey(PredefinedFunctions.Tablename2id("EcoResReleasedProductEntity"), "ITEM1").Status);
-                    Assert.Equal(5m, SalesLine.findInventTransId("LOT-001").SalesQty);
-                    Assert.False(GallalinPropertyTable.propertyValuesExist("LOT-001"));
+                    Assert.Equal(("SO-2", 5m), (SalesLine.findInventTransId("LOT-002").SalesId, SalesLine.findInventTransId("LOT-002").SalesQty));
+                    Assert.False(GallalinPropertyTable.propertyValuesExist("LOT-002"));
                 });
             });
         }
@@ -223,9 +229,9 @@ namespace Renlerio.Tests
             });
         }
 
-        /// <summary>CopyConfig on each standard form: records K-1 and K-2 made on the form, K-2's
-        /// configuration picked in the lookup is copied to K-1, the form's active record, and the
-        /// configurator opens on K-1.</summary>
+        /// <summary>CopyConfig on each standard form: records K-1, K-2 and K-3 made on the form in one
+        /// command, K-3's configuration selected in the lookup is copied to K-1, the form's active
+        /// record, and the configurator opens on K-1.</summary>
         [Theory]
         [InlineData("SalesTable", "SalesTable", "SalesId", "SalesTable", "GallalinSalesTable")]
         [InlineData("SalesQuotationTable", "SalesQuotationTable", "QuotationId", "SalesQuotationHeaderEntity", "GallalinQuoteTable")]
@@ -238,17 +244,18 @@ namespace Renlerio.Tests
             {
                 start.Seed(() => IntegratorJobsTests.ProcessEntity(entity, table));
                 string[] type = form == "SalesQuotationProjTable" ? new[] { "set", "SalesQuotationTable.QuotationType", "Project" } : new string[0];
-                string[] record(string id) => new[] { "new", table, "set", table + "." + key, id }.Concat(type).Append("save").ToArray();
-                start.Run(new[] { "form", form }.Concat(record("K-1")).Concat(record("K-2")).ToArray());
-                api.AddConfiguration("conn1", entity, "K-2", "dat", "{\"a\":1}");
+                string[] record(string id) => new[] { "new", table, "set", table + "." + key, id }.Concat(type).ToArray();
+                start.Run(new[] { "form", form }.Concat(record("K-1")).Concat(record("K-2")).Concat(record("K-3")).Append("save").ToArray());
+                api.AddConfiguration("conn1", entity, "K-2", "dat", "{\"a\":2}");
+                api.AddConfiguration("conn1", entity, "K-3", "dat", "{\"a\":1}");
 
-                var (code, output) = start.Run("form", form, "click", "CopyConfig", "click", "Copy", "close");
+                var (code, output) = start.Run("form", form, "click", "CopyConfig", "select", table + "." + key, "K-3", "click", "Copy", "close");
 
                 Assert.True(code == 0, output);
                 Assert.Contains("Form " + lookup + ":", output);
                 Assert.Contains("?entity=" + entity + "&recordid=K-1&", output);
                 StoredConfiguration copy = api.FindConfiguration("conn1", entity, "K-1", "dat");
-                Assert.Equal(entity + "/K-2/dat", copy.CopiedFrom);
+                Assert.Equal(entity + "/K-3/dat", copy.CopiedFrom);
                 Assert.Equal("{\"a\":1}", copy.Content);
             });
         }

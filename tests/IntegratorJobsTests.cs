@@ -461,18 +461,25 @@ namespace Renlerio.Tests
             });
         }
 
+        /// <summary>The client secret (and a V2 GUID) entered through the setup's edit methods; Verify
+        /// succeeds for the API's connection with the right secret only.</summary>
         [Fact]
         public void VerifyOnTheParametersFormAsksTheApiForItsConnection()
         {
             using Start start = new Start();
             using ConfiguratorApiServer api = ConfiguratorApiServer.Start();
             api.ClientId = "renlerio";
+            api.ClientSecret = "s3cret";
             api.AddConnection("conn-1");
             string Verify(string connection) => start.Run("form", "GallalinParameters", "set", "GallalinSetup.IntApiUrl", api.BaseUrl, "set", "GallalinSetup.TokenServiceUrl", api.TokenServiceUrl,
                 "set", "GallalinSetup.IntegrationClientId", "renlerio", "set", "GallalinSetup.ConnectionID", connection, "save", "click", "Verify").output;
+            start.Run("form", "GallalinParameters", "set", "GallalinSetup.clientsecretEdit", "wrong", "set", "GallalinSetup.organizationIdEdit", "11111111-2222-3333-4444-555555555555");
 
+            Assert.Contains("GallalinVerifyApiFailed: The remote server returned an error: (401) Unauthorized.", Verify("conn-1"));
+            start.Run("form", "GallalinParameters", "set", "GallalinSetup.clientsecretEdit", "s3cret");
             Assert.Contains("GallalinVerifyApiSuccess: " + api.BaseUrl + "/v1.0/integration/conn-1 1.0", Verify("conn-1"));
             Assert.Contains("GallalinVerifyApiFailed: The remote server returned an error: (404) Not Found.", Verify("conn-2"));
+            start.Seed(() => Assert.Equal(new System.Guid("11111111-2222-3333-4444-555555555555"), GallalinSetup.find().OrganizationId));
         }
 
         [Fact]

@@ -3,7 +3,7 @@
 // initialised (init: its data sources and controls are made from the design, __InitMember binds
 // the form's fields to them, the data sources initialise) and run (run: the data sources read
 // their records). The start opens a form by name (open), acts as the user on it (userInput,
-// userClick) and lists the data sources' records; a form that opens is handed to the user
+// userSelect, userClick) and lists the data sources' records; a form that opens is handed to the user
 // through onOpen, and a form that code waits on (wait, modal) through onWait.
 using System;
 using System.Collections.Generic;
@@ -24,7 +24,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
         bool closedFlag;
         bool closedOkFlag;
         string implementation = "";
-        readonly List<KeyValuePair<string, string>> displayMethods = new List<KeyValuePair<string, string>>();
+        /// <summary>The edit methods the form shows (data source, method): the user enters values through them.</summary>
+        readonly List<KeyValuePair<string, string>> editMethods = new List<KeyValuePair<string, string>>();
 
         public xFormRun()
         {
@@ -147,7 +148,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
         /// <summary>A display (1) or edit (2) method the form shows for a data source.</summary>
         public void addDisplayMethod(string _methodName, int _kind, int _type, int _extendedType, int _enumType, string _dataSourceName, bool _isTable, object _extension = null, object _owner = null)
         {
-            displayMethods.Add(new KeyValuePair<string, string>(_dataSourceName ?? "", _methodName ?? ""));
+            if (_kind == 2)
+            {
+                editMethods.Add(new KeyValuePair<string, string>(_dataSourceName ?? "", _methodName ?? ""));
+            }
         }
 
         /// <summary>Binds the form's fields to its data sources and controls (the compiler writes it).</summary>
@@ -447,18 +451,22 @@ namespace Microsoft.Dynamics.Ax.Xpp
         // ---- the user (the start) ----
 
         /// <summary>The user enters a value: into the control of that name, or into the field of
-        /// the data source's active record when the target is "DataSource.Field".</summary>
+        /// the data source's active record when the target is "DataSource.Field", or through the
+        /// edit method that the form shows for the data source when it is "DataSource.Method" (the
+        /// method is called with set true, as the kernel calls it).</summary>
         public bool userInput(string _target, string _value)
         {
             int dot = _target.IndexOf('.');
+            if (dot > 0 && this.dataSource(_target.Substring(0, dot)) is FormDataSource edited
+                && editMethods.Any(m => string.Equals(m.Key, edited.name(), StringComparison.OrdinalIgnoreCase) && string.Equals(m.Value, _target.Substring(dot + 1), StringComparison.OrdinalIgnoreCase)))
+            {
+                XppReflection.CallMethod(edited.cursor(), _target.Substring(dot + 1), new object[] { true, _value });
+                edited.Dirty = true;
+                return true;
+            }
             if (dot > 0)
             {
-                FormDataSource ds = this.dataSource(_target.Substring(0, dot));
-                FieldInfo field = ds == null ? null : Metadata.Table(ds.table())?.Field(_target.Substring(dot + 1));
-                if (field == null)
-                {
-                    throw new XppException((int)Kernel.Exception.Error, "The form " + this.name() + " has no data field " + _target + ".");
-                }
+                FieldInfo field = this.DataField(_target, out FormDataSource ds);
                 return ds.@object(field.Id).enterValue(_value);
             }
             FormControl control = this.design().controlName(_target);
@@ -467,6 +475,33 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 throw new XppException((int)Kernel.Exception.Error, "The form " + this.name() + " has no control " + _target + ".");
             }
             return control.enterValue(_value);
+        }
+
+        /// <summary>The user picks a record in the grid: the first record of the data source whose
+        /// field ("DataSource.Field") has the value becomes the active one.</summary>
+        public void userSelect(string _target, string _value)
+        {
+            FieldInfo field = this.DataField(_target, out FormDataSource ds);
+            object value = DbValues.Coerce(_value, field.Type);
+            int index = ds.records().ToList().FindIndex(r => r != null && EqualHelper.Equal(r.Field(field.Id), value));
+            if (index < 0)
+            {
+                throw new XppException((int)Kernel.Exception.Error, "The form " + this.name() + " has no record of " + ds.name() + " with " + field.Name + " " + _value + ".");
+            }
+            ds.setPosition(index + 1);
+        }
+
+        /// <summary>The data field of a "DataSource.Field" target, and its data source.</summary>
+        FieldInfo DataField(string _target, out FormDataSource ds)
+        {
+            int dot = _target.IndexOf('.');
+            ds = dot > 0 ? this.dataSource(_target.Substring(0, dot)) : null;
+            FieldInfo field = ds == null ? null : Metadata.Table(ds.table())?.Field(_target.Substring(dot + 1));
+            if (field == null)
+            {
+                throw new XppException((int)Kernel.Exception.Error, "The form " + this.name() + " has no data field " + _target + ".");
+            }
+            return field;
         }
 
         /// <summary>The user saves: the changed records of the data sources are written.</summary>
