@@ -273,6 +273,63 @@ namespace Renlerio.Tests
             });
         }
 
+        // B2: the order's lines come through the standard line entity, each with its configuration
+        // (keyed by the line's lot id) as a reference; the lines are numbered and linked to them.
+        [Fact]
+        public void AnOrderImportedWithTheConfigurationsOfItsLinesGetsTheirBomsAndRoutes()
+        {
+            using Start start = new Start();
+            start.Seed(() =>
+            {
+                Master();
+                foreach (string name in new[] { "SalesOrderHeaderEntity", "SalesOrderLineEntity", "GallalinBrgItemConfigEntity", "GallalinBrgConfigValueEntity" })
+                {
+                    GallalinProcessEntity.initProcessEntity(name);
+                }
+            });
+            JArray Columns(params string[] names) => new JArray(names.Select(n => new JObject { ["name"] = n, ["dataType"] = new JObject { ["name"] = "String" } }));
+            JObject Entity(string name, string key, JArray columns, string relation = null, string entity2 = null, string many = "Collection", string mapping = null) => new JObject
+            {
+                ["name"] = name, ["keys"] = new JArray(new JObject { ["columns"] = new JArray(key.Split(',').Select(k => new JObject { ["column"] = k })) }), ["columns"] = columns,
+                ["relations"] = relation == null ? new JArray() : new JArray(new JObject { ["name"] = relation, ["entity2"] = entity2, ["multiplicity2"] = many,
+                    ["keyMappings"] = mapping == null ? new JArray() : new JArray(new JObject { ["keyColumn1"] = mapping, ["keyColumn2"] = mapping }) })
+            };
+            JObject Node(string entity, params (string name, object value)[] values)
+            {
+                JObject node = new JObject { ["__metadata"] = new JObject { ["entity"] = entity, ["action"] = "create" } };
+                foreach (var (name, value) in values)
+                {
+                    node[name] = JToken.FromObject(value);
+                }
+                return node;
+            }
+            JObject Line(string lot, string color) => Node("SalesOrderLineEntity", ("SalesOrderNumber", "SO3"), ("InventoryLotId", lot), ("ItemNumber", "FG"), ("Config",
+                Node("GallalinBrgItemConfigEntity", ("ItemConfigId", lot), ("ItemId", "FG"), ("Values", new JArray(
+                    Node("GallalinBrgConfigValueEntity", ("ItemConfigId", lot), ("Variable", "COLOR"), ("ValueTxt", color)),
+                    Node("GallalinBrgConfigValueEntity", ("ItemConfigId", lot), ("Variable", "QTY"), ("ValueTxt", "5")))))));
+            string document = new JObject
+            {
+                ["configuration"] = new JObject { ["name"] = "CfgSO3", ["version"] = "1", ["index"] = 1, ["entity"] = "SalesOrderHeaderEntity", ["recordId"] = "" },
+                ["__metadata"] = new JArray(
+                    Entity("SalesOrderHeaderEntity", "SalesOrderNumber", Columns("SalesOrderNumber"), "Lines", "SalesOrderLineEntity", mapping: "SalesOrderNumber"),
+                    Entity("SalesOrderLineEntity", "InventoryLotId", Columns("SalesOrderNumber", "InventoryLotId", "ItemNumber"), "Config", "GallalinBrgItemConfigEntity", "ZeroOrOne"),
+                    Entity("GallalinBrgItemConfigEntity", "ItemConfigId", Columns("ItemConfigId", "ItemId"), "Values", "GallalinBrgConfigValueEntity", mapping: "ItemConfigId"),
+                    Entity("GallalinBrgConfigValueEntity", "ItemConfigId,Variable", Columns("ItemConfigId", "Variable", "ValueTxt"))),
+                ["data"] = Node("SalesOrderHeaderEntity", ("SalesOrderNumber", "SO3"), ("Lines", new JArray(Line("SO3-1", "Red"), Line("SO3-2", "Blue"))))
+            }.ToString();
+
+            JObject result = start.Service("GallalinConfigurationService", "process", new { company = "dat", content = document }, ownProcess: true);
+
+            Assert.True((string)result["status"] == "ok", (string)result["message"]);
+            start.Seed(() =>
+            {
+                SalesLine red = SalesLine.findInventTransId("SO3-1"), blue = SalesLine.findInventTransId("SO3-2");
+                Assert.Equal(new[] { 1m, 2m }, new[] { red.LineNum, blue.LineNum });
+                Assert.Equal(new[] { "10 C1 5", "20 C2 2" }, BomLines(red.ItemBOMId));
+                Assert.Equal(new[] { "10 C1 5", "30 C3 3" }, BomLines(blue.ItemBOMId));
+            });
+        }
+
         // B3
         [Fact]
         public void PurchaseOrdersFromASalesOrderGenerateInTheVendorCompany()

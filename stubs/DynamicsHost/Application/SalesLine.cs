@@ -152,6 +152,24 @@ namespace Dynamics.AX.Application
             return InventDim.find(this.InventDimId);
         }
 
+        /// <summary>A line inserted without a line number takes the one after the order's last line.</summary>
+        public override void insert()
+        {
+            if (this.LineNum == 0)
+            {
+                SalesLine last = new SalesLine();
+                FieldList order = new FieldList();
+                last.Find(last.__tablehandle());
+                last.FirstOnly();
+                order.Add(__k_LineNum_ID, 2);
+                last.Order(order);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(last, __k_SalesId_ID), new valueNode(this.SalesId), 18), last);
+                last.EndFind();
+                this.LineNum = last.LineNum + 1;
+            }
+            base.insert();
+        }
+
         public static SalesLine findRecId(long _recId, bool _forUpdate = false) => findByKey<SalesLine>(Metadata.RecIdFieldId, _recId, _forUpdate);
 
         /// <summary>Whether the order has lines.</summary>
