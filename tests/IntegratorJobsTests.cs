@@ -142,6 +142,25 @@ namespace Renlerio.Tests
         }
 
         [Fact]
+        public void AReleasedProductImportedThroughItsEntityIsReferencedByItsItemNumber()
+        {
+            using Start start = new Start();
+            start.Run("run", "GallalinMetadataInitialize");
+            string document = new JObject
+            {
+                ["configuration"] = new JObject { ["name"] = "CfgP", ["version"] = "1", ["index"] = 1, ["entity"] = "EcoResReleasedProductEntity", ["recordId"] = "" },
+                ["__metadata"] = JArray.Parse(@"[{ ""name"": ""EcoResReleasedProductEntity"", ""keys"": [{ ""columns"": [{ ""column"": ""ItemNumber"" }] }],
+                    ""columns"": [{ ""name"": ""ItemNumber"", ""dataType"": { ""name"": ""String"" } }], ""relations"": [] }]"),
+                ["data"] = new JObject { ["__metadata"] = new JObject { ["entity"] = "EcoResReleasedProductEntity", ["action"] = "create" }, ["ItemNumber"] = "FG-1" }
+            }.ToString();
+
+            JObject result = start.Service("GallalinConfigurationService", "process", new { company = "dat", content = document });
+
+            Assert.Equal("FG-1", (string)JObject.Parse((string)result["content"])["configuration"]["recordId"]);
+            start.Seed(() => Assert.Equal("FG-1", GallalinObjectReference.findByRecord(InventTable.find("FG-1")).RecordKey));
+        }
+
+        [Fact]
         public void SalesPriceComesFromTheTradeAgreement()
         {
             using Start start = new Start();

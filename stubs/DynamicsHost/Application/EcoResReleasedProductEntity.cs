@@ -7,6 +7,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
+    [TableIndex("EntityKey", Unique = true, Primary = true, ReplacementKey = true, Fields = new[] { "ItemNumber" })]
     public partial class EcoResReleasedProductEntity : Common
     {
         public static int __k_EcoResReleasedProductEntityId;
