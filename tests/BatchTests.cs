@@ -10,6 +10,7 @@ namespace Renlerio.Tests
     {
         static void Setup(ConfiguratorApiServer api)
         {
+            api.AddConnection("conn-1");
             PredefinedFunctions.ttsbegin();
             GallalinSetup setup = GallalinSetup.find(true);
             setup.IntApiUrl = api.BaseUrl;
@@ -67,6 +68,13 @@ namespace Renlerio.Tests
                 GallalinBatchProcessor.processAction(Document);
                 GallalinConfigBatchProcess row = GallalinConfigBatchProcess.findByConfigId("CFG1", "1", 1);
 
+                Assert.False(GallalinBatchProcessor.saveProcessState(row));
+                api.ClientId = null;
+                PredefinedFunctions.ttsbegin();
+                GallalinSetup setup = GallalinSetup.find(true);
+                setup.ConnectionID = "conn-2";
+                setup.Update();
+                PredefinedFunctions.ttscommit();
                 Assert.False(GallalinBatchProcessor.saveProcessState(row));
             });
             Assert.Empty(api.States);

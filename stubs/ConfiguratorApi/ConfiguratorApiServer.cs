@@ -362,7 +362,8 @@ namespace Renlerio.Stubs.ConfiguratorApi
         }
 
         /// <summary>The integration endpoint of a connection: GET describes it, POST takes a
-        /// configuration state. Both need a token that the token service issued.</summary>
+        /// configuration state. Both need a token that the token service issued and a connection
+        /// the API holds.</summary>
         (HttpStatusCode, JObject) Integration(ReceivedRequest request)
         {
             string connectionId = Uri.UnescapeDataString(request.Path.Substring(IntegrationPath.Length)).TrimEnd('/');
@@ -397,14 +398,16 @@ namespace Renlerio.Stubs.ConfiguratorApi
             {
                 return (HttpStatusCode.NotFound, new JObject { ["error"] = "not_found" });
             }
+            lock (gate)
+            {
+                if (!connections.Contains(connectionId))
+                {
+                    return (HttpStatusCode.NotFound, new JObject { ["error"] = "connection_not_found" });
+                }
+            }
             if (request.Method == "GET")
             {
-                lock (gate)
-                {
-                    return connections.Contains(connectionId)
-                        ? (HttpStatusCode.OK, new JObject { ["connectionId"] = connectionId, ["version"] = ApiVersion })
-                        : (HttpStatusCode.NotFound, new JObject { ["error"] = "connection_not_found" });
-                }
+                return (HttpStatusCode.OK, new JObject { ["connectionId"] = connectionId, ["version"] = ApiVersion });
             }
             if (request.Method != "POST")
             {
