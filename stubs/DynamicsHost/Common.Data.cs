@@ -608,6 +608,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
         {
             DbSession session = Database.Current;
             TableInfo table = this.TableInfo;
+            if (table == null || table.Type == typeof(Common))
+            {
+                throw new XppException((int)Kernel.Exception.Error, "The buffer has no table.");
+            }
             string sqlTable = this.StorageTable(out bool temporary);
             session.EnsureTable(table, sqlTable, temporary);
             long recId = session.NextRecId(sqlTable, temporary);
