@@ -252,13 +252,7 @@ namespace Renlerio.Tests
                 OrderLine("SO2", 3, null);
                 PredefinedFunctions.ttscommit();
             });
-            string document = new JObject
-            {
-                ["configuration"] = new JObject { ["name"] = "Cfg1", ["version"] = "1", ["index"] = 1, ["entity"] = "SalesTable", ["recordId"] = "SO2" },
-                ["__metadata"] = JArray.Parse(@"[{ ""name"": ""SalesTable"", ""keys"": [{ ""columns"": [{ ""column"": ""SalesId"" }] }],
-                    ""columns"": [{ ""name"": ""SalesId"", ""dataType"": { ""name"": ""String"" } }], ""relations"": [] }]"),
-                ["data"] = new JObject { ["__metadata"] = new JObject { ["entity"] = "SalesTable", ["action"] = "create" }, ["SalesId"] = "SO2" }
-            }.ToString();
+            string document = IntegratorTests.KeyDocument("SalesTable", "SalesId", "SO2");
 
             JObject result = start.Service("GallalinConfigurationService", "process", new { company = "dat", content = document }, ownProcess: true);
 

@@ -157,13 +157,7 @@ namespace Renlerio.Tests
         {
             using Start start = new Start();
             start.Run("run", "GallalinMetadataInitialize");
-            string document = new JObject
-            {
-                ["configuration"] = new JObject { ["name"] = "CfgP", ["version"] = "1", ["index"] = 1, ["entity"] = "EcoResReleasedProductEntity", ["recordId"] = "" },
-                ["__metadata"] = JArray.Parse(@"[{ ""name"": ""EcoResReleasedProductEntity"", ""keys"": [{ ""columns"": [{ ""column"": ""ItemNumber"" }] }],
-                    ""columns"": [{ ""name"": ""ItemNumber"", ""dataType"": { ""name"": ""String"" } }], ""relations"": [] }]"),
-                ["data"] = new JObject { ["__metadata"] = new JObject { ["entity"] = "EcoResReleasedProductEntity", ["action"] = "create" }, ["ItemNumber"] = "FG-1" }
-            }.ToString();
+            string document = IntegratorTests.KeyDocument("EcoResReleasedProductEntity", "ItemNumber", "FG-1");
 
             JObject result = start.Service("GallalinConfigurationService", "process", new { company = "dat", content = document });
 

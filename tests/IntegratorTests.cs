@@ -27,6 +27,18 @@ namespace Renlerio.Tests
             ""columns"": [{ ""name"": ""AccountNum"", ""dataType"": { ""name"": ""String"", ""valueType"": ""String"" } },
                         { ""name"": ""CreditMax"", ""dataType"": { ""name"": ""Decimal"", ""valueType"": ""Decimal"" } }], ""relations"": [] }]");
 
+        /// <summary>A document that creates one record of an entity, given by its key field alone.</summary>
+        public static string KeyDocument(string entity, string key, string value) => new JObject
+        {
+            ["configuration"] = new JObject { ["name"] = "Cfg" + value, ["version"] = "1", ["index"] = 1, ["entity"] = entity, ["recordId"] = "" },
+            ["__metadata"] = new JArray(new JObject
+            {
+                ["name"] = entity, ["keys"] = new JArray(new JObject { ["columns"] = new JArray(new JObject { ["column"] = key }) }),
+                ["columns"] = new JArray(new JObject { ["name"] = key, ["dataType"] = new JObject { ["name"] = "String" } }), ["relations"] = new JArray()
+            }),
+            ["data"] = new JObject { ["__metadata"] = new JObject { ["entity"] = entity, ["action"] = "create" }, [key] = value }
+        }.ToString();
+
         static JObject Query(Start start, string operation, object content) =>
             start.Service("GallalinHostQueryService", operation, new { company = "dat", content = JObject.FromObject(content).ToString() });
 
