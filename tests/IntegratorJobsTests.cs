@@ -65,6 +65,17 @@ namespace Renlerio.Tests
             });
         }
 
+        [Fact]
+        public void AnImportForAProcessEntityThatNamesNoTableIsRefused()
+        {
+            using Start start = new Start();
+            start.Seed(() => ProcessEntity("Customer", ""));
+
+            JObject result = start.Service("GallalinConfigurationService", "process", new { company = "dat", content = CustomerDocument(250m) });
+
+            Assert.Equal("error", (string)result["status"]);
+        }
+
         /// <summary>A document of order SO9 with its lines (line, item, quantity) as a composition.</summary>
         static string OrderDocument(params (int line, string item, decimal qty)[] lines) => new JObject
         {
@@ -139,6 +150,19 @@ namespace Renlerio.Tests
                 GallalinObjectReference reference = GallalinObjectReference.findByRecord(customer);
                 Assert.Equal(GallalinDocumentVersion_Values.V2, GallalinConfigurationVersion.findByObjectId(reference.RecId).DocVersion);
             });
+        }
+
+        [Fact]
+        public void AReleasedProductImportedThroughItsEntityIsReferencedByItsItemNumber()
+        {
+            using Start start = new Start();
+            start.Run("run", "GallalinMetadataInitialize");
+            string document = IntegratorTests.KeyDocument("EcoResReleasedProductEntity", "ItemNumber", "FG-1");
+
+            JObject result = start.Service("GallalinConfigurationService", "process", new { company = "dat", content = document });
+
+            Assert.Equal("FG-1", (string)JObject.Parse((string)result["content"])["configuration"]["recordId"]);
+            start.Seed(() => Assert.Equal("FG-1", GallalinObjectReference.findByRecord(InventTable.find("FG-1")).RecordKey));
         }
 
         [Fact]
