@@ -16,7 +16,7 @@ namespace Renlerio.Host
     {
         public static readonly string[] Models = { "RenlerioIntegrator", "BelteDex", "RenlerioCPQ", "RenlerioGlobalUnifiedPricing", "RenlerioDigitalCommerce" };
         const string Usage = "usage: --db FILE service CLASS OPERATION [request.json]\n" +
-            "       --db FILE run CLASS [--record TABLE RECID] [--parm TEXT] [STEP]...\n" +
+            "       --db FILE run CLASS [--record TABLE RECID] [--parm TEXT] [--enum TYPE SYMBOL] [STEP]...\n" +
             "       --db FILE form NAME [--record TABLE RECID] [STEP]...\n" +
             "       STEP: new DATASOURCE | set CONTROL|DATASOURCE.FIELD|DATASOURCE.EDITMETHOD VALUE | select DATASOURCE.FIELD VALUE\n" +
             "             | click CONTROL | save | close | file PATH\n" +
@@ -158,7 +158,7 @@ namespace Renlerio.Host
             return user.Done() ? 0 : 2;
         }
 
-        /// <summary>The Args a menu item hands on: --record TABLE RECID, --parm TEXT; next is the first other argument.</summary>
+        /// <summary>The Args a menu item hands on: --record TABLE RECID, --parm TEXT, --enum TYPE SYMBOL; next is the first other argument.</summary>
         static Args MenuArgs(string name, string[] args, int from, TextWriter output, out int next)
         {
             Args menuArgs = new Args(name);
@@ -167,6 +167,12 @@ namespace Renlerio.Host
                 if (args[next] == "--parm" && next + 1 < args.Length)
                 {
                     menuArgs.parm(args[++next]);
+                }
+                else if (args[next] == "--enum" && next + 2 < args.Length)
+                {
+                    menuArgs.parmEnumType(Dynamics.AX.Application.Global.enumName2Id(args[next + 1]));
+                    menuArgs.parmEnum(PredefinedFunctions.EnumSymbol2EnumValue(args[next + 1], args[next + 2]));
+                    next += 2;
                 }
                 else if (args[next] == "--record" && next + 2 < args.Length)
                 {

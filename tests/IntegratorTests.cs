@@ -155,6 +155,19 @@ namespace Renlerio.Tests
                 Assert.Equal("InventTable", GallalinProcessEntity.findByName("EcoResReleasedProductEntity").RootTable);
                 Assert.Equal("InventDimCombination", GallalinProcessEntity.findByName("EcoResReleasedProductVariantEntity").RootTable);
                 Assert.Equal("BOMVersion", GallalinProcessEntity.findByName("BOMBillOfMaterialsVersionEntity").RootTable);
+                Assert.Equal(0, List.create(GallalinProcessEntity.findByName("EcoResReleasedProductEntity").getEntityMatch().getMatchFieldsList()).elements());
+            });
+
+            // Initialised again one by one (the menu item's enum parameter), an entity gets its match fields.
+            long recId = 0;
+            start.Seed(() => recId = GallalinProcessEntity.findByName("EcoResReleasedProductEntity").RecId);
+            (code, _) = start.Run("run", "GallalinMetadataInitialize", "--record", "GallalinProcessEntity", recId.ToString(), "--enum", "GallalinCommandAction", "SingleRecord");
+            Assert.Equal(0, code);
+            start.Seed(() =>
+            {
+                ListEnumerator fields = List.create(GallalinProcessEntity.findByName("EcoResReleasedProductEntity").getEntityMatch().getMatchFieldsList()).getEnumerator();
+                Assert.True(fields.Movenext());
+                Assert.Equal("ItemNumber", fields.Current());
             });
         }
 
