@@ -162,7 +162,36 @@ namespace Renlerio.Tests
             JObject result = start.Service("GallalinConfigurationService", "process", new { company = "dat", content = document });
 
             Assert.Equal("FG-1", (string)JObject.Parse((string)result["content"])["configuration"]["recordId"]);
-            start.Seed(() => Assert.Equal("FG-1", GallalinObjectReference.findByRecord(InventTable.find("FG-1")).RecordKey));
+            long product = 0;
+            start.Seed(() =>
+            {
+                Assert.Equal("FG-1", GallalinObjectReference.findByRecord(InventTable.find("FG-1")).RecordKey);
+                // The item refers to the product the handler made for it.
+                product = InventTable.find("FG-1").Product;
+                Assert.NotEqual(0, product);
+                Assert.Equal(product, EcoResProduct.findByProductNumber("FG-1").RecId);
+                CompanyInfo company = new CompanyInfo();
+                company.DataArea = "usmf";
+                company.Insert();
+                GallalinReleaseProductCompany release = new GallalinReleaseProductCompany();
+                release.CompanyId = "usmf";
+                release.ProductNumber = product;
+                release.Insert();
+            });
+
+            // A re-import that changes the item, without its product number, releases the product to the release companies.
+            JObject changed = JObject.Parse(document);
+            changed["data"]["SearchName"] = "Widget";
+            ((JArray)changed["__metadata"][0]["columns"]).Add(new JObject { ["name"] = "SearchName", ["dataType"] = new JObject { ["name"] = "String" } });
+            start.Service("GallalinConfigurationService", "process", new { company = "dat", content = changed.ToString() });
+
+            start.Seed(() =>
+            {
+                using (PredefinedFunctions.changecompany("usmf"))
+                {
+                    Assert.Equal(product, InventTable.find("FG-1").Product);
+                }
+            });
         }
 
         [Fact]

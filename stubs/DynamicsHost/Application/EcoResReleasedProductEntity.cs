@@ -1,6 +1,8 @@
 // Stand-in of the host platform: the standard data entity EcoResReleasedProductEntity (released products), in the compiled entity shape:
-// its root data source is InventTable, one row per released item (ItemNumber is InventTable.ItemId); inserts, updates and deletes go
-// through its persister, selects read its view.
+// its root data source is InventTable, one row per released item (ItemNumber is InventTable.ItemId), joined to its product, a read-only
+// lookup (EcoResProduct by InventTable.Product: ProductNumber is its DisplayProductNumber, SearchName its SearchName); inserts, updates
+// and deletes go through its persister, which finds the product by its number and writes its RecId into InventTable.Product; selects
+// read its view.
 using System;
 using System.Runtime.InteropServices;
 using Microsoft.Dynamics.Ax.Xpp;
@@ -95,21 +97,25 @@ namespace Dynamics.AX.Application
         private class __Persister__ : SysDataEntityPersister
         {
             InventTable m_InventTable;
+            EcoResProduct m_EcoResProduct;
 
             public __Persister__()
             {
                 m_InventTable = new InventTable();
+                m_EcoResProduct = new EcoResProduct();
             }
 
             protected internal override void initializeDataSources([In] DataEntityRuntimeContext _entityCtx)
             {
                 initializeDataSource(_entityCtx, "InventTable", m_InventTable, getDataSourceId("InventTable"), getDataSourceRuntimeId("InventTable"), false, false, false, false, false);
+                initializeDataSource(_entityCtx, "EcoResProduct", m_EcoResProduct, getDataSourceId("EcoResProduct"), getDataSourceRuntimeId("EcoResProduct"), true, true, true, false, false);
             }
 
             protected internal override void mapEntityToDataSources([In] DataEntityRuntimeContext _entityCtx)
             {
                 validateFieldFailed = false;
                 mapEntityToDataSource(_entityCtx, _entityCtx.getRuntimeContextByName("InventTable"));
+                mapEntityToDataSource(_entityCtx, _entityCtx.getRuntimeContextByName("EcoResProduct"));
                 if (validateFieldFailed)
                 {
                     throw XppExceptions.Throw(Microsoft.Dynamics.Ax.Xpp.Kernel.Exception.Error);
@@ -128,11 +134,54 @@ namespace Dynamics.AX.Application
                 _entity.fromViewDataSource(_dataSourceCtx.id(), _inventTable);
             }
 
+            void mapToDataSource_DS2([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx, [In] EcoResProduct _ecoResProduct, [In] EcoResReleasedProductEntity _entity)
+            {
+                mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _entity, __k_ProductNumber_ID, _ecoResProduct, EcoResProduct.__k_DisplayProductNumber_ID, 1);
+                mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _entity, __k_SearchName_ID, _ecoResProduct, EcoResProduct.__k_SearchName_ID, 1);
+                _ecoResProduct.trackFieldExternallySet(false);
+            }
+
+            void mapFromDataSource_DS2([In] DataEntityDataSourceRuntimeContext _dataSourceCtx, [In] EcoResProduct _ecoResProduct, [In] EcoResReleasedProductEntity _entity)
+            {
+                mapDataSourceFieldToEntityField(_ecoResProduct, EcoResProduct.__k_DisplayProductNumber_ID, _entity, __k_ProductNumber_ID, false);
+                mapDataSourceFieldToEntityField(_ecoResProduct, EcoResProduct.__k_SearchName_ID, _entity, __k_SearchName_ID, false);
+                _entity.fromViewDataSource(_dataSourceCtx.id(), _ecoResProduct);
+            }
+
+            /// <summary>The item refers to the product of the lookup (when one was looked for).</summary>
+            void foreignKeyPropagation_DS1([In] DataEntityRuntimeContext _entityCtx, [In] InventTable _inventTable)
+            {
+                DataEntityDataSourceRuntimeContext productCtx = _entityCtx.getRuntimeContextByName("EcoResProduct");
+                EcoResProduct ecoResProduct = toTableBuffer<EcoResProduct>(productCtx.getBuffer());
+                if (productCtx.conflictDetectionInvoked() || TrueFalseHelper.TrueFalse(ecoResProduct))
+                {
+                    _inventTable.Product = ecoResProduct.RecId;
+                }
+            }
+
+            /// <summary>The product is only looked up by its number, then the item is saved with its RecId.</summary>
+            protected internal override bool saveDataSources([In] DataEntityRuntimeContext _entityCtx)
+            {
+                DataEntityDataSourceRuntimeContext dataSourceCtx = _entityCtx.getRuntimeContextByName("EcoResProduct");
+                if (toTableBuffer<EcoResProduct>(dataSourceCtx.getBuffer()).isFieldSet(EcoResProduct.__k_DisplayProductNumber_ID))
+                {
+                    detectConflictForDataSource(_entityCtx, dataSourceCtx);
+                }
+                dataSourceCtx.setDatabaseOperation(DataEntityDatabaseOperation.None);
+                dataSourceCtx = _entityCtx.getRuntimeContextByName("InventTable");
+                foreignKeyPropagation_DS1(_entityCtx, toTableBuffer<InventTable>(dataSourceCtx.getBuffer()));
+                return saveDataSource(_entityCtx, dataSourceCtx);
+            }
+
             protected internal override void doMapEntityToDataSource([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
                 if (_dataSourceCtx.id() == 1)
                 {
                     mapToDataSource_DS1(_entityCtx, _dataSourceCtx, toTableBuffer<InventTable>(_dataSourceCtx.getBuffer()), toTableBuffer<EcoResReleasedProductEntity>(_entityCtx.getEntityRecord()));
+                }
+                else if (_dataSourceCtx.id() == 2)
+                {
+                    mapToDataSource_DS2(_entityCtx, _dataSourceCtx, toTableBuffer<EcoResProduct>(_dataSourceCtx.getBuffer()), toTableBuffer<EcoResReleasedProductEntity>(_entityCtx.getEntityRecord()));
                 }
             }
 
@@ -142,11 +191,19 @@ namespace Dynamics.AX.Application
                 {
                     mapFromDataSource_DS1(_dataSourceCtx, toTableBuffer<InventTable>(_dataSourceCtx.getBuffer()), toTableBuffer<EcoResReleasedProductEntity>(_entityCtx.getEntityRecord()));
                 }
+                else if (_dataSourceCtx.id() == 2)
+                {
+                    mapFromDataSource_DS2(_dataSourceCtx, toTableBuffer<EcoResProduct>(_dataSourceCtx.getBuffer()), toTableBuffer<EcoResReleasedProductEntity>(_entityCtx.getEntityRecord()));
+                }
             }
 
-            /// <summary>The InventTable record of the entity's item.</summary>
+            /// <summary>The InventTable record of the entity's item; the product of its number.</summary>
             protected internal override Common doFindDataSource([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
+                if (_dataSourceCtx.id() == 2)
+                {
+                    return EcoResProduct.findByProductNumber(toTableBuffer<EcoResProduct>(_dataSourceCtx.getBuffer()).DisplayProductNumber);
+                }
                 if (_dataSourceCtx.id() != 1)
                 {
                     return doFindDataSourceExtensions(_entityCtx, _dataSourceCtx);

@@ -224,9 +224,9 @@ namespace Dynamics.AX.Application
             {
                 return false;
             }
-            foreach (DataEntityViewSource source in view.DataSources)
+            foreach (TableInfo sourceTable in view.DataSources.SelectMany(source => Tables(source.Table)))
             {
-                session.EnsureTable(source.Table, source.Table.Name, false);
+                session.EnsureTable(sourceTable, sourceTable.Name, false);
             }
             object kind = session.Scalar("SELECT \"type\" FROM sqlite_master WHERE \"name\" = $name COLLATE NOCASE", new[] { new KeyValuePair<string, object>("$name", sqlTable) });
             if (kind is string existing && existing == "table")
@@ -250,6 +250,22 @@ namespace Dynamics.AX.Application
                 columns.Add(field.Name);
             }
             return true;
+        }
+
+        /// <summary>The tables that hold a data source's rows: its own and those derived from it (a product
+        /// is kept in the table of its concrete type, see EcoResProduct).</summary>
+        static List<TableInfo> Tables(TableInfo table) => Metadata.LoadedTypes().Where(t => !t.IsNested && table.Type.IsAssignableFrom(t)).Select(t => Metadata.Table(t)).ToList();
+
+        /// <summary>A data source's rows in the view: its table, or else the union of its tables (in the columns of its own).</summary>
+        static string From(TableInfo table)
+        {
+            List<TableInfo> tables = Tables(table);
+            if (tables.Count == 1)
+            {
+                return DbSession.Quote(table.Name);
+            }
+            string columns = string.Join(", ", new[] { "RecId", "DataAreaId", "RecVersion" }.Concat(DbValues.DataFields(table).Select(f => f.Name)).Select(DbSession.Quote));
+            return "(" + string.Join(" UNION ALL ", tables.Select(t => "SELECT " + columns + " FROM " + DbSession.Quote(t.Name))) + ")";
         }
 
         static string Alias(int dataSource) => "d" + dataSource.ToString(CultureInfo.InvariantCulture);
@@ -280,13 +296,13 @@ namespace Dynamics.AX.Application
             }
             StringBuilder sql = new StringBuilder();
             sql.Append("CREATE VIEW ").Append(DbSession.Quote(sqlTable)).Append(" AS SELECT ").Append(string.Join(", ", select));
-            sql.Append(" FROM ").Append(DbSession.Quote(root.Table.Name)).Append(' ').Append(Alias(root.Id));
+            sql.Append(" FROM ").Append(From(root.Table)).Append(' ').Append(Alias(root.Id));
             HashSet<int> joined = new HashSet<int> { root.Id };
             foreach (DataEntityJoin join in joins)
             {
                 int added = joined.Contains(join.ChildDataSource) ? join.ParentDataSource : join.ChildDataSource;
                 DataEntityViewSource source = view.Source(added);
-                sql.Append(" LEFT JOIN ").Append(DbSession.Quote(source.Table.Name)).Append(' ').Append(Alias(added));
+                sql.Append(" LEFT JOIN ").Append(From(source.Table)).Append(' ').Append(Alias(added));
                 sql.Append(" ON ").Append(Alias(join.ChildDataSource)).Append('.').Append(DbSession.Quote(view.Source(join.ChildDataSource).Table.Field(join.ChildFieldId).Name));
                 sql.Append(" = ").Append(Alias(join.ParentDataSource)).Append('.').Append(DbSession.Quote(view.Source(join.ParentDataSource).Table.Field(join.ParentFieldId).Name));
                 joined.Add(added);
