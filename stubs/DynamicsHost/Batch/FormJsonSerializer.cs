@@ -38,11 +38,11 @@ namespace Dynamics.AX.Application
             return FromJson(_type, json);
         }
 
-        static PropertyInfo[] Members(Type type) => type.GetProperties(BindingFlags.Public | BindingFlags.Instance)
+        internal static PropertyInfo[] Members(Type type) => type.GetProperties(BindingFlags.Public | BindingFlags.Instance)
             .Where(p => p.GetCustomAttribute<DataMemberAttribute>(true) != null)
             .ToArray();
 
-        static string MemberName(PropertyInfo p) => p.GetCustomAttribute<DataMemberAttribute>(true).Name ?? p.Name;
+        internal static string MemberName(PropertyInfo p) => p.GetCustomAttribute<DataMemberAttribute>(true).Name ?? p.Name;
 
         static bool IsContract(Type type) => type.GetCustomAttribute<DataContractAttribute>(true) != null;
 

@@ -6,7 +6,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.Serialization;
 using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
@@ -111,12 +110,10 @@ namespace Dynamics.AX.Application
         /// <summary>Shows the data members of the contract as the dialog's fields.</summary>
         internal void AddContract(object _contract)
         {
-            fields.AddRange(_contract.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance)
-                .Where(p => p.GetCustomAttribute<DataMemberAttribute>() != null && p.CanWrite)
+            fields.AddRange(FormJsonSerializer.Members(_contract.GetType())
+                .Where(p => p.CanWrite)
                 .Select(p => new KeyValuePair<object, PropertyInfo>(_contract, p)));
         }
-
-        static string FieldName(PropertyInfo _member) => _member.GetCustomAttribute<DataMemberAttribute>().Name ?? _member.Name;
 
         /// <summary>Shows the dialog until the user answers it: OK (true) or Cancel.</summary>
         public bool run()
@@ -130,7 +127,7 @@ namespace Dynamics.AX.Application
         /// <summary>The user types the text into the field of that name.</summary>
         public void userInput(string _field, string _value)
         {
-            KeyValuePair<object, PropertyInfo> field = fields.FirstOrDefault(f => string.Equals(FieldName(f.Value), _field, StringComparison.OrdinalIgnoreCase));
+            KeyValuePair<object, PropertyInfo> field = fields.FirstOrDefault(f => string.Equals(FormJsonSerializer.MemberName(f.Value), _field, StringComparison.OrdinalIgnoreCase));
             if (field.Value == null)
             {
                 throw new XppException((int)Microsoft.Dynamics.Ax.Xpp.Kernel.Exception.Error, "The dialog " + captionText + " has no field " + _field + ".");
@@ -152,7 +149,7 @@ namespace Dynamics.AX.Application
         public void close() => answer ??= false;
 
         /// <summary>The fields and their values, as the dialog shows them.</summary>
-        public string valuesText() => string.Join(", ", fields.Select(f => FieldName(f.Value) + "=" + XppValue.ToText(f.Value.GetValue(f.Key))));
+        public string valuesText() => string.Join(", ", fields.Select(f => FormJsonSerializer.MemberName(f.Value) + "=" + XppValue.ToText(f.Value.GetValue(f.Key))));
 
         /// <summary>The user of the dialogs: gets each dialog when it is shown (the start sets it).</summary>
         public static Action<DialogRunbase> onRun;
