@@ -266,8 +266,8 @@ namespace Renlerio.Host
             {
                 while (next < steps.Length && steps[next] == "file")
                 {
-                    Dynamics.AX.Application.File.offerUserFile(steps[next + 1]);
-                    next += 2;
+                    this.Take(out string[] file);
+                    Dynamics.AX.Application.File.offerUserFile(file[0]);
                 }
                 this.Opening(action);
             }
@@ -301,12 +301,18 @@ namespace Renlerio.Host
                 }
             }
 
-            void Step(Microsoft.Dynamics.Ax.Xpp.FormRun form)
+            /// <summary>Takes the next step: its name, and its values.</summary>
+            string Take(out string[] values)
             {
                 string step = steps[next];
-                string[] values = steps.Skip(next + 1).Take(Arguments[step]).ToArray();
+                values = steps.Skip(next + 1).Take(Arguments[step]).ToArray();
                 next += values.Length + 1;
-                switch (step)
+                return step;
+            }
+
+            void Step(Microsoft.Dynamics.Ax.Xpp.FormRun form)
+            {
+                switch (this.Take(out string[] values))
                 {
                     case "set":
                         form.userInput(values[0], values[1]);
@@ -337,9 +343,7 @@ namespace Renlerio.Host
             {
                 while (next < steps.Length && !dialog.closed())
                 {
-                    string step = steps[next];
-                    string[] values = steps.Skip(next + 1).Take(Arguments[step]).ToArray();
-                    next += values.Length + 1;
+                    string step = this.Take(out string[] values);
                     switch (step)
                     {
                         case "set":
