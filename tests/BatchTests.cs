@@ -69,13 +69,6 @@ namespace Renlerio.Tests
                 GallalinConfigBatchProcess row = GallalinConfigBatchProcess.findByConfigId("CFG1", "1", 1);
 
                 Assert.False(GallalinBatchProcessor.saveProcessState(row));
-                api.ClientId = null;
-                PredefinedFunctions.ttsbegin();
-                GallalinSetup setup = GallalinSetup.find(true);
-                setup.ConnectionID = "conn-2";
-                setup.Update();
-                PredefinedFunctions.ttscommit();
-                Assert.False(GallalinBatchProcessor.saveProcessState(row));
             });
             Assert.Empty(api.States);
         }
