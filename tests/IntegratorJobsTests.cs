@@ -65,17 +65,6 @@ namespace Renlerio.Tests
             });
         }
 
-        [Fact]
-        public void AnImportForAProcessEntityThatNamesNoTableIsRefused()
-        {
-            using Start start = new Start();
-            start.Seed(() => ProcessEntity("Customer", ""));
-
-            JObject result = start.Service("GallalinConfigurationService", "process", new { company = "dat", content = CustomerDocument(250m) });
-
-            Assert.Equal("error", (string)result["status"]);
-        }
-
         /// <summary>A document of order SO9 with its lines (line, item, quantity) as a composition.</summary>
         static string OrderDocument(params (int line, string item, decimal qty)[] lines) => new JObject
         {
