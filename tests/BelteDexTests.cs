@@ -181,7 +181,7 @@ namespace Renlerio.Tests
         }
 
         /// <summary>The rows of a table (in the current company) that match.</summary>
-        static List<T> Rows<T>(System.Func<T, bool> match) where T : Common, new()
+        internal static List<T> Rows<T>(System.Func<T, bool> match) where T : Common, new()
         {
             List<T> rows = new List<T>();
             T row = new T();

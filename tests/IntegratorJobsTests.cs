@@ -99,17 +99,7 @@ namespace Renlerio.Tests
 
             Assert.Equal("ok", (string)first["status"]);
             Assert.True((string)again["status"] == "ok", (string)again["message"]);
-            start.Seed(() =>
-            {
-                SalesLine line = new SalesLine();
-                line.Search(line.__tablehandle());
-                var lines = new System.Collections.Generic.List<string>();
-                while (line.NextRec())
-                {
-                    lines.Add($"{line.LineNum} {line.ItemId} {line.SalesQty}");
-                }
-                Assert.Equal(new[] { "1 A 5", "2 C 7" }, lines.OrderBy(l => l));
-            });
+            start.Seed(() => Assert.Equal(new[] { "1 A 5", "2 C 7" }, BelteDexTests.Rows<SalesLine>(l => true).Select(l => $"{l.LineNum} {l.ItemId} {l.SalesQty}").OrderBy(l => l)));
         }
 
         [Fact]
