@@ -55,7 +55,7 @@ namespace Dynamics.AX.Application
 
         public bool allowEditOnCreate() => field != null && !this.isSystem();
 
-        /// <summary>Whether the field refers to another table's RecId is relation metadata, which is absent.</summary>
+        /// <summary>Whether the field refers to another table's RecId (a surrogate foreign key): the stand-in marks none.</summary>
         public bool isSurrogateForeignKey() => false;
     }
 

@@ -5,7 +5,7 @@
 // (init, executeQuery, active, initValue, validateWrite, write, selectionChanged...) do what the
 // kernel's do. FormDataObject is a data field of a data source (validate, modified, lookup).
 // How the data sources of a form hang together is design metadata, which is absent; the form
-// links them from their tables (see xFormRun): a data source whose table refers to the one
+// links them by their tables' relations (see xFormRun): a data source whose table refers to the one
 // before it shows the records of that one's active record, and one that the data source before
 // it refers to is joined into that one's query.
 using System;
@@ -654,12 +654,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
 
         /// <summary>The kernel's lookup of a field: the records of the table the field refers to
-        /// (relations are metadata that is absent: none).</summary>
+        /// (the stand-in shows none).</summary>
         public virtual void lookup(FormControl _formControl, string _filterStr)
         {
         }
 
-        /// <summary>The kernel's go-to-main-table of a field (relations are absent: none).</summary>
+        /// <summary>The kernel's go-to-main-table of a field (the stand-in opens none).</summary>
         public virtual void jumpRef()
         {
         }
