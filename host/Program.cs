@@ -17,7 +17,7 @@ namespace Renlerio.Host
         public static readonly string[] Models = { "RenlerioIntegrator", "BelteDex", "RenlerioCPQ", "RenlerioGlobalUnifiedPricing", "RenlerioDigitalCommerce" };
         const string Usage = "usage: --db FILE service CLASS OPERATION [request.json]\n" +
             "       --db FILE run CLASS [--record TABLE RECID] [--parm TEXT] [--enum TYPE SYMBOL] [STEP]...\n" +
-            "       --db FILE form NAME [--record TABLE RECID] [STEP]...\n" +
+            "       --db FILE form NAME [--record TABLE RECID] [--parm TEXT] [--enum TYPE SYMBOL] [STEP]...\n" +
             "       STEP: new DATASOURCE | set CONTROL|DATASOURCE.FIELD|DATASOURCE.EDITMETHOD VALUE | select DATASOURCE.FIELD VALUE\n" +
             "             | click CONTROL | save | close | file PATH\n" +
             "       --db FILE entity import|export ENTITY [DEFINITIONGROUP]\n" +
