@@ -311,17 +311,15 @@ namespace Renlerio.Tests
         [Fact]
         public void TheParameterFormsOpenWithTheV2TabAndVerifyHidden()
         {
-            CpqStart((start, api) =>
+            using Start start = new Start();
+            foreach (string form in new[] { "GallalinParameters", "GallalinParametersUserSpec" })
             {
-                foreach (string form in new[] { "GallalinParameters", "GallalinParametersUserSpec" })
-                {
-                    var (code, output) = start.Run("form", form, "click", "CPQV2Tab");
-                    Assert.Equal(1, code);
-                    Assert.Contains("The tab page CPQV2Tab is not shown.", output);
-                    (code, output) = start.Run("form", form, "click", "Verify_V2");
-                    Assert.Contains("The button Verify_V2 is not enabled.", output);
-                }
-            });
+                var (code, output) = start.Run("form", form, "click", "CPQV2Tab");
+                Assert.Equal(1, code);
+                Assert.Contains("The tab page CPQV2Tab is not shown.", output);
+                (code, output) = start.Run("form", form, "click", "Verify_V2");
+                Assert.Contains("The button Verify_V2 is not enabled.", output);
+            }
         }
 
         [Fact]
