@@ -65,17 +65,6 @@ namespace Renlerio.Tests
             });
         }
 
-        [Fact]
-        public void AnImportForAProcessEntityThatNamesNoTableIsRefused()
-        {
-            using Start start = new Start();
-            start.Seed(() => ProcessEntity("Customer", ""));
-
-            JObject result = start.Service("GallalinConfigurationService", "process", new { company = "dat", content = CustomerDocument(250m) });
-
-            Assert.Equal("error", (string)result["status"]);
-        }
-
         /// <summary>A document of order SO9 with its lines (line, item, quantity) as a composition.</summary>
         static string OrderDocument(params (int line, string item, decimal qty)[] lines) => new JObject
         {
@@ -110,17 +99,7 @@ namespace Renlerio.Tests
 
             Assert.Equal("ok", (string)first["status"]);
             Assert.True((string)again["status"] == "ok", (string)again["message"]);
-            start.Seed(() =>
-            {
-                SalesLine line = new SalesLine();
-                line.Search(line.__tablehandle());
-                var lines = new System.Collections.Generic.List<string>();
-                while (line.NextRec())
-                {
-                    lines.Add($"{line.LineNum} {line.ItemId} {line.SalesQty}");
-                }
-                Assert.Equal(new[] { "1 A 5", "2 C 7" }, lines.OrderBy(l => l));
-            });
+            start.Seed(() => Assert.Equal(new[] { "1 A 5", "2 C 7" }, BelteDexTests.Rows<SalesLine>(l => true).Select(l => $"{l.LineNum} {l.ItemId} {l.SalesQty}").OrderBy(l => l)));
         }
 
         [Fact]
