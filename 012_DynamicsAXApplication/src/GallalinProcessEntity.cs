@@ -704,6 +704,7 @@ namespace Dynamics.AX.Application
                     _b.ConnectorHandler = EdtHelper.GetEdtStringTruncated(_handlerName, "GallalinHandlerName");
                 }
                 _b.Write();
+                Dynamics.AX.Application.GallalinConnectorHandlerController.construct(_b).addProcessEntityFields();
                 PredefinedFunctions.ttscommit();
                 return _b;
             }
