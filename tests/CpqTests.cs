@@ -74,6 +74,16 @@ namespace Renlerio.Tests
             line.Insert();
         }
 
+        /// <summary>The company's lot-id number sequence (InventTransId): L-001, L-002, …</summary>
+        static void LotIds()
+        {
+            NumberSequenceTable sequence = new NumberSequenceTable();
+            sequence.NumberSequence = "InventTransId";
+            sequence.NumberSequenceScope = NumberSeqScopeFactory.createDefaultScope().getId(true);
+            sequence.Format = "L-###";
+            sequence.Insert();
+        }
+
         /// <summary>The setup: the configurator and its API are the stand-in.</summary>
         static void Parameters(ConfiguratorApiServer api)
         {
@@ -162,8 +172,8 @@ namespace Renlerio.Tests
 
         static bool Logged(string label) => Infolog.Lines.Any(l => l.Value.Contains(label));
 
-        /// <summary>Configure on a line of SO-2 entered on the form (it takes the order's key); the form
-        /// opened on SO-2 shows SO-2's own line, not SO-1's.</summary>
+        /// <summary>Configure on a line of SO-2 entered on the form (it takes the order's key and a lot id
+        /// from the number sequence); the form opened on SO-2 shows SO-2's own line, not SO-1's.</summary>
         [Fact]
         public void ConfigureOnAnOrderLineMarksItProcessingOpensTheConfiguratorAndClosingItCopiesThePropertiesBack()
         {
@@ -173,28 +183,29 @@ namespace Renlerio.Tests
                 start.Seed(() =>
                 {
                     Orders();
+                    LotIds();
                     order = SalesTable.find("SO-2").RecId.ToString();
                     IntegratorJobsTests.ProcessEntity("EcoResReleasedProductEntity", "InventTable");
                     GallalinPropertyTable property = new GallalinPropertyTable();
-                    property.SetId = "LOT-002";
+                    property.SetId = "L-001";
                     property.LineNum = 1;
                     property.FieldName = "SalesQty";
                     property.Value = "5";
                     property.Insert();
                 });
 
-                start.Run("form", "SalesTable", "--record", "SalesTable", order, "new", "SalesLine", "set", "SalesLine.LineNum", "1", "set", "SalesLine.ItemId", "ITEM1", "set", "SalesLine.InventTransId", "LOT-002", "save");
+                start.Run("form", "SalesTable", "--record", "SalesTable", order, "new", "SalesLine", "set", "SalesLine.LineNum", "1", "set", "SalesLine.ItemId", "ITEM1", "save");
 
                 var (code, output) = start.Run("form", "SalesTable", "--record", "SalesTable", order, "click", "GallalinConfigureSalesLine", "close");
 
                 Assert.True(code == 0, output);
                 Assert.Contains("gallalinUrl=" + api.BaseUrl + "/configurator?entity=EcoResReleasedProductEntity&recordid=ITEM1&company=dat&connectionid=conn1&", output);
-                Assert.Contains("&propertySetId=LOT-002", output);
+                Assert.Contains("&propertySetId=L-001", output);
                 start.Seed(() =>
                 {
                     Assert.Equal(GallalinProcessStatuses.Processing, GallalinConfigProcessStatus.findByRecordKey(PredefinedFunctions.Tablename2id("EcoResReleasedProductEntity"), "ITEM1").Status);
-                    Assert.Equal(("SO-2", 5m), (SalesLine.findInventTransId("LOT-002").SalesId, SalesLine.findInventTransId("LOT-002").SalesQty));
-                    Assert.False(GallalinPropertyTable.propertyValuesExist("LOT-002"));
+                    Assert.Equal(("SO-2", 5m), (SalesLine.findInventTransId("L-001").SalesId, SalesLine.findInventTransId("L-001").SalesQty));
+                    Assert.False(GallalinPropertyTable.propertyValuesExist("L-001"));
                 });
             });
         }
@@ -260,19 +271,32 @@ namespace Renlerio.Tests
             });
         }
 
+        /// <summary>Q-1 confirmed by the web function commitsalesquote: its configuration is copied to the
+        /// new order, whose line takes a lot id of its own after the quotation line's.</summary>
         [Fact]
         public void ConfirmingAQuotationCopiesItsConfigurationToTheNewOrder()
         {
-            Cpq(api =>
+            CpqStart((start, api) =>
             {
-                Quotation("Q-1");
+                start.Seed(() =>
+                {
+                    LotIds();
+                    IntegratorJobsTests.ProcessEntity("SalesQuotationTable", "SalesQuotationTable");
+                    IntegratorJobsTests.ProcessEntity("SalesTable", "SalesTable");
+                    Quotation("Q-1");
+                });
                 api.AddConfiguration("conn1", "SalesQuotationTable", "Q-1", "dat", "{\"q\":1}");
 
-                string order = Confirm("Q-1");
+                Assert.Equal("ok", (string)PricingAndCommerceTests.Procedure(start, "commitsalesquote", ("salesquotationnumber", "Q-1"))["status"]);
 
-                StoredConfiguration copy = api.FindConfiguration("conn1", "SalesTable", order, "dat");
-                Assert.Equal("SalesQuotationTable/Q-1/dat", copy.CopiedFrom);
-                Assert.True(copy.StateSaved);
+                start.Seed(() =>
+                {
+                    SalesLine line = BelteDexTests.Rows<SalesLine>(l => true).Single();
+                    Assert.Equal(("L-001", "L-002"), (BelteDexTests.Rows<SalesQuotationLine>(l => true).Single().InventTransId, line.InventTransId));
+                    StoredConfiguration copy = api.FindConfiguration("conn1", "SalesTable", line.SalesId, "dat");
+                    Assert.Equal("SalesQuotationTable/Q-1/dat", copy.CopiedFrom);
+                    Assert.True(copy.StateSaved);
+                });
             });
         }
 

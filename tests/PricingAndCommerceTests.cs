@@ -10,7 +10,7 @@ namespace Renlerio.Tests
     public class PricingAndCommerceTests
     {
         /// <summary>A web function through the host query service: queryType "procedure", its name in queryText.</summary>
-        static JObject Procedure(Start start, string name, params (string name, string value)[] parameters) =>
+        internal static JObject Procedure(Start start, string name, params (string name, string value)[] parameters) =>
             start.Service("GallalinHostQueryService", "getValue", new
             {
                 company = "dat",

@@ -152,9 +152,14 @@ namespace Dynamics.AX.Application
             return InventDim.find(this.InventDimId);
         }
 
-        /// <summary>A line inserted without a line number takes the one after the order's last line.</summary>
+        /// <summary>A line inserted without a line number takes the one after the order's last line;
+        /// one without a lot id takes the next number of the company's number sequence InventTransId.</summary>
         public override void insert()
         {
+            if (string.IsNullOrEmpty(this.InventTransId))
+            {
+                this.InventTransId = NumberSeq.newGetNumFromCode("InventTransId", null, false, true)?.num() ?? "";
+            }
             if (this.LineNum == 0)
             {
                 SalesLine last = new SalesLine();

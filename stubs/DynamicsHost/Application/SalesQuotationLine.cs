@@ -123,6 +123,17 @@ namespace Dynamics.AX.Application
             return InventDim.find(this.InventDimId);
         }
 
+        /// <summary>A line inserted without a lot id takes the next number of the company's number
+        /// sequence InventTransId.</summary>
+        public override void insert()
+        {
+            if (string.IsNullOrEmpty(this.InventTransId))
+            {
+                this.InventTransId = NumberSeq.newGetNumFromCode("InventTransId", null, false, true)?.num() ?? "";
+            }
+            base.insert();
+        }
+
         public static SalesQuotationLine findRecId(long _recId, bool _forUpdate = false) => findByKey<SalesQuotationLine>(Metadata.RecIdFieldId, _recId, _forUpdate);
 
         /// <summary>Whether the quotation has lines.</summary>
