@@ -1,6 +1,7 @@
 // Stand-in of the host platform: the standard data entity BOMBillOfMaterialsLineEntity (the lines of a bill of materials), in the
-// compiled entity shape: its root data source is BOM (the product dimensions are kept in InventDim, which it does not join);
-// inserts, updates and deletes go through its persister, selects read its view.
+// compiled entity shape: its root data source is BOM, joined to its inventory dimensions (InventDim: the product dimensions, the stored
+// combination of their values, created when there is none); inserts, updates and deletes go through its persister, selects read its
+// view.
 using System.Runtime.InteropServices;
 using Microsoft.Dynamics.Ax.Xpp;
 
@@ -120,6 +121,7 @@ namespace Dynamics.AX.Application
             protected internal override void initializeDataSources([In] DataEntityRuntimeContext _entityCtx)
             {
                 initializeDataSource(_entityCtx, "BOM", new BOM(), getDataSourceId("BOM"), getDataSourceRuntimeId("BOM"), false, false, false, false, false);
+                initializeDataSource(_entityCtx, "InventDim", new InventDim(), getDataSourceId("InventDim"), getDataSourceRuntimeId("InventDim"), false, false, false, false, false);
             }
 
             void mapToDataSource_DS1([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx, [In] BOM _bOM, [In] BOMBillOfMaterialsLineEntity _entity)
@@ -138,11 +140,42 @@ namespace Dynamics.AX.Application
                 _entity.fromViewDataSource(_dataSourceCtx.id(), _bOM);
             }
 
+            void mapToDataSource_DS2([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx, [In] InventDim _inventDim, [In] BOMBillOfMaterialsLineEntity _entity)
+            {
+                mapProductDimensionsToDataSource(_dataSourceCtx.getDatabaseOperation(), _entity, _inventDim);
+                _inventDim.trackFieldExternallySet(false);
+            }
+
+            void mapFromDataSource_DS2([In] DataEntityDataSourceRuntimeContext _dataSourceCtx, [In] InventDim _inventDim, [In] BOMBillOfMaterialsLineEntity _entity)
+            {
+                mapProductDimensionsFromDataSource(_inventDim, _entity);
+                _entity.fromViewDataSource(_dataSourceCtx.id(), _inventDim);
+            }
+
+            /// <summary>The BOM record refers to its inventory dimensions.</summary>
+            void foreignKeyPropagation_DS1([In] DataEntityRuntimeContext _entityCtx, [In] BOM _bOM)
+            {
+                _bOM.InventDimId = toTableBuffer<InventDim>(_entityCtx.getRuntimeContextByName("InventDim").getBuffer()).inventDimId;
+            }
+
+            /// <summary>The inventory dimensions are found or created, then the BOM record is saved.</summary>
+            protected internal override bool saveDataSources([In] DataEntityRuntimeContext _entityCtx)
+            {
+                saveInventDimDataSource(_entityCtx, _entityCtx.getRuntimeContextByName("InventDim"));
+                DataEntityDataSourceRuntimeContext dataSourceCtx = _entityCtx.getRuntimeContextByName("BOM");
+                foreignKeyPropagation_DS1(_entityCtx, toTableBuffer<BOM>(dataSourceCtx.getBuffer()));
+                return saveDataSource(_entityCtx, dataSourceCtx);
+            }
+
             protected internal override void doMapEntityToDataSource([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
                 if (_dataSourceCtx.id() == 1)
                 {
                     mapToDataSource_DS1(_entityCtx, _dataSourceCtx, toTableBuffer<BOM>(_dataSourceCtx.getBuffer()), toTableBuffer<BOMBillOfMaterialsLineEntity>(_entityCtx.getEntityRecord()));
+                }
+                else if (_dataSourceCtx.id() == 2)
+                {
+                    mapToDataSource_DS2(_entityCtx, _dataSourceCtx, toTableBuffer<InventDim>(_dataSourceCtx.getBuffer()), toTableBuffer<BOMBillOfMaterialsLineEntity>(_entityCtx.getEntityRecord()));
                 }
             }
 
@@ -151,6 +184,10 @@ namespace Dynamics.AX.Application
                 if (_dataSourceCtx.id() == 1)
                 {
                     mapFromDataSource_DS1(_dataSourceCtx, toTableBuffer<BOM>(_dataSourceCtx.getBuffer()), toTableBuffer<BOMBillOfMaterialsLineEntity>(_entityCtx.getEntityRecord()));
+                }
+                else if (_dataSourceCtx.id() == 2)
+                {
+                    mapFromDataSource_DS2(_dataSourceCtx, toTableBuffer<InventDim>(_dataSourceCtx.getBuffer()), toTableBuffer<BOMBillOfMaterialsLineEntity>(_entityCtx.getEntityRecord()));
                 }
             }
         }

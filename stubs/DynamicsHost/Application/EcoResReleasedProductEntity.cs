@@ -2,7 +2,8 @@
 // its root data source is InventTable, one row per released item (ItemNumber is InventTable.ItemId), joined to its product, a read-only
 // lookup (EcoResProduct by InventTable.Product: ProductNumber is its DisplayProductNumber, SearchName its SearchName); inserts, updates
 // and deletes go through its persister, which finds the product by its number and writes its RecId into InventTable.Product; selects
-// read its view.
+// read its view. The names of the storage, tracking and product dimension groups come with the record to the code that sets up the
+// product with its groups (EcoResProductMasterManager); they are mapped to no data source.
 using System;
 using System.Runtime.InteropServices;
 using Microsoft.Dynamics.Ax.Xpp;
@@ -18,6 +19,9 @@ namespace Dynamics.AX.Application
         public static int __k_ProductName_ID;
         public static int __k_SearchName_ID;
         public static int __k_SalesUnitSymbol_ID;
+        public static int __k_StorageDimensionGroupName_ID;
+        public static int __k_TrackingDimensionGroupName_ID;
+        public static int __k_ProductDimensionGroupName_ID;
 
         static EcoResReleasedProductEntity()
         {
@@ -27,6 +31,9 @@ namespace Dynamics.AX.Application
             __k_ProductName_ID = PredefinedFunctions.Fieldname2id(__k_EcoResReleasedProductEntityId, "ProductName");
             __k_SearchName_ID = PredefinedFunctions.Fieldname2id(__k_EcoResReleasedProductEntityId, "SearchName");
             __k_SalesUnitSymbol_ID = PredefinedFunctions.Fieldname2id(__k_EcoResReleasedProductEntityId, "SalesUnitSymbol");
+            __k_StorageDimensionGroupName_ID = PredefinedFunctions.Fieldname2id(__k_EcoResReleasedProductEntityId, "StorageDimensionGroupName");
+            __k_TrackingDimensionGroupName_ID = PredefinedFunctions.Fieldname2id(__k_EcoResReleasedProductEntityId, "TrackingDimensionGroupName");
+            __k_ProductDimensionGroupName_ID = PredefinedFunctions.Fieldname2id(__k_EcoResReleasedProductEntityId, "ProductDimensionGroupName");
         }
 
         public EcoResReleasedProductEntity() : base(__k_EcoResReleasedProductEntityId)
@@ -75,6 +82,24 @@ namespace Dynamics.AX.Application
         {
             get { return (string)this.Field(__k_SalesUnitSymbol_ID); }
             set { this.FieldSet(value, __k_SalesUnitSymbol_ID); }
+        }
+
+        public string StorageDimensionGroupName
+        {
+            get { return (string)this.Field(__k_StorageDimensionGroupName_ID); }
+            set { this.FieldSet(value, __k_StorageDimensionGroupName_ID); }
+        }
+
+        public string TrackingDimensionGroupName
+        {
+            get { return (string)this.Field(__k_TrackingDimensionGroupName_ID); }
+            set { this.FieldSet(value, __k_TrackingDimensionGroupName_ID); }
+        }
+
+        public string ProductDimensionGroupName
+        {
+            get { return (string)this.Field(__k_ProductDimensionGroupName_ID); }
+            set { this.FieldSet(value, __k_ProductDimensionGroupName_ID); }
         }
 
         public override void __doInsert()
@@ -163,11 +188,7 @@ namespace Dynamics.AX.Application
             protected internal override bool saveDataSources([In] DataEntityRuntimeContext _entityCtx)
             {
                 DataEntityDataSourceRuntimeContext dataSourceCtx = _entityCtx.getRuntimeContextByName("EcoResProduct");
-                if (toTableBuffer<EcoResProduct>(dataSourceCtx.getBuffer()).isFieldSet(EcoResProduct.__k_DisplayProductNumber_ID))
-                {
-                    detectConflictForDataSource(_entityCtx, dataSourceCtx);
-                }
-                dataSourceCtx.setDatabaseOperation(DataEntityDatabaseOperation.None);
+                saveLookupDataSource(_entityCtx, dataSourceCtx, EcoResProduct.__k_DisplayProductNumber_ID);
                 dataSourceCtx = _entityCtx.getRuntimeContextByName("InventTable");
                 foreignKeyPropagation_DS1(_entityCtx, toTableBuffer<InventTable>(dataSourceCtx.getBuffer()));
                 return saveDataSource(_entityCtx, dataSourceCtx);

@@ -1,6 +1,8 @@
 // Stand-in of the host platform: the standard data entity RouteVersionEntity (the versions of a route), in the compiled entity
-// shape: its root data source is RouteVersion (the product dimensions are kept in InventDim, which it does not join); inserts,
-// updates and deletes go through its persister, selects read its view.
+// shape: its root data source is RouteVersion (ItemNumber is RouteVersion.ItemId, VersionName its Name, isApproved and isActive its
+// Approved and Active), joined to its inventory dimensions (InventDim: the product dimensions, the stored combination of their values,
+// created when there is none) and to its approver, a read-only lookup (HcmWorker by RouteVersion.Approver: ApproverPersonnelNumber is
+// its PersonnelNumber); inserts, updates and deletes go through its persister, selects read its view.
 using System.Runtime.InteropServices;
 using Microsoft.Dynamics.Ax.Xpp;
 
@@ -17,6 +19,10 @@ namespace Dynamics.AX.Application
         public static int __k_ProductColorId_ID;
         public static int __k_ProductStyleId_ID;
         public static int __k_ProductVersionId_ID;
+        public static int __k_VersionName_ID;
+        public static int __k_isApproved_ID;
+        public static int __k_isActive_ID;
+        public static int __k_ApproverPersonnelNumber_ID;
 
         static RouteVersionEntity()
         {
@@ -28,6 +34,10 @@ namespace Dynamics.AX.Application
             __k_ProductColorId_ID = PredefinedFunctions.Fieldname2id(__k_RouteVersionEntityId, "ProductColorId");
             __k_ProductStyleId_ID = PredefinedFunctions.Fieldname2id(__k_RouteVersionEntityId, "ProductStyleId");
             __k_ProductVersionId_ID = PredefinedFunctions.Fieldname2id(__k_RouteVersionEntityId, "ProductVersionId");
+            __k_VersionName_ID = PredefinedFunctions.Fieldname2id(__k_RouteVersionEntityId, "VersionName");
+            __k_isApproved_ID = PredefinedFunctions.Fieldname2id(__k_RouteVersionEntityId, "isApproved");
+            __k_isActive_ID = PredefinedFunctions.Fieldname2id(__k_RouteVersionEntityId, "isActive");
+            __k_ApproverPersonnelNumber_ID = PredefinedFunctions.Fieldname2id(__k_RouteVersionEntityId, "ApproverPersonnelNumber");
         }
 
         public RouteVersionEntity() : base(__k_RouteVersionEntityId)
@@ -90,6 +100,30 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_ProductVersionId_ID); }
         }
 
+        public string VersionName
+        {
+            get { return (string)this.Field(__k_VersionName_ID); }
+            set { this.FieldSet(value, __k_VersionName_ID); }
+        }
+
+        public NoYes isApproved
+        {
+            get { return (NoYes)this.Field(__k_isApproved_ID); }
+            set { this.FieldSet(value, __k_isApproved_ID); }
+        }
+
+        public NoYes isActive
+        {
+            get { return (NoYes)this.Field(__k_isActive_ID); }
+            set { this.FieldSet(value, __k_isActive_ID); }
+        }
+
+        public string ApproverPersonnelNumber
+        {
+            get { return (string)this.Field(__k_ApproverPersonnelNumber_ID); }
+            set { this.FieldSet(value, __k_ApproverPersonnelNumber_ID); }
+        }
+
         public override void __doInsert()
         {
             this.persistEntity(DataEntityDatabaseOperation.Insert, new __Persister__());
@@ -112,12 +146,17 @@ namespace Dynamics.AX.Application
             protected internal override void initializeDataSources([In] DataEntityRuntimeContext _entityCtx)
             {
                 initializeDataSource(_entityCtx, "RouteVersion", new RouteVersion(), getDataSourceId("RouteVersion"), getDataSourceRuntimeId("RouteVersion"), false, false, false, false, false);
+                initializeDataSource(_entityCtx, "InventDim", new InventDim(), getDataSourceId("InventDim"), getDataSourceRuntimeId("InventDim"), false, false, false, false, false);
+                initializeDataSource(_entityCtx, "HcmWorker", new HcmWorker(), getDataSourceId("HcmWorker"), getDataSourceRuntimeId("HcmWorker"), true, true, true, false, false);
             }
 
             void mapToDataSource_DS1([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx, [In] RouteVersion _routeVersion, [In] RouteVersionEntity _entity)
             {
                 mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _entity, __k_RouteId_ID, _routeVersion, RouteVersion.__k_RouteId_ID, 1);
                 mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _entity, __k_ItemNumber_ID, _routeVersion, RouteVersion.__k_ItemId_ID, 1);
+                mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _entity, __k_VersionName_ID, _routeVersion, RouteVersion.__k_Name_ID, 1);
+                mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _entity, __k_isApproved_ID, _routeVersion, RouteVersion.__k_Approved_ID, 1);
+                mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _entity, __k_isActive_ID, _routeVersion, RouteVersion.__k_Active_ID, 1);
                 _routeVersion.trackFieldExternallySet(false);
             }
 
@@ -125,7 +164,56 @@ namespace Dynamics.AX.Application
             {
                 mapDataSourceFieldToEntityField(_routeVersion, RouteVersion.__k_RouteId_ID, _entity, __k_RouteId_ID, false);
                 mapDataSourceFieldToEntityField(_routeVersion, RouteVersion.__k_ItemId_ID, _entity, __k_ItemNumber_ID, false);
+                mapDataSourceFieldToEntityField(_routeVersion, RouteVersion.__k_Name_ID, _entity, __k_VersionName_ID, false);
+                mapDataSourceFieldToEntityField(_routeVersion, RouteVersion.__k_Approved_ID, _entity, __k_isApproved_ID, false);
+                mapDataSourceFieldToEntityField(_routeVersion, RouteVersion.__k_Active_ID, _entity, __k_isActive_ID, false);
                 _entity.fromViewDataSource(_dataSourceCtx.id(), _routeVersion);
+            }
+
+            void mapToDataSource_DS2([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx, [In] InventDim _inventDim, [In] RouteVersionEntity _entity)
+            {
+                mapProductDimensionsToDataSource(_dataSourceCtx.getDatabaseOperation(), _entity, _inventDim);
+                _inventDim.trackFieldExternallySet(false);
+            }
+
+            void mapFromDataSource_DS2([In] DataEntityDataSourceRuntimeContext _dataSourceCtx, [In] InventDim _inventDim, [In] RouteVersionEntity _entity)
+            {
+                mapProductDimensionsFromDataSource(_inventDim, _entity);
+                _entity.fromViewDataSource(_dataSourceCtx.id(), _inventDim);
+            }
+
+            void mapToDataSource_DS3([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx, [In] HcmWorker _hcmWorker, [In] RouteVersionEntity _entity)
+            {
+                mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _entity, __k_ApproverPersonnelNumber_ID, _hcmWorker, HcmWorker.__k_PersonnelNumber_ID, 1);
+                _hcmWorker.trackFieldExternallySet(false);
+            }
+
+            void mapFromDataSource_DS3([In] DataEntityDataSourceRuntimeContext _dataSourceCtx, [In] HcmWorker _hcmWorker, [In] RouteVersionEntity _entity)
+            {
+                mapDataSourceFieldToEntityField(_hcmWorker, HcmWorker.__k_PersonnelNumber_ID, _entity, __k_ApproverPersonnelNumber_ID, false);
+                _entity.fromViewDataSource(_dataSourceCtx.id(), _hcmWorker);
+            }
+
+            /// <summary>The RouteVersion record refers to its inventory dimensions and the approver of the lookup (when one was looked for).</summary>
+            void foreignKeyPropagation_DS1([In] DataEntityRuntimeContext _entityCtx, [In] RouteVersion _routeVersion)
+            {
+                _routeVersion.InventDimId = toTableBuffer<InventDim>(_entityCtx.getRuntimeContextByName("InventDim").getBuffer()).inventDimId;
+                DataEntityDataSourceRuntimeContext workerCtx = _entityCtx.getRuntimeContextByName("HcmWorker");
+                HcmWorker hcmWorker = toTableBuffer<HcmWorker>(workerCtx.getBuffer());
+                if (workerCtx.conflictDetectionInvoked() || TrueFalseHelper.TrueFalse(hcmWorker))
+                {
+                    _routeVersion.Approver = hcmWorker.RecId;
+                }
+            }
+
+            /// <summary>The approver is only looked up by its personnel number; the inventory dimensions are found or created, then the RouteVersion record is saved.</summary>
+            protected internal override bool saveDataSources([In] DataEntityRuntimeContext _entityCtx)
+            {
+                saveLookupDataSource(_entityCtx, _entityCtx.getRuntimeContextByName("HcmWorker"), HcmWorker.__k_PersonnelNumber_ID);
+                saveInventDimDataSource(_entityCtx, _entityCtx.getRuntimeContextByName("InventDim"));
+                DataEntityDataSourceRuntimeContext dataSourceCtx = _entityCtx.getRuntimeContextByName("RouteVersion");
+                foreignKeyPropagation_DS1(_entityCtx, toTableBuffer<RouteVersion>(dataSourceCtx.getBuffer()));
+                return saveDataSource(_entityCtx, dataSourceCtx);
             }
 
             protected internal override void doMapEntityToDataSource([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
@@ -133,6 +221,14 @@ namespace Dynamics.AX.Application
                 if (_dataSourceCtx.id() == 1)
                 {
                     mapToDataSource_DS1(_entityCtx, _dataSourceCtx, toTableBuffer<RouteVersion>(_dataSourceCtx.getBuffer()), toTableBuffer<RouteVersionEntity>(_entityCtx.getEntityRecord()));
+                }
+                else if (_dataSourceCtx.id() == 2)
+                {
+                    mapToDataSource_DS2(_entityCtx, _dataSourceCtx, toTableBuffer<InventDim>(_dataSourceCtx.getBuffer()), toTableBuffer<RouteVersionEntity>(_entityCtx.getEntityRecord()));
+                }
+                else if (_dataSourceCtx.id() == 3)
+                {
+                    mapToDataSource_DS3(_entityCtx, _dataSourceCtx, toTableBuffer<HcmWorker>(_dataSourceCtx.getBuffer()), toTableBuffer<RouteVersionEntity>(_entityCtx.getEntityRecord()));
                 }
             }
 
@@ -142,6 +238,24 @@ namespace Dynamics.AX.Application
                 {
                     mapFromDataSource_DS1(_dataSourceCtx, toTableBuffer<RouteVersion>(_dataSourceCtx.getBuffer()), toTableBuffer<RouteVersionEntity>(_entityCtx.getEntityRecord()));
                 }
+                else if (_dataSourceCtx.id() == 2)
+                {
+                    mapFromDataSource_DS2(_dataSourceCtx, toTableBuffer<InventDim>(_dataSourceCtx.getBuffer()), toTableBuffer<RouteVersionEntity>(_entityCtx.getEntityRecord()));
+                }
+                else if (_dataSourceCtx.id() == 3)
+                {
+                    mapFromDataSource_DS3(_dataSourceCtx, toTableBuffer<HcmWorker>(_dataSourceCtx.getBuffer()), toTableBuffer<RouteVersionEntity>(_entityCtx.getEntityRecord()));
+                }
+            }
+
+            /// <summary>The worker of the approver's personnel number.</summary>
+            protected internal override Common doFindDataSource([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
+            {
+                if (_dataSourceCtx.id() == 3)
+                {
+                    return HcmWorker.findByPersonnelNumber(toTableBuffer<HcmWorker>(_dataSourceCtx.getBuffer()).PersonnelNumber);
+                }
+                return doFindDataSourceExtensions(_entityCtx, _dataSourceCtx);
             }
         }
     }

@@ -277,6 +277,50 @@ namespace Dynamics.AX.Application
             _entity.FieldSetNum(_entityFieldId, _dataSource.Field(_dataSourceFieldId));
         }
 
+        // ---- the product dimensions of an entity, kept in its InventDim data source ----
+
+        /// <summary>The entity fields of the product dimensions, in the order of EcoResProductVariantDimValue.ProductDimensionFields.</summary>
+        static readonly string[] ProductDimensionEntityFields = { "ProductConfigurationId", "ProductSizeId", "ProductColorId", "ProductStyleId", "ProductVersionId" };
+
+        /// <summary>Maps the entity's product dimension fields onto its InventDim data source.</summary>
+        public void mapProductDimensionsToDataSource(DataEntityDatabaseOperation _operation, Common _entity, InventDim _inventDim)
+        {
+            for (int i = 0; i < ProductDimensionEntityFields.Length; i++)
+            {
+                this.mapEntityFieldToDataSourceField(_operation, _entity, PredefinedFunctions.Fieldname2id(_entity.TableId, ProductDimensionEntityFields[i]), _inventDim, PredefinedFunctions.Fieldname2id(InventDim.__k_InventDimId, EcoResProductVariantDimValue.ProductDimensionFields[i]), 1);
+            }
+        }
+
+        /// <summary>Maps the product dimensions of the InventDim data source onto the entity's fields.</summary>
+        public void mapProductDimensionsFromDataSource(InventDim _inventDim, Common _entity)
+        {
+            for (int i = 0; i < ProductDimensionEntityFields.Length; i++)
+            {
+                this.mapDataSourceFieldToEntityField(_inventDim, PredefinedFunctions.Fieldname2id(InventDim.__k_InventDimId, EcoResProductVariantDimValue.ProductDimensionFields[i]), _entity, PredefinedFunctions.Fieldname2id(_entity.TableId, ProductDimensionEntityFields[i]), false);
+            }
+        }
+
+        /// <summary>Saves an InventDim data source as the platform does: the stored combination of its
+        /// values, stored first when there is none, becomes its buffer, to which the root refers.</summary>
+        public InventDim saveInventDimDataSource(DataEntityRuntimeContext _entityCtx, DataEntityDataSourceRuntimeContext _dataSourceCtx)
+        {
+            InventDim inventDim = InventDim.findOrCreate(toTableBuffer<InventDim>(_dataSourceCtx.getBuffer()));
+            _dataSourceCtx.setBuffer(inventDim);
+            _dataSourceCtx.setDatabaseOperation(DataEntityDatabaseOperation.None);
+            return inventDim;
+        }
+
+        /// <summary>Saves a read-only lookup data source: it is looked for by its key (when the entity
+        /// mapped one onto it) and never written.</summary>
+        public void saveLookupDataSource(DataEntityRuntimeContext _entityCtx, DataEntityDataSourceRuntimeContext _dataSourceCtx, int _keyFieldId)
+        {
+            if (_dataSourceCtx.getBuffer().isFieldSet(_keyFieldId))
+            {
+                this.detectConflictForDataSource(_entityCtx, _dataSourceCtx);
+            }
+            _dataSourceCtx.setDatabaseOperation(DataEntityDatabaseOperation.None);
+        }
+
         // ---- validation ----
 
         /// <summary>Validates a data source field that the entity maps (the table's validateField),
