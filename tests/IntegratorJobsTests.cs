@@ -131,24 +131,61 @@ namespace Renlerio.Tests
             });
         }
 
+        /// <summary>A column of the document's schema, and its value in the entity's data.</summary>
+        static void Column(JObject document, int entity, JObject data, string name, string value)
+        {
+            ((JArray)document["__metadata"][entity]["columns"]).Add(new JObject { ["name"] = name, ["dataType"] = new JObject { ["name"] = "String" } });
+            data[name] = value;
+        }
+
         [Fact]
         public void AReleasedProductImportedThroughItsEntityIsReferencedByItsItemNumber()
         {
             using Start start = new Start();
             start.Run("run", "GallalinMetadataInitialize");
-            string document = IntegratorTests.KeyDocument("EcoResReleasedProductEntity", "ItemNumber", "FG-1");
+            long colors = 0;
+            start.Seed(() =>
+            {
+                EcoResProductDimensionGroup group = new EcoResProductDimensionGroup();
+                group.Name = "Colors";
+                group.Insert();
+                EcoResProductDimensionGroupFldSetup setup = new EcoResProductDimensionGroupFldSetup();
+                setup.ProductDimensionGroup = colors = group.RecId;
+                setup.DimensionFieldId = InventDim.__k_InventColorId_ID;
+                setup.IsActive = NoYes.Yes;
+                setup.Insert();
+            });
+            // A product master of the colour group with its red variant, as a composition of the released product.
+            JObject master = JObject.Parse(IntegratorTests.KeyDocument("EcoResReleasedProductEntity", "ItemNumber", "FG-1"));
+            Column(master, 0, (JObject)master["data"], "ProductDimensionGroupName", "Colors");
+            Column(master, 0, (JObject)master["data"], "PDT_VariantConfigurationTechnology", "PredefinedVariants");
+            master["__metadata"][0]["relations"] = JArray.Parse(@"[{ ""name"": ""Variants"", ""entity2"": ""EcoResReleasedProductVariantEntity"", ""multiplicity2"": ""Collection"",
+                ""keyMappings"": [{ ""keyColumn1"": ""ItemNumber"", ""keyColumn2"": ""ProductMasterNumber"" }] }]");
+            ((JArray)master["__metadata"]).Add(JObject.Parse(@"{ ""name"": ""EcoResReleasedProductVariantEntity"", ""keys"": [{ ""columns"": [{ ""column"": ""ProductMasterNumber"" }, { ""column"": ""ProductColorId"" }] }], ""columns"": [], ""relations"": [] }"));
+            JObject variant = new JObject { ["__metadata"] = new JObject { ["entity"] = "EcoResReleasedProductVariantEntity", ["action"] = "create" } };
+            Column(master, 1, variant, "ProductMasterNumber", "FG-1");
+            Column(master, 1, variant, "ProductColorId", "Red");
+            Column(master, 1, variant, "ProductVariantNumber", "FG-1-RED");
+            master["data"]["Variants"] = new JArray(variant);
+            string document = master.ToString();
 
             JObject result = start.Service("GallalinConfigurationService", "process", new { company = "dat", content = document });
 
             Assert.Equal("FG-1", (string)JObject.Parse((string)result["content"])["configuration"]["recordId"]);
-            long product = 0;
+            long product = 0, red = 0;
             start.Seed(() =>
             {
                 Assert.Equal("FG-1", GallalinObjectReference.findByRecord(InventTable.find("FG-1")).RecordKey);
-                // The item refers to the product the handler made for it.
+                // The item refers to the product master the handler made for it, of the group named; its red variant has the number sent.
                 product = InventTable.find("FG-1").Product;
                 Assert.NotEqual(0, product);
                 Assert.Equal(product, EcoResProduct.findByProductNumber("FG-1").RecId);
+                Assert.True(EcoResProduct.find(product).isProductMaster());
+                Assert.Equal(colors, EcoResProductDimensionGroupProduct.findByProduct(product).ProductDimensionGroup);
+                InventDimCombination combination = BelteDexTests.Rows<InventDimCombination>(c => c.ItemId == "FG-1").Single();
+                red = combination.DistinctProductVariant;
+                Assert.Equal("FG-1-RED", EcoResProduct.find(red).DisplayProductNumber);
+                Assert.Equal("Red", combination.inventDim().InventColorId);
                 CompanyInfo company = new CompanyInfo();
                 company.DataArea = "usmf";
                 company.Insert();
@@ -158,10 +195,9 @@ namespace Renlerio.Tests
                 release.Insert();
             });
 
-            // A re-import that changes the item, without its product number, releases the product to the release companies.
+            // A re-import that changes the item, without its product number, releases the product and its variant to the release companies.
             JObject changed = JObject.Parse(document);
-            changed["data"]["SearchName"] = "Widget";
-            ((JArray)changed["__metadata"][0]["columns"]).Add(new JObject { ["name"] = "SearchName", ["dataType"] = new JObject { ["name"] = "String" } });
+            Column(changed, 0, (JObject)changed["data"], "SearchName", "Widget");
             start.Service("GallalinConfigurationService", "process", new { company = "dat", content = changed.ToString() });
 
             start.Seed(() =>
@@ -169,6 +205,7 @@ namespace Renlerio.Tests
                 using (PredefinedFunctions.changecompany("usmf"))
                 {
                     Assert.Equal(product, InventTable.find("FG-1").Product);
+                    Assert.Equal(red, BelteDexTests.Rows<InventDimCombination>(c => c.ItemId == "FG-1").Single().DistinctProductVariant);
                 }
             });
         }
