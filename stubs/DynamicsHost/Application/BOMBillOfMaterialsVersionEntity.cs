@@ -209,12 +209,7 @@ namespace Dynamics.AX.Application
             void foreignKeyPropagation_DS1([In] DataEntityRuntimeContext _entityCtx, [In] BOMVersion _bOMVersion)
             {
                 _bOMVersion.InventDimId = toTableBuffer<InventDim>(_entityCtx.getRuntimeContextByName("InventDim").getBuffer()).inventDimId;
-                DataEntityDataSourceRuntimeContext workerCtx = _entityCtx.getRuntimeContextByName("HcmWorker");
-                HcmWorker hcmWorker = toTableBuffer<HcmWorker>(workerCtx.getBuffer());
-                if (workerCtx.conflictDetectionInvoked() || TrueFalseHelper.TrueFalse(hcmWorker))
-                {
-                    _bOMVersion.Approver = hcmWorker.RecId;
-                }
+                _bOMVersion.Approver = lookupForeignKey(_entityCtx, "HcmWorker", _bOMVersion.Approver);
             }
 
             /// <summary>The approver is only looked up by its personnel number; the inventory dimensions are found or created, then the BOMVersion record is saved.</summary>

@@ -176,12 +176,7 @@ namespace Dynamics.AX.Application
             /// <summary>The item refers to the product of the lookup (when one was looked for).</summary>
             void foreignKeyPropagation_DS1([In] DataEntityRuntimeContext _entityCtx, [In] InventTable _inventTable)
             {
-                DataEntityDataSourceRuntimeContext productCtx = _entityCtx.getRuntimeContextByName("EcoResProduct");
-                EcoResProduct ecoResProduct = toTableBuffer<EcoResProduct>(productCtx.getBuffer());
-                if (productCtx.conflictDetectionInvoked() || TrueFalseHelper.TrueFalse(ecoResProduct))
-                {
-                    _inventTable.Product = ecoResProduct.RecId;
-                }
+                _inventTable.Product = lookupForeignKey(_entityCtx, "EcoResProduct", _inventTable.Product);
             }
 
             /// <summary>The product is only looked up by its number, then the item is saved with its RecId.</summary>

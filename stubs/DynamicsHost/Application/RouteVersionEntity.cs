@@ -198,12 +198,7 @@ namespace Dynamics.AX.Application
             void foreignKeyPropagation_DS1([In] DataEntityRuntimeContext _entityCtx, [In] RouteVersion _routeVersion)
             {
                 _routeVersion.InventDimId = toTableBuffer<InventDim>(_entityCtx.getRuntimeContextByName("InventDim").getBuffer()).inventDimId;
-                DataEntityDataSourceRuntimeContext workerCtx = _entityCtx.getRuntimeContextByName("HcmWorker");
-                HcmWorker hcmWorker = toTableBuffer<HcmWorker>(workerCtx.getBuffer());
-                if (workerCtx.conflictDetectionInvoked() || TrueFalseHelper.TrueFalse(hcmWorker))
-                {
-                    _routeVersion.Approver = hcmWorker.RecId;
-                }
+                _routeVersion.Approver = lookupForeignKey(_entityCtx, "HcmWorker", _routeVersion.Approver);
             }
 
             /// <summary>The approver is only looked up by its personnel number; the inventory dimensions are found or created, then the RouteVersion record is saved.</summary>

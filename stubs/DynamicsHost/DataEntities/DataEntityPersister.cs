@@ -310,6 +310,15 @@ namespace Dynamics.AX.Application
             return inventDim;
         }
 
+        /// <summary>What a foreign key to a read-only lookup becomes: the RecId of the record looked up (0 when it
+        /// was looked for in vain), or else the key as it is.</summary>
+        public long lookupForeignKey(DataEntityRuntimeContext _entityCtx, string _lookupName, long _foreignKey)
+        {
+            DataEntityDataSourceRuntimeContext lookupCtx = _entityCtx.getRuntimeContextByName(_lookupName);
+            Common lookup = lookupCtx.getBuffer();
+            return lookupCtx.conflictDetectionInvoked() || TrueFalseHelper.TrueFalse(lookup) ? lookup.RecId : _foreignKey;
+        }
+
         /// <summary>Saves a read-only lookup data source: it is looked for by its key (when the entity
         /// mapped one onto it) and never written.</summary>
         public void saveLookupDataSource(DataEntityRuntimeContext _entityCtx, DataEntityDataSourceRuntimeContext _dataSourceCtx, int _keyFieldId)
