@@ -206,6 +206,8 @@ namespace Renlerio.Tests
                 {
                     Assert.Equal(product, InventTable.find("FG-1").Product);
                     Assert.Equal(red, BelteDexTests.Rows<InventDimCombination>(c => c.ItemId == "FG-1").Single().DistinctProductVariant);
+                    // The company's variant reads as one row, with its own inventory dimensions (their ids are per company).
+                    Assert.Equal("FG-1-RED Red", BelteDexTests.Rows<EcoResReleasedProductVariantEntity>(v => true).Select(v => $"{v.ProductVariantNumber} {v.ProductColorId}").Single());
                 }
             });
         }

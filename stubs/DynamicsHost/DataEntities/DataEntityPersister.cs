@@ -679,7 +679,9 @@ namespace Dynamics.AX.Application
                     object value = known.getBuffer().Field(parentMissing ? join.ChildFieldId : join.ParentFieldId);
                     if (XppValue.IsTrue(value))
                     {
-                        SelectWhere(missing.getBuffer(), parentMissing ? join.ParentFieldId : join.ChildFieldId, value, !missing.IsReadOnlyLookup);
+                        // A record of a company table joins the one of another company table within its company.
+                        bool inCompany = Database.IsCompanyTable(known.getBuffer().TableInfo) && Database.IsCompanyTable(missing.getBuffer().TableInfo);
+                        SelectWhere(missing.getBuffer(), parentMissing ? join.ParentFieldId : join.ChildFieldId, value, !missing.IsReadOnlyLookup, inCompany ? known.getBuffer().company() : null);
                     }
                     done.Add(missing.id());
                     loaded = true;
@@ -687,15 +689,18 @@ namespace Dynamics.AX.Application
             }
         }
 
-        static void SelectWhere(Common buffer, int fieldId, object value, bool forUpdate)
+        static void SelectWhere(Common buffer, int fieldId, object value, bool forUpdate, string company = null)
         {
-            buffer.Find(buffer.__tablehandle());
-            SelectNode node = buffer.StatementNode;
-            node.CrossCompany = true;
-            node.ForUpdate = forUpdate;
-            node.FirstOnly = true;
-            node.AddWhere(new binNode(new fieldExpr(buffer, fieldId), new valueNode(value), exprNodeType.BinEq));
-            buffer.EndFind();
+            using (InCompany(company))
+            {
+                buffer.Find(buffer.__tablehandle());
+                SelectNode node = buffer.StatementNode;
+                node.CrossCompany = company == null;
+                node.ForUpdate = forUpdate;
+                node.FirstOnly = true;
+                node.AddWhere(new binNode(new fieldExpr(buffer, fieldId), new valueNode(value), exprNodeType.BinEq));
+                buffer.EndFind();
+            }
         }
 
         /// <summary>Reads a record by its RecId into a buffer (whatever its company).</summary>

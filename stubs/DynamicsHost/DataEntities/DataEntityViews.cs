@@ -305,6 +305,11 @@ namespace Dynamics.AX.Application
                 sql.Append(" LEFT JOIN ").Append(From(source.Table)).Append(' ').Append(Alias(added));
                 sql.Append(" ON ").Append(Alias(join.ChildDataSource)).Append('.').Append(DbSession.Quote(view.Source(join.ChildDataSource).Table.Field(join.ChildFieldId).Name));
                 sql.Append(" = ").Append(Alias(join.ParentDataSource)).Append('.').Append(DbSession.Quote(view.Source(join.ParentDataSource).Table.Field(join.ParentFieldId).Name));
+                if (Database.IsCompanyTable(view.Source(join.ChildDataSource).Table) && Database.IsCompanyTable(view.Source(join.ParentDataSource).Table))
+                {
+                    // Records of two company tables join within their company (an InventDim id is one company's).
+                    sql.Append(" AND ").Append(Alias(join.ChildDataSource)).Append(".\"DataAreaId\" = ").Append(Alias(join.ParentDataSource)).Append(".\"DataAreaId\"");
+                }
                 joined.Add(added);
             }
             return sql.ToString();
