@@ -213,6 +213,35 @@ namespace Renlerio.Tests
         }
 
         [Fact]
+        public void BomAndRouteVersionsImportedActiveAreActivatedWithTheirHeadersApproved()
+        {
+            using Start start = new Start();
+            start.Run("run", "GallalinMetadataInitialize");
+            start.Seed(() =>
+            {
+                InventTable item = new InventTable();
+                item.ItemId = "FG-1";
+                item.Insert();
+            });
+            foreach (string active in new[] { "Yes", "No" })
+            {
+                foreach (var (entity, key, id, itemField) in new[] { ("BOMBillOfMaterialsVersionEntity", "BOMId", "BOM-", "ManufacturedItemNumber"), ("RouteVersionEntity", "RouteId", "RT-", "ItemNumber") })
+                {
+                    JObject document = JObject.Parse(IntegratorTests.KeyDocument(entity, key, id + active));
+                    Column(document, 0, (JObject)document["data"], itemField, "FG-1");
+                    Column(document, 0, (JObject)document["data"], "isActive", active);
+                    Assert.Equal("ok", (string)start.Service("GallalinConfigurationService", "process", new { company = "dat", content = document.ToString() })["status"]);
+                }
+            }
+
+            start.Seed(() =>
+            {
+                Assert.Equal(new[] { "BOM-No No No No", "BOM-Yes Yes Yes Yes" }, BelteDexTests.Rows<BOMVersion>(v => true).Select(v => $"{v.BOMId} {v.Approved} {v.Active} {BOMTable.find(v.BOMId).Approved}").OrderBy(v => v));
+                Assert.Equal(new[] { "RT-No No No No", "RT-Yes Yes Yes Yes" }, BelteDexTests.Rows<RouteVersion>(v => true).Select(v => $"{v.RouteId} {v.Approved} {v.Active} {RouteTable.find(v.RouteId).Approved}").OrderBy(v => v));
+            });
+        }
+
+        [Fact]
         public void SalesPriceComesFromTheTradeAgreement()
         {
             using Start start = new Start();

@@ -481,6 +481,16 @@ namespace Dynamics.AX.Application
 
         public bool OnBeforeWriteImpl(Common record, object[] fieldsValuesMap)
         {
+            int rootTableId = this.getRootTable(record);
+
+            // A BOM or route version sent active is written inactive; the "_activeBomRoute_" flag
+            // has OnAfterProcessEntity activate it once it is written.
+            if ((rootTableId == BOMVersion.__k_BOMVersionId || rootTableId == RouteVersion.__k_RouteVersionId)
+                && (NoYes)CastHelper.ObjectToInt(GallalinTableFieldHelper.getFieldValue(record, "isActive", Types.Enum)) == NoYes.Yes)
+            {
+                GallalinTableFieldHelper.setFieldValue(record, "isActive", NoYes.No);
+                localValues.insert("_activeBomRoute_", PredefinedFunctions.int2str((int)NoYes.Yes));
+            }
             return true;
         }
 
