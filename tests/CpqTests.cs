@@ -271,6 +271,18 @@ namespace Renlerio.Tests
             });
         }
 
+        /// <summary>CopyConfig on a SalesTable form with no order hands on the empty record: the lookup of the orders opens.</summary>
+        [Fact]
+        public void CopyConfigOnAnEmptyFormOpensTheLookup()
+        {
+            using Start start = new Start();
+
+            var (code, output) = start.Run("form", "SalesTable", "click", "CopyConfig");
+
+            Assert.True(code == 0, output);
+            Assert.Contains("Form GallalinSalesTable:", output);
+        }
+
         /// <summary>Q-1 confirmed by the web function commitsalesquote: its configuration is copied to the
         /// new order, whose line takes a lot id of its own after the quotation line's.</summary>
         [Fact]

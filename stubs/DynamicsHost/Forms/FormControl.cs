@@ -274,9 +274,9 @@ namespace Dynamics.AX.Application
 
         public string menuItemName(string value) => menuItem = value ?? "";
 
-        /// <summary>Runs the menu item with the form as caller, the current record of the button's
-        /// data source (the design's dataSource, or else the form's first) and the menu item's
-        /// parameter (the design's parameters).</summary>
+        /// <summary>Runs the menu item with the form as caller, the cursor of the button's data source
+        /// (the design's dataSource, or else the form's first; an empty buffer when it holds no record)
+        /// and the menu item's parameter (the design's parameters).</summary>
         public override void clicked()
         {
             string item = menuItem != "" ? menuItem : this.name();
@@ -291,7 +291,7 @@ namespace Dynamics.AX.Application
                 Args args = new Args();
                 args.caller(this.formRun());
                 FormDataSource first = this.Design("dataSource") is string dataSource ? this.Owner?.dataSource(dataSource) : this.Owner?.dataSource(1);
-                if (first != null && first.cursor() != null && first.cursor().RecId != 0)
+                if (first?.cursor() != null)
                 {
                     args.record(first.cursor());
                 }
