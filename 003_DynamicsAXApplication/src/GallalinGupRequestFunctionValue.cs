@@ -768,7 +768,7 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttsbegin();
                 _retailPricingSimulatorSalesTransaction.CustAccount = EdtHelper.GetEdtStringTruncated(_custTable.AccountNum, "CustAccount");
                 _retailPricingSimulatorSalesTransaction.ChannelCurrency = EdtHelper.GetEdtStringTruncated(currency, "CurrencyCode");
-                _retailPricingSimulatorSalesTransaction.SimulationDateTime = DateTimeUtil.utcNow();
+                _retailPricingSimulatorSalesTransaction.SimulationDateTime = date;
                 _retailPricingSimulatorSalesTransaction.SimulationName = EdtHelper.GetEdtStringTruncated(PlusHelper.Plus(PlusHelper.Plus(PlusHelper.Plus(@"GALLALIN ", PredefinedFunctions.ObjectToString(_retailPricingSimulatorSalesTransaction.SimulationDateTime)), @" "), PredefinedFunctions.ObjectToString(xGlobal.randomPositiveInt32())), "ConfigName");
                 _retailPricingSimulatorSalesTransaction.Insert();
                 if (_retailPricingSimulatorSalesTransaction.RecId != 0L)
