@@ -981,7 +981,9 @@ namespace Dynamics.AX.Application
                                         // counted as the next dot.
                                         char2 = PredefinedFunctions.StrScan(Value, ".", char1 + 2, 100);
 
-                                        if (char2 > 0)
+                                        // A '.' followed by another '.' starts the ".." range
+                                        // marker and is not a second decimal point.
+                                        if (char2 > 0 && !EqualHelper.Equal(PredefinedFunctions.Substr(Value, char2 + 1, 1), "."))
                                         {
                                             isComma = false;
                                             j = char2 - char1 - 1;
