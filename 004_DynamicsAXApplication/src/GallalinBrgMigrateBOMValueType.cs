@@ -328,13 +328,16 @@ namespace Dynamics.AX.Application
                         setEnumerator = set.getEnumerator();
                         previousKey = currentKey;
                     }
-                    setEnumerator.Reset();
-                    gallalinBrgBomValueNew.data(gallalinBrgBomValue);
-                    gallalinBrgBomValue.Delete();
-                    while (setEnumerator.Movenext())
+                    if (TrueFalseHelper.TrueFalse(set.elements()))
                     {
-                        gallalinBrgBomValueNew.BomLinePosition = EdtHelper.GetEdtStringTruncated(CastHelper.ObjectToString(setEnumerator.Current()), "GallalinBrgValueLinePos");
-                        gallalinBrgBomValueNew.Insert();
+                        setEnumerator.Reset();
+                        gallalinBrgBomValueNew.data(gallalinBrgBomValue);
+                        gallalinBrgBomValue.Delete();
+                        while (setEnumerator.Movenext())
+                        {
+                            gallalinBrgBomValueNew.BomLinePosition = EdtHelper.GetEdtStringTruncated(CastHelper.ObjectToString(setEnumerator.Current()), "GallalinBrgValueLinePos");
+                            gallalinBrgBomValueNew.Insert();
+                        }
                     }
                 }
                 GallalinBrgParameter.setMigrated();
