@@ -748,6 +748,12 @@ namespace Dynamics.AX.Application.Forms
                                     canCloseResult = false;
                                     break;
                                 }
+
+                                case DialogButton.Cancel:
+                                {
+                                    canCloseResult = false;
+                                    break;
+                                }
                             }
                         }                        
                     }
