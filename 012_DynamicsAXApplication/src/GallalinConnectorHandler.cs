@@ -558,9 +558,9 @@ namespace Dynamics.AX.Application
                                                                     "EcoResProductDisplayProductNumber");
                 if (!string.IsNullOrEmpty(productNumber))
                 {
-                    // This is a direct cast. It assumes that a variant number always resolves to a
-                    // distinct product variant.
-                    variantRecord = (EcoResDistinctProductVariant)EcoResProduct.findByDisplayProductNumber(productNumber).GetConcreteTable();
+                    // A number that does not resolve to a distinct product variant gives a blank
+                    // buffer, so the release below is skipped.
+                    variantRecord = (EcoResProduct.findByDisplayProductNumber(productNumber).GetConcreteTable() as EcoResDistinctProductVariant) ?? new EcoResDistinctProductVariant();
                     if (variantRecord.RecId != 0)
                     {
                         // release product if not all companies
