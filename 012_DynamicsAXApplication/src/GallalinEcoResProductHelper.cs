@@ -190,8 +190,7 @@ namespace Dynamics.AX.Application
 					{
 						Global.error(PredefinedFunctions.strfmt(LabelHelper.GetLabel("GALLALIN", "GallalinProdDimNotAllowed"), PredefinedFunctions.Fieldid2pname(InventDim.__k_InventDimId, _inventDimFieldId, 0), EcoResProduct.find(_productRecId).DisplayProductNumber));
 					}
-
-					if (EqualHelper.Equal(_inventDimFieldId, InventDim.__k_configId_ID))
+					else if (EqualHelper.Equal(_inventDimFieldId, InventDim.__k_configId_ID))
 					{
 						_dimAttributeRecId = EcoResConfiguration.findByName(_attrName).RecId;
 						_createDimValue = EcoResProductMasterConfiguration.existByProductConfiguration(_productRecId, _productDimensionAttribute, _dimAttributeRecId) == false;
