@@ -342,8 +342,11 @@ namespace Dynamics.AX.Application
 					}
 					// For products this is the product master rather than the record passed in.
 					argsVar.record(common);
-					menuFunctionVar = (MenuFunction)new MenuFunction(name, MenuItemType.Display).VerifyKernelClass();
-					menuFunctionVar.run(argsVar);
+					if (!string.IsNullOrEmpty(name))
+					{
+						menuFunctionVar = (MenuFunction)new MenuFunction(name, MenuItemType.Display).VerifyKernelClass();
+						menuFunctionVar.run(argsVar);
+					}
 				}
 			}
 			finally
