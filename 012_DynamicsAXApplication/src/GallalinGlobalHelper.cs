@@ -422,7 +422,7 @@ namespace Dynamics.AX.Application
                     {
                         // With inversion the value becomes the key. When one side is empty, the
                         // other side is used for both, so "a=" gives a -> a.
-                        global::Dynamics.AX.Application.Map_Extension.add(_map, _v, string.IsNullOrEmpty(_n) ? _v : _n);
+                        global::Dynamics.AX.Application.Map_Extension.add(_map, string.IsNullOrEmpty(_v) ? _n : _v, string.IsNullOrEmpty(_n) ? _v : _n);
                     }
                     else
                     {
@@ -1344,7 +1344,7 @@ namespace Dynamics.AX.Application
                 if(global::Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(_index))
                 {
                     _newStr = global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Substr(strInput, 1, _index - 1);
-                    _oldStr = global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Substr(strInput, _index + 1, _strLen);
+                    _oldStr = global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Substr(strInput, _index + global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Strlen(delim), _strLen);
                 }
                 object[] _parts = new object[2];
                 // Position 0 holds the text before the delimiter and position 1 the text after it.
