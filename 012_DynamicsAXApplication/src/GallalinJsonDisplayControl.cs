@@ -210,7 +210,7 @@ namespace Dynamics.AX.Application
 
         public string __JsonString(string s)
         {
-            JsonString(CastHelper.ObjectToString(FormControlUtil.convertStrToValue(Types.String, s, 0)));
+            JsonString(CastHelper.ObjectToString(FormControlUtil.convertStrToValue(Types.String, s, 0)), false);
             return s;
         }
 
