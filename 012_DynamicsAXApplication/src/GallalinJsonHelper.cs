@@ -379,8 +379,12 @@ namespace Dynamics.AX.Application
             try
             {
                 JToken source = GallalinJsonHelper.selectToken(path, jToken);
-                DateTime dateTime = (DateTime)source;
-                utcdatetime result = Global.clrSystemDateTime2UtcDateTime(dateTime);
+                utcdatetime result = default(utcdatetime);
+                if (TrueFalseHelper.TrueFalse((object)source))
+                {
+                    DateTime dateTime = (DateTime)source;
+                    result = Global.clrSystemDateTime2UtcDateTime(dateTime);
+                }
                 return result;
             }
             finally
@@ -730,7 +734,7 @@ namespace Dynamics.AX.Application
             
             try
             {
-                JValue jValue = (JValue)jCurrentToken[_name];
+                JValue jValue = jCurrentToken[_name] as JValue;
                 bool result = TrueFalseHelper.TrueFalse((object)jValue) ? CLRInterop.isNull(jValue.Value) : false;
                 return result;
             }
