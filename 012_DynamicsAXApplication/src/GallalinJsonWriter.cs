@@ -1,4 +1,5 @@
 using Microsoft.Dynamics.Ax.Xpp;
+using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
 namespace Dynamics.AX.Application
@@ -149,18 +150,25 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
-        /// Closes whatever is still open, going by the counters: first all open objects, then all
-        /// open arrays. It then closes the writer.
+        /// Closes whatever is still open, going by the counters, innermost first, so objects and
+        /// arrays are closed in nesting order. It then closes the writer.
         /// </summary>
         public virtual void endWriter()
         {
             int i;
 
-            if (objectCount > 0)
+            if (objectCount + arrayCount > 0)
             {
-                for (i = objectCount; i > 0; i--)
+                for (i = objectCount + arrayCount; i > 0; i--)
                 {
-                    endObject();
+                    if (jsonWriter.WriteState == WriteState.Array)
+                    {
+                        endArray();
+                    }
+                    else
+                    {
+                        endObject();
+                    }
                 }
             }
 
