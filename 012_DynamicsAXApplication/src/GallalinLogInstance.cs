@@ -908,6 +908,7 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
                         if (TimeToRunInHours < 1 || TimeToRunInHours > 168)
                         {
                             global::Dynamics.AX.Application.Global.checkFailed(LabelHelper.GetLabel("GALLALIN", "GallalinValidateFieldTimeToRun"));
+                            isValid = false;
                         }
                     }
                 }
