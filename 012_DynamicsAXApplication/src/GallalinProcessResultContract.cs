@@ -402,7 +402,7 @@ namespace Dynamics.AX.Application
                 enterPub = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:GallalinProcessResultContract.getProcessState", 5, "Renlerio");
 
                 System.Text.StringBuilder statusJson = null;
-                if (PredefinedFunctions.StrScan(this.content(), "\"status\"" /* '"status"' */, 1, 50) == 0)
+                if (!String.IsNullOrEmpty(this.content()) && PredefinedFunctions.StrScan(this.content(), "\"status\"" /* '"status"' */, 1, 50) == 0)
                 {
                     statusJson = new System.Text.StringBuilder(this.content());
                     statusJson.Insert(1, PredefinedFunctions.strfmt("\"status\":\"%1\"," /* '"status":"%1",' */, status()));
