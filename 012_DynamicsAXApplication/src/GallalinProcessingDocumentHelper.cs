@@ -69,8 +69,8 @@ namespace Dynamics.AX.Application
                 // 可能包含非数组的情况
                 if (string.IsNullOrEmpty(_relationName) == false)
                 {
-                    jArray = (JArray)GallalinJsonHelper.getToken(_relationName, jCurrent);
-                    if (GallalinJsonHelper.tokenIsArray(jArray))
+                    jArray = GallalinJsonHelper.getToken(_relationName, jCurrent) as JArray;
+                    if (jArray != null && GallalinJsonHelper.tokenIsArray(jArray))
                     {
                         for (num = 0; num < jArray.Count; num++)
                         {
@@ -192,11 +192,11 @@ namespace Dynamics.AX.Application
                 context.jEnumerator = null;
                 context.aEnumerator = null;
                 context.isFound = context.isMetadataMatch(context.jCurrentToken);
-                if (!context.isFound)
+                if (!context.isFound && context.jCurrentToken is JObject)
                 {
                     context.jElements = GallalinJsonHelper.getProperties((JObject)context.jCurrentToken);
                     context.jEnumerator = context.jElements.GetEnumerator();
-                    while (TrueFalseHelper.TrueFalse(context.jEnumerator.MoveNext()))
+                    while (!context.isFound && TrueFalseHelper.TrueFalse(context.jEnumerator.MoveNext()))
                     {
                         context.jProperty = (JProperty)context.jEnumerator.Current;
                         context.jToken = context.jProperty.Value;
