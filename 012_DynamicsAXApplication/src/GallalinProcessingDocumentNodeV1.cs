@@ -679,7 +679,7 @@ namespace Dynamics.AX.Application
                             // following entry instead of running the same one again.
                             tempList.Pop();
                             tempList.Push(index + 1);
-                            return @delegate(arg03, arg1_, arg2_);
+                            return @delegate(arg03, arg1_, arg2_, arg2);
                         }
 
                         // No matching entry was left, so the advanced index is written back before
@@ -894,7 +894,7 @@ namespace Dynamics.AX.Application
                             tempList = val;
                             tempList.Pop();
                             tempList.Push(index + 1);
-                            return @delegate(arg03, arg1_, arg2_, arg3_, arg4_);
+                            return @delegate(arg03, arg1_, arg2_, arg3_, arg4_, arg4, arg5);
                         }
 
                         val.Pop();
