@@ -418,8 +418,12 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinQueryHelper.xpp", "Dynamics.AX.Application.GallalinQueryHelper::detailRecordExists", 300U);
                 result = ManagedSessionState.EnterPublisherScope("class:GallalinQueryHelper.detailRecordExists", 5, "Renlerio");
                 Query qry = GallalinQueryHelper.getDetailsQuery(_masterRecord, _detailId, _mapping, true);
-                QueryRun queryRun = (QueryRun)ReflectionCallHelper.MakeNewQueryRunObj("", new Args((object)null, qry));
-                retVal = queryRun.next();
+                retVal = false;
+                if (qry != null)
+                {
+                    QueryRun queryRun = (QueryRun)ReflectionCallHelper.MakeNewQueryRunObj("", new Args((object)null, qry));
+                    retVal = queryRun.next();
+                }
             }
             finally
             {
