@@ -594,7 +594,7 @@ namespace Dynamics.AX.Application
                 bool isValid = base.Validatewrite();
                 if (EqualHelper.Equal(ConnectionID, ""))
                 {
-                    Global.info(LabelHelper.GetLabel("GALLALIN", "GallalinConnectionMustBeFilled"));
+                    isValid = Global.checkFailed(LabelHelper.GetLabel("GALLALIN", "GallalinConnectionMustBeFilled"));
                 }
                 result = isValid;
                 if (wq != null)
