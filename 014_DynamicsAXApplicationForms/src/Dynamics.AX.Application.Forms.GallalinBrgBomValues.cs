@@ -1261,8 +1261,8 @@ namespace Dynamics.AX.Application.Forms
                                     if (bomValue.LineNumber == 0)
                                     {
                                         bomValue.LineNumber = lineIncrement;
-                                        lastLineNumber = lineIncrement;
                                     }
+                                    lastLineNumber = bomValue.LineNumber;
                                     currentGroup = EdtHelper.GetEdtStringTruncated(PlusHelper.Plus(bomValue.BOMId, bomValue.ItemId), @"BOMId");
                                 }
                                 else
