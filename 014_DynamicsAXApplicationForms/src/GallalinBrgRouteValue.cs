@@ -358,7 +358,8 @@ namespace Dynamics.AX.Application.Forms
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio BomRoute Generator\\AxForm_GallalinBrgRouteValue.xpp", "Dynamics.AX.Application.Forms.GallalinBrgRouteValue+GallalinBrgRouteValue_ValueEnumSel::modified", 494u);
                     inPublisherScope = ManagedSessionState.EnterPublisherScope("form:GallalinBrgRouteValue.modified", 1, "Renlerio");
                     bool ret = base.modified();
-                    if (!String.IsNullOrEmpty(form.routeValue.Variable) && Dynamics.AX.Application.GallalinBrgVariable.find(form.routeValue.Variable).DataType == GallalinBrgDatatype_Values.Enum)
+                    if (!String.IsNullOrEmpty(form.routeValue.Variable) && Dynamics.AX.Application.GallalinBrgVariable.find(form.routeValue.Variable).DataType == GallalinBrgDatatype_Values.Enum
+                            && TrueFalseHelper.TrueFalse((XppObjectBase)form.msCtrl))
                     {
                         form.routeValue.Value = EdtHelper.GetEdtStringTruncated(GallalinBrgVarEnumValue.getValuesfromRecids((object[])form.msCtrl.@get()), "GallalinBrgValue");
                     }
@@ -609,16 +610,16 @@ namespace Dynamics.AX.Application.Forms
                                     && (EqualHelper.Equal(c1.RouteId, form.Route.RouteId) || EqualHelper.Equal(c1.RouteId, "")))
                             {
                                 // First record of a new operation: a zero line takes one increment
-                                // and restarts lineNo. An existing number is kept, but lineNo is
-                                // not taken from it, so later zero lines in the block continue
-                                // from the last assigned value.
+                                // and restarts lineNo. An existing number is kept, and lineNo is
+                                // taken from it, so later zero lines in the block continue
+                                // from that value.
                                 if (!EqualHelper.Equal(PlusHelper.Plus(c1.RouteId, PredefinedFunctions.ObjectToString(c1.OprNum)), routeOper))
                                 {
                                     if (c1.LineNumber == 0)
                                     {
                                         c1.LineNumber = i;
-                                        lineNo = i;
                                     }
+                                    lineNo = c1.LineNumber;
                                     // The key is truncated to the RouteId length. A long route id
                                     // combined with the operation number can therefore be cut
                                     // short, and two different operations can end up looking the
