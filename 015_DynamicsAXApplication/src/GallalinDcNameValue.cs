@@ -355,7 +355,6 @@ namespace Dynamics.AX.Application
                 {
                     nameValue.selectForUpdate(_forupdate);
                     nameValue.Find(nameValue.__tablehandle());
-                    nameValue.FirstOnly();
                     GallalinDcNameValue ARRow = nameValue;
                     binNode _range = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(ARRow, __k_RootTableId_ID), new valueNode(_record.TableId), NodeType.Equal);
                     GallalinDcNameValue nameValue3 = nameValue;
