@@ -130,6 +130,33 @@ namespace Renlerio.Tests
         }
 
         [Fact]
+        public void SalesPriceAndDiscountGupPricesOnTheDateAsked()
+        {
+            using Start start = new Start();
+            start.Seed(TradeAgreements);
+            start.Seed(() =>
+            {
+                // C1 paid 60 a pcs in 2020 alone.
+                PriceDiscTable price = new PriceDiscTable();
+                price.Relation = PriceType.PriceSales;
+                price.Module = ModuleInventCustVend.Cust;
+                price.ItemCode = TableGroupAll.Table;
+                price.ItemRelation = "I1";
+                price.AccountCode = TableGroupAll.Table;
+                price.AccountRelation = "C1";
+                price.FromDate = new Microsoft.Dynamics.Ax.Xpp.AxShared.Date(2020, 1, 1);
+                price.ToDate = new Microsoft.Dynamics.Ax.Xpp.AxShared.Date(2020, 12, 31);
+                price.Amount = 60m;
+                price.Insert();
+            });
+
+            JObject both = Procedure(start, "salespriceanddiscountgup", ("Account", "C1"), ("Item", "I1"), ("Quantity", "10"), ("Date", "2020-06-01"));
+
+            // 10 pcs at 60 with 5 % and 1 a unit off: 30 + 10.
+            Assert.Equal(new[] { 60m, 40m }, ((string)Content(both)).Split(';').Select(v => decimal.Parse(v, System.Globalization.CultureInfo.InvariantCulture)));
+        }
+
+        [Fact]
         public void TheManifestListsTheGupProceduresWithTheirArguments()
         {
             using Start start = new Start();
