@@ -92,6 +92,17 @@ namespace Renlerio.Tests
         }
 
         [Fact]
+        public void HostQueryGroupsTheColumnsWithoutAnAggregate()
+        {
+            using Start start = new Start();
+            start.Seed(Customers);
+
+            JObject options = Query(start, "getOptions", new { name = "getoptions", entity = "CustTable", queryType = "query", columns = new object[] { new { column = "CustGroup" }, new { column = "CreditMax", aggregate = "sum" } } });
+
+            Assert.Equal(1500m, (decimal)JArray.Parse((string)options["content"]).Single()["CreditMax"]);
+        }
+
+        [Fact]
         public void NativeSqlRunsOnlyWhenTheSetupAllowsQueries()
         {
             using Start start = new Start();

@@ -156,6 +156,48 @@ namespace Renlerio.Tests
             Assert.Equal(new[] { 60m, 40m }, ((string)Content(both)).Split(';').Select(v => decimal.Parse(v, System.Globalization.CultureInfo.InvariantCulture)));
         }
 
+        /// <summary>A price list web function (GetOptions) of C1, in a start process of its own: its lines as "quantity price".</summary>
+        static string[] PriceLines(Start start, string name, string items, string quantities)
+        {
+            JObject answer = start.Service("GallalinHostQueryService", "getOptions", new
+            {
+                company = "dat",
+                content = new JObject
+                {
+                    ["queryType"] = "procedure", ["queryText"] = name,
+                    ["columns"] = new JArray(new JObject { ["column"] = "OrderedSalesQuantity" }, new JObject { ["column"] = "SalesPrice" }),
+                    ["parameters"] = JArray.FromObject(new[] { new { name = "Account", value = "C1" }, new { name = "Item", value = items }, new { name = "Quantity", value = quantities } })
+                }.ToString()
+            }, ownProcess: true);
+            return ((JArray)Content(answer)).Select(l => $"{(decimal)l["OrderedSalesQuantity"]:0} {(decimal)l["SalesPrice"]:0}").ToArray();
+        }
+
+        [Fact]
+        public void PriceListsTakeEachItemsQuantityAndEveryQuantityBreak()
+        {
+            using Start start = new Start();
+            start.Seed(TradeAgreements);
+            start.Run("run", "GallalinMetadataInitialize");
+            start.Seed(() =>
+            {
+                // PG1 also pays 95 from 1 pcs.
+                PriceDiscTable price = new PriceDiscTable();
+                price.Relation = PriceType.PriceSales;
+                price.Module = ModuleInventCustVend.Cust;
+                price.ItemCode = TableGroupAll.Table;
+                price.ItemRelation = "I1";
+                price.AccountCode = TableGroupAll.GroupId;
+                price.AccountRelation = "PG1";
+                price.QuantityAmountFrom = 1;
+                price.Amount = 95m;
+                price.UnitId = "pcs";
+                price.Insert();
+            });
+
+            Assert.Equal(new[] { "1 95", "10 80" }, PriceLines(start, "salesprices", "I1;I1", "1;10"));
+            Assert.Equal(new[] { "1 95", "10 80" }, PriceLines(start, "quantitybreaks", "I1", "1"));
+        }
+
         [Fact]
         public void TheManifestListsTheGupProceduresWithTheirArguments()
         {
