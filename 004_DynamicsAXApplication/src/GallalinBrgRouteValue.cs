@@ -687,7 +687,7 @@ namespace Dynamics.AX.Application
 									if (i1 > 0)
 									{
 										i2 = StrScan(Value, ".", i1 + 2, 100);
-										if (i2 > 0)
+										if (i2 > 0 && !Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Substr(Value, i2 + 1, 1), "."))
 										{
 											decimalFlag = false;
 											k = i2 - i1 - 1;
