@@ -1721,7 +1721,7 @@ namespace Dynamics.AX.Application.Forms
                     bool ret = false;
                     ret = base.modified();
                     
-                    if (!string.IsNullOrEmpty(form.GallalinBrgBomValue.Variable) && (Dynamics.AX.Application.GallalinBrgVariable.find(form.GallalinBrgBomValue.Variable).DataType == Dynamics.AX.Application.ExtensibleEnumValues.GallalinBrgDatatype_Values.Enum))
+                    if (!string.IsNullOrEmpty(form.GallalinBrgBomValue.Variable) && (Dynamics.AX.Application.GallalinBrgVariable.find(form.GallalinBrgBomValue.Variable).DataType == Dynamics.AX.Application.ExtensibleEnumValues.GallalinBrgDatatype_Values.Enum) && TrueFalseHelper.TrueFalse(form.msCtrl))
                     {
                         form.GallalinBrgBomValue.Value = EdtHelper.GetEdtStringTruncated(GallalinBrgVarEnumValue.getValuesfromRecids((object[])form.msCtrl.@get()),@"GallalinBrgValue");
                     }
