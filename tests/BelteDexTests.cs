@@ -478,6 +478,37 @@ namespace Renlerio.Tests
             start.Seed(() => Assert.Equal(new[] { "10 C1 5", "20 C2 2" }, BomLines(SalesLine.findInventTransId("SO1-1").ItemBOMId)));
         }
 
+        // B6: from item mode a rule whose item has no line in its BOM is kept as it is.
+        [Fact]
+        public void MigratingFromItemModeKeepsARuleWhoseItemHasNoBomLine()
+        {
+            using Start start = new Start();
+            start.Seed(() =>
+            {
+                PredefinedFunctions.ttsbegin();
+                Variable("COLOR", GallalinBrgType.Selection, GallalinBrgDatatype.String);
+                Line(10, "C1");
+                foreach (string item in new[] { "C1", "C9" })
+                {
+                    GallalinBrgBomValue rule = new GallalinBrgBomValue();
+                    rule.BOMId = "B1";
+                    rule.ItemId = item;
+                    rule.LineNumber = 1;
+                    rule.Variable = "COLOR";
+                    rule.Value = "Red";
+                    rule.Insert();
+                }
+                PredefinedFunctions.ttscommit();
+            });
+            start.Run("form", "GallalinBrgParameters", "set", "GallalinBrgParameter.BomValueType", "LineNumber");
+
+            var (_, output) = start.Run("run", "GallalinBrgMigrateBOMValueType");
+
+            Assert.Contains("GallalinMigrateBomValFin", output);
+            start.Seed(() => Assert.Equal(new[] { "C1 " + GallalinBrgBomValue.num2PosValue(10), "C9 " },
+                Rows<GallalinBrgBomValue>(r => true).OrderBy(r => r.ItemId).Select(r => r.ItemId + " " + r.BomLinePosition)));
+        }
+
         // B7: in line-number mode the BOM values form keeps the line's position only as its query's range.
         [Fact]
         public void ARuleEnteredInTheBomValuesFormIsAppliedByGeneration()
@@ -559,6 +590,80 @@ namespace Renlerio.Tests
                 Assert.All(shown, text => Assert.Contains(text, output));
                 Assert.All(hidden, text => Assert.DoesNotContain(text, output));
             }
+        }
+
+        // B7: numbering the lines continues an operation's or BOM line's rules from their first number.
+        [Fact]
+        public void NumberingTheLinesContinuesFromTheFirstNumberedRule()
+        {
+            using Start start = new Start();
+            string line = "", operation = "";
+            start.Seed(() =>
+            {
+                PredefinedFunctions.ttsbegin();
+                Variable("COLOR", GallalinBrgType.Selection, GallalinBrgDatatype.String);
+                line = Line(10, "C1").RecId.ToString();
+                Route route = new Route();
+                route.RouteId = "R1";
+                route.OprNum = 10;
+                route.Insert();
+                operation = route.RecId.ToString();
+                foreach (int lineNumber in new[] { 30000, 0 })
+                {
+                    GallalinBrgBomValue bomRule = new GallalinBrgBomValue();
+                    bomRule.BOMId = "B1";
+                    bomRule.ItemId = "C1";
+                    bomRule.LineNumber = lineNumber;
+                    bomRule.Variable = "COLOR";
+                    bomRule.Value = "Red" + lineNumber;
+                    bomRule.Insert();
+                    GallalinBrgRouteValue routeRule = new GallalinBrgRouteValue();
+                    routeRule.RouteId = "R1";
+                    routeRule.OprNum = 10;
+                    routeRule.LineNumber = lineNumber;
+                    routeRule.Variable = "COLOR";
+                    routeRule.Value = "Red" + lineNumber;
+                    routeRule.Insert();
+                }
+                PredefinedFunctions.ttscommit();
+            });
+
+            start.Run("form", "GallalinBrgBomValues", "--record", "BOM", line, "click", "initLineNumbers");
+            start.Run("form", "GallalinBrgRouteValue", "--record", "Route", operation, "click", "initLineNumbers");
+
+            start.Seed(() =>
+            {
+                Assert.Equal(new[] { 30000, 40000 }, Rows<GallalinBrgBomValue>(r => true).Select(r => r.LineNumber).OrderBy(n => n));
+                Assert.Equal(new[] { 30000, 40000 }, Rows<GallalinBrgRouteValue>(r => true).Select(r => r.LineNumber).OrderBy(n => n));
+            });
+        }
+
+        // B7: typing into the enum selection before its lookup was opened leaves the rule to be saved.
+        [Fact]
+        public void TheEnumSelectionCanBeTypedBeforeItsLookupIsOpened()
+        {
+            using Start start = new Start();
+            string line = "", operation = "";
+            start.Seed(() =>
+            {
+                Variable("MAT", GallalinBrgType.Selection, GallalinBrgDatatype.Enum);
+                line = Line(10, "C1").RecId.ToString();
+                Route route = new Route();
+                route.RouteId = "R1";
+                route.OprNum = 10;
+                route.Insert();
+                operation = route.RecId.ToString();
+            });
+
+            var (bomCode, bomOutput) = start.Run("form", "GallalinBrgBomValues", "--record", "BOM", line, "click", "NewRecord",
+                "set", "GallalinBrgBomValues_Variable", "MAT", "set", "GallalinBrgBomValues_ValueEnumSel", "WOOD", "save");
+            var (routeCode, routeOutput) = start.Run("form", "GallalinBrgRouteValue", "--record", "Route", operation, "click", "NewRecord",
+                "set", "GallalinBrgRouteValue.Variable", "MAT", "set", "GallalinBrgRouteValue_ValueEnumSel", "WOOD", "save");
+
+            Assert.True(bomCode == 0, bomOutput);
+            Assert.True(routeCode == 0, routeOutput);
+            Assert.Contains("Variable=MAT", bomOutput);
+            Assert.Contains("Variable=MAT", routeOutput);
         }
 
         // B8
@@ -761,6 +866,23 @@ namespace Renlerio.Tests
                 }
                 Assert.True(Keeps(cut, config));
                 Assert.False(Keeps(paint, config));
+            });
+        }
+
+        [Fact]
+        public void ARealRangeWithDecimalsIsAValidRule()
+        {
+            using Start start = new Start();
+            start.Seed(() =>
+            {
+                Variable("WIDTH", GallalinBrgType.Selection, GallalinBrgDatatype.Real);
+                Rule(Line(1, "C1"), 10, "WIDTH", "1.5..2.5");
+                GallalinBrgRouteValue rule = new GallalinBrgRouteValue();
+                rule.RouteId = "R1";
+                rule.OprNum = 10;
+                rule.Variable = "WIDTH";
+                rule.Value = "1.5..2.5";
+                Assert.True(rule.validateWrite());
             });
         }
 
