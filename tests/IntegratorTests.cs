@@ -77,6 +77,41 @@ namespace Renlerio.Tests
         }
 
         [Fact]
+        public void AVariantImportAddsNoValueOfADimensionInactiveForItsProductMaster()
+        {
+            using Start start = new Start();
+            start.Run("run", "GallalinMetadataInitialize");
+            start.Seed(() =>
+            {
+                EcoResProductDimensionGroup group = new EcoResProductDimensionGroup();
+                group.Name = "Colors";
+                group.Insert();
+                EcoResProductDimensionGroupFldSetup setup = new EcoResProductDimensionGroupFldSetup();
+                setup.ProductDimensionGroup = group.RecId;
+                setup.DimensionFieldId = InventDim.__k_InventColorId_ID;
+                setup.IsActive = NoYes.Yes;
+                setup.Insert();
+            });
+            JObject master = JObject.Parse(KeyDocument("EcoResReleasedProductEntity", "ItemNumber", "FG-1"));
+            JObject variant = JObject.Parse(KeyDocument("EcoResReleasedProductVariantEntity", "ProductMasterNumber", "FG-1"));
+            foreach (var (document, name, value) in new[] { (master, "ProductDimensionGroupName", "Colors"), (master, "PDT_VariantConfigurationTechnology", "PredefinedVariants"), (variant, "ProductColorId", "Red"), (variant, "ProductSizeId", "L") })
+            {
+                ((JArray)document["__metadata"][0]["columns"]).Add(new JObject { ["name"] = name, ["dataType"] = new JObject { ["name"] = "String" } });
+                document["data"][name] = value;
+            }
+
+            start.Service("GallalinConfigurationService", "process", new { company = "dat", content = master.ToString() });
+            start.Service("GallalinConfigurationService", "process", new { company = "dat", content = variant.ToString() });
+
+            // Size is no dimension of the colour group: the master gets the value Red, not L.
+            start.Seed(() =>
+            {
+                Assert.Single(BelteDexTests.Rows<EcoResProductMasterColor>(c => true));
+                Assert.Empty(BelteDexTests.Rows<EcoResProductMasterSize>(c => true));
+            });
+        }
+
+        [Fact]
         public void HostQueryAnswersAValueAndOptionsFromTableRows()
         {
             using Start start = new Start();
