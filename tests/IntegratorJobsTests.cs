@@ -627,6 +627,27 @@ namespace Renlerio.Tests
         }
 
         [Fact]
+        public void LogTraceShowsTheEntrysJsonOnTheNextTab()
+        {
+            using Start start = new Start();
+            start.Seed(() =>
+            {
+                GallalinLogInstance instance = new GallalinLogInstance();
+                instance.Name = "L1";
+                instance.Insert();
+                GallalinLogEntry entry = new GallalinLogEntry();
+                entry.LogId = instance.RecId;
+                entry.setStringData("{\"a\":1}");
+                entry.Insert();
+            });
+
+            var (code, output) = start.Run("form", "GallalinLogTrace", "click", "LogTrace");
+
+            Assert.True(code == 0, output);
+            Assert.Contains("GallalinJsonDisplayControl: JsonString={\"a\":1}", output);
+        }
+
+        [Fact]
         public void LogTraceRunsTheOfferedFileAndDownloadsItsLogAndTheDebugFormRunsAFile()
         {
             using Start start = new Start();
