@@ -676,6 +676,19 @@ namespace Renlerio.Tests
         }
 
         [Fact]
+        public void DebugFormTestsAFileWithoutADate()
+        {
+            using Start start = new Start();
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "TS-" + System.IO.Path.GetFileName(start.Db) + ".json");
+            System.IO.File.WriteAllText(path, "{\"sval\":\"a\",\"ival\":1}");
+
+            var (code, output) = start.Run("form", "GallalinDebugForm", "file", path, "click", "RunAction");
+
+            System.IO.File.Delete(path);
+            Assert.True(code == 0, output);
+        }
+
+        [Fact]
         public void MatchObjectsFormTogglesIgnore()
         {
             using Start start = new Start();
