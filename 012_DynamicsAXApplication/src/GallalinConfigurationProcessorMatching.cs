@@ -1093,6 +1093,9 @@ namespace Dynamics.AX.Application {
                                                       _detailTableId,
                                                       processDocument.metadata().getMapping(connector.getEntity(), processingNode.parmRelationName()),
                                                       true);
+            if (q == null) {
+                return;
+            }
             QueryRun r = (QueryRun)ReflectionCallHelper.MakeNewQueryRunObj("", new Args(null, q));
 
             int i = 0;
