@@ -243,5 +243,24 @@ namespace Renlerio.Tests
             Assert.Equal(0, code);
             start.Seed(() => Assert.NotEqual(0, GallalinProcessEntity.findByName("NewEntity").RecId));
         }
+
+        [Fact]
+        public void LogTraceTakesBackARunTimeOverAWeek()
+        {
+            using Start start = new Start();
+            start.Run("form", "GallalinLogTrace", "new", "GallalinLogInstance", "set", "GallalinLogInstance.Name", "L1",
+                "set", "GallalinLogInstance.TimeToRunInHours", "169", "save");
+            start.Seed(() => Assert.Equal(8, GallalinLogInstance.findByName("L1").TimeToRunInHours));
+        }
+
+        [Fact]
+        public void UserSettingsWithoutAConnectionAreNotSaved()
+        {
+            using Start start = new Start();
+            var (code, output) = start.Run("form", "GallalinParametersUserSpec", "new", "GallalinSetupUserSpec",
+                "set", "GallalinSetupUserSpec.UserId", "admin", "save");
+            Assert.Equal(1, code);
+            Assert.Contains("GallalinConnectionMustBeFilled", output);
+        }
     }
 }
