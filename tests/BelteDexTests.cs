@@ -203,7 +203,6 @@ namespace Renlerio.Tests
         static string[] Operations(string routeId) =>
             Rows<Route>(r => r.RouteId == routeId).OrderBy(r => r.OprNum).Select(r => r.OprId).ToArray();
 
-        // B1
         [Fact]
         public void GenerationForASalesLineCopiesTheMasterWithTheConfigurationsRules()
         {
@@ -233,7 +232,6 @@ namespace Renlerio.Tests
             });
         }
 
-        // B2
         [Fact]
         public void AnImportedOrderGetsABomAndRouteForEachConfiguredLine()
         {
@@ -267,7 +265,7 @@ namespace Renlerio.Tests
             });
         }
 
-        // B2: the order's lines come through the standard line entity, each with its configuration
+        // The order's lines come through the standard line entity, each with its configuration
         // (keyed by the line's lot id) as a reference; the lines are numbered and linked to them.
         [Fact]
         public void AnOrderImportedWithTheConfigurationsOfItsLinesGetsTheirBomsAndRoutes()
@@ -324,7 +322,6 @@ namespace Renlerio.Tests
             });
         }
 
-        // B3
         [Fact]
         public void PurchaseOrdersFromASalesOrderGenerateInTheVendorCompany()
         {
@@ -382,7 +379,6 @@ namespace Renlerio.Tests
                 content = new JObject { ["queryType"] = "procedure", ["queryText"] = name, ["parameters"] = new JArray(new JObject { ["name"] = parameter, ["value"] = value }) }.ToString()
             });
 
-        // B4
         [Fact]
         public void WebFunctionsGenerateForAnOrderAndAQuotation()
         {
@@ -411,7 +407,6 @@ namespace Renlerio.Tests
             });
         }
 
-        // B5
         [Fact]
         public void CheckingARulesQueryReportsEachPartAndTheFaultyOne()
         {
@@ -446,7 +441,6 @@ namespace Renlerio.Tests
             Assert.Contains("GallalinBrgQueryPartError", output);
         }
 
-        // B6
         [Fact]
         public void AfterTheValueTypeChangesTheRulesAreMigratedAndGenerationRunsAgain()
         {
@@ -478,7 +472,7 @@ namespace Renlerio.Tests
             start.Seed(() => Assert.Equal(new[] { "10 C1 5", "20 C2 2" }, BomLines(SalesLine.findInventTransId("SO1-1").ItemBOMId)));
         }
 
-        // B6: from item mode a rule whose item has no line in its BOM is kept as it is.
+        // From item mode a rule whose item has no line in its BOM is kept as it is.
         [Fact]
         public void MigratingFromItemModeKeepsARuleWhoseItemHasNoBomLine()
         {
@@ -509,7 +503,7 @@ namespace Renlerio.Tests
                 Rows<GallalinBrgBomValue>(r => true).OrderBy(r => r.ItemId).Select(r => r.ItemId + " " + r.BomLinePosition)));
         }
 
-        // B7: in line-number mode the BOM values form keeps the line's position only as its query's range.
+        // In line-number mode the BOM values form keeps the line's position only as its query's range.
         [Fact]
         public void ARuleEnteredInTheBomValuesFormIsAppliedByGeneration()
         {
@@ -542,7 +536,6 @@ namespace Renlerio.Tests
             start.Seed(() => Assert.Equal(new[] { "10 C1 5", "20 C2 2" }, BomLines(SalesLine.findInventTransId("SO1-1").ItemBOMId)));
         }
 
-        // B7
         [Fact]
         public void TheFormsShowTheCallersRulesAndValuesAndSaveNewOnes()
         {
@@ -592,7 +585,7 @@ namespace Renlerio.Tests
             }
         }
 
-        // B7: numbering the lines continues an operation's or BOM line's rules from their first number.
+        // Numbering the lines continues an operation's or BOM line's rules from their first number.
         [Fact]
         public void NumberingTheLinesContinuesFromTheFirstNumberedRule()
         {
@@ -638,7 +631,7 @@ namespace Renlerio.Tests
             });
         }
 
-        // B7: typing into the enum selection before its lookup was opened leaves the rule to be saved.
+        // Typing into the enum selection before its lookup was opened leaves the rule to be saved.
         [Fact]
         public void TheEnumSelectionCanBeTypedBeforeItsLookupIsOpened()
         {
@@ -666,7 +659,6 @@ namespace Renlerio.Tests
             Assert.Contains("Variable=MAT", routeOutput);
         }
 
-        // B8
         [Fact]
         public void ConfigValuesGoOutAndComeInThroughStaging()
         {
@@ -709,7 +701,7 @@ namespace Renlerio.Tests
             });
         }
 
-        // B9: the standard copy of BOM lines keeps their numbers (it would renumber them from 1).
+        // The standard copy of BOM lines keeps their numbers (it would renumber them from 1).
         [Fact]
         public void CopyingABomKeepsTheLineNumbers()
         {
@@ -723,7 +715,7 @@ namespace Renlerio.Tests
             });
         }
 
-        // B9: the process-entity wizard gives the item configuration entity the BelteDex connector handler.
+        // The process-entity wizard gives the item configuration entity the BelteDex connector handler.
         [Fact]
         public void TheWizardGivesTheItemConfigEntityItsConnectorHandler()
         {
@@ -733,7 +725,7 @@ namespace Renlerio.Tests
             start.Seed(() => Assert.Equal("GallalinBrgConnectorHandler", GallalinProcessEntity.findByName("GallalinBrgItemConfigEntity").ConnectorHandler));
         }
 
-        // B9: a trace of the BomRoute type alone can be started, and the generation logs into it.
+        // A trace of the BomRoute type alone can be started, and the generation logs into it.
         [Fact]
         public void ABomRouteTraceStartsAndLogsTheGeneration()
         {
@@ -1008,7 +1000,6 @@ namespace Renlerio.Tests
             });
         }
 
-        // B7
         [Fact]
         public void TheBomValuesFormShowsTheSelectionOrTheQtyTimeRules()
         {
