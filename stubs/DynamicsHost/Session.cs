@@ -11,7 +11,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public static string Company
         {
-            get => company ?? "dat";
+            get => company ?? Database.DefaultCompany;
             set => company = value;
         }
 
