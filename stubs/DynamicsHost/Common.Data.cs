@@ -645,7 +645,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             {
                 session.Write(this.Scope, table, sqlTable, temporary, sql, parameters);
             }
-            catch (SqliteException e) when (e.SqliteErrorCode == 19)
+            catch (SqliteException e) when (e.SqliteErrorCode == SQLitePCL.raw.SQLITE_CONSTRAINT)
             {
                 // No record was created: the buffer keeps the system fields it had.
                 foreach (int system in new[] { Metadata.RecIdFieldId, Metadata.DataAreaIdFieldId, Metadata.RecVersionFieldId })
@@ -719,7 +719,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             {
                 written = session.Write(this.Scope, table, sqlTable, temporary, sql, parameters);
             }
-            catch (SqliteException e) when (e.SqliteErrorCode == 19)
+            catch (SqliteException e) when (e.SqliteErrorCode == SQLitePCL.raw.SQLITE_CONSTRAINT)
             {
                 // The new values break a unique index of the table.
                 string text = "Cannot edit a record in " + this.TableLabel + ". The record already exists.";

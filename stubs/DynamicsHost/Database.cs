@@ -329,7 +329,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 {
                     Execute("CREATE UNIQUE INDEX IF NOT EXISTS " + (temporary ? "temp." : "") + Quote(sqlTable + "." + index.Name) + " ON " + Quote(sqlTable) + " (" + string.Join(", ", columns) + ")");
                 }
-                catch (SqliteException e) when (e.SqliteErrorCode == 19)
+                catch (SqliteException e) when (e.SqliteErrorCode == SQLitePCL.raw.SQLITE_CONSTRAINT)
                 {
                 }
             }
