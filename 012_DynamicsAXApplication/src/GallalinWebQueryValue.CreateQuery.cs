@@ -9,12 +9,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         protected internal override Query createQuery(bool _readFirst = false)
         {
-            Query query = null;
-
-            query = base.createQuery(true);    
-    
-            return query;
-    
+            return base.createQuery(true);
         }
     }
 }
