@@ -399,10 +399,7 @@ namespace Dynamics.AX.Application
         /// </returns>
         public string integrationUrl()
         {
-            string returnValue;
-
-            returnValue = this.IntApiUrl + "/v1.0/integration/" + this.ConnectionID;
-            return returnValue;
+            return this.IntApiUrl + "/v1.0/integration/" + this.ConnectionID;
         }
 
         /// <summary>
@@ -545,11 +542,7 @@ namespace Dynamics.AX.Application
 
         public static bool isOberon()
         {
-            bool ret;
-
-            ret = false;
-
-            return ret;
+            return false;
         }
 
         /// <summary>
