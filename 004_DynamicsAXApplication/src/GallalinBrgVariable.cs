@@ -360,18 +360,14 @@ namespace Dynamics.AX.Application
         [DebuggerHidden]
         public static GallalinBrgVariable find([In] string _Var)
         {
-            GallalinBrgVariable result;
             bool _forupdate = default(bool);
-            result = GallalinBrgVariable.find(_Var, _forupdate, true);
-            return result;
+            return GallalinBrgVariable.find(_Var, _forupdate, true);
         }
         
         [DebuggerHidden]
         public static GallalinBrgVariable find([In] string _Var, [In] bool _forupdate)
         {
-            GallalinBrgVariable result;
-            result = GallalinBrgVariable.find(_Var, _forupdate, false);
-            return result;
+            return GallalinBrgVariable.find(_Var, _forupdate, false);
         }
         
         public static GallalinBrgVariable in_find([In] string _Var, [In] bool _forupdate, [In] [DefaultParameterValueAttribute(true)] bool _useDefaultForupdate)
