@@ -92,9 +92,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         public override Microsoft.Dynamics.Ax.Xpp.Common makeRecord()
         {
-            Microsoft.Dynamics.Ax.Xpp.Common tmp;
-            tmp = new GallalinBrgVarEnumValue();
-            return tmp;
+            return new GallalinBrgVarEnumValue();
         }
 
         /// <summary>
