@@ -20,17 +20,17 @@ namespace Dynamics.AX.Application
         [SysObsoleteAttribute(@"", false)]
         static int __k_GallalinBatchProcessorControllerId;
 
-        public static XppPrePostDelegate aur;
+        public static XppPrePostDelegate constructPreHandler;
 
-        public static XppPrePostDelegate aus;
+        public static XppPrePostDelegate constructPostHandler;
 
-        public static XppPrePostDelegate aut;
+        public static XppPrePostDelegate mainPreHandler;
 
-        public static XppPrePostDelegate auu;
+        public static XppPrePostDelegate mainPostHandler;
 
-        public delegate GallalinBatchProcessorController hh(SysOperationExecutionMode _executionMode);
+        public delegate GallalinBatchProcessorController ConstructDelegate(SysOperationExecutionMode _executionMode);
 
-        public delegate void hi(Args _args);
+        public delegate void MainDelegate(Args _args);
         
         [DebuggerHidden()]
         public GallalinBatchProcessorController()
@@ -127,26 +127,26 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio Integrator\AxClass_GallalinBatchProcessorControll" +
                         "er.xpp", @"Dynamics.AX.Application.GallalinBatchProcessorController::construct", 13U);
                 ax_event_publishCalled = ManagedSessionState.EnterPublisherScope(@"class:GallalinBatchProcessorController.construct", 5, @"Renlerio");
-                if ((((Delegate)(Dynamics.AX.Application.GallalinBatchProcessorController.aur)) != null) 
-                            || (((Delegate)(Dynamics.AX.Application.GallalinBatchProcessorController.aus)) != null))
+                if ((((Delegate)(Dynamics.AX.Application.GallalinBatchProcessorController.constructPreHandler)) != null) 
+                            || (((Delegate)(Dynamics.AX.Application.GallalinBatchProcessorController.constructPostHandler)) != null))
                 {
                     ax_event = new XppPrePostArgs(null);
-                    if (((Delegate)(Dynamics.AX.Application.GallalinBatchProcessorController.aur)) != null)
+                    if (((Delegate)(Dynamics.AX.Application.GallalinBatchProcessorController.constructPreHandler)) != null)
                     {
                         ax_event.addArg(@"_executionMode", _executionMode);
-                        Dynamics.AX.Application.GallalinBatchProcessorController.aur(ax_event);
+                        Dynamics.AX.Application.GallalinBatchProcessorController.constructPreHandler(ax_event);
                         _executionMode = (SysOperationExecutionMode)CastHelper.ObjectToInt(ax_event.getArg(@"_executionMode"));
                     }
                 }
                 GallalinBatchProcessorController ax_result_31 = new GallalinBatchProcessorController(@"GallalinBatchProcessorService", @"process", _executionMode);
                 ax_result_31.parmLoadFromSysLastValue(false);
                 ax_result = ax_result_31;
-                if (((Delegate)(Dynamics.AX.Application.GallalinBatchProcessorController.aus)) != null)
+                if (((Delegate)(Dynamics.AX.Application.GallalinBatchProcessorController.constructPostHandler)) != null)
                 {
                     ax_event.setArg(@"_executionMode", _executionMode);
                     ax_event.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     ax_event.setReturnValue(ax_result);
-                    Dynamics.AX.Application.GallalinBatchProcessorController.aus(ax_event);
+                    Dynamics.AX.Application.GallalinBatchProcessorController.constructPostHandler(ax_event);
                     ax_result = ((GallalinBatchProcessorController)(ax_event.getReturnValue()));
                 }
             }
@@ -200,25 +200,25 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio Integrator\AxClass_GallalinBatchProcessorControll" +
                         "er.xpp", @"Dynamics.AX.Application.GallalinBatchProcessorController::main", 20U);
                 ax_event_publishCalled = ManagedSessionState.EnterPublisherScope(@"class:GallalinBatchProcessorController.main", 5, @"Renlerio");
-                if ((((Delegate)(Dynamics.AX.Application.GallalinBatchProcessorController.aut)) != null) 
-                            || (((Delegate)(Dynamics.AX.Application.GallalinBatchProcessorController.auu)) != null))
+                if ((((Delegate)(Dynamics.AX.Application.GallalinBatchProcessorController.mainPreHandler)) != null) 
+                            || (((Delegate)(Dynamics.AX.Application.GallalinBatchProcessorController.mainPostHandler)) != null))
                 {
                     ax_event = new XppPrePostArgs(null);
-                    if (((Delegate)(Dynamics.AX.Application.GallalinBatchProcessorController.aut)) != null)
+                    if (((Delegate)(Dynamics.AX.Application.GallalinBatchProcessorController.mainPreHandler)) != null)
                     {
                         ax_event.addArg(@"_args", _args);
-                        Dynamics.AX.Application.GallalinBatchProcessorController.aut(ax_event);
+                        Dynamics.AX.Application.GallalinBatchProcessorController.mainPreHandler(ax_event);
                         _args = ((Args)(ax_event.getArg(@"_args")));
                     }
                 }
                 GallalinBatchProcessorController controller = GallalinBatchProcessorController.construct();
                 controller.parmArgs(_args);
                 controller.startOperation();
-                if (((Delegate)(Dynamics.AX.Application.GallalinBatchProcessorController.auu)) != null)
+                if (((Delegate)(Dynamics.AX.Application.GallalinBatchProcessorController.mainPostHandler)) != null)
                 {
                     ax_event.setArg(@"_args", _args);
                     ax_event.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    Dynamics.AX.Application.GallalinBatchProcessorController.auu(ax_event);
+                    Dynamics.AX.Application.GallalinBatchProcessorController.mainPostHandler(ax_event);
                 }
             }
             finally
@@ -339,9 +339,9 @@ namespace Dynamics.AX.Application
 
         public class GallalinBatchProcessorControllerCoCHelper
         {
-            public static List<GallalinBatchProcessorController.hh> constructList = new List<GallalinBatchProcessorController.hh>(4);
+            public static List<GallalinBatchProcessorController.ConstructDelegate> constructList = new List<GallalinBatchProcessorController.ConstructDelegate>(4);
             
-            public static List<GallalinBatchProcessorController.hi> mainList = new List<GallalinBatchProcessorController.hi>(4);
+            public static List<GallalinBatchProcessorController.MainDelegate> mainList = new List<GallalinBatchProcessorController.MainDelegate>(4);
             
             [DebuggerHidden()]
             public static GallalinBatchProcessorController nextConstruct(GallalinBatchProcessorController instance, global::Dynamics.AX.Application.SysOperationExecutionMode arg0, bool calledFrom)
@@ -355,7 +355,7 @@ namespace Dynamics.AX.Application
                     int publish_using_variable_1;
                     if (((publish_using_variable_1 = var_chain_of_command_ids.Peek())<constructList.Count))
                     {
-                        GallalinBatchProcessorController.hh var_CoC_method = constructList[publish_using_variable_1];
+                        GallalinBatchProcessorController.ConstructDelegate var_CoC_method = constructList[publish_using_variable_1];
                         global::Dynamics.AX.Application.SysOperationExecutionMode publish_using_variable_2 = arg0;
                         Stack<int> publish_using_variable_3 = var_chain_of_command_ids;
                         publish_using_variable_3.Pop();
@@ -379,7 +379,7 @@ namespace Dynamics.AX.Application
                     int publish_using_variable_6;
                     if (((publish_using_variable_6 = var_chain_of_command_ids.Peek())<mainList.Count))
                     {
-                        GallalinBatchProcessorController.hi var_CoC_method = mainList[publish_using_variable_6];
+                        GallalinBatchProcessorController.MainDelegate var_CoC_method = mainList[publish_using_variable_6];
                         Args publish_using_variable_7 = publish_using_variable_4;
                         Stack<int> publish_using_variable_8 = var_chain_of_command_ids;
                         publish_using_variable_8.Pop();
