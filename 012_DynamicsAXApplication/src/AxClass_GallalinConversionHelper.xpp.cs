@@ -90,15 +90,15 @@ namespace Dynamics.AX.Application
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio Integrator\AxClass_GallalinConversionHelper.xpp", @"Dynamics.AX.Application.GallalinConversionHelper::stringToValue", 57);
                 wasEntered = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:GallalinConversionHelper.stringToValue", 5, @"Renlerio");
 
-                if (rl != null || rm != null)
+                if (stringToValuePreHandler != null || stringToValuePostHandler != null)
                 {
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-                    if (rl != null)
+                    if (stringToValuePreHandler != null)
                     {
                         args.addArg(@"_value", _value);
                         args.addArg(@"_type", _type);
                         args.addArg(@"len", len);
-                        rl(args);
+                        stringToValuePreHandler(args);
                         _value = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(args.getArg(@"_value"));
                         _type = (Microsoft.Dynamics.Ax.Xpp.Types)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(args.getArg(@"_type"));
                         len = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(args.getArg(@"len"));
@@ -155,14 +155,14 @@ namespace Dynamics.AX.Application
                 }
                 #endregion
 
-                if (rm != null)
+                if (stringToValuePostHandler != null)
                 {
                     args.setArg(@"_value", _value);
                     args.setArg(@"_type", _type);
                     args.setArg(@"len", len);
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnobj);
-                    rm(args);
+                    stringToValuePostHandler(args);
                     returnobj = args.getReturnValue();
                 }
             }
@@ -224,14 +224,14 @@ namespace Dynamics.AX.Application
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio Integrator\AxClass_GallalinConversionHelper.xpp", @"Dynamics.AX.Application.GallalinConversionHelper::stringToFieldValue", 81);
                 wasEntered = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:GallalinConversionHelper.stringToFieldValue", 5, @"Renlerio");
 
-                if (rn != null || ro != null)
+                if (stringToFieldValuePreHandler != null || stringToFieldValuePostHandler != null)
                 {
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-                    if (rn != null)
+                    if (stringToFieldValuePreHandler != null)
                     {
                         args.addArg(@"_df", _df);
                         args.addArg(@"_value", _value);
-                        rn(args);
+                        stringToFieldValuePreHandler(args);
                         _df = (DictField)args.getArg(@"_df");
                         _value = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(args.getArg(@"_value"));
                     }
@@ -254,13 +254,13 @@ namespace Dynamics.AX.Application
                 }
                 #endregion
 
-                if (ro != null)
+                if (stringToFieldValuePostHandler != null)
                 {
                     args.setArg(@"_df", _df);
                     args.setArg(@"_value", _value);
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnobj);
-                    ro(args);
+                    stringToFieldValuePostHandler(args);
                     returnobj = args.getReturnValue();
                 }
             }
@@ -523,14 +523,14 @@ namespace Dynamics.AX.Application
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio Integrator\AxClass_GallalinConversionHelper.xpp", @"Dynamics.AX.Application.GallalinConversionHelper::valueToString", 219);
                 wasEntered = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:GallalinConversionHelper.valueToString", 5, @"Renlerio");
 
-                if (rp != null || rq != null)
+                if (valueToStringPreHandler != null || valueToStringPostHandler != null)
                 {
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-                    if (rp != null)
+                    if (valueToStringPreHandler != null)
                     {
                         args.addArg(@"_value", _value);
                         args.addArg(@"_type", _type);
-                        rp(args);
+                        valueToStringPreHandler(args);
                         _value = args.getArg(@"_value");
                         _type = (Microsoft.Dynamics.Ax.Xpp.Types)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(args.getArg(@"_type"));
                     }
@@ -600,13 +600,13 @@ namespace Dynamics.AX.Application
                 }
                 #endregion
 
-                if (rq != null)
+                if (valueToStringPostHandler != null)
                 {
                     args.setArg(@"_value", _value);
                     args.setArg(@"_type", _type);
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnobj);
-                    rq(args);
+                    valueToStringPostHandler(args);
                     returnobj = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(args.getReturnValue());
                 }
             }
@@ -673,13 +673,13 @@ namespace Dynamics.AX.Application
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio Integrator\AxClass_GallalinConversionHelper.xpp", @"Dynamics.AX.Application.GallalinConversionHelper::stringToBoolean", 238);
                 wasEntered = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:GallalinConversionHelper.stringToBoolean", 5, @"Renlerio");
 
-                if (rr != null || rs != null)
+                if (stringToBooleanPreHandler != null || stringToBooleanPostHandler != null)
                 {
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-                    if (rr != null)
+                    if (stringToBooleanPreHandler != null)
                     {
                         args.addArg(@"_value", _value);
-                        rr(args);
+                        stringToBooleanPreHandler(args);
                         _value = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(args.getArg(@"_value"));
                     }
                 }
@@ -704,12 +704,12 @@ namespace Dynamics.AX.Application
                 }
                 #endregion
 
-                if (rs != null)
+                if (stringToBooleanPostHandler != null)
                 {
                     args.setArg(@"_value", _value);
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnobj);
-                    rs(args);
+                    stringToBooleanPostHandler(args);
                     returnobj = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(args.getReturnValue());
                 }
             }
@@ -770,13 +770,13 @@ namespace Dynamics.AX.Application
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio Integrator\AxClass_GallalinConversionHelper.xpp", @"Dynamics.AX.Application.GallalinConversionHelper::booleanToString", 248);
                 wasEntered = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:GallalinConversionHelper.booleanToString", 5, @"Renlerio");
 
-                if (rt != null || ru != null)
+                if (booleanToStringPreHandler != null || booleanToStringPostHandler != null)
                 {
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-                    if (rt != null)
+                    if (booleanToStringPreHandler != null)
                     {
                         args.addArg(@"_value", _value);
-                        rt(args);
+                        booleanToStringPreHandler(args);
                         _value = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(args.getArg(@"_value"));
                     }
                 }
@@ -789,12 +789,12 @@ namespace Dynamics.AX.Application
                 }
                 #endregion
 
-                if (ru != null)
+                if (booleanToStringPostHandler != null)
                 {
                     args.setArg(@"_value", _value);
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnobj);
-                    ru(args);
+                    booleanToStringPostHandler(args);
                     returnobj = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(args.getReturnValue());
                 }
             }
@@ -1252,49 +1252,49 @@ namespace Dynamics.AX.Application
 
         private static int __k_GallalinConversionHelperId;
 
-        private Dictionary<string, Stack<int>> rv;
+        private Dictionary<string, Stack<int>> callStacks;
 
-        public delegate object e(string _value, Microsoft.Dynamics.Ax.Xpp.Types _type, int len);
+        public delegate object StringToValueDelegate(string _value, Microsoft.Dynamics.Ax.Xpp.Types _type, int len);
 
-        public delegate object f(DictField _df, string _value);
+        public delegate object StringToFieldValueDelegate(DictField _df, string _value);
 
-        public delegate string g(object _value, Microsoft.Dynamics.Ax.Xpp.Types _type);
+        public delegate string ValueToStringDelegate(object _value, Microsoft.Dynamics.Ax.Xpp.Types _type);
 
-        public delegate bool h(string _value);
+        public delegate bool StringToBooleanDelegate(string _value);
 
-        public delegate string j(bool _value);
+        public delegate string BooleanToStringDelegate(bool _value);
 
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate rl;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate rm;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate rn;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ro;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate rp;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate rq;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate rr;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate rs;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate rt;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ru;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate stringToValuePreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate stringToValuePostHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate stringToFieldValuePreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate stringToFieldValuePostHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate valueToStringPreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate valueToStringPostHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate stringToBooleanPreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate stringToBooleanPostHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate booleanToStringPreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate booleanToStringPostHandler;
 
         public partial class GallalinConversionHelperCoCHelper
         {
-            public static List<GallalinConversionHelper.e> stringToValueList;
+            public static List<GallalinConversionHelper.StringToValueDelegate> stringToValueList;
             public static List<System.Type> stringToValueTypeList = new List<System.Type>(4);
-            public static List<GallalinConversionHelper.f> stringToFieldValueList;
+            public static List<GallalinConversionHelper.StringToFieldValueDelegate> stringToFieldValueList;
             public static List<System.Type> stringToFieldValueTypeList = new List<System.Type>(4);
-            public static List<GallalinConversionHelper.g> valueToStringList;
+            public static List<GallalinConversionHelper.ValueToStringDelegate> valueToStringList;
             public static List<System.Type> valueToStringTypeList = new List<System.Type>(4);
-            public static List<GallalinConversionHelper.h> stringToBooleanList;
+            public static List<GallalinConversionHelper.StringToBooleanDelegate> stringToBooleanList;
             public static List<System.Type> stringToBooleanTypeList = new List<System.Type>(4);
-            public static List<GallalinConversionHelper.j> booleanToStringList;
+            public static List<GallalinConversionHelper.BooleanToStringDelegate> booleanToStringList;
             public static List<System.Type> booleanToStringTypeList = new List<System.Type>(4);
 
             static GallalinConversionHelperCoCHelper()
             {
-                stringToValueList   = new List<GallalinConversionHelper.e>(4);
-                stringToFieldValueList = new List<GallalinConversionHelper.f>(4);
-                valueToStringList   = new List<GallalinConversionHelper.g>(4);
-                stringToBooleanList = new List<GallalinConversionHelper.h>(4);
-                booleanToStringList = new List<GallalinConversionHelper.j>(4);
+                stringToValueList   = new List<GallalinConversionHelper.StringToValueDelegate>(4);
+                stringToFieldValueList = new List<GallalinConversionHelper.StringToFieldValueDelegate>(4);
+                valueToStringList   = new List<GallalinConversionHelper.ValueToStringDelegate>(4);
+                stringToBooleanList = new List<GallalinConversionHelper.StringToBooleanDelegate>(4);
+                booleanToStringList = new List<GallalinConversionHelper.BooleanToStringDelegate>(4);
             }
 
             [DebuggerHidden]
@@ -1307,7 +1307,7 @@ namespace Dynamics.AX.Application
                     int                 index;
                     if ((index = _list.Peek()) < stringToValueList.Count)
                     {
-                        GallalinConversionHelper.e fun = stringToValueList[index];
+                        GallalinConversionHelper.StringToValueDelegate fun = stringToValueList[index];
                         string arg0Local = arg0;
                         Microsoft.Dynamics.Ax.Xpp.Types arg1Local = arg1;
                         int arg2Local = arg2;
@@ -1331,7 +1331,7 @@ namespace Dynamics.AX.Application
                     int                 index;
                     if ((index = _list.Peek()) < stringToFieldValueList.Count)
                     {
-                        GallalinConversionHelper.f fun = stringToFieldValueList[index];
+                        GallalinConversionHelper.StringToFieldValueDelegate fun = stringToFieldValueList[index];
                         DictField arg0Local = arg0;
                         string arg1Local = arg1;
                         Stack<int> stackLocal = _list;
@@ -1354,7 +1354,7 @@ namespace Dynamics.AX.Application
                     int                 index;
                     if ((index = _list.Peek()) < valueToStringList.Count)
                     {
-                        GallalinConversionHelper.g fun = valueToStringList[index];
+                        GallalinConversionHelper.ValueToStringDelegate fun = valueToStringList[index];
                         object arg0Local = arg0;
                         Microsoft.Dynamics.Ax.Xpp.Types arg1Local = arg1;
                         Stack<int> stackLocal = _list;
@@ -1377,7 +1377,7 @@ namespace Dynamics.AX.Application
                     int                 index;
                     if ((index = _list.Peek()) < stringToBooleanList.Count)
                     {
-                        GallalinConversionHelper.h fun = stringToBooleanList[index];
+                        GallalinConversionHelper.StringToBooleanDelegate fun = stringToBooleanList[index];
                         string arg0Local = arg0;
                         Stack<int> stackLocal = _list;
                         stackLocal.Pop();
@@ -1399,7 +1399,7 @@ namespace Dynamics.AX.Application
                     int                 index;
                     if ((index = _list.Peek()) < booleanToStringList.Count)
                     {
-                        GallalinConversionHelper.j fun = booleanToStringList[index];
+                        GallalinConversionHelper.BooleanToStringDelegate fun = booleanToStringList[index];
                         bool arg0Local = arg0;
                         Stack<int> stackLocal = _list;
                         stackLocal.Pop();
@@ -1416,25 +1416,25 @@ namespace Dynamics.AX.Application
 
         private Stack<int> getCallStack(string c)
         {
-            if (rv == null)
+            if (callStacks == null)
             {
-                rv = new Dictionary<string, Stack<int>>();
+                callStacks = new Dictionary<string, Stack<int>>();
             }
 
             Stack<int> d;
-            if (rv.TryGetValue(c, out d))
+            if (callStacks.TryGetValue(c, out d))
             {
                 return d;
             }
 
             d = new Stack<int>();
-            rv.Add(c, d);
+            callStacks.Add(c, d);
             return d;
         }
 
         private void removeCallStack(string c)
         {
-            rv.Remove(c);
+            callStacks.Remove(c);
         }
 
         public static Stack<int> getStringToValueStack()
