@@ -75,9 +75,9 @@ namespace Dynamics.AX.Application
         public static int __k_LogIndex_Idx_ID;
         public static int __k_DateTimeIdx_Idx_ID;
         
-        private Dictionary<string, Stack<int>> atn;
+        private Dictionary<string, Stack<int>> callStacks;
         
-        public delegate bool hk(long logId);
+        public delegate bool ExistDelegate(long logId);
         
         public GallalinLogEntry(int _tableBufferConnection)
             
@@ -593,7 +593,7 @@ namespace Dynamics.AX.Application
         {
             if (GallalinLogEntryCoCHelper.existList.Count <= 0)
             {
-                return ato(logId);
+                return existImpl(logId);
             }
             try
             {
@@ -616,7 +616,7 @@ namespace Dynamics.AX.Application
         /// <summary>
         /// public static boolean exist: whether entries were written for the log instance <c>logId</c>.
         /// </summary>
-        public static bool ato(long logId)
+        public static bool existImpl(long logId)
         {
             bool __esf__mth_current_stackframe_pushed = false;
             try
@@ -641,22 +641,22 @@ namespace Dynamics.AX.Application
         }
         private Stack<int> getMethodStack(string methodName)
         {
-            if (atn == null)
+            if (callStacks == null)
             {
-                atn = new Dictionary<string, Stack<int>>();
+                callStacks = new Dictionary<string, Stack<int>>();
             }
             Stack<int> stack;
-            if (atn.TryGetValue(methodName, out stack))
+            if (callStacks.TryGetValue(methodName, out stack))
             {
                 return stack;
             }
             stack = new Stack<int>();
-            atn.Add(methodName, stack);
+            callStacks.Add(methodName, stack);
             return stack;
         }
         private void removeMethodStack(string methodName)
         {
-            atn.Remove(methodName);
+            callStacks.Remove(methodName);
         }
         [System.Runtime.CompilerServices.SpecialName()]
         public static Stack<int> getExistStack()
@@ -679,10 +679,10 @@ namespace Dynamics.AX.Application
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1716:IdentifiersShouldNotMatchKeywords", Justification = "Need to be true to the associated X++ language construct.")]
         public partial class GallalinLogEntryCoCHelper
         {
-            public static readonly List<hk> existList;
+            public static readonly List<ExistDelegate> existList;
             static GallalinLogEntryCoCHelper()
             {
-                existList = new List<hk>(4);
+                existList = new List<ExistDelegate>(4);
             }
             /// <summary>
             /// Returns a value indicating whether the record with the specified log id is found in the database table.
@@ -706,7 +706,7 @@ namespace Dynamics.AX.Application
                     int ex;
                     if ((ex = stack.Peek()) < existList.Count)
                     {
-                        hk af = existList[ex];
+                        ExistDelegate af = existList[ex];
                         long ah = logId;
                         var ai = stack;
                         ai.Pop();
@@ -714,7 +714,7 @@ namespace Dynamics.AX.Application
                         return af(ah);
                     }
                 }
-                return Dynamics.AX.Application.GallalinLogEntry.ato(logId);
+                return Dynamics.AX.Application.GallalinLogEntry.existImpl(logId);
             }
         }
         /// <summary>
