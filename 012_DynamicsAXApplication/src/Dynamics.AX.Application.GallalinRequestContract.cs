@@ -17,15 +17,15 @@ namespace Dynamics.AX.Application
         private string execCompany;
         private string requestContent;
 
-        public XppPrePostDelegate aqh;
-        public XppPrePostDelegate aqi;
-        public XppPrePostDelegate aqj;
-        public XppPrePostDelegate aqk;
+        public XppPrePostDelegate companyPreHandler;
+        public XppPrePostDelegate companyPostHandler;
+        public XppPrePostDelegate contentPreHandler;
+        public XppPrePostDelegate contentPostHandler;
 
-        private System.Collections.Generic.Dictionary<System.String, System.Collections.Generic.Stack<System.Int32>> aql;
+        private System.Collections.Generic.Dictionary<System.String, System.Collections.Generic.Stack<System.Int32>> callStacks;
 
-        public delegate string gw(GallalinRequestContract _this, string _value);
-        public delegate string gx(GallalinRequestContract _this, string _value);
+        public delegate string CompanyDelegate(GallalinRequestContract _this, string _value);
+        public delegate string ContentDelegate(GallalinRequestContract _this, string _value);
 
         [DebuggerHidden]
         public GallalinRequestContract()
@@ -111,14 +111,14 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio Integrator\AxClass_GallalinRequestContract.xpp", "Dynamics.AX.Application.GallalinRequestContract::company", 24U);
                 scoped = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:GallalinRequestContract.company", 5, "Renlerio");
                 
-                if (this.aqh != null || this.aqi != null)
+                if (this.companyPreHandler != null || this.companyPostHandler != null)
                 {
                     prePostArgs = new global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
 
-                    if (this.aqh != null)
+                    if (this.companyPreHandler != null)
                     {
                         prePostArgs.addArg(@"_value", _value);
-                        this.aqh.Invoke(prePostArgs);
+                        this.companyPreHandler.Invoke(prePostArgs);
                         _value = CastHelper.ObjectToString(prePostArgs.getArg(@"_value"));
                     }
 
@@ -131,12 +131,12 @@ namespace Dynamics.AX.Application
                 
                 result = execCompany;
                 
-                if (this.aqi != null)
+                if (this.companyPostHandler != null)
                 {
                     prePostArgs.setArg(@"_value", _value);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    this.aqi.Invoke(prePostArgs);
+                    this.companyPostHandler.Invoke(prePostArgs);
                     result = global::Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
 
@@ -204,14 +204,14 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio Integrator\AxClass_GallalinRequestContract.xpp", "Dynamics.AX.Application.GallalinRequestContract::content", 39U);
                 scoped = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:GallalinRequestContract.content", 5, "Renlerio");
                 
-                if (this.aqj != null || this.aqk != null)
+                if (this.contentPreHandler != null || this.contentPostHandler != null)
                 {
                     prePostArgs = new global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
 
-                    if (this.aqj != null)
+                    if (this.contentPreHandler != null)
                     {
                         prePostArgs.addArg(@"_value", _value);
-                        this.aqj.Invoke(prePostArgs);
+                        this.contentPreHandler.Invoke(prePostArgs);
                         _value = CastHelper.ObjectToString(prePostArgs.getArg(@"_value"));
                     }
 
@@ -224,12 +224,12 @@ namespace Dynamics.AX.Application
                 
                 result = requestContent;
                 
-                if (this.aqk != null)
+                if (this.contentPostHandler != null)
                 {
                     prePostArgs.setArg(@"_value", _value);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    this.aqk.Invoke(prePostArgs);
+                    this.contentPostHandler.Invoke(prePostArgs);
                     result = global::Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
 
@@ -249,26 +249,26 @@ namespace Dynamics.AX.Application
 
         private System.Collections.Generic.Stack<System.Int32> getCallStack(string c)
         {
-            if (this.aql == null)
+            if (this.callStacks == null)
             {
-                this.aql = new System.Collections.Generic.Dictionary<System.String, System.Collections.Generic.Stack<System.Int32>>();
+                this.callStacks = new System.Collections.Generic.Dictionary<System.String, System.Collections.Generic.Stack<System.Int32>>();
             }
 
             System.Collections.Generic.Stack<System.Int32> d;
 
-            if (this.aql.TryGetValue(c, out d))
+            if (this.callStacks.TryGetValue(c, out d))
             {
                 return d;
             }
 
             d = new System.Collections.Generic.Stack<System.Int32>();
-            this.aql.Add(c, d);
+            this.callStacks.Add(c, d);
             return d;
         }
 
         private void removeCallStack(string c)
         {
-            this.aql.Remove(c);
+            this.callStacks.Remove(c);
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
@@ -320,16 +320,16 @@ namespace Dynamics.AX.Application
         }
         public partial class GallalinRequestContractCoCHelper
         {
-            public static readonly System.Collections.Generic.List<GallalinRequestContract.gw> companyList;
+            public static readonly System.Collections.Generic.List<GallalinRequestContract.CompanyDelegate> companyList;
             public static readonly System.Collections.Generic.List<System.Type> companyTypeList;
-            public static readonly System.Collections.Generic.List<GallalinRequestContract.gx> contentList;
+            public static readonly System.Collections.Generic.List<GallalinRequestContract.ContentDelegate> contentList;
             public static readonly System.Collections.Generic.List<System.Type> contentTypeList;
 
             static GallalinRequestContractCoCHelper()
             {
-                companyList = new System.Collections.Generic.List<GallalinRequestContract.gw>(4);
+                companyList = new System.Collections.Generic.List<GallalinRequestContract.CompanyDelegate>(4);
                 companyTypeList = new System.Collections.Generic.List<System.Type>(4);
-                contentList = new System.Collections.Generic.List<GallalinRequestContract.gx>(4);
+                contentList = new System.Collections.Generic.List<GallalinRequestContract.ContentDelegate>(4);
                 contentTypeList = new System.Collections.Generic.List<System.Type>(4);
             }
 
