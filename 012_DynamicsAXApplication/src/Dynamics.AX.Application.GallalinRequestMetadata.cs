@@ -18,23 +18,23 @@ namespace Dynamics.AX.Application
         private string mEntityName;
         private GallalinCustomRelationsBuffer customRelations;
 
-        public XppPrePostDelegate boz;
-        public XppPrePostDelegate bpa;
-        public XppPrePostDelegate bpb;
-        public XppPrePostDelegate bpc;
-        public XppPrePostDelegate bpd;
-        public XppPrePostDelegate bpe;
-        public static XppPrePostDelegate bpf;
-        public static XppPrePostDelegate bpg;
+        public XppPrePostDelegate additionalRelationsPreHandler;
+        public XppPrePostDelegate additionalRelationsPostHandler;
+        public XppPrePostDelegate writeReferencePreHandler;
+        public XppPrePostDelegate writeReferencePostHandler;
+        public XppPrePostDelegate writeCompositionPreHandler;
+        public XppPrePostDelegate writeCompositionPostHandler;
+        public static XppPrePostDelegate constructPreHandler;
+        public static XppPrePostDelegate constructPostHandler;
 
-        private Dictionary<string, Stack<int>> bph;
+        private Dictionary<string, Stack<int>> callStacks;
 
-        public delegate void os(GallalinRequestMetadata _this);
-        public delegate void ot(GallalinRequestMetadata _this, string _entity);
-        public delegate void ou(GallalinRequestMetadata _this, string _relatedEntity, string _relationName, object[] _mapping);
-        public delegate void ov(GallalinRequestMetadata _this, string _relatedEntity, string _relationName, object[] _mapping);
-        public delegate GallalinRequestMetadata ow();
-        public delegate GallalinLogTypes ox(GallalinRequestMetadata _this);
+        public delegate void ProcessDelegate(GallalinRequestMetadata _this);
+        public delegate void AdditionalRelationsDelegate(GallalinRequestMetadata _this, string _entity);
+        public delegate void WriteReferenceDelegate(GallalinRequestMetadata _this, string _relatedEntity, string _relationName, object[] _mapping);
+        public delegate void WriteCompositionDelegate(GallalinRequestMetadata _this, string _relatedEntity, string _relationName, object[] _mapping);
+        public delegate GallalinRequestMetadata ConstructDelegate();
+        public delegate GallalinLogTypes GetLogTypeDelegate(GallalinRequestMetadata _this);
         
         [DebuggerHidden]
         public GallalinRequestMetadata()
@@ -941,21 +941,21 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinRequestMetadata.xpp", "Dynamics.AX.Application.GallalinRequestMetadata::additionalRelations", 723u);
                 flag = ManagedSessionState.EnterPublisherScope("class:GallalinRequestMetadata.additionalRelations", 5, "Renlerio");
-                if (this.boz != null || this.bpa != null)
+                if (this.additionalRelationsPreHandler != null || this.additionalRelationsPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (this.boz != null)
+                    if (this.additionalRelationsPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_entity", EdtHelper.GetEdtStringTruncated(_entity, "GallalinEntityName"));
-                        this.boz(xppPrePostArgs);
+                        this.additionalRelationsPreHandler(xppPrePostArgs);
                         _entity = CastHelper.ObjectToString(xppPrePostArgs.getArg("_entity"));
                     }
                 }
-                if (this.bpa != null)
+                if (this.additionalRelationsPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_entity", _entity);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    this.bpa(xppPrePostArgs);
+                    this.additionalRelationsPostHandler(xppPrePostArgs);
                 }
             }
             finally
@@ -1001,15 +1001,15 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinRequestMetadata.xpp", "Dynamics.AX.Application.GallalinRequestMetadata::writeReference", 735u);
                 flag = ManagedSessionState.EnterPublisherScope("class:GallalinRequestMetadata.writeReference", 5, "Renlerio");
-                if (this.bpb != null || this.bpc != null)
+                if (this.writeReferencePreHandler != null || this.writeReferencePostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (this.bpb != null)
+                    if (this.writeReferencePreHandler != null)
                     {
                         xppPrePostArgs.addArg("_relatedEntity", EdtHelper.GetEdtStringTruncated(_relatedEntity, "GallalinEntityName"));
                         xppPrePostArgs.addArg("_relationName", EdtHelper.GetEdtStringTruncated(_relationName, "RelationName"));
                         xppPrePostArgs.addArg("_mapping", _mapping);
-                        this.bpb(xppPrePostArgs);
+                        this.writeReferencePreHandler(xppPrePostArgs);
                         _relatedEntity = CastHelper.ObjectToString(xppPrePostArgs.getArg("_relatedEntity"));
                         _relationName = CastHelper.ObjectToString(xppPrePostArgs.getArg("_relationName"));
                         _mapping = CastHelper.ObjectToContainer(xppPrePostArgs.getArg("_mapping"));
@@ -1019,13 +1019,13 @@ namespace Dynamics.AX.Application
                 _relatedEntity = EdtHelper.GetEdtStringTruncated(_relatedEntity, "GallalinEntityName");
                 _relationName = EdtHelper.GetEdtStringTruncated(_relationName, "RelationName");
                 this.addReference(this.mEntityName, _relatedEntity, _relationName, map);
-                if (this.bpc != null)
+                if (this.writeReferencePostHandler != null)
                 {
                     xppPrePostArgs.setArg("_relatedEntity", _relatedEntity);
                     xppPrePostArgs.setArg("_relationName", _relationName);
                     xppPrePostArgs.setArg("_mapping", _mapping);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    this.bpc(xppPrePostArgs);
+                    this.writeReferencePostHandler(xppPrePostArgs);
                 }
             }
             finally
@@ -1071,15 +1071,15 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinRequestMetadata.xpp", "Dynamics.AX.Application.GallalinRequestMetadata::writeComposition", 747u);
                 flag = ManagedSessionState.EnterPublisherScope("class:GallalinRequestMetadata.writeComposition", 5, "Renlerio");
-                if (this.bpd != null || this.bpe != null)
+                if (this.writeCompositionPreHandler != null || this.writeCompositionPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (this.bpd != null)
+                    if (this.writeCompositionPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_relatedEntity", EdtHelper.GetEdtStringTruncated(_relatedEntity, "GallalinEntityName"));
                         xppPrePostArgs.addArg("_relationName", EdtHelper.GetEdtStringTruncated(_relationName, "RelationName"));
                         xppPrePostArgs.addArg("_mapping", _mapping);
-                        this.bpd(xppPrePostArgs);
+                        this.writeCompositionPreHandler(xppPrePostArgs);
                         _relatedEntity = CastHelper.ObjectToString(xppPrePostArgs.getArg("_relatedEntity"));
                         _relationName = CastHelper.ObjectToString(xppPrePostArgs.getArg("_relationName"));
                         _mapping = CastHelper.ObjectToContainer(xppPrePostArgs.getArg("_mapping"));
@@ -1089,13 +1089,13 @@ namespace Dynamics.AX.Application
                 _relatedEntity = EdtHelper.GetEdtStringTruncated(_relatedEntity, "GallalinEntityName");
                 _relationName = EdtHelper.GetEdtStringTruncated(_relationName, "RelationName");
                 this.addComposition(this.mEntityName, _relatedEntity, _relationName, map);
-                if (this.bpe != null)
+                if (this.writeCompositionPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_relatedEntity", _relatedEntity);
                     xppPrePostArgs.setArg("_relationName", _relationName);
                     xppPrePostArgs.setArg("_mapping", _mapping);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    this.bpe(xppPrePostArgs);
+                    this.writeCompositionPostHandler(xppPrePostArgs);
                 }
             }
             finally
@@ -1143,20 +1143,20 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinRequestMetadata.xpp", "Dynamics.AX.Application.GallalinRequestMetadata::construct", 752u);
                 flag = ManagedSessionState.EnterPublisherScope("class:GallalinRequestMetadata.construct", 5, "Renlerio");
-                if (GallalinRequestMetadata.bpf != null || GallalinRequestMetadata.bpg != null)
+                if (GallalinRequestMetadata.constructPreHandler != null || GallalinRequestMetadata.constructPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(null);
-                    if (GallalinRequestMetadata.bpf != null)
+                    if (GallalinRequestMetadata.constructPreHandler != null)
                     {
-                        GallalinRequestMetadata.bpf(xppPrePostArgs);
+                        GallalinRequestMetadata.constructPreHandler(xppPrePostArgs);
                     }
                 }
                 GallalinRequestMetadata gallalinRequestMetadata = new GallalinRequestMetadata();
-                if (GallalinRequestMetadata.bpg != null)
+                if (GallalinRequestMetadata.constructPostHandler != null)
                 {
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(gallalinRequestMetadata);
-                    GallalinRequestMetadata.bpg(xppPrePostArgs);
+                    GallalinRequestMetadata.constructPostHandler(xppPrePostArgs);
                     gallalinRequestMetadata = (GallalinRequestMetadata)xppPrePostArgs.getReturnValue();
                 }
                 result = gallalinRequestMetadata;
@@ -1219,23 +1219,23 @@ namespace Dynamics.AX.Application
         
         private Stack<int> getWrapperStack(string c)
         {
-            if (this.bph == null)
+            if (this.callStacks == null)
             {
-                this.bph = new Dictionary<string, Stack<int>>();
+                this.callStacks = new Dictionary<string, Stack<int>>();
             }
             Stack<int> stack;
-            if (this.bph.TryGetValue(c, out stack))
+            if (this.callStacks.TryGetValue(c, out stack))
             {
                 return stack;
             }
             stack = new Stack<int>();
-            this.bph.Add(c, stack);
+            this.callStacks.Add(c, stack);
             return stack;
         }
         
         private void removeWrapperStack(string c)
         {
-            this.bph.Remove(c);
+            this.callStacks.Remove(c);
         }
         
         [SpecialName]
@@ -1261,30 +1261,30 @@ namespace Dynamics.AX.Application
         
         public partial class GallalinRequestMetadataCoCHelper
         {
-            public static readonly List<os> processList;
+            public static readonly List<ProcessDelegate> processList;
             public static readonly List<Type> processTypeList;
-            public static readonly List<ot> additionalRelationsList;
+            public static readonly List<AdditionalRelationsDelegate> additionalRelationsList;
             public static readonly List<Type> additionalRelationsTypeList;
-            public static readonly List<ou> writeReferenceList;
+            public static readonly List<WriteReferenceDelegate> writeReferenceList;
             public static readonly List<Type> writeReferenceTypeList;
-            public static readonly List<ov> writeCompositionList;
+            public static readonly List<WriteCompositionDelegate> writeCompositionList;
             public static readonly List<Type> writeCompositionTypeList;
-            public static readonly List<ow> constructList;
-            public static readonly List<ox> getLogTypeList;
+            public static readonly List<ConstructDelegate> constructList;
+            public static readonly List<GetLogTypeDelegate> getLogTypeList;
             public static readonly List<Type> getLogTypeTypeList;
 
             static GallalinRequestMetadataCoCHelper()
             {
-                GallalinRequestMetadata.GallalinRequestMetadataCoCHelper.processList = new List<os>(4);
+                GallalinRequestMetadata.GallalinRequestMetadataCoCHelper.processList = new List<ProcessDelegate>(4);
                 GallalinRequestMetadata.GallalinRequestMetadataCoCHelper.processTypeList = new List<Type>(4);
-                GallalinRequestMetadata.GallalinRequestMetadataCoCHelper.additionalRelationsList = new List<ot>(4);
+                GallalinRequestMetadata.GallalinRequestMetadataCoCHelper.additionalRelationsList = new List<AdditionalRelationsDelegate>(4);
                 GallalinRequestMetadata.GallalinRequestMetadataCoCHelper.additionalRelationsTypeList = new List<Type>(4);
-                GallalinRequestMetadata.GallalinRequestMetadataCoCHelper.writeReferenceList = new List<ou>(4);
+                GallalinRequestMetadata.GallalinRequestMetadataCoCHelper.writeReferenceList = new List<WriteReferenceDelegate>(4);
                 GallalinRequestMetadata.GallalinRequestMetadataCoCHelper.writeReferenceTypeList = new List<Type>(4);
-                GallalinRequestMetadata.GallalinRequestMetadataCoCHelper.writeCompositionList = new List<ov>(4);
+                GallalinRequestMetadata.GallalinRequestMetadataCoCHelper.writeCompositionList = new List<WriteCompositionDelegate>(4);
                 GallalinRequestMetadata.GallalinRequestMetadataCoCHelper.writeCompositionTypeList = new List<Type>(4);
-                GallalinRequestMetadata.GallalinRequestMetadataCoCHelper.constructList = new List<ow>(4);
-                GallalinRequestMetadata.GallalinRequestMetadataCoCHelper.getLogTypeList = new List<ox>(4);
+                GallalinRequestMetadata.GallalinRequestMetadataCoCHelper.constructList = new List<ConstructDelegate>(4);
+                GallalinRequestMetadata.GallalinRequestMetadataCoCHelper.getLogTypeList = new List<GetLogTypeDelegate>(4);
                 GallalinRequestMetadata.GallalinRequestMetadataCoCHelper.getLogTypeTypeList = new List<Type>(4);
             }
             
@@ -1402,10 +1402,10 @@ namespace Dynamics.AX.Application
                     int num;
                     if ((num = stack2.Peek()) < GallalinRequestMetadata.GallalinRequestMetadataCoCHelper.constructList.Count)
                     {
-                        ow ow = GallalinRequestMetadata.GallalinRequestMetadataCoCHelper.constructList[num];
+                        ConstructDelegate wrapper = GallalinRequestMetadata.GallalinRequestMetadataCoCHelper.constructList[num];
                         stack2.Pop();
                         stack2.Push(num + 1);
-                        return ow();
+                        return wrapper();
                     }
                 }
                 return GallalinRequestMetadata.constructCore();
