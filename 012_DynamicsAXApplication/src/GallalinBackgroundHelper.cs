@@ -13,15 +13,15 @@ namespace Dynamics.AX.Application
     {
         public static int __k_GallalinBackgroundHelperId;
 
-        public static XppPrePostDelegate bkn;
+        public static XppPrePostDelegate okToProcessPreHandler;
 
-        public static XppPrePostDelegate bko;
+        public static XppPrePostDelegate okToProcessPostHandler;
 
-        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> bkr;
+        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> callStacks;
 
-        public delegate bool nc(GallalinProcessEntity _processEntity, string _keyValues);
+        public delegate bool OkToProcessDelegate(GallalinProcessEntity _processEntity, string _keyValues);
 
-        public delegate string nd(GallalinSetup _parameters, string _entityName, string _keyValues);
+        public delegate string GetConfigProcessStatusDelegate(GallalinSetup _parameters, string _entityName, string _keyValues);
 
         [DebuggerHidden]
         public GallalinBackgroundHelper()
@@ -226,15 +226,15 @@ namespace Dynamics.AX.Application
                 __incrementSessionInfoProcedureOnCloseCount = ManagedSessionState.EnterPublisherScope("class:GallalinBackgroundHelper.okToProcess", 5, "Renlerio");
                 #region Pre Event
 
-                if (bkn != null || bko != null)
+                if (okToProcessPreHandler != null || okToProcessPostHandler != null)
                 {
                     args = new XppPrePostArgs((object) null);
-                    if (bkn != null)
+                    if (okToProcessPreHandler != null)
                     {
                         args.addArg("_processEntity", (object) _processEntity);
                         args.addArg("_keyValues", (object) _keyValues);
 
-                        bkn(args);
+                        okToProcessPreHandler(args);
 
                         GallalinProcessEntity gallalinProcessEntity;
                         Common common = CastHelper.ObjectToCommon(args.getArg("_processEntity"));
@@ -307,14 +307,14 @@ namespace Dynamics.AX.Application
 
                 #region Post Event
 
-                if (bko != null)
+                if (okToProcessPostHandler != null)
                 {
                     args.setArg("_processEntity", (object) _processEntity);
                     args.setArg("_keyValues", (object) _keyValues);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue((object) result);
 
-                    bko(args);
+                    okToProcessPostHandler(args);
 
                     result = CastHelper.ToBoolean(args.getReturnValue());
                 }
@@ -421,7 +421,7 @@ namespace Dynamics.AX.Application
         {
             if (GallalinBackgroundHelper.GallalinBackgroundHelperCoCHelper.getConfigProcessStatusList.Count <= 0)
             {
-                return GallalinBackgroundHelper.bkt(_parameters, _entityName, _keyValues);
+                return GallalinBackgroundHelper.getConfigProcessStatusImpl(_parameters, _entityName, _keyValues);
             }
 
             try
@@ -562,7 +562,7 @@ namespace Dynamics.AX.Application
         /// <returns>
         /// Batch process status: new, processing, success, failure or unknown
         /// </returns>
-        public static string bkt([In]GallalinSetup _parameters, [In]string _entityName, [In]string _keyValues)
+        public static string getConfigProcessStatusImpl([In]GallalinSetup _parameters, [In]string _entityName, [In]string _keyValues)
         {
             bool __incrementSessionInfoProcedureOnCloseCount = false;
             string result;
@@ -808,19 +808,19 @@ namespace Dynamics.AX.Application
         /// </returns>
         private System.Collections.Generic.Stack<int> getTagStack(string _tag)
         {
-            if (bkr == null)
+            if (callStacks == null)
             {
-                bkr = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
+                callStacks = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
             }
 
             System.Collections.Generic.Stack<int> stack;
-            if (bkr.TryGetValue(_tag, out stack))
+            if (callStacks.TryGetValue(_tag, out stack))
             {
                 return stack;
             }
 
             stack = new System.Collections.Generic.Stack<int>();
-            bkr.Add(_tag, stack);
+            callStacks.Add(_tag, stack);
             return stack;
         }
 
@@ -832,7 +832,7 @@ namespace Dynamics.AX.Application
         /// </param>
         private void removeTagStack(string _tag)
         {
-            bkr.Remove(_tag);
+            callStacks.Remove(_tag);
         }
 
         [SpecialName]
@@ -871,14 +871,14 @@ namespace Dynamics.AX.Application
         // Nested Types
         public partial class GallalinBackgroundHelperCoCHelper
         {
-            public static System.Collections.Generic.List<GallalinBackgroundHelper.nc> okToProcessList;
+            public static System.Collections.Generic.List<GallalinBackgroundHelper.OkToProcessDelegate> okToProcessList;
 
-            public static System.Collections.Generic.List<GallalinBackgroundHelper.nd> getConfigProcessStatusList;
+            public static System.Collections.Generic.List<GallalinBackgroundHelper.GetConfigProcessStatusDelegate> getConfigProcessStatusList;
 
             static GallalinBackgroundHelperCoCHelper()
             {
-                GallalinBackgroundHelper.GallalinBackgroundHelperCoCHelper.okToProcessList = new System.Collections.Generic.List<GallalinBackgroundHelper.nc>(4);
-                GallalinBackgroundHelper.GallalinBackgroundHelperCoCHelper.getConfigProcessStatusList = new System.Collections.Generic.List<GallalinBackgroundHelper.nd>(4);
+                GallalinBackgroundHelper.GallalinBackgroundHelperCoCHelper.okToProcessList = new System.Collections.Generic.List<GallalinBackgroundHelper.OkToProcessDelegate>(4);
+                GallalinBackgroundHelper.GallalinBackgroundHelperCoCHelper.getConfigProcessStatusList = new System.Collections.Generic.List<GallalinBackgroundHelper.GetConfigProcessStatusDelegate>(4);
             }
 
             [DebuggerHidden]
@@ -889,7 +889,7 @@ namespace Dynamics.AX.Application
                 int currentDepth;
                 if (gallalinBackgroundHelperCoCCurrentLevel != null && okToProcessList != null && currentLevel.Count != 0 && (currentDepth = currentLevel.Peek()) < okToProcessList.Count)
                 {
-                    GallalinBackgroundHelper.nc nextDelegate = GallalinBackgroundHelper.GallalinBackgroundHelperCoCHelper.okToProcessList[currentDepth];
+                    GallalinBackgroundHelper.OkToProcessDelegate nextDelegate = GallalinBackgroundHelper.GallalinBackgroundHelperCoCHelper.okToProcessList[currentDepth];
                     GallalinProcessEntity parm0 = arg0;
                     string parm1 = arg1;
 
@@ -911,7 +911,7 @@ namespace Dynamics.AX.Application
                 int currentDepth;
                 if (gallalinBackgroundHelperCoCCurrentLevel != null && getConfigProcessStatusList != null && currentLevel.Count != 0 && (currentDepth = currentLevel.Peek()) < getConfigProcessStatusList.Count)
                 {
-                    GallalinBackgroundHelper.nd nextDelegate = GallalinBackgroundHelper.GallalinBackgroundHelperCoCHelper.getConfigProcessStatusList[currentDepth];
+                    GallalinBackgroundHelper.GetConfigProcessStatusDelegate nextDelegate = GallalinBackgroundHelper.GallalinBackgroundHelperCoCHelper.getConfigProcessStatusList[currentDepth];
                     GallalinSetup parm0 = arg0;
                     string parm1 = arg1;
                     string parm2 = arg2;
@@ -923,7 +923,7 @@ namespace Dynamics.AX.Application
                     return nextDelegate(parm0, parm1, parm2);
                 }
 
-                return GallalinBackgroundHelper.bkt(arg0, arg1, arg2);
+                return GallalinBackgroundHelper.getConfigProcessStatusImpl(arg0, arg1, arg2);
             }
         }
     }
