@@ -14,13 +14,13 @@ namespace Dynamics.AX.Application
     {
         public static int __k_GallalinBatchProcessorServiceId;
 
-        public XppPrePostDelegate agk;
+        public XppPrePostDelegate processPreHandler;
 
-        public XppPrePostDelegate agl;
+        public XppPrePostDelegate processPostHandler;
 
-        private Dictionary<string, Stack<int>> agm;
+        private Dictionary<string, Stack<int>> callStacks;
 
-        public delegate bool cy(GallalinBatchProcessorService _this, GallalinBatchProcessorContract _contract);
+        public delegate bool ProcessDelegate(GallalinBatchProcessorService _this, GallalinBatchProcessorContract _contract);
 
         [DebuggerHidden]
         public GallalinBatchProcessorService()
@@ -42,13 +42,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio Integrator\AxClass_GallalinBatchProcessorService.xpp", "Dynamics.AX.Application.GallalinBatchProcessorService::process", 100U);
                 __xpp_generated_mpd_cntx_scope = ManagedSessionState.EnterPublisherScope("class:GallalinBatchProcessorService.process", 5, "Renlerio");
-                if ((this.agk != null) || (this.agl != null))
+                if ((this.processPreHandler != null) || (this.processPostHandler != null))
                 {
                     __xpp_pre_post_args = new XppPrePostArgs(this);
-                    if ((this.agk != null))
+                    if ((this.processPreHandler != null))
                     {
                         __xpp_pre_post_args.addArg("_contract", _contract);
-                        this.agk(__xpp_pre_post_args);
+                        this.processPreHandler(__xpp_pre_post_args);
                         _contract = ((GallalinBatchProcessorContract)__xpp_pre_post_args.getArg("_contract"));
                     }
                 }
@@ -143,12 +143,12 @@ namespace Dynamics.AX.Application
                 }
                 PredefinedFunctions.ttscommit();
                 returnValue = processSuccess;
-                if (this.agl != null)
+                if (this.processPostHandler != null)
                 {
                     __xpp_pre_post_args.setArg("_contract", _contract);
                     __xpp_pre_post_args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     __xpp_pre_post_args.setReturnValue(returnValue);
-                    this.agl(__xpp_pre_post_args);
+                    this.processPostHandler(__xpp_pre_post_args);
                     returnValue = CastHelper.ToBoolean(__xpp_pre_post_args.getReturnValue());
                 }
             }
@@ -243,23 +243,23 @@ namespace Dynamics.AX.Application
         
         private Stack<int> getHandlerStack(string _methodName)
         {
-            if (this.agm == null)
+            if (this.callStacks == null)
             {
-                this.agm = new Dictionary<string, Stack<int>>();
+                this.callStacks = new Dictionary<string, Stack<int>>();
             }
             Stack<int> handlerStack;
-            if (this.agm.TryGetValue(_methodName, out handlerStack))
+            if (this.callStacks.TryGetValue(_methodName, out handlerStack))
             {
                 return handlerStack;
             }
             handlerStack = new Stack<int>();
-            this.agm.Add(_methodName, handlerStack);
+            this.callStacks.Add(_methodName, handlerStack);
             return handlerStack;
         }
         
         private void removeHandlerStack(string _methodName)
         {
-            this.agm.Remove(_methodName);
+            this.callStacks.Remove(_methodName);
         }
         
         [GeneratedCodeAttribute("xppc", "7.0.0.0")]
@@ -278,13 +278,13 @@ namespace Dynamics.AX.Application
         
         public partial class GallalinBatchProcessorServiceCoCHelper
         {
-            public static List<GallalinBatchProcessorService.cy> processList;
+            public static List<GallalinBatchProcessorService.ProcessDelegate> processList;
 
             public static List<Type> processTypeList;
 
             static GallalinBatchProcessorServiceCoCHelper()
             {
-                GallalinBatchProcessorService.GallalinBatchProcessorServiceCoCHelper.processList = new List<GallalinBatchProcessorService.cy>(4);
+                GallalinBatchProcessorService.GallalinBatchProcessorServiceCoCHelper.processList = new List<GallalinBatchProcessorService.ProcessDelegate>(4);
                 GallalinBatchProcessorService.GallalinBatchProcessorServiceCoCHelper.processTypeList = new List<Type>(4);
             }
             
@@ -306,7 +306,7 @@ namespace Dynamics.AX.Application
                     }
                     if ((level < GallalinBatchProcessorService.GallalinBatchProcessorServiceCoCHelper.processList.Count))
                     {
-                        GallalinBatchProcessorService.cy nextDeleg = GallalinBatchProcessorService.GallalinBatchProcessorServiceCoCHelper.processList[level];
+                        GallalinBatchProcessorService.ProcessDelegate nextDeleg = GallalinBatchProcessorService.GallalinBatchProcessorServiceCoCHelper.processList[level];
                         GallalinBatchProcessorService __this_copy = instance;
                         GallalinBatchProcessorContract __dummy_param_0 = arg0;
                         Stack<int> __countStackCopy = stackCopy;
