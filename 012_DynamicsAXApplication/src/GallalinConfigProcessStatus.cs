@@ -14,23 +14,23 @@ namespace Dynamics.AX.Application
         public static int __k_Status_ID;
         public static int __k_EntityKeyIdx_Idx_ID;
 
-        public static global::Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate sr;
-        public static global::Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ss;
-        public static global::Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate st;
-        public static global::Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate su;
-        public static global::Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate sv;
-        public static global::Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate sw;
-        public static global::Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate sx;
-        public static global::Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate sy;
+        public static global::Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate setProcessStatusPreHandler;
+        public static global::Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate setProcessStatusPostHandler;
+        public static global::Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate getProcessStatusPreHandler;
+        public static global::Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate getProcessStatusPostHandler;
+        public static global::Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate setProcessStatusByRecordPreHandler;
+        public static global::Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate setProcessStatusByRecordPostHandler;
+        public static global::Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate getProcessStatusByRecordPreHandler;
+        public static global::Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate getProcessStatusByRecordPostHandler;
 
-        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> sz;
+        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> callStacks;
 
-        public delegate global::Dynamics.AX.Application.GallalinConfigProcessStatus k(long _recId, bool _forUpdate);
-        public delegate global::Dynamics.AX.Application.GallalinConfigProcessStatus l(int _tableId, string _recordKey, bool _forUpdate);
-        public delegate void m(string _entity, string _recordKey, global::Dynamics.AX.Application.GallalinProcessStatuses _status);
-        public delegate global::Dynamics.AX.Application.GallalinProcessStatuses n(string _entity, string _recordKey);
-        public delegate void o(global::Microsoft.Dynamics.Ax.Xpp.Common _record, global::Dynamics.AX.Application.GallalinProcessStatuses _status);
-        public delegate global::Dynamics.AX.Application.GallalinProcessStatuses p(global::Microsoft.Dynamics.Ax.Xpp.Common _record);
+        public delegate global::Dynamics.AX.Application.GallalinConfigProcessStatus FindDelegate(long _recId, bool _forUpdate);
+        public delegate global::Dynamics.AX.Application.GallalinConfigProcessStatus FindByRecordKeyDelegate(int _tableId, string _recordKey, bool _forUpdate);
+        public delegate void SetProcessStatusDelegate(string _entity, string _recordKey, global::Dynamics.AX.Application.GallalinProcessStatuses _status);
+        public delegate global::Dynamics.AX.Application.GallalinProcessStatuses GetProcessStatusDelegate(string _entity, string _recordKey);
+        public delegate void SetProcessStatusByRecordDelegate(global::Microsoft.Dynamics.Ax.Xpp.Common _record, global::Dynamics.AX.Application.GallalinProcessStatuses _status);
+        public delegate global::Dynamics.AX.Application.GallalinProcessStatuses GetProcessStatusByRecordDelegate(global::Microsoft.Dynamics.Ax.Xpp.Common _record);
 
         public GallalinConfigProcessStatus()
                     : base(__k_GallalinConfigProcessStatusId)
@@ -192,31 +192,31 @@ namespace Dynamics.AX.Application
             }
             if (GallalinConfigProcessStatusCoCHelper.findList.Count <= 0)
             {
-                return Dynamics.AX.Application.GallalinConfigProcessStatus.ta(_recId, _forUpdate, optimisticConcurrency);
+                return Dynamics.AX.Application.GallalinConfigProcessStatus.findImpl(_recId, _forUpdate, optimisticConcurrency);
             }
             else
             {
                 try
                 {
-                    if (global::Dynamics.AX.Application.GallalinConfigProcessStatus.ti() == null)
+                    if (global::Dynamics.AX.Application.GallalinConfigProcessStatus.getFindCallStack() == null)
                     {
-                        global::Dynamics.AX.Application.GallalinConfigProcessStatus.tj(new System.Collections.Generic.Stack<int>());
+                        global::Dynamics.AX.Application.GallalinConfigProcessStatus.setFindCallStack(new System.Collections.Generic.Stack<int>());
                     }
-                    global::Dynamics.AX.Application.GallalinConfigProcessStatus.ti().Push(0);
-                    return GallalinConfigProcessStatusCoCHelper.bra(null, _recId, _forUpdate, optimisticConcurrency);
+                    global::Dynamics.AX.Application.GallalinConfigProcessStatus.getFindCallStack().Push(0);
+                    return GallalinConfigProcessStatusCoCHelper.callFind(null, _recId, _forUpdate, optimisticConcurrency);
                 }
                 finally
                 {
-                    global::Dynamics.AX.Application.GallalinConfigProcessStatus.ti().Pop();
-                    if (global::Dynamics.AX.Application.GallalinConfigProcessStatus.ti().Count <= 0)
+                    global::Dynamics.AX.Application.GallalinConfigProcessStatus.getFindCallStack().Pop();
+                    if (global::Dynamics.AX.Application.GallalinConfigProcessStatus.getFindCallStack().Count <= 0)
                     {
-                        global::Dynamics.AX.Application.GallalinConfigProcessStatus.tj(null);
+                        global::Dynamics.AX.Application.GallalinConfigProcessStatus.setFindCallStack(null);
                     }
                 }
             }
         }
         
-        public static global::Dynamics.AX.Application.GallalinConfigProcessStatus ta
+        public static global::Dynamics.AX.Application.GallalinConfigProcessStatus findImpl
         (
             [System.Runtime.InteropServices.InAttribute()] long _recId,
             [System.Runtime.InteropServices.InAttribute()] bool _forUpdate,
@@ -289,31 +289,31 @@ namespace Dynamics.AX.Application
             }
             if (GallalinConfigProcessStatusCoCHelper.findByRecordKeyList.Count <= 0)
             {
-                return Dynamics.AX.Application.GallalinConfigProcessStatus.tb(_tableId, _recordKey, _forUpdate, optimisticConcurrency);
+                return Dynamics.AX.Application.GallalinConfigProcessStatus.findByRecordKeyImpl(_tableId, _recordKey, _forUpdate, optimisticConcurrency);
             }
             else
             {
                 try
                 {
-                    if (global::Dynamics.AX.Application.GallalinConfigProcessStatus.tk() == null)
+                    if (global::Dynamics.AX.Application.GallalinConfigProcessStatus.getFindByRecordKeyCallStack() == null)
                     {
-                        global::Dynamics.AX.Application.GallalinConfigProcessStatus.tl(new System.Collections.Generic.Stack<int>());
+                        global::Dynamics.AX.Application.GallalinConfigProcessStatus.setFindByRecordKeyCallStack(new System.Collections.Generic.Stack<int>());
                     }
-                    global::Dynamics.AX.Application.GallalinConfigProcessStatus.tk().Push(0);
-                    return GallalinConfigProcessStatusCoCHelper.brb(null, _tableId, _recordKey, _forUpdate, optimisticConcurrency);
+                    global::Dynamics.AX.Application.GallalinConfigProcessStatus.getFindByRecordKeyCallStack().Push(0);
+                    return GallalinConfigProcessStatusCoCHelper.callFindByRecordKey(null, _tableId, _recordKey, _forUpdate, optimisticConcurrency);
                 }
                 finally
                 {
-                    global::Dynamics.AX.Application.GallalinConfigProcessStatus.tk().Pop();
-                    if (global::Dynamics.AX.Application.GallalinConfigProcessStatus.tk().Count <= 0)
+                    global::Dynamics.AX.Application.GallalinConfigProcessStatus.getFindByRecordKeyCallStack().Pop();
+                    if (global::Dynamics.AX.Application.GallalinConfigProcessStatus.getFindByRecordKeyCallStack().Count <= 0)
                     {
-                        global::Dynamics.AX.Application.GallalinConfigProcessStatus.tl(null);
+                        global::Dynamics.AX.Application.GallalinConfigProcessStatus.setFindByRecordKeyCallStack(null);
                     }
                 }
             }
         }
         
-        public static global::Dynamics.AX.Application.GallalinConfigProcessStatus tb
+        public static global::Dynamics.AX.Application.GallalinConfigProcessStatus findByRecordKeyImpl
         (
             [System.Runtime.InteropServices.InAttribute()] int _tableId,
             [System.Runtime.InteropServices.InAttribute()] string _recordKey,
@@ -469,31 +469,31 @@ namespace Dynamics.AX.Application
         {
             if (GallalinConfigProcessStatusCoCHelper.setProcessStatusList.Count <= 0)
             {
-                Dynamics.AX.Application.GallalinConfigProcessStatus.tc(_entity, _recordKey, _status);
+                Dynamics.AX.Application.GallalinConfigProcessStatus.setProcessStatusImpl(_entity, _recordKey, _status);
             }
             else
             {
                 try
                 {
-                    if (global::Dynamics.AX.Application.GallalinConfigProcessStatus.tm() == null)
+                    if (global::Dynamics.AX.Application.GallalinConfigProcessStatus.getSetProcessStatusCallStack() == null)
                     {
-                        global::Dynamics.AX.Application.GallalinConfigProcessStatus.tn(new System.Collections.Generic.Stack<int>());
+                        global::Dynamics.AX.Application.GallalinConfigProcessStatus.setSetProcessStatusCallStack(new System.Collections.Generic.Stack<int>());
                     }
-                    global::Dynamics.AX.Application.GallalinConfigProcessStatus.tm().Push(0);
-                    GallalinConfigProcessStatusCoCHelper.brc(null, _entity, _recordKey, _status);
+                    global::Dynamics.AX.Application.GallalinConfigProcessStatus.getSetProcessStatusCallStack().Push(0);
+                    GallalinConfigProcessStatusCoCHelper.callSetProcessStatus(null, _entity, _recordKey, _status);
                 }
                 finally
                 {
-                    global::Dynamics.AX.Application.GallalinConfigProcessStatus.tm().Pop();
-                    if (global::Dynamics.AX.Application.GallalinConfigProcessStatus.tm().Count <= 0)
+                    global::Dynamics.AX.Application.GallalinConfigProcessStatus.getSetProcessStatusCallStack().Pop();
+                    if (global::Dynamics.AX.Application.GallalinConfigProcessStatus.getSetProcessStatusCallStack().Count <= 0)
                     {
-                        global::Dynamics.AX.Application.GallalinConfigProcessStatus.tn(null);
+                        global::Dynamics.AX.Application.GallalinConfigProcessStatus.setSetProcessStatusCallStack(null);
                     }
                 }
             }
         }
         
-        public static void tc
+        public static void setProcessStatusImpl
         (
             [System.Runtime.InteropServices.InAttribute()] string _entity,
             [System.Runtime.InteropServices.InAttribute()] string _recordKey,
@@ -506,15 +506,15 @@ namespace Dynamics.AX.Application
             {
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinConfigProcessStatus.xpp", "Dynamics.AX.Application.GallalinConfigProcessStatus::setProcessStatus", 143u);
                 mustCallLeavePublisherScope = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:GallalinConfigProcessStatus.setProcessStatus", 5, "Renlerio");
-                if ((null != sr) || (null != ss))
+                if ((null != setProcessStatusPreHandler) || (null != setProcessStatusPostHandler))
                 {
                     xppPrePostArgs = new global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-                    if (null != sr)
+                    if (null != setProcessStatusPreHandler)
                     {
                         xppPrePostArgs.addArg(@"_entity", global::Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_entity, @"GallalinEntityName"));
                         xppPrePostArgs.addArg(@"_recordKey", global::Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_recordKey, @"GallalinRecordKey"));
                         xppPrePostArgs.addArg(@"_status", _status);
-                        sr(xppPrePostArgs);
+                        setProcessStatusPreHandler(xppPrePostArgs);
                         _entity = global::Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg(@"_entity"));
                         _recordKey = global::Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg(@"_recordKey"));
                         _status = (global::Dynamics.AX.Application.GallalinProcessStatuses)(global::Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(xppPrePostArgs.getArg(@"_status")));
@@ -535,13 +535,13 @@ namespace Dynamics.AX.Application
                     }
                 }
                 global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttscommit();
-                if (null != ss)
+                if (null != setProcessStatusPostHandler)
                 {
                     xppPrePostArgs.setArg("_entity", _entity);
                     xppPrePostArgs.setArg("_recordKey", _recordKey);
                     xppPrePostArgs.setArg("_status", _status);
                     xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    ss(xppPrePostArgs);
+                    setProcessStatusPostHandler(xppPrePostArgs);
                 }
             }
             finally
@@ -563,31 +563,31 @@ namespace Dynamics.AX.Application
         {
             if (GallalinConfigProcessStatusCoCHelper.getProcessStatusList.Count <= 0)
             {
-                return Dynamics.AX.Application.GallalinConfigProcessStatus.td(_entity, _recordKey);
+                return Dynamics.AX.Application.GallalinConfigProcessStatus.getProcessStatusImpl(_entity, _recordKey);
             }
             else
             {
                 try
                 {
-                    if (global::Dynamics.AX.Application.GallalinConfigProcessStatus.to() == null)
+                    if (global::Dynamics.AX.Application.GallalinConfigProcessStatus.getGetProcessStatusCallStack() == null)
                     {
-                        global::Dynamics.AX.Application.GallalinConfigProcessStatus.tp(new System.Collections.Generic.Stack<int>());
+                        global::Dynamics.AX.Application.GallalinConfigProcessStatus.setGetProcessStatusCallStack(new System.Collections.Generic.Stack<int>());
                     }
-                    global::Dynamics.AX.Application.GallalinConfigProcessStatus.to().Push(0);
-                    return GallalinConfigProcessStatusCoCHelper.brd(null, _entity, _recordKey);
+                    global::Dynamics.AX.Application.GallalinConfigProcessStatus.getGetProcessStatusCallStack().Push(0);
+                    return GallalinConfigProcessStatusCoCHelper.callGetProcessStatus(null, _entity, _recordKey);
                 }
                 finally
                 {
-                    global::Dynamics.AX.Application.GallalinConfigProcessStatus.to().Pop();
-                    if (global::Dynamics.AX.Application.GallalinConfigProcessStatus.to().Count <= 0)
+                    global::Dynamics.AX.Application.GallalinConfigProcessStatus.getGetProcessStatusCallStack().Pop();
+                    if (global::Dynamics.AX.Application.GallalinConfigProcessStatus.getGetProcessStatusCallStack().Count <= 0)
                     {
-                        global::Dynamics.AX.Application.GallalinConfigProcessStatus.tp(null);
+                        global::Dynamics.AX.Application.GallalinConfigProcessStatus.setGetProcessStatusCallStack(null);
                     }
                 }
             }
         }
         
-        public static global::Dynamics.AX.Application.GallalinProcessStatuses td
+        public static global::Dynamics.AX.Application.GallalinProcessStatuses getProcessStatusImpl
         (
             [System.Runtime.InteropServices.InAttribute()] string _entity,
             [System.Runtime.InteropServices.InAttribute()] string _recordKey)
@@ -601,14 +601,14 @@ namespace Dynamics.AX.Application
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinConfigProcessStatus.xpp", "Dynamics.AX.Application.GallalinConfigProcessStatus::getProcessStatus", 160u);
                 mustCallLeavePublisherScope = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:GallalinConfigProcessStatus.getProcessStatus", 5, "Renlerio");
     
-                if ((null != st) || (null != su))
+                if ((null != getProcessStatusPreHandler) || (null != getProcessStatusPostHandler))
                 {
                     xppPrePostArgs = new global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-                    if (null != st)
+                    if (null != getProcessStatusPreHandler)
                     {
                         xppPrePostArgs.addArg(@"_entity", global::Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_entity, @"GallalinEntityName"));
                         xppPrePostArgs.addArg(@"_recordKey", global::Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_recordKey, @"GallalinRecordKey"));
-                        st(xppPrePostArgs);
+                        getProcessStatusPreHandler(xppPrePostArgs);
                         _entity = global::Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg(@"_entity"));
                         _recordKey = global::Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg(@"_recordKey"));
                     }
@@ -617,13 +617,13 @@ namespace Dynamics.AX.Application
                 _recordKey = global::Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_recordKey, @"GallalinRecordKey");
     
                 _returnValue = findByRecordKey(global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tablename2id(_entity), _recordKey).Status;
-                if (null != su)
+                if (null != getProcessStatusPostHandler)
                 {
                     xppPrePostArgs.setArg("_entity", _entity);
                     xppPrePostArgs.setArg("_recordKey", _recordKey);
                     xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(_returnValue);
-                    su(xppPrePostArgs);
+                    getProcessStatusPostHandler(xppPrePostArgs);
                     _returnValue = (global::Dynamics.AX.Application.GallalinProcessStatuses)(global::Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue()));
                 }
             }
@@ -647,31 +647,31 @@ namespace Dynamics.AX.Application
         {
             if (GallalinConfigProcessStatusCoCHelper.setProcessStatusByRecordList.Count <= 0)
             {
-                Dynamics.AX.Application.GallalinConfigProcessStatus.te(_record, _status);
+                Dynamics.AX.Application.GallalinConfigProcessStatus.setProcessStatusByRecordImpl(_record, _status);
             }
             else
             {
                 try
                 {
-                    if (global::Dynamics.AX.Application.GallalinConfigProcessStatus.tq() == null)
+                    if (global::Dynamics.AX.Application.GallalinConfigProcessStatus.getSetProcessStatusByRecordCallStack() == null)
                     {
-                        global::Dynamics.AX.Application.GallalinConfigProcessStatus.tr(new System.Collections.Generic.Stack<int>());
+                        global::Dynamics.AX.Application.GallalinConfigProcessStatus.setSetProcessStatusByRecordCallStack(new System.Collections.Generic.Stack<int>());
                     }
-                    global::Dynamics.AX.Application.GallalinConfigProcessStatus.tq().Push(0);
-                    GallalinConfigProcessStatusCoCHelper.bre(null, _record, _status);
+                    global::Dynamics.AX.Application.GallalinConfigProcessStatus.getSetProcessStatusByRecordCallStack().Push(0);
+                    GallalinConfigProcessStatusCoCHelper.callSetProcessStatusByRecord(null, _record, _status);
                 }
                 finally
                 {
-                    global::Dynamics.AX.Application.GallalinConfigProcessStatus.tq().Pop();
-                    if (global::Dynamics.AX.Application.GallalinConfigProcessStatus.tq().Count <= 0)
+                    global::Dynamics.AX.Application.GallalinConfigProcessStatus.getSetProcessStatusByRecordCallStack().Pop();
+                    if (global::Dynamics.AX.Application.GallalinConfigProcessStatus.getSetProcessStatusByRecordCallStack().Count <= 0)
                     {
-                        global::Dynamics.AX.Application.GallalinConfigProcessStatus.tr(null);
+                        global::Dynamics.AX.Application.GallalinConfigProcessStatus.setSetProcessStatusByRecordCallStack(null);
                     }
                 }
             }
         }
         
-        public static void te
+        public static void setProcessStatusByRecordImpl
         (
             [System.Runtime.InteropServices.InAttribute()] global::Microsoft.Dynamics.Ax.Xpp.Common _record,
             [System.Runtime.InteropServices.InAttribute()] global::Dynamics.AX.Application.GallalinProcessStatuses _status)
@@ -683,14 +683,14 @@ namespace Dynamics.AX.Application
             {
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinConfigProcessStatus.xpp", "Dynamics.AX.Application.GallalinConfigProcessStatus::setProcessStatusByRecord", 187u);
                 mustCallLeavePublisherScope = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:GallalinConfigProcessStatus.setProcessStatusByRecord", 5, "Renlerio");
-                if ((null != sv) || (null != sw))
+                if ((null != setProcessStatusByRecordPreHandler) || (null != setProcessStatusByRecordPostHandler))
                 {
                     xppPrePostArgs = new global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-                    if (null != sv)
+                    if (null != setProcessStatusByRecordPreHandler)
                     {
                         xppPrePostArgs.addArg(@"_record", _record);
                         xppPrePostArgs.addArg(@"_status", _status);
-                        sv(xppPrePostArgs);
+                        setProcessStatusByRecordPreHandler(xppPrePostArgs);
                         global::Microsoft.Dynamics.Ax.Xpp.Common _record_1 = global::Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(xppPrePostArgs.getArg(@"_record"));
                         if (null != _record_1)
                         {
@@ -717,12 +717,12 @@ namespace Dynamics.AX.Application
                     }
                 }
                 global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttscommit();
-                if (null != sw)
+                if (null != setProcessStatusByRecordPostHandler)
                 {
                     xppPrePostArgs.setArg("_record", _record);
                     xppPrePostArgs.setArg("_status", _status);
                     xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    sw(xppPrePostArgs);
+                    setProcessStatusByRecordPostHandler(xppPrePostArgs);
                 }
             }
             finally
@@ -743,31 +743,31 @@ namespace Dynamics.AX.Application
         {
             if (GallalinConfigProcessStatusCoCHelper.getProcessStatusByRecordList.Count <= 0)
             {
-                return Dynamics.AX.Application.GallalinConfigProcessStatus.tf(_record);
+                return Dynamics.AX.Application.GallalinConfigProcessStatus.getProcessStatusByRecordImpl(_record);
             }
             else
             {
                 try
                 {
-                    if (global::Dynamics.AX.Application.GallalinConfigProcessStatus.ts() == null)
+                    if (global::Dynamics.AX.Application.GallalinConfigProcessStatus.getGetProcessStatusByRecordCallStack() == null)
                     {
-                        global::Dynamics.AX.Application.GallalinConfigProcessStatus.tt(new System.Collections.Generic.Stack<int>());
+                        global::Dynamics.AX.Application.GallalinConfigProcessStatus.setGetProcessStatusByRecordCallStack(new System.Collections.Generic.Stack<int>());
                     }
-                    global::Dynamics.AX.Application.GallalinConfigProcessStatus.ts().Push(0);
-                    return GallalinConfigProcessStatusCoCHelper.brf(null, _record);
+                    global::Dynamics.AX.Application.GallalinConfigProcessStatus.getGetProcessStatusByRecordCallStack().Push(0);
+                    return GallalinConfigProcessStatusCoCHelper.callGetProcessStatusByRecord(null, _record);
                 }
                 finally
                 {
-                    global::Dynamics.AX.Application.GallalinConfigProcessStatus.ts().Pop();
-                    if (global::Dynamics.AX.Application.GallalinConfigProcessStatus.ts().Count <= 0)
+                    global::Dynamics.AX.Application.GallalinConfigProcessStatus.getGetProcessStatusByRecordCallStack().Pop();
+                    if (global::Dynamics.AX.Application.GallalinConfigProcessStatus.getGetProcessStatusByRecordCallStack().Count <= 0)
                     {
-                        global::Dynamics.AX.Application.GallalinConfigProcessStatus.tt(null);
+                        global::Dynamics.AX.Application.GallalinConfigProcessStatus.setGetProcessStatusByRecordCallStack(null);
                     }
                 }
             }
         }
         
-        public static global::Dynamics.AX.Application.GallalinProcessStatuses tf
+        public static global::Dynamics.AX.Application.GallalinProcessStatuses getProcessStatusByRecordImpl
         (
             [System.Runtime.InteropServices.InAttribute()] global::Microsoft.Dynamics.Ax.Xpp.Common _record)
         {
@@ -780,13 +780,13 @@ namespace Dynamics.AX.Application
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinConfigProcessStatus.xpp", "Dynamics.AX.Application.GallalinConfigProcessStatus::getProcessStatusByRecord", 201u);
                 mustCallLeavePublisherScope = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:GallalinConfigProcessStatus.getProcessStatusByRecord", 5, "Renlerio");
     
-                if ((null != sx) || (null != sy))
+                if ((null != getProcessStatusByRecordPreHandler) || (null != getProcessStatusByRecordPostHandler))
                 {
                     xppPrePostArgs = new global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-                    if (null != sx)
+                    if (null != getProcessStatusByRecordPreHandler)
                     {
                         xppPrePostArgs.addArg(@"_record", _record);
-                        sx(xppPrePostArgs);
+                        getProcessStatusByRecordPreHandler(xppPrePostArgs);
                         global::Microsoft.Dynamics.Ax.Xpp.Common _record_1 = global::Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(xppPrePostArgs.getArg(@"_record"));
                         if (null != _record_1)
                         {
@@ -800,12 +800,12 @@ namespace Dynamics.AX.Application
                     }
                 }
                 _returnValue = findOrCreateByRecord(_record).Status;
-                if (null != sy)
+                if (null != getProcessStatusByRecordPostHandler)
                 {
                     xppPrePostArgs.setArg("_record", _record);
                     xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(_returnValue);
-                    sy(xppPrePostArgs);
+                    getProcessStatusByRecordPostHandler(xppPrePostArgs);
                     _returnValue = (global::Dynamics.AX.Application.GallalinProcessStatuses)(global::Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue()));
                 }
             }
@@ -821,83 +821,83 @@ namespace Dynamics.AX.Application
             return _returnValue;
         }
     
-        private System.Collections.Generic.Stack<int> tg(string _name)
+        private System.Collections.Generic.Stack<int> getCallStack(string _name)
         {
-            if (sz == null)
+            if (callStacks == null)
             {
-                sz =     new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
+                callStacks =     new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
             }
             System.Collections.Generic.Stack<int> _stack;
-            if (sz.TryGetValue(_name, out _stack))
+            if (callStacks.TryGetValue(_name, out _stack))
             {
                 return _stack;
             }
             _stack = new System.Collections.Generic.Stack<int>();
-            sz.Add(_name, _stack);
+            callStacks.Add(_name, _stack);
             return _stack;
         }
         
-        private void th(string _name)
+        private void removeCallStack(string _name)
         {
-            sz.Remove(_name);
+            callStacks.Remove(_name);
         }
         
-        public static global::System.Collections.Generic.Stack<int> ti()
+        public static global::System.Collections.Generic.Stack<int> getFindCallStack()
         {
             return (global::System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(global::Dynamics.AX.Application.GallalinConfigProcessStatus).TypeHandle.Value, 1));
         }
         
-        public static void tj(global::System.Collections.Generic.Stack<int> _var)
+        public static void setFindCallStack(global::System.Collections.Generic.Stack<int> _var)
         {
             Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(global::Dynamics.AX.Application.GallalinConfigProcessStatus).TypeHandle.Value, 1), _var);
         }
         
-        public static global::System.Collections.Generic.Stack<int> tk()
+        public static global::System.Collections.Generic.Stack<int> getFindByRecordKeyCallStack()
         {
             return (global::System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(global::Dynamics.AX.Application.GallalinConfigProcessStatus).TypeHandle.Value, 2));
         }
         
-        public static void tl(global::System.Collections.Generic.Stack<int> _var)
+        public static void setFindByRecordKeyCallStack(global::System.Collections.Generic.Stack<int> _var)
         {
             Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(global::Dynamics.AX.Application.GallalinConfigProcessStatus).TypeHandle.Value, 2), _var);
         }
         
-        public static global::System.Collections.Generic.Stack<int> tm()
+        public static global::System.Collections.Generic.Stack<int> getSetProcessStatusCallStack()
         {
             return (global::System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(global::Dynamics.AX.Application.GallalinConfigProcessStatus).TypeHandle.Value, 3));
         }
         
-        public static void tn(global::System.Collections.Generic.Stack<int> _var)
+        public static void setSetProcessStatusCallStack(global::System.Collections.Generic.Stack<int> _var)
         {
             Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(global::Dynamics.AX.Application.GallalinConfigProcessStatus).TypeHandle.Value, 3), _var);
         }
         
-        public static global::System.Collections.Generic.Stack<int> to()
+        public static global::System.Collections.Generic.Stack<int> getGetProcessStatusCallStack()
         {
             return (global::System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(global::Dynamics.AX.Application.GallalinConfigProcessStatus).TypeHandle.Value, 4));
         }
         
-        public static void tp(global::System.Collections.Generic.Stack<int> _var)
+        public static void setGetProcessStatusCallStack(global::System.Collections.Generic.Stack<int> _var)
         {
             Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(global::Dynamics.AX.Application.GallalinConfigProcessStatus).TypeHandle.Value, 4), _var);
         }
         
-        public static global::System.Collections.Generic.Stack<int> tq()
+        public static global::System.Collections.Generic.Stack<int> getSetProcessStatusByRecordCallStack()
         {
             return (global::System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(global::Dynamics.AX.Application.GallalinConfigProcessStatus).TypeHandle.Value, 5));
         }
         
-        public static void tr(global::System.Collections.Generic.Stack<int> _var)
+        public static void setSetProcessStatusByRecordCallStack(global::System.Collections.Generic.Stack<int> _var)
         {
             Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(global::Dynamics.AX.Application.GallalinConfigProcessStatus).TypeHandle.Value, 5), _var);
         }
         
-        public static global::System.Collections.Generic.Stack<int> ts()
+        public static global::System.Collections.Generic.Stack<int> getGetProcessStatusByRecordCallStack()
         {
             return (global::System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(global::Dynamics.AX.Application.GallalinConfigProcessStatus).TypeHandle.Value, 6));
         }
         
-        public static void tt(global::System.Collections.Generic.Stack<int> _var)
+        public static void setGetProcessStatusByRecordCallStack(global::System.Collections.Generic.Stack<int> _var)
         {
             Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(global::Dynamics.AX.Application.GallalinConfigProcessStatus).TypeHandle.Value, 6), _var);
         }
@@ -975,26 +975,26 @@ namespace Dynamics.AX.Application
 
         public partial class GallalinConfigProcessStatusCoCHelper
         {
-            public static System.Collections.Generic.List<Dynamics.AX.Application.GallalinConfigProcessStatus.k> findList;
-            public static System.Collections.Generic.List<Dynamics.AX.Application.GallalinConfigProcessStatus.l> findByRecordKeyList;
-            public static System.Collections.Generic.List<Dynamics.AX.Application.GallalinConfigProcessStatus.m> setProcessStatusList;
-            public static System.Collections.Generic.List<Dynamics.AX.Application.GallalinConfigProcessStatus.n> getProcessStatusList;
-            public static System.Collections.Generic.List<Dynamics.AX.Application.GallalinConfigProcessStatus.o> setProcessStatusByRecordList;
-            public static System.Collections.Generic.List<Dynamics.AX.Application.GallalinConfigProcessStatus.p> getProcessStatusByRecordList;
+            public static System.Collections.Generic.List<Dynamics.AX.Application.GallalinConfigProcessStatus.FindDelegate> findList;
+            public static System.Collections.Generic.List<Dynamics.AX.Application.GallalinConfigProcessStatus.FindByRecordKeyDelegate> findByRecordKeyList;
+            public static System.Collections.Generic.List<Dynamics.AX.Application.GallalinConfigProcessStatus.SetProcessStatusDelegate> setProcessStatusList;
+            public static System.Collections.Generic.List<Dynamics.AX.Application.GallalinConfigProcessStatus.GetProcessStatusDelegate> getProcessStatusList;
+            public static System.Collections.Generic.List<Dynamics.AX.Application.GallalinConfigProcessStatus.SetProcessStatusByRecordDelegate> setProcessStatusByRecordList;
+            public static System.Collections.Generic.List<Dynamics.AX.Application.GallalinConfigProcessStatus.GetProcessStatusByRecordDelegate> getProcessStatusByRecordList;
 
             static GallalinConfigProcessStatusCoCHelper
             ()
             {
-                findList = new System.Collections.Generic.List<Dynamics.AX.Application.GallalinConfigProcessStatus.k>(4);
-                findByRecordKeyList = new System.Collections.Generic.List<Dynamics.AX.Application.GallalinConfigProcessStatus.l>(4);
-                setProcessStatusList = new System.Collections.Generic.List<Dynamics.AX.Application.GallalinConfigProcessStatus.m>(4);
-                getProcessStatusList = new System.Collections.Generic.List<Dynamics.AX.Application.GallalinConfigProcessStatus.n>(4);
-                setProcessStatusByRecordList = new System.Collections.Generic.List<Dynamics.AX.Application.GallalinConfigProcessStatus.o>(4);
-                getProcessStatusByRecordList = new System.Collections.Generic.List<Dynamics.AX.Application.GallalinConfigProcessStatus.p>(4);
+                findList = new System.Collections.Generic.List<Dynamics.AX.Application.GallalinConfigProcessStatus.FindDelegate>(4);
+                findByRecordKeyList = new System.Collections.Generic.List<Dynamics.AX.Application.GallalinConfigProcessStatus.FindByRecordKeyDelegate>(4);
+                setProcessStatusList = new System.Collections.Generic.List<Dynamics.AX.Application.GallalinConfigProcessStatus.SetProcessStatusDelegate>(4);
+                getProcessStatusList = new System.Collections.Generic.List<Dynamics.AX.Application.GallalinConfigProcessStatus.GetProcessStatusDelegate>(4);
+                setProcessStatusByRecordList = new System.Collections.Generic.List<Dynamics.AX.Application.GallalinConfigProcessStatus.SetProcessStatusByRecordDelegate>(4);
+                getProcessStatusByRecordList = new System.Collections.Generic.List<Dynamics.AX.Application.GallalinConfigProcessStatus.GetProcessStatusByRecordDelegate>(4);
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static global::Dynamics.AX.Application.GallalinConfigProcessStatus bra
+            public static global::Dynamics.AX.Application.GallalinConfigProcessStatus callFind
             (
                 global::Dynamics.AX.Application.GallalinConfigProcessStatus instance,
                 global::System.Int64 _recId,
@@ -1002,7 +1002,7 @@ namespace Dynamics.AX.Application
                 global::System.Boolean optimisticConcurrency
             )
             {
-                System.Collections.Generic.Stack<int> stack = Dynamics.AX.Application.GallalinConfigProcessStatus.ti();
+                System.Collections.Generic.Stack<int> stack = Dynamics.AX.Application.GallalinConfigProcessStatus.getFindCallStack();
                 System.Collections.Generic.Stack<int> localStack = stack;
                 if (stack != null)
                 {
@@ -1011,7 +1011,7 @@ namespace Dynamics.AX.Application
                         int index = localStack.Peek();
                         if (index < findList.Count)
                         {
-                            Dynamics.AX.Application.GallalinConfigProcessStatus.k method = findList[index];
+                            Dynamics.AX.Application.GallalinConfigProcessStatus.FindDelegate method = findList[index];
                             global::System.Int64 localRecId = _recId;
                             global::System.Boolean localForUpdate = _forUpdate;
                             System.Collections.Generic.Stack<int> innerLocalStack = localStack;
@@ -1021,11 +1021,11 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return Dynamics.AX.Application.GallalinConfigProcessStatus.ta(_recId, _forUpdate, optimisticConcurrency);
+                return Dynamics.AX.Application.GallalinConfigProcessStatus.findImpl(_recId, _forUpdate, optimisticConcurrency);
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static global::Dynamics.AX.Application.GallalinConfigProcessStatus brb
+            public static global::Dynamics.AX.Application.GallalinConfigProcessStatus callFindByRecordKey
             (
                 global::Dynamics.AX.Application.GallalinConfigProcessStatus instance,
                 global::System.Int32 _tableId,
@@ -1034,7 +1034,7 @@ namespace Dynamics.AX.Application
                 global::System.Boolean optimisticConcurrency
             )
             {
-                System.Collections.Generic.Stack<int> stack = Dynamics.AX.Application.GallalinConfigProcessStatus.tk();
+                System.Collections.Generic.Stack<int> stack = Dynamics.AX.Application.GallalinConfigProcessStatus.getFindByRecordKeyCallStack();
                 System.Collections.Generic.Stack<int> localStack = stack;
                 if (stack != null)
                 {
@@ -1043,7 +1043,7 @@ namespace Dynamics.AX.Application
                         int index = localStack.Peek();
                         if (index < findByRecordKeyList.Count)
                         {
-                            Dynamics.AX.Application.GallalinConfigProcessStatus.l method = findByRecordKeyList[index];
+                            Dynamics.AX.Application.GallalinConfigProcessStatus.FindByRecordKeyDelegate method = findByRecordKeyList[index];
                             global::System.Int32 localTableId = _tableId;
                             global::System.String localRecordKey = _recordKey;
                             global::System.Boolean localForUpdate = _forUpdate;
@@ -1054,11 +1054,11 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return Dynamics.AX.Application.GallalinConfigProcessStatus.tb(_tableId, _recordKey, _forUpdate, optimisticConcurrency);
+                return Dynamics.AX.Application.GallalinConfigProcessStatus.findByRecordKeyImpl(_tableId, _recordKey, _forUpdate, optimisticConcurrency);
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static void brc
+            public static void callSetProcessStatus
             (
                 global::Dynamics.AX.Application.GallalinConfigProcessStatus instance,
                 global::System.String _entity,
@@ -1066,7 +1066,7 @@ namespace Dynamics.AX.Application
                 global::Dynamics.AX.Application.GallalinProcessStatuses _status
             )
             {
-                System.Collections.Generic.Stack<int> stack = Dynamics.AX.Application.GallalinConfigProcessStatus.tm();
+                System.Collections.Generic.Stack<int> stack = Dynamics.AX.Application.GallalinConfigProcessStatus.getSetProcessStatusCallStack();
                 System.Collections.Generic.Stack<int> localStack = stack;
                 if (stack != null)
                 {
@@ -1075,7 +1075,7 @@ namespace Dynamics.AX.Application
                         int index = localStack.Peek();
                         if (index < setProcessStatusList.Count)
                         {
-                            Dynamics.AX.Application.GallalinConfigProcessStatus.m method = setProcessStatusList[index];
+                            Dynamics.AX.Application.GallalinConfigProcessStatus.SetProcessStatusDelegate method = setProcessStatusList[index];
                             global::System.String localEntity = _entity;
                             global::System.String localRecordKey = _recordKey;
                             global::Dynamics.AX.Application.GallalinProcessStatuses localStatus = _status;
@@ -1087,18 +1087,18 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                Dynamics.AX.Application.GallalinConfigProcessStatus.tc(_entity, _recordKey, _status);
+                Dynamics.AX.Application.GallalinConfigProcessStatus.setProcessStatusImpl(_entity, _recordKey, _status);
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static global::Dynamics.AX.Application.GallalinProcessStatuses brd
+            public static global::Dynamics.AX.Application.GallalinProcessStatuses callGetProcessStatus
             (
                 global::Dynamics.AX.Application.GallalinConfigProcessStatus instance,
                 global::System.String _entity,
                 global::System.String _recordKey
             )
             {
-                System.Collections.Generic.Stack<int> stack = Dynamics.AX.Application.GallalinConfigProcessStatus.to();
+                System.Collections.Generic.Stack<int> stack = Dynamics.AX.Application.GallalinConfigProcessStatus.getGetProcessStatusCallStack();
                 System.Collections.Generic.Stack<int> localStack = stack;
                 if (stack != null)
                 {
@@ -1107,7 +1107,7 @@ namespace Dynamics.AX.Application
                         int index = localStack.Peek();
                         if (index < getProcessStatusList.Count)
                         {
-                            Dynamics.AX.Application.GallalinConfigProcessStatus.n method = getProcessStatusList[index];
+                            Dynamics.AX.Application.GallalinConfigProcessStatus.GetProcessStatusDelegate method = getProcessStatusList[index];
                             global::System.String localEntity = _entity;
                             global::System.String localRecordKey = _recordKey;
                             System.Collections.Generic.Stack<int> innerLocalStack = localStack;
@@ -1117,18 +1117,18 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return Dynamics.AX.Application.GallalinConfigProcessStatus.td(_entity, _recordKey);
+                return Dynamics.AX.Application.GallalinConfigProcessStatus.getProcessStatusImpl(_entity, _recordKey);
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static void bre
+            public static void callSetProcessStatusByRecord
             (
                 global::Dynamics.AX.Application.GallalinConfigProcessStatus instance,
                 global::Microsoft.Dynamics.Ax.Xpp.Common _record,
                 global::Dynamics.AX.Application.GallalinProcessStatuses _status
             )
             {
-                System.Collections.Generic.Stack<int> stack = Dynamics.AX.Application.GallalinConfigProcessStatus.tq();
+                System.Collections.Generic.Stack<int> stack = Dynamics.AX.Application.GallalinConfigProcessStatus.getSetProcessStatusByRecordCallStack();
                 System.Collections.Generic.Stack<int> localStack = stack;
                 if (stack != null)
                 {
@@ -1137,7 +1137,7 @@ namespace Dynamics.AX.Application
                         int index = localStack.Peek();
                         if (index < setProcessStatusByRecordList.Count)
                         {
-                            Dynamics.AX.Application.GallalinConfigProcessStatus.o method = setProcessStatusByRecordList[index];
+                            Dynamics.AX.Application.GallalinConfigProcessStatus.SetProcessStatusByRecordDelegate method = setProcessStatusByRecordList[index];
                             global::Microsoft.Dynamics.Ax.Xpp.Common localRecord = _record;
                             global::Dynamics.AX.Application.GallalinProcessStatuses localStatus = _status;
                             System.Collections.Generic.Stack<int> innerLocalStack = localStack;
@@ -1148,17 +1148,17 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                Dynamics.AX.Application.GallalinConfigProcessStatus.te(_record, _status);
+                Dynamics.AX.Application.GallalinConfigProcessStatus.setProcessStatusByRecordImpl(_record, _status);
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static global::Dynamics.AX.Application.GallalinProcessStatuses brf
+            public static global::Dynamics.AX.Application.GallalinProcessStatuses callGetProcessStatusByRecord
             (
                 global::Dynamics.AX.Application.GallalinConfigProcessStatus instance,
                 global::Microsoft.Dynamics.Ax.Xpp.Common _record
             )
             {
-                System.Collections.Generic.Stack<int> stack = Dynamics.AX.Application.GallalinConfigProcessStatus.ts();
+                System.Collections.Generic.Stack<int> stack = Dynamics.AX.Application.GallalinConfigProcessStatus.getGetProcessStatusByRecordCallStack();
                 System.Collections.Generic.Stack<int> localStack = stack;
                 if (stack != null)
                 {
@@ -1167,7 +1167,7 @@ namespace Dynamics.AX.Application
                         int index = localStack.Peek();
                         if (index < getProcessStatusByRecordList.Count)
                         {
-                            Dynamics.AX.Application.GallalinConfigProcessStatus.p method = getProcessStatusByRecordList[index];
+                            Dynamics.AX.Application.GallalinConfigProcessStatus.GetProcessStatusByRecordDelegate method = getProcessStatusByRecordList[index];
                             global::Microsoft.Dynamics.Ax.Xpp.Common localRecord = _record;
                             System.Collections.Generic.Stack<int> innerLocalStack = localStack;
                             innerLocalStack.Pop();
@@ -1176,7 +1176,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return Dynamics.AX.Application.GallalinConfigProcessStatus.tf(_record);
+                return Dynamics.AX.Application.GallalinConfigProcessStatus.getProcessStatusByRecordImpl(_record);
             }
         }
     }
