@@ -42,18 +42,18 @@ namespace Dynamics.AX.Application
 		private string cCompression;
 		private StringBuilder contentSb;
 
-		public XppPrePostDelegate boa;
-		public XppPrePostDelegate bob;
-		public XppPrePostDelegate boc;
-		public XppPrePostDelegate bod;
-		public XppPrePostDelegate boe;
-		public XppPrePostDelegate bof;
+		public XppPrePostDelegate companyPreHandler;
+		public XppPrePostDelegate companyPostHandler;
+		public XppPrePostDelegate compressionPreHandler;
+		public XppPrePostDelegate compressionPostHandler;
+		public XppPrePostDelegate contentPreHandler;
+		public XppPrePostDelegate contentPostHandler;
 
-		private Dictionary<string, Stack<int>> bog;
+		private Dictionary<string, Stack<int>> callStacks;
 
-		public delegate string oi(GallalinConfigurationProcessContract _this, string _value);
-		public delegate string oj(GallalinConfigurationProcessContract _this, string _value);
-		public delegate string ok(GallalinConfigurationProcessContract _this, string _value);
+		public delegate string CompanyDelegate(GallalinConfigurationProcessContract _this, string _value);
+		public delegate string CompressionDelegate(GallalinConfigurationProcessContract _this, string _value);
+		public delegate string ContentDelegate(GallalinConfigurationProcessContract _this, string _value);
 
 		private void __InitFields()
 		{
@@ -105,13 +105,13 @@ namespace Dynamics.AX.Application
 			{
 				global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinConfigurationProcessContract.xpp", "Dynamics.AX.Application.GallalinConfigurationProcessContract::company", 25u);
 				__publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:GallalinConfigurationProcessContract.company", 5, "Renlerio");
-				if (boa != null || bob != null)
+				if (companyPreHandler != null || companyPostHandler != null)
 				{
 				    xppEventArgs = new XppPrePostArgs(this);
-				    if (boa != null)
+				    if (companyPreHandler != null)
 				    {
 				        xppEventArgs.addArg("_value", _value);
-				        boa(xppEventArgs);
+				        companyPreHandler(xppEventArgs);
 				        _value = CastHelper.ObjectToString(xppEventArgs.getArg("_value"));
 				    }
 				}
@@ -121,12 +121,12 @@ namespace Dynamics.AX.Application
 				}
 				result = execCompany;
 
-				if (bob != null)
+				if (companyPostHandler != null)
 				{
 				    xppEventArgs.setArg("_value", _value);
 				    xppEventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 				    xppEventArgs.setReturnValue(result);
-				    bob(xppEventArgs);
+				    companyPostHandler(xppEventArgs);
 				    result = CastHelper.ObjectToString(xppEventArgs.getReturnValue());
 				}
 			}
@@ -180,13 +180,13 @@ namespace Dynamics.AX.Application
 			{
 				global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinConfigurationProcessContract.xpp", "Dynamics.AX.Application.GallalinConfigurationProcessContract::compression", 40u);
 				__publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:GallalinConfigurationProcessContract.compression", 5, "Renlerio");
-				if (boc != null || bod != null)
+				if (compressionPreHandler != null || compressionPostHandler != null)
 				{
 				    xppEventArgs = new XppPrePostArgs(this);
-				    if (boc != null)
+				    if (compressionPreHandler != null)
 				    {
 				        xppEventArgs.addArg("_value", _value);
-				        boc(xppEventArgs);
+				        compressionPreHandler(xppEventArgs);
 				        _value = CastHelper.ObjectToString(xppEventArgs.getArg("_value"));
 				    }
 				}
@@ -196,12 +196,12 @@ namespace Dynamics.AX.Application
 				}
 				result = cCompression;
 
-				if (bod != null)
+				if (compressionPostHandler != null)
 				{
 				    xppEventArgs.setArg("_value", _value);
 				    xppEventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 				    xppEventArgs.setReturnValue(result);
-				    bod(xppEventArgs);
+				    compressionPostHandler(xppEventArgs);
 				    result = CastHelper.ObjectToString(xppEventArgs.getReturnValue());
 				}
 			}
@@ -255,13 +255,13 @@ namespace Dynamics.AX.Application
 			{
 				global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinConfigurationProcessContract.xpp", "Dynamics.AX.Application.GallalinConfigurationProcessContract::content", 56u);
 				__publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:GallalinConfigurationProcessContract.content", 5, "Renlerio");
-				if (boe != null || bof != null)
+				if (contentPreHandler != null || contentPostHandler != null)
 				{
 				    xppEventArgs = new XppPrePostArgs(this);
-				    if (boe != null)
+				    if (contentPreHandler != null)
 				    {
 				        xppEventArgs.addArg("_value", _value);
-				        boe(xppEventArgs);
+				        contentPreHandler(xppEventArgs);
 				        _value = CastHelper.ObjectToString(xppEventArgs.getArg("_value"));
 				    }
 				}
@@ -272,12 +272,12 @@ namespace Dynamics.AX.Application
 				}
 				result = (!TrueFalseHelper.TrueFalse(contentSb) ? "" : contentSb.ToString());
 
-				if (bof != null)
+				if (contentPostHandler != null)
 				{
 				    xppEventArgs.setArg("_value", _value);
 				    xppEventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 				    xppEventArgs.setReturnValue(result);
-				    bof(xppEventArgs);
+				    contentPostHandler(xppEventArgs);
 				    result = CastHelper.ObjectToString(xppEventArgs.getReturnValue());
 				}
 			}
@@ -344,23 +344,23 @@ namespace Dynamics.AX.Application
 
 		private Stack<int> getChainStack(string methodName)
 		{
-			if (bog == null)
+			if (callStacks == null)
 			{
-				bog = new Dictionary<string, Stack<int>>();
+				callStacks = new Dictionary<string, Stack<int>>();
 			}
 			Stack<int> value;
-			if (bog.TryGetValue(methodName, out value))
+			if (callStacks.TryGetValue(methodName, out value))
 			{
 				return value;
 			}
 			value = new Stack<int>();
-			bog.Add(methodName, value);
+			callStacks.Add(methodName, value);
 			return value;
 		}
 
 		private void removeChainStack(string methodName)
 		{
-			bog.Remove(methodName);
+			callStacks.Remove(methodName);
 		}
 
 		[DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
@@ -416,20 +416,20 @@ namespace Dynamics.AX.Application
 
 		public partial class GallalinConfigurationProcessContractCoCHelper
 		{
-			public static readonly List<GallalinConfigurationProcessContract.oi> companyList;
+			public static readonly List<GallalinConfigurationProcessContract.CompanyDelegate> companyList;
 			public static readonly List<Type> companyTypeList;
-			public static readonly List<GallalinConfigurationProcessContract.oj> compressionList;
+			public static readonly List<GallalinConfigurationProcessContract.CompressionDelegate> compressionList;
 			public static readonly List<Type> compressionTypeList;
-			public static readonly List<GallalinConfigurationProcessContract.ok> contentList;
+			public static readonly List<GallalinConfigurationProcessContract.ContentDelegate> contentList;
 			public static readonly List<Type> contentTypeList;
 
 			static GallalinConfigurationProcessContractCoCHelper()
 			{
-				companyList = new List<GallalinConfigurationProcessContract.oi>(4);
+				companyList = new List<GallalinConfigurationProcessContract.CompanyDelegate>(4);
 				companyTypeList = new List<Type>(4);
-				compressionList = new List<GallalinConfigurationProcessContract.oj>(4);
+				compressionList = new List<GallalinConfigurationProcessContract.CompressionDelegate>(4);
 				compressionTypeList = new List<Type>(4);
-				contentList = new List<GallalinConfigurationProcessContract.ok>(4);
+				contentList = new List<GallalinConfigurationProcessContract.ContentDelegate>(4);
 				contentTypeList = new List<Type>(4);
 			}
 
