@@ -14,37 +14,37 @@ namespace Dynamics.AX.Application
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static int __k_GallalinDataEntityHelperId;
 
-        public static XppPrePostDelegate bfi;
-        public static XppPrePostDelegate bfj;
-        public static XppPrePostDelegate bfk;
-        public static XppPrePostDelegate bfl;
-        public static XppPrePostDelegate bfm;
-        public static XppPrePostDelegate bfn;
+        public static XppPrePostDelegate getEntityRootTableIdPreHandler;
+        public static XppPrePostDelegate getEntityRootTableIdPostHandler;
+        public static XppPrePostDelegate entityVersionMapPreHandler;
+        public static XppPrePostDelegate entityVersionMapPostHandler;
+        public static XppPrePostDelegate entityVersionLookupPreHandler;
+        public static XppPrePostDelegate entityVersionLookupPostHandler;
 
-        private Dictionary<string, Stack<int>> bfo;
+        private Dictionary<string, Stack<int>> callStacks;
 
-        public delegate int lt(int _id);
-        public delegate object[] lu(string _deName);
-        public delegate void lv(FormStringControl _callingControl, string _deName);
+        public delegate int GetEntityRootTableIdDelegate(int _id);
+        public delegate object[] EntityVersionMapDelegate(string _deName);
+        public delegate void EntityVersionLookupDelegate(FormStringControl _callingControl, string _deName);
 
         private Stack<int> getCallStack(string key)
         {
-            if (bfo == null)
+            if (callStacks == null)
             {
-                bfo = new Dictionary<string, Stack<int>>();
+                callStacks = new Dictionary<string, Stack<int>>();
             }
             Stack<int> stack;
-            if (bfo.TryGetValue(key, out stack))
+            if (callStacks.TryGetValue(key, out stack))
             {
                 return stack;
             }
             stack = new Stack<int>();
-            bfo.Add(key, stack);
+            callStacks.Add(key, stack);
             return stack;
         }
         private void removeCallStack(string key)
         {
-            bfo.Remove(key);
+            callStacks.Remove(key);
         }
         public static Stack<int> getRootTableIdChainStack()
         {
@@ -204,15 +204,15 @@ namespace Dynamics.AX.Application
                 N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::getEntityRootTableId", 65);
                 inScope = ManagedSessionState.EnterPublisherScope("class:GallalinDataEntityHelper.getEntityRootTableId", 5, "Renlerio");
 
-                if (null != bfi || null != bfj)
+                if (null != getEntityRootTableIdPreHandler || null != getEntityRootTableIdPostHandler)
                 {
                     prePostArgs = new XppPrePostArgs(null);
 
-                    if (null != bfi)
+                    if (null != getEntityRootTableIdPreHandler)
                     {
                         prePostArgs.addArg("_id", _id);
 
-                        bfi(prePostArgs);
+                        getEntityRootTableIdPreHandler(prePostArgs);
 
                         _id = CastHelper.ObjectToInt(prePostArgs.getArg("_id"));
                     }
@@ -267,13 +267,13 @@ namespace Dynamics.AX.Application
 
                 result = !TrueFalseHelper.TrueFalse(rootTableId) ? _id : rootTableId;
 
-                if (null != bfj)
+                if (null != getEntityRootTableIdPostHandler)
                 {
                     prePostArgs.setArg("_id", _id);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
 
-                    bfj(prePostArgs);
+                    getEntityRootTableIdPostHandler(prePostArgs);
 
                     result = CastHelper.ObjectToInt(prePostArgs.getReturnValue());
                 }
@@ -725,15 +725,15 @@ namespace Dynamics.AX.Application
                 N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::entityVersionMap", 245);
                 inScope = ManagedSessionState.EnterPublisherScope("class:GallalinDataEntityHelper.entityVersionMap", 5, "Renlerio");
 
-                if (null != bfk || null != bfl)
+                if (null != entityVersionMapPreHandler || null != entityVersionMapPostHandler)
                 {
                     prePostArgs = new XppPrePostArgs(null);
 
-                    if (null != bfk)
+                    if (null != entityVersionMapPreHandler)
                     {
                         prePostArgs.addArg("_deName", EdtHelper.GetEdtStringTruncated((_deName), "TableName"));
 
-                        bfk(prePostArgs);
+                        entityVersionMapPreHandler(prePostArgs);
 
                         _deName = CastHelper.ObjectToString(prePostArgs.getArg("_deName"));
                     }
@@ -775,13 +775,13 @@ namespace Dynamics.AX.Application
 
                 result = versionMap.pack();
 
-                if (null != bfl)
+                if (null != entityVersionMapPostHandler)
                 {
                     prePostArgs.setArg("_deName", _deName);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
 
-                    bfl(prePostArgs);
+                    entityVersionMapPostHandler(prePostArgs);
 
                     result = CastHelper.ObjectToContainer(prePostArgs.getReturnValue());
                 }
@@ -1178,16 +1178,16 @@ namespace Dynamics.AX.Application
                 N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::entityVersionLookup", 500);
                 inScope = ManagedSessionState.EnterPublisherScope("class:GallalinDataEntityHelper.entityVersionLookup", 5, "Renlerio");
 
-                if (null != bfm || null != bfn)
+                if (null != entityVersionLookupPreHandler || null != entityVersionLookupPostHandler)
                 {
                     prePostArgs = new XppPrePostArgs(null);
 
-                    if (null != bfm)
+                    if (null != entityVersionLookupPreHandler)
                     {
                         prePostArgs.addArg("_callingControl", _callingControl);
                         prePostArgs.addArg("_deName", EdtHelper.GetEdtStringTruncated((_deName), "TableName"));
 
-                        bfm(prePostArgs);
+                        entityVersionLookupPreHandler(prePostArgs);
 
                         _callingControl = (FormStringControl)prePostArgs.getArg("_callingControl");
                         _deName = CastHelper.ObjectToString(prePostArgs.getArg("_deName"));
@@ -1227,13 +1227,13 @@ namespace Dynamics.AX.Application
                     tableLookup.performFormLookup();
                 }
 
-                if (null != bfn)
+                if (null != entityVersionLookupPostHandler)
                 {
                     prePostArgs.setArg("_callingControl", _callingControl);
                     prePostArgs.setArg("_deName", _deName);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 
-                    bfn(prePostArgs);
+                    entityVersionLookupPostHandler(prePostArgs);
                 }
             }
 
@@ -1251,15 +1251,15 @@ namespace Dynamics.AX.Application
         #region Chain of command helper
         public partial class GallalinDataEntityHelperCoCHelper
         {
-            public static List<lt> getEntityRootTableIdList;
-            public static List<lu> entityVersionMapList;
-            public static List<lv> entityVersionLookupList;
+            public static List<GetEntityRootTableIdDelegate> getEntityRootTableIdList;
+            public static List<EntityVersionMapDelegate> entityVersionMapList;
+            public static List<EntityVersionLookupDelegate> entityVersionLookupList;
 
             static GallalinDataEntityHelperCoCHelper()
             {
-                getEntityRootTableIdList = new List<lt>(4);
-                entityVersionMapList = new List<lu>(4);
-                entityVersionLookupList = new List<lv>(4);
+                getEntityRootTableIdList = new List<GetEntityRootTableIdDelegate>(4);
+                entityVersionMapList = new List<EntityVersionMapDelegate>(4);
+                entityVersionLookupList = new List<EntityVersionLookupDelegate>(4);
             }
 
             [DebuggerHidden]
@@ -1271,7 +1271,7 @@ namespace Dynamics.AX.Application
                     int position = chain.Peek();
                     if (position < getEntityRootTableIdList.Count)
                     {
-                        lt handler = getEntityRootTableIdList[position];
+                        GetEntityRootTableIdDelegate handler = getEntityRootTableIdList[position];
                         chain.Pop();
                         chain.Push(position + 1);
                         return handler(_id);
@@ -1289,7 +1289,7 @@ namespace Dynamics.AX.Application
                     int position = chain.Peek();
                     if (position < entityVersionMapList.Count)
                     {
-                        lu handler = entityVersionMapList[position];
+                        EntityVersionMapDelegate handler = entityVersionMapList[position];
                         chain.Pop();
                         chain.Push(position + 1);
                         return handler(_deName);
@@ -1307,7 +1307,7 @@ namespace Dynamics.AX.Application
                     int position = chain.Peek();
                     if (position < entityVersionLookupList.Count)
                     {
-                        lv handler = entityVersionLookupList[position];
+                        EntityVersionLookupDelegate handler = entityVersionLookupList[position];
                         chain.Pop();
                         chain.Push(position + 1);
                         handler(_callingControl, _deName);
