@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Runtime.InteropServices;
 using Microsoft.Dynamics.Ax.Xpp;
-using N=Microsoft.Dynamics.AX.XppExecutionTraces;
+using XppExecutionTraces=Microsoft.Dynamics.AX.XppExecutionTraces;
 namespace Dynamics.AX.Application
 {
     public partial class GallalinDataEntityHelper : XppObjectBase
@@ -117,7 +117,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::isEntityName", 11);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::isEntityName", 11);
                 inScope = ManagedSessionState.EnterPublisherScope("class:GallalinDataEntityHelper.isEntityName", 5, "Renlerio");
 
                 _Name = EdtHelper.GetEdtStringTruncated((_Name), "TableName");
@@ -127,7 +127,7 @@ namespace Dynamics.AX.Application
 
             finally
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::isEntityName", 11);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::isEntityName", 11);
                 if (inScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:GallalinDataEntityHelper.isEntityName", 5, "Renlerio");
@@ -142,7 +142,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::isEntityId", 19);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::isEntityId", 19);
                 inScope = ManagedSessionState.EnterPublisherScope("class:GallalinDataEntityHelper.isEntityId", 5, "Renlerio");
 
                 DictDataEntity dictDE = null;
@@ -154,7 +154,7 @@ namespace Dynamics.AX.Application
 
             finally
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::isEntityId", 19);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::isEntityId", 19);
                 if (inScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:GallalinDataEntityHelper.isEntityId", 5, "Renlerio");
@@ -201,7 +201,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::getEntityRootTableId", 65);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::getEntityRootTableId", 65);
                 inScope = ManagedSessionState.EnterPublisherScope("class:GallalinDataEntityHelper.getEntityRootTableId", 5, "Renlerio");
 
                 if (null != getEntityRootTableIdPreHandler || null != getEntityRootTableIdPostHandler)
@@ -281,7 +281,7 @@ namespace Dynamics.AX.Application
 
             finally
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::getEntityRootTableId", 65);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::getEntityRootTableId", 65);
                 if (inScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:GallalinDataEntityHelper.getEntityRootTableId", 5, "Renlerio");
@@ -298,7 +298,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::getEntityRootTableName", 73);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::getEntityRootTableName", 73);
                 inScope = ManagedSessionState.EnterPublisherScope("class:GallalinDataEntityHelper.getEntityRootTableName", 5, "Renlerio");
 
                 DictDataEntity dictDE = null;
@@ -312,7 +312,7 @@ namespace Dynamics.AX.Application
 
             finally
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::getEntityRootTableName", 73);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::getEntityRootTableName", 73);
                 if (inScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:GallalinDataEntityHelper.getEntityRootTableName", 5, "Renlerio");
@@ -327,7 +327,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::isValidEntityId", 82);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::isValidEntityId", 82);
                 inScope = ManagedSessionState.EnterPublisherScope("class:GallalinDataEntityHelper.isValidEntityId", 5, "Renlerio");
 
                 DictDataEntity dictDE = null;
@@ -339,7 +339,7 @@ namespace Dynamics.AX.Application
 
             finally
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::isValidEntityId", 82);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::isValidEntityId", 82);
                 if (inScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:GallalinDataEntityHelper.isValidEntityId", 5, "Renlerio");
@@ -354,7 +354,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::isValidEntity", 96);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::isValidEntity", 96);
                 inScope = ManagedSessionState.EnterPublisherScope("class:GallalinDataEntityHelper.isValidEntity", 5, "Renlerio");
 
                 if (((TrueFalseHelper.TrueFalse(_dictDE)) ? _dictDE.Enabled() : false) && _dictDE.isDataEntity() && !_dictDE.isReadOnly() && !_dictDE.Isabstract() && ! _dictDE.Issystemtable() && ! _dictDE.Istmp())
@@ -369,7 +369,7 @@ namespace Dynamics.AX.Application
 
             finally
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::isValidEntity", 96);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::isValidEntity", 96);
                 if (inScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:GallalinDataEntityHelper.isValidEntity", 5, "Renlerio");
@@ -402,7 +402,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::entityBaseName", 109);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::entityBaseName", 109);
                 inScope = ManagedSessionState.EnterPublisherScope("class:GallalinDataEntityHelper.entityBaseName", 5, "Renlerio");
 
                 if (useAddEntityDefault)
@@ -427,7 +427,7 @@ namespace Dynamics.AX.Application
 
             finally
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::entityBaseName", 109);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::entityBaseName", 109);
                 if (inScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:GallalinDataEntityHelper.entityBaseName", 5, "Renlerio");
@@ -442,7 +442,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::entityBaseId", 118);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::entityBaseId", 118);
                 inScope = ManagedSessionState.EnterPublisherScope("class:GallalinDataEntityHelper.entityBaseId", 5, "Renlerio");
 
                 string baseName = PredefinedFunctions.GetNullString();
@@ -456,7 +456,7 @@ namespace Dynamics.AX.Application
 
             finally
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::entityBaseId", 118);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::entityBaseId", 118);
                 if (inScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:GallalinDataEntityHelper.entityBaseId", 5, "Renlerio");
@@ -471,7 +471,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::entityVersionName", 132);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::entityVersionName", 132);
                 inScope = ManagedSessionState.EnterPublisherScope("class:GallalinDataEntityHelper.entityVersionName", 5, "Renlerio");
 
                 string versionName = PredefinedFunctions.GetNullString();
@@ -490,7 +490,7 @@ namespace Dynamics.AX.Application
 
             finally
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::entityVersionName", 132);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::entityVersionName", 132);
                 if (inScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:GallalinDataEntityHelper.entityVersionName", 5, "Renlerio");
@@ -505,7 +505,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::entityIdVersionName", 137);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::entityIdVersionName", 137);
                 inScope = ManagedSessionState.EnterPublisherScope("class:GallalinDataEntityHelper.entityIdVersionName", 5, "Renlerio");
 
                 return (entityVersionName(PredefinedFunctions.Tableid2name(_deId), _version));
@@ -513,7 +513,7 @@ namespace Dynamics.AX.Application
 
             finally
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::entityIdVersionName", 137);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::entityIdVersionName", 137);
                 if (inScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:GallalinDataEntityHelper.entityIdVersionName", 5, "Renlerio");
@@ -546,7 +546,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::formatEntityName", 156);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::formatEntityName", 156);
                 inScope = ManagedSessionState.EnterPublisherScope("class:GallalinDataEntityHelper.formatEntityName", 5, "Renlerio");
 
                 if (useEvDefault)
@@ -580,7 +580,7 @@ namespace Dynamics.AX.Application
 
             finally
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::formatEntityName", 156);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::formatEntityName", 156);
                 if (inScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:GallalinDataEntityHelper.formatEntityName", 5, "Renlerio");
@@ -595,7 +595,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::getLastEntityVersion", 174);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::getLastEntityVersion", 174);
                 inScope = ManagedSessionState.EnterPublisherScope("class:GallalinDataEntityHelper.getLastEntityVersion", 5, "Renlerio");
 
                 List versionList = null;
@@ -622,7 +622,7 @@ namespace Dynamics.AX.Application
 
             finally
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::getLastEntityVersion", 174);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::getLastEntityVersion", 174);
                 if (inScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:GallalinDataEntityHelper.getLastEntityVersion", 5, "Renlerio");
@@ -637,7 +637,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::entityVersionList", 206);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::entityVersionList", 206);
                 inScope = ManagedSessionState.EnterPublisherScope("class:GallalinDataEntityHelper.entityVersionList", 5, "Renlerio");
 
                 List versionList = new List(Types.String);
@@ -676,7 +676,7 @@ namespace Dynamics.AX.Application
 
             finally
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::entityVersionList", 206);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::entityVersionList", 206);
                 if (inScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:GallalinDataEntityHelper.entityVersionList", 5, "Renlerio");
@@ -722,7 +722,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::entityVersionMap", 245);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::entityVersionMap", 245);
                 inScope = ManagedSessionState.EnterPublisherScope("class:GallalinDataEntityHelper.entityVersionMap", 5, "Renlerio");
 
                 if (null != entityVersionMapPreHandler || null != entityVersionMapPostHandler)
@@ -789,7 +789,7 @@ namespace Dynamics.AX.Application
 
             finally
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::entityVersionMap", 245);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::entityVersionMap", 245);
                 if (inScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:GallalinDataEntityHelper.entityVersionMap", 5, "Renlerio");
@@ -806,7 +806,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::mappingFieldsToEntityFields", 270);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::mappingFieldsToEntityFields", 270);
                 inScope = ManagedSessionState.EnterPublisherScope("class:GallalinDataEntityHelper.mappingFieldsToEntityFields", 5, "Renlerio");
 
                 Map entityMapping = new Map(Types.String, Types.String);
@@ -846,7 +846,7 @@ namespace Dynamics.AX.Application
 
             finally
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::mappingFieldsToEntityFields", 270);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::mappingFieldsToEntityFields", 270);
                 if (inScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:GallalinDataEntityHelper.mappingFieldsToEntityFields", 5, "Renlerio");
@@ -861,7 +861,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::tableFieldSetToEntityFields", 286);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::tableFieldSetToEntityFields", 286);
                 inScope = ManagedSessionState.EnterPublisherScope("class:GallalinDataEntityHelper.tableFieldSetToEntityFields", 5, "Renlerio");
 
                 Map fieldMap = null;
@@ -884,7 +884,7 @@ namespace Dynamics.AX.Application
 
             finally
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::tableFieldSetToEntityFields", 286);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::tableFieldSetToEntityFields", 286);
                 if (inScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:GallalinDataEntityHelper.tableFieldSetToEntityFields", 5, "Renlerio");
@@ -899,7 +899,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::tableFieldsMapToEntityFields", 369);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::tableFieldsMapToEntityFields", 369);
                 inScope = ManagedSessionState.EnterPublisherScope("class:GallalinDataEntityHelper.tableFieldsMapToEntityFields", 5, "Renlerio");
 
                 FieldMapContext context = new FieldMapContext();
@@ -991,7 +991,7 @@ namespace Dynamics.AX.Application
 
             finally
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::tableFieldsMapToEntityFields", 369);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::tableFieldsMapToEntityFields", 369);
                 if (inScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:GallalinDataEntityHelper.tableFieldsMapToEntityFields", 5, "Renlerio");
@@ -1006,7 +1006,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::buf2Buf", 416);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::buf2Buf", 416);
                 inScope = ManagedSessionState.EnterPublisherScope("class:GallalinDataEntityHelper.buf2Buf", 5, "Renlerio");
 
                 BufferCopyContext context = new BufferCopyContext();
@@ -1050,7 +1050,7 @@ namespace Dynamics.AX.Application
 
             finally
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::buf2Buf", 416);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::buf2Buf", 416);
                 if (inScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:GallalinDataEntityHelper.buf2Buf", 5, "Renlerio");
@@ -1065,7 +1065,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::unsetCompositionRecIds", 465);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::unsetCompositionRecIds", 465);
                 inScope = ManagedSessionState.EnterPublisherScope("class:GallalinDataEntityHelper.unsetCompositionRecIds", 5, "Renlerio");
 
                 Query query = null;
@@ -1127,7 +1127,7 @@ namespace Dynamics.AX.Application
 
             finally
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::unsetCompositionRecIds", 465);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::unsetCompositionRecIds", 465);
                 if (inScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:GallalinDataEntityHelper.unsetCompositionRecIds", 5, "Renlerio");
@@ -1175,7 +1175,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::entityVersionLookup", 500);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::entityVersionLookup", 500);
                 inScope = ManagedSessionState.EnterPublisherScope("class:GallalinDataEntityHelper.entityVersionLookup", 5, "Renlerio");
 
                 if (null != entityVersionLookupPreHandler || null != entityVersionLookupPostHandler)
@@ -1239,7 +1239,7 @@ namespace Dynamics.AX.Application
 
             finally
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::entityVersionLookup", 500);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::entityVersionLookup", 500);
                 if (inScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:GallalinDataEntityHelper.entityVersionLookup", 5, "Renlerio");
