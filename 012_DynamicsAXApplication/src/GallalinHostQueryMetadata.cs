@@ -20,7 +20,7 @@ namespace Dynamics.AX.Application
         private string currentTable;
         private int currentTableId;
         private GallalinEntityCacheMetadata mdCache;
-        private Microsoft.Dynamics.Ax.Xpp.Map bcx;
+        private Microsoft.Dynamics.Ax.Xpp.Map queryFilterMap;
         private Microsoft.Dynamics.Ax.Xpp.Map returnColumns;
         private Microsoft.Dynamics.Ax.Xpp.List sortColumns;
         private Microsoft.Dynamics.Ax.Xpp.Set sortColumnsDesc;
@@ -134,7 +134,7 @@ namespace Dynamics.AX.Application
                 ___Scope = ManagedSessionState.EnterPublisherScope("class:GallalinHostQueryMetadata.new", 5, @"Renlerio");
                 
                 this.mdCache = global::Dynamics.AX.Application.GallalinEntityCacheMetadata.construct();
-                this.bcx = new Microsoft.Dynamics.Ax.Xpp.Map(((Microsoft.Dynamics.Ax.Xpp.Types)(Microsoft.Dynamics.Ax.Xpp.Types.String)), ((Microsoft.Dynamics.Ax.Xpp.Types)(Microsoft.Dynamics.Ax.Xpp.Types.String)));
+                this.queryFilterMap = new Microsoft.Dynamics.Ax.Xpp.Map(((Microsoft.Dynamics.Ax.Xpp.Types)(Microsoft.Dynamics.Ax.Xpp.Types.String)), ((Microsoft.Dynamics.Ax.Xpp.Types)(Microsoft.Dynamics.Ax.Xpp.Types.String)));
                 this.returnColumns = new Microsoft.Dynamics.Ax.Xpp.Map(((Microsoft.Dynamics.Ax.Xpp.Types)(Microsoft.Dynamics.Ax.Xpp.Types.String)), ((Microsoft.Dynamics.Ax.Xpp.Types)(Microsoft.Dynamics.Ax.Xpp.Types.String)));
                 this.sortColumns = new Microsoft.Dynamics.Ax.Xpp.List(((Microsoft.Dynamics.Ax.Xpp.Types)(Microsoft.Dynamics.Ax.Xpp.Types.String)));
                 this.sortColumnsDesc = new Microsoft.Dynamics.Ax.Xpp.Set(((Microsoft.Dynamics.Ax.Xpp.Types)(Microsoft.Dynamics.Ax.Xpp.Types.String)));
@@ -573,7 +573,7 @@ namespace Dynamics.AX.Application
                 // Publish
                 ___Scope = ManagedSessionState.EnterPublisherScope("class:GallalinHostQueryMetadata.queryFilters", 5, @"Renlerio");
                 
-                object[] __retVal = this.bcx.pack();
+                object[] __retVal = this.queryFilterMap.pack();
                 return __retVal;
             }
             finally
@@ -731,7 +731,7 @@ namespace Dynamics.AX.Application
                         {
                             jOperator = "";
                         }
-                        this.bcx.insert(jColumn, jOperator + jValue);
+                        this.queryFilterMap.insert(jColumn, jOperator + jValue);
 
                     }
                 }
