@@ -14,15 +14,15 @@ namespace Dynamics.AX.Application
 	{
 		public static int __k_GallalinHostQueryServiceId;
 
-		public XppPrePostDelegate apb;
-		public XppPrePostDelegate apc;
-		public XppPrePostDelegate apd;
-		public XppPrePostDelegate ape;
+		public XppPrePostDelegate getOptionsPreHandler;
+		public XppPrePostDelegate getOptionsPostHandler;
+		public XppPrePostDelegate getValuePreHandler;
+		public XppPrePostDelegate getValuePostHandler;
 
-		private Dictionary<string, Stack<int>> apf;
+		private Dictionary<string, Stack<int>> callStacks;
 
-		public delegate GallalinRequestResultContract gl(GallalinHostQueryService _this, GallalinRequestContract _request);
-		public delegate GallalinRequestResultContract gm(GallalinHostQueryService _this, GallalinRequestContract _request);
+		public delegate GallalinRequestResultContract GetOptionsDelegate(GallalinHostQueryService _this, GallalinRequestContract _request);
+		public delegate GallalinRequestResultContract GetValueDelegate(GallalinHostQueryService _this, GallalinRequestContract _request);
 		
 		[DebuggerHidden]
 		public GallalinHostQueryService()
@@ -79,23 +79,23 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinHostQueryService.xpp", "Dynamics.AX.Application.GallalinHostQueryService::getOptions", 9U);
 				flag=ManagedSessionState.EnterPublisherScope("class:GallalinHostQueryService.getOptions", 5, "Renlerio");
-				if (this.apb != null || this.apc != null)
+				if (this.getOptionsPreHandler != null || this.getOptionsPostHandler != null)
 				{
 					args = new XppPrePostArgs(this);
-					if (this.apb != null)
+					if (this.getOptionsPreHandler != null)
 					{
 						args.addArg("_request", _request);
-						this.apb(args);
+						this.getOptionsPreHandler(args);
 						_request = (GallalinRequestContract)args.getArg("_request");
 					}
 				}
 				result = this.getResult(_request, ExtensibleEnumValues.GallalinRequest_Values.GetOptions);
-				if (this.apc != null)
+				if (this.getOptionsPostHandler != null)
 				{
 					args.setArg("_request", _request);
 					args.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					args.setReturnValue(result);
-					this.apc(args);
+					this.getOptionsPostHandler(args);
 					result = (GallalinRequestResultContract)args.getReturnValue();
 				}
 			}
@@ -143,23 +143,23 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinHostQueryService.xpp", "Dynamics.AX.Application.GallalinHostQueryService::getValue", 14U);
 				flag=ManagedSessionState.EnterPublisherScope("class:GallalinHostQueryService.getValue", 5, "Renlerio");
-				if (this.apd != null || this.ape != null)
+				if (this.getValuePreHandler != null || this.getValuePostHandler != null)
 				{
 					args = new XppPrePostArgs(this);
-					if (this.apd != null)
+					if (this.getValuePreHandler != null)
 					{
 						args.addArg("_request", _request);
-						this.apd(args);
+						this.getValuePreHandler(args);
 						_request = (GallalinRequestContract)args.getArg("_request");
 					}
 				}
 				result = this.getResult(_request, ExtensibleEnumValues.GallalinRequest_Values.GetValue);
-				if (this.ape != null)
+				if (this.getValuePostHandler != null)
 				{
 					args.setArg("_request", _request);
 					args.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					args.setReturnValue(result);
-					this.ape(args);
+					this.getValuePostHandler(args);
 					result = (GallalinRequestResultContract)args.getReturnValue();
 				}
 			}
@@ -210,22 +210,22 @@ namespace Dynamics.AX.Application
 		}
 		private Stack<int> getCallStack(string _name)
 		{
-			if (this.apf == null)
+			if (this.callStacks == null)
 			{
-				this.apf = new Dictionary<string, Stack<int>>();
+				this.callStacks = new Dictionary<string, Stack<int>>();
 			}
 			Stack<int> result;
-			if (this.apf.TryGetValue(_name, out result))
+			if (this.callStacks.TryGetValue(_name, out result))
 			{
 				return result;
 			}
 			result = new Stack<int>();
-			this.apf.Add(_name, result);
+			this.callStacks.Add(_name, result);
 			return result;
 		}
 		private void releaseCallStack(string _name)
 		{
-			this.apf.Remove(_name);
+			this.callStacks.Remove(_name);
 		}
 		[DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
 		internal object __Extensions
@@ -238,16 +238,16 @@ namespace Dynamics.AX.Application
 
 		public partial class GallalinHostQueryServiceCoCHelper
 		{
-			public static readonly List<gl> getOptionsList;
+			public static readonly List<GetOptionsDelegate> getOptionsList;
 			public static readonly List<Type> getOptionsTypeList;
-			public static readonly List<gm> getValueList;
+			public static readonly List<GetValueDelegate> getValueList;
 			public static readonly List<Type> getValueTypeList;
 
 			static GallalinHostQueryServiceCoCHelper()
 			{
-				getOptionsList = new List<gl>(4);
+				getOptionsList = new List<GetOptionsDelegate>(4);
 				getOptionsTypeList = new List<Type>(4);
-				getValueList = new List<gm>(4);
+				getValueList = new List<GetValueDelegate>(4);
 				getValueTypeList = new List<Type>(4);
 			}
 			[DebuggerHidden]
@@ -276,13 +276,13 @@ namespace Dynamics.AX.Application
 						}
 						else
 						{
-							GallalinHostQueryService.gl gl = getOptionsList[num];
+							GallalinHostQueryService.GetOptionsDelegate wrapper = getOptionsList[num];
 							GallalinHostQueryService arg = instance;
 							GallalinRequestContract request = _request;
 							Stack<int> stack3 = stack2;
 							stack3.Pop();
 							stack3.Push(num + 1);
-							return gl(arg, request);
+							return wrapper(arg, request);
 						}
 					}
 				}
@@ -314,13 +314,13 @@ namespace Dynamics.AX.Application
 						}
 						else
 						{
-							GallalinHostQueryService.gm gm = getValueList[num];
+							GallalinHostQueryService.GetValueDelegate wrapper = getValueList[num];
 							GallalinHostQueryService arg = instance;
 							GallalinRequestContract request = _request;
 							Stack<int> stack3 = stack2;
 							stack3.Pop();
 							stack3.Push(num + 1);
-							return gm(arg, request);
+							return wrapper(arg, request);
 						}
 					}
 				}
