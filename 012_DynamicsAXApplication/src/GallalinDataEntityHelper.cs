@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Runtime.InteropServices;
 using Microsoft.Dynamics.Ax.Xpp;
-using N=Microsoft.Dynamics.AX.XppExecutionTraces;
+using XppExecutionTraces=Microsoft.Dynamics.AX.XppExecutionTraces;
 namespace Dynamics.AX.Application
 {
     public partial class GallalinDataEntityHelper : XppObjectBase
@@ -14,37 +14,37 @@ namespace Dynamics.AX.Application
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static int __k_GallalinDataEntityHelperId;
 
-        public static XppPrePostDelegate bfi;
-        public static XppPrePostDelegate bfj;
-        public static XppPrePostDelegate bfk;
-        public static XppPrePostDelegate bfl;
-        public static XppPrePostDelegate bfm;
-        public static XppPrePostDelegate bfn;
+        public static XppPrePostDelegate getEntityRootTableIdPreHandler;
+        public static XppPrePostDelegate getEntityRootTableIdPostHandler;
+        public static XppPrePostDelegate entityVersionMapPreHandler;
+        public static XppPrePostDelegate entityVersionMapPostHandler;
+        public static XppPrePostDelegate entityVersionLookupPreHandler;
+        public static XppPrePostDelegate entityVersionLookupPostHandler;
 
-        private Dictionary<string, Stack<int>> bfo;
+        private Dictionary<string, Stack<int>> callStacks;
 
-        public delegate int lt(int _id);
-        public delegate object[] lu(string _deName);
-        public delegate void lv(FormStringControl _callingControl, string _deName);
+        public delegate int GetEntityRootTableIdDelegate(int _id);
+        public delegate object[] EntityVersionMapDelegate(string _deName);
+        public delegate void EntityVersionLookupDelegate(FormStringControl _callingControl, string _deName);
 
         private Stack<int> getCallStack(string key)
         {
-            if (bfo == null)
+            if (callStacks == null)
             {
-                bfo = new Dictionary<string, Stack<int>>();
+                callStacks = new Dictionary<string, Stack<int>>();
             }
             Stack<int> stack;
-            if (bfo.TryGetValue(key, out stack))
+            if (callStacks.TryGetValue(key, out stack))
             {
                 return stack;
             }
             stack = new Stack<int>();
-            bfo.Add(key, stack);
+            callStacks.Add(key, stack);
             return stack;
         }
         private void removeCallStack(string key)
         {
-            bfo.Remove(key);
+            callStacks.Remove(key);
         }
         public static Stack<int> getRootTableIdChainStack()
         {
@@ -117,7 +117,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::isEntityName", 11);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::isEntityName", 11);
                 inScope = ManagedSessionState.EnterPublisherScope("class:GallalinDataEntityHelper.isEntityName", 5, "Renlerio");
 
                 _Name = EdtHelper.GetEdtStringTruncated((_Name), "TableName");
@@ -127,7 +127,7 @@ namespace Dynamics.AX.Application
 
             finally
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::isEntityName", 11);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::isEntityName", 11);
                 if (inScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:GallalinDataEntityHelper.isEntityName", 5, "Renlerio");
@@ -142,7 +142,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::isEntityId", 19);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::isEntityId", 19);
                 inScope = ManagedSessionState.EnterPublisherScope("class:GallalinDataEntityHelper.isEntityId", 5, "Renlerio");
 
                 DictDataEntity dictDE = null;
@@ -154,7 +154,7 @@ namespace Dynamics.AX.Application
 
             finally
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::isEntityId", 19);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::isEntityId", 19);
                 if (inScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:GallalinDataEntityHelper.isEntityId", 5, "Renlerio");
@@ -201,18 +201,18 @@ namespace Dynamics.AX.Application
 
             try
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::getEntityRootTableId", 65);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::getEntityRootTableId", 65);
                 inScope = ManagedSessionState.EnterPublisherScope("class:GallalinDataEntityHelper.getEntityRootTableId", 5, "Renlerio");
 
-                if (null != bfi || null != bfj)
+                if (null != getEntityRootTableIdPreHandler || null != getEntityRootTableIdPostHandler)
                 {
                     prePostArgs = new XppPrePostArgs(null);
 
-                    if (null != bfi)
+                    if (null != getEntityRootTableIdPreHandler)
                     {
                         prePostArgs.addArg("_id", _id);
 
-                        bfi(prePostArgs);
+                        getEntityRootTableIdPreHandler(prePostArgs);
 
                         _id = CastHelper.ObjectToInt(prePostArgs.getArg("_id"));
                     }
@@ -267,13 +267,13 @@ namespace Dynamics.AX.Application
 
                 result = !TrueFalseHelper.TrueFalse(rootTableId) ? _id : rootTableId;
 
-                if (null != bfj)
+                if (null != getEntityRootTableIdPostHandler)
                 {
                     prePostArgs.setArg("_id", _id);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
 
-                    bfj(prePostArgs);
+                    getEntityRootTableIdPostHandler(prePostArgs);
 
                     result = CastHelper.ObjectToInt(prePostArgs.getReturnValue());
                 }
@@ -281,7 +281,7 @@ namespace Dynamics.AX.Application
 
             finally
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::getEntityRootTableId", 65);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::getEntityRootTableId", 65);
                 if (inScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:GallalinDataEntityHelper.getEntityRootTableId", 5, "Renlerio");
@@ -298,7 +298,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::getEntityRootTableName", 73);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::getEntityRootTableName", 73);
                 inScope = ManagedSessionState.EnterPublisherScope("class:GallalinDataEntityHelper.getEntityRootTableName", 5, "Renlerio");
 
                 DictDataEntity dictDE = null;
@@ -312,7 +312,7 @@ namespace Dynamics.AX.Application
 
             finally
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::getEntityRootTableName", 73);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::getEntityRootTableName", 73);
                 if (inScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:GallalinDataEntityHelper.getEntityRootTableName", 5, "Renlerio");
@@ -327,7 +327,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::isValidEntityId", 82);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::isValidEntityId", 82);
                 inScope = ManagedSessionState.EnterPublisherScope("class:GallalinDataEntityHelper.isValidEntityId", 5, "Renlerio");
 
                 DictDataEntity dictDE = null;
@@ -339,7 +339,7 @@ namespace Dynamics.AX.Application
 
             finally
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::isValidEntityId", 82);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::isValidEntityId", 82);
                 if (inScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:GallalinDataEntityHelper.isValidEntityId", 5, "Renlerio");
@@ -354,7 +354,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::isValidEntity", 96);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::isValidEntity", 96);
                 inScope = ManagedSessionState.EnterPublisherScope("class:GallalinDataEntityHelper.isValidEntity", 5, "Renlerio");
 
                 if (((TrueFalseHelper.TrueFalse(_dictDE)) ? _dictDE.Enabled() : false) && _dictDE.isDataEntity() && !_dictDE.isReadOnly() && !_dictDE.Isabstract() && ! _dictDE.Issystemtable() && ! _dictDE.Istmp())
@@ -369,7 +369,7 @@ namespace Dynamics.AX.Application
 
             finally
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::isValidEntity", 96);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::isValidEntity", 96);
                 if (inScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:GallalinDataEntityHelper.isValidEntity", 5, "Renlerio");
@@ -402,7 +402,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::entityBaseName", 109);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::entityBaseName", 109);
                 inScope = ManagedSessionState.EnterPublisherScope("class:GallalinDataEntityHelper.entityBaseName", 5, "Renlerio");
 
                 if (useAddEntityDefault)
@@ -427,7 +427,7 @@ namespace Dynamics.AX.Application
 
             finally
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::entityBaseName", 109);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::entityBaseName", 109);
                 if (inScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:GallalinDataEntityHelper.entityBaseName", 5, "Renlerio");
@@ -442,7 +442,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::entityBaseId", 118);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::entityBaseId", 118);
                 inScope = ManagedSessionState.EnterPublisherScope("class:GallalinDataEntityHelper.entityBaseId", 5, "Renlerio");
 
                 string baseName = PredefinedFunctions.GetNullString();
@@ -456,7 +456,7 @@ namespace Dynamics.AX.Application
 
             finally
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::entityBaseId", 118);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::entityBaseId", 118);
                 if (inScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:GallalinDataEntityHelper.entityBaseId", 5, "Renlerio");
@@ -471,7 +471,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::entityVersionName", 132);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::entityVersionName", 132);
                 inScope = ManagedSessionState.EnterPublisherScope("class:GallalinDataEntityHelper.entityVersionName", 5, "Renlerio");
 
                 string versionName = PredefinedFunctions.GetNullString();
@@ -490,7 +490,7 @@ namespace Dynamics.AX.Application
 
             finally
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::entityVersionName", 132);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::entityVersionName", 132);
                 if (inScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:GallalinDataEntityHelper.entityVersionName", 5, "Renlerio");
@@ -505,7 +505,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::entityIdVersionName", 137);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::entityIdVersionName", 137);
                 inScope = ManagedSessionState.EnterPublisherScope("class:GallalinDataEntityHelper.entityIdVersionName", 5, "Renlerio");
 
                 return (entityVersionName(PredefinedFunctions.Tableid2name(_deId), _version));
@@ -513,7 +513,7 @@ namespace Dynamics.AX.Application
 
             finally
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::entityIdVersionName", 137);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::entityIdVersionName", 137);
                 if (inScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:GallalinDataEntityHelper.entityIdVersionName", 5, "Renlerio");
@@ -546,7 +546,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::formatEntityName", 156);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::formatEntityName", 156);
                 inScope = ManagedSessionState.EnterPublisherScope("class:GallalinDataEntityHelper.formatEntityName", 5, "Renlerio");
 
                 if (useEvDefault)
@@ -580,7 +580,7 @@ namespace Dynamics.AX.Application
 
             finally
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::formatEntityName", 156);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::formatEntityName", 156);
                 if (inScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:GallalinDataEntityHelper.formatEntityName", 5, "Renlerio");
@@ -595,7 +595,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::getLastEntityVersion", 174);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::getLastEntityVersion", 174);
                 inScope = ManagedSessionState.EnterPublisherScope("class:GallalinDataEntityHelper.getLastEntityVersion", 5, "Renlerio");
 
                 List versionList = null;
@@ -622,7 +622,7 @@ namespace Dynamics.AX.Application
 
             finally
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::getLastEntityVersion", 174);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::getLastEntityVersion", 174);
                 if (inScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:GallalinDataEntityHelper.getLastEntityVersion", 5, "Renlerio");
@@ -637,7 +637,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::entityVersionList", 206);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::entityVersionList", 206);
                 inScope = ManagedSessionState.EnterPublisherScope("class:GallalinDataEntityHelper.entityVersionList", 5, "Renlerio");
 
                 List versionList = new List(Types.String);
@@ -676,7 +676,7 @@ namespace Dynamics.AX.Application
 
             finally
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::entityVersionList", 206);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::entityVersionList", 206);
                 if (inScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:GallalinDataEntityHelper.entityVersionList", 5, "Renlerio");
@@ -722,18 +722,18 @@ namespace Dynamics.AX.Application
 
             try
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::entityVersionMap", 245);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::entityVersionMap", 245);
                 inScope = ManagedSessionState.EnterPublisherScope("class:GallalinDataEntityHelper.entityVersionMap", 5, "Renlerio");
 
-                if (null != bfk || null != bfl)
+                if (null != entityVersionMapPreHandler || null != entityVersionMapPostHandler)
                 {
                     prePostArgs = new XppPrePostArgs(null);
 
-                    if (null != bfk)
+                    if (null != entityVersionMapPreHandler)
                     {
                         prePostArgs.addArg("_deName", EdtHelper.GetEdtStringTruncated((_deName), "TableName"));
 
-                        bfk(prePostArgs);
+                        entityVersionMapPreHandler(prePostArgs);
 
                         _deName = CastHelper.ObjectToString(prePostArgs.getArg("_deName"));
                     }
@@ -775,13 +775,13 @@ namespace Dynamics.AX.Application
 
                 result = versionMap.pack();
 
-                if (null != bfl)
+                if (null != entityVersionMapPostHandler)
                 {
                     prePostArgs.setArg("_deName", _deName);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
 
-                    bfl(prePostArgs);
+                    entityVersionMapPostHandler(prePostArgs);
 
                     result = CastHelper.ObjectToContainer(prePostArgs.getReturnValue());
                 }
@@ -789,7 +789,7 @@ namespace Dynamics.AX.Application
 
             finally
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::entityVersionMap", 245);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::entityVersionMap", 245);
                 if (inScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:GallalinDataEntityHelper.entityVersionMap", 5, "Renlerio");
@@ -806,7 +806,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::mappingFieldsToEntityFields", 270);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::mappingFieldsToEntityFields", 270);
                 inScope = ManagedSessionState.EnterPublisherScope("class:GallalinDataEntityHelper.mappingFieldsToEntityFields", 5, "Renlerio");
 
                 Map entityMapping = new Map(Types.String, Types.String);
@@ -846,7 +846,7 @@ namespace Dynamics.AX.Application
 
             finally
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::mappingFieldsToEntityFields", 270);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::mappingFieldsToEntityFields", 270);
                 if (inScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:GallalinDataEntityHelper.mappingFieldsToEntityFields", 5, "Renlerio");
@@ -861,7 +861,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::tableFieldSetToEntityFields", 286);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::tableFieldSetToEntityFields", 286);
                 inScope = ManagedSessionState.EnterPublisherScope("class:GallalinDataEntityHelper.tableFieldSetToEntityFields", 5, "Renlerio");
 
                 Map fieldMap = null;
@@ -884,7 +884,7 @@ namespace Dynamics.AX.Application
 
             finally
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::tableFieldSetToEntityFields", 286);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::tableFieldSetToEntityFields", 286);
                 if (inScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:GallalinDataEntityHelper.tableFieldSetToEntityFields", 5, "Renlerio");
@@ -899,7 +899,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::tableFieldsMapToEntityFields", 369);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::tableFieldsMapToEntityFields", 369);
                 inScope = ManagedSessionState.EnterPublisherScope("class:GallalinDataEntityHelper.tableFieldsMapToEntityFields", 5, "Renlerio");
 
                 FieldMapContext context = new FieldMapContext();
@@ -991,7 +991,7 @@ namespace Dynamics.AX.Application
 
             finally
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::tableFieldsMapToEntityFields", 369);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::tableFieldsMapToEntityFields", 369);
                 if (inScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:GallalinDataEntityHelper.tableFieldsMapToEntityFields", 5, "Renlerio");
@@ -1006,7 +1006,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::buf2Buf", 416);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::buf2Buf", 416);
                 inScope = ManagedSessionState.EnterPublisherScope("class:GallalinDataEntityHelper.buf2Buf", 5, "Renlerio");
 
                 BufferCopyContext context = new BufferCopyContext();
@@ -1050,7 +1050,7 @@ namespace Dynamics.AX.Application
 
             finally
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::buf2Buf", 416);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::buf2Buf", 416);
                 if (inScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:GallalinDataEntityHelper.buf2Buf", 5, "Renlerio");
@@ -1065,7 +1065,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::unsetCompositionRecIds", 465);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::unsetCompositionRecIds", 465);
                 inScope = ManagedSessionState.EnterPublisherScope("class:GallalinDataEntityHelper.unsetCompositionRecIds", 5, "Renlerio");
 
                 Query query = null;
@@ -1127,7 +1127,7 @@ namespace Dynamics.AX.Application
 
             finally
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::unsetCompositionRecIds", 465);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::unsetCompositionRecIds", 465);
                 if (inScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:GallalinDataEntityHelper.unsetCompositionRecIds", 5, "Renlerio");
@@ -1175,19 +1175,19 @@ namespace Dynamics.AX.Application
 
             try
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::entityVersionLookup", 500);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::entityVersionLookup", 500);
                 inScope = ManagedSessionState.EnterPublisherScope("class:GallalinDataEntityHelper.entityVersionLookup", 5, "Renlerio");
 
-                if (null != bfm || null != bfn)
+                if (null != entityVersionLookupPreHandler || null != entityVersionLookupPostHandler)
                 {
                     prePostArgs = new XppPrePostArgs(null);
 
-                    if (null != bfm)
+                    if (null != entityVersionLookupPreHandler)
                     {
                         prePostArgs.addArg("_callingControl", _callingControl);
                         prePostArgs.addArg("_deName", EdtHelper.GetEdtStringTruncated((_deName), "TableName"));
 
-                        bfm(prePostArgs);
+                        entityVersionLookupPreHandler(prePostArgs);
 
                         _callingControl = (FormStringControl)prePostArgs.getArg("_callingControl");
                         _deName = CastHelper.ObjectToString(prePostArgs.getArg("_deName"));
@@ -1227,19 +1227,19 @@ namespace Dynamics.AX.Application
                     tableLookup.performFormLookup();
                 }
 
-                if (null != bfn)
+                if (null != entityVersionLookupPostHandler)
                 {
                     prePostArgs.setArg("_callingControl", _callingControl);
                     prePostArgs.setArg("_deName", _deName);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 
-                    bfn(prePostArgs);
+                    entityVersionLookupPostHandler(prePostArgs);
                 }
             }
 
             finally
             {
-                N.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::entityVersionLookup", 500);
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxClass_GallalinDataEntityHelper.xpp", "Dynamics.AX.Application.GallalinDataEntityHelper::entityVersionLookup", 500);
                 if (inScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:GallalinDataEntityHelper.entityVersionLookup", 5, "Renlerio");
@@ -1251,15 +1251,15 @@ namespace Dynamics.AX.Application
         #region Chain of command helper
         public partial class GallalinDataEntityHelperCoCHelper
         {
-            public static List<lt> getEntityRootTableIdList;
-            public static List<lu> entityVersionMapList;
-            public static List<lv> entityVersionLookupList;
+            public static List<GetEntityRootTableIdDelegate> getEntityRootTableIdList;
+            public static List<EntityVersionMapDelegate> entityVersionMapList;
+            public static List<EntityVersionLookupDelegate> entityVersionLookupList;
 
             static GallalinDataEntityHelperCoCHelper()
             {
-                getEntityRootTableIdList = new List<lt>(4);
-                entityVersionMapList = new List<lu>(4);
-                entityVersionLookupList = new List<lv>(4);
+                getEntityRootTableIdList = new List<GetEntityRootTableIdDelegate>(4);
+                entityVersionMapList = new List<EntityVersionMapDelegate>(4);
+                entityVersionLookupList = new List<EntityVersionLookupDelegate>(4);
             }
 
             [DebuggerHidden]
@@ -1271,7 +1271,7 @@ namespace Dynamics.AX.Application
                     int position = chain.Peek();
                     if (position < getEntityRootTableIdList.Count)
                     {
-                        lt handler = getEntityRootTableIdList[position];
+                        GetEntityRootTableIdDelegate handler = getEntityRootTableIdList[position];
                         chain.Pop();
                         chain.Push(position + 1);
                         return handler(_id);
@@ -1289,7 +1289,7 @@ namespace Dynamics.AX.Application
                     int position = chain.Peek();
                     if (position < entityVersionMapList.Count)
                     {
-                        lu handler = entityVersionMapList[position];
+                        EntityVersionMapDelegate handler = entityVersionMapList[position];
                         chain.Pop();
                         chain.Push(position + 1);
                         return handler(_deName);
@@ -1307,7 +1307,7 @@ namespace Dynamics.AX.Application
                     int position = chain.Peek();
                     if (position < entityVersionLookupList.Count)
                     {
-                        lv handler = entityVersionLookupList[position];
+                        EntityVersionLookupDelegate handler = entityVersionLookupList[position];
                         chain.Pop();
                         chain.Push(position + 1);
                         handler(_callingControl, _deName);
