@@ -76,7 +76,7 @@ namespace Dynamics.AX.Application
                 Stack<int> opaqueStack = null;
                 try
                 {
-                    opaqueStack = this.getCoCMethodStack("setTemplateValues");
+                    opaqueStack = this.coCHandlerCount("setTemplateValues");
                     opaqueStack.Push(0);
                     GallalinConfigurationProcessorCoCHelper.setTemplateValues(this, templateKey, connector);
                     // The extension helper owns the whole call, so the implementation below must
@@ -90,7 +90,7 @@ namespace Dynamics.AX.Application
                     opaqueStack.Pop();
                     if (opaqueStack.Count <= 0)
                     {
-                        this.clearCoCMethodStack("setTemplateValues");
+                        this.clearCoCHandlerCount("setTemplateValues");
                     }
                 }
             }
@@ -169,7 +169,7 @@ namespace Dynamics.AX.Application
                 Stack<int> opaqueStack = null;
                 try
                 {
-                    opaqueStack = this.getCoCMethodStack("doChangesToReturnDocument");
+                    opaqueStack = this.coCHandlerCount("doChangesToReturnDocument");
                     opaqueStack.Push(0);
                     return GallalinConfigurationProcessorCoCHelper.doChangesToReturnDocument(this, connector);
                 }
@@ -178,7 +178,7 @@ namespace Dynamics.AX.Application
                     opaqueStack.Pop();
                     if (opaqueStack.Count <= 0)
                     {
-                        this.clearCoCMethodStack("doChangesToReturnDocument");
+                        this.clearCoCHandlerCount("doChangesToReturnDocument");
                     }
                 }
             }
@@ -307,7 +307,7 @@ namespace Dynamics.AX.Application
                 Stack<int> opaqueStack = null;
                 try
                 {
-                    opaqueStack = this.getCoCMethodStack("onlyKeyFields");
+                    opaqueStack = this.coCHandlerCount("onlyKeyFields");
                     opaqueStack.Push(0);
                     return GallalinConfigurationProcessorCoCHelper.onlyKeyFields(this, connector);
                 }
@@ -316,7 +316,7 @@ namespace Dynamics.AX.Application
                     opaqueStack.Pop();
                     if (opaqueStack.Count <= 0)
                     {
-                        this.clearCoCMethodStack("onlyKeyFields");
+                        this.clearCoCHandlerCount("onlyKeyFields");
                     }
                 }
             }
@@ -354,7 +354,7 @@ namespace Dynamics.AX.Application
                 Stack<int> opaqueStack = null;
                 try
                 {
-                    opaqueStack = this.getCoCMethodStack("validateRecord");
+                    opaqueStack = this.coCHandlerCount("validateRecord");
                     opaqueStack.Push(0);
                     return GallalinConfigurationProcessorCoCHelper.validateRecord(this, connector);
                 }
@@ -363,7 +363,7 @@ namespace Dynamics.AX.Application
                     opaqueStack.Pop();
                     if (opaqueStack.Count <= 0)
                     {
-                        this.clearCoCMethodStack("validateRecord");
+                        this.clearCoCHandlerCount("validateRecord");
                     }
                 }
             }
@@ -416,7 +416,7 @@ namespace Dynamics.AX.Application
                 Stack<int> opaqueStack = null;
                 try
                 {
-                    opaqueStack = this.getCoCMethodStack("GenerateLogJsonFile");
+                    opaqueStack = this.coCHandlerCount("GenerateLogJsonFile");
                     opaqueStack.Push(0);
                     return GallalinConfigurationProcessorCoCHelper.GenerateLogJsonFile(this, connector, _forceLog, useDefaultValue);
                 }
@@ -425,7 +425,7 @@ namespace Dynamics.AX.Application
                     opaqueStack.Pop();
                     if (opaqueStack.Count <= 0)
                     {
-                        this.clearCoCMethodStack("GenerateLogJsonFile");
+                        this.clearCoCHandlerCount("GenerateLogJsonFile");
                     }
                 }
             }
@@ -478,7 +478,7 @@ namespace Dynamics.AX.Application
                 Stack<int> opaqueStack = null;
                 try
                 {
-                    opaqueStack = this.getCoCMethodStack("getEntityKeyFromConnector");
+                    opaqueStack = this.coCHandlerCount("getEntityKeyFromConnector");
                     opaqueStack.Push(0);
                     return GallalinConfigurationProcessorCoCHelper.getEntityKeyFromConnector(this, connector);
                 }
@@ -487,7 +487,7 @@ namespace Dynamics.AX.Application
                     opaqueStack.Pop();
                     if (opaqueStack.Count <= 0)
                     {
-                        this.clearCoCMethodStack("getEntityKeyFromConnector");
+                        this.clearCoCHandlerCount("getEntityKeyFromConnector");
                     }
                 }
             }
@@ -531,7 +531,7 @@ namespace Dynamics.AX.Application
                 Stack<int> opaqueStack = null;
                 try
                 {
-                    opaqueStack = this.getCoCMethodStack("doProcessAction");
+                    opaqueStack = this.coCHandlerCount("doProcessAction");
                     opaqueStack.Push(0);
                     return GallalinConfigurationProcessorCoCHelper.doProcessAction(this, _fullJson, _version, useDefaultValue);
                 }
@@ -540,7 +540,7 @@ namespace Dynamics.AX.Application
                     opaqueStack.Pop();
                     if (opaqueStack.Count <= 0)
                     {
-                        this.clearCoCMethodStack("doProcessAction");
+                        this.clearCoCHandlerCount("doProcessAction");
                     }
                 }
             }
@@ -587,7 +587,7 @@ namespace Dynamics.AX.Application
                 Stack<int> opaqueStack = null;
                 try
                 {
-                    opaqueStack = this.getCoCMethodStack("doProcessRequest");
+                    opaqueStack = this.coCHandlerCount("doProcessRequest");
                     opaqueStack.Push(0);
                     return GallalinConfigurationProcessorCoCHelper.doProcessRequest(this, _request, _version, useDefaultValue);
                 }
@@ -596,7 +596,7 @@ namespace Dynamics.AX.Application
                     opaqueStack.Pop();
                     if (opaqueStack.Count <= 0)
                     {
-                        this.clearCoCMethodStack("doProcessRequest");
+                        this.clearCoCHandlerCount("doProcessRequest");
                     }
                 }
             }
@@ -695,7 +695,7 @@ namespace Dynamics.AX.Application
                 Stack<int> opaqueStack = null;
                 try
                 {
-                    opaqueStack = this.getCoCMethodStack("processFailed");
+                    opaqueStack = this.coCHandlerCount("processFailed");
                     opaqueStack.Push(0);
                     GallalinConfigurationProcessorCoCHelper.processFailed(this);
                     return;
@@ -705,7 +705,7 @@ namespace Dynamics.AX.Application
                     opaqueStack.Pop();
                     if (opaqueStack.Count <= 0)
                     {
-                        this.clearCoCMethodStack("processFailed");
+                        this.clearCoCHandlerCount("processFailed");
                     }
                 }
             }
@@ -728,7 +728,7 @@ namespace Dynamics.AX.Application
                 Stack<int> opaqueStack = null;
                 try
                 {
-                    opaqueStack = this.getCoCMethodStack("setCrossMappingValue");
+                    opaqueStack = this.coCHandlerCount("setCrossMappingValue");
                     opaqueStack.Push(0);
                     GallalinConfigurationProcessorCoCHelper.setCrossMappingValue(this, processingNode, parentConnector, connector);
                     return;
@@ -738,7 +738,7 @@ namespace Dynamics.AX.Application
                     opaqueStack.Pop();
                     if (opaqueStack.Count <= 0)
                     {
-                        this.clearCoCMethodStack("setCrossMappingValue");
+                        this.clearCoCHandlerCount("setCrossMappingValue");
                     }
                 }
             }

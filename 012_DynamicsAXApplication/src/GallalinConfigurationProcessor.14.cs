@@ -451,53 +451,6 @@ namespace Dynamics.AX.Application
             coCHandlerCountMap.Remove(_coCMethodName);
         }
 
-        // The pieces of this class name the per-method counter stack under several names; all of
-        // them reach the one map above, so a wrapper and the CoC helper it calls see the same stack.
-        private Stack<int> __hookCountStack(string _coCMethodName)
-        {
-            return this.coCHandlerCount(_coCMethodName);
-        }
-
-        private void __popHookCount(string _coCMethodName)
-        {
-            this.clearCoCHandlerCount(_coCMethodName);
-        }
-
-        private Stack<int> getCoCHandlerStack(string _coCMethodName)
-        {
-            return this.coCHandlerCount(_coCMethodName);
-        }
-
-        private void releaseCoCHandlerStack(string _coCMethodName)
-        {
-            this.clearCoCHandlerCount(_coCMethodName);
-        }
-
-        private Stack<int> getCoCMethodStack(string _coCMethodName)
-        {
-            return this.coCHandlerCount(_coCMethodName);
-        }
-
-        private void clearCoCMethodStack(string _coCMethodName)
-        {
-            this.clearCoCHandlerCount(_coCMethodName);
-        }
-
-        private Stack<int> getCallGuardStack(string _coCMethodName)
-        {
-            return this.coCHandlerCount(_coCMethodName);
-        }
-
-        private void removeCallGuardStack(string _coCMethodName)
-        {
-            this.clearCoCHandlerCount(_coCMethodName);
-        }
-
-        internal Stack<int> aoz(string _coCMethodName)
-        {
-            return this.coCHandlerCount(_coCMethodName);
-        }
-
         [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
         internal object __Extensions
         {

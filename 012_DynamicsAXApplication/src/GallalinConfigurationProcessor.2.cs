@@ -29,7 +29,7 @@ namespace Dynamics.AX.Application
             Stack<int> _cocHandlerStack = default;
             try
             {
-                _cocHandlerStack = this.getCoCHandlerStack("afterProcessEntity");
+                _cocHandlerStack = this.coCHandlerCount("afterProcessEntity");
                 _cocHandlerStack.Push(0);
                 return GallalinConfigurationProcessor.GallalinConfigurationProcessorCoCHelper.callAfterProcessEntity(this, processingNode, parentConnector, connector, _resultKey);
             }
@@ -40,7 +40,7 @@ namespace Dynamics.AX.Application
                 _cocHandlerStack.Pop();
                 if (_cocHandlerStack.Count <= 0)
                 {
-                    this.releaseCoCHandlerStack("afterProcessEntity");
+                    this.clearCoCHandlerCount("afterProcessEntity");
                 }
             }
         }
@@ -117,7 +117,7 @@ namespace Dynamics.AX.Application
             Stack<int> _cocHandlerStack = default;
             try
             {
-                _cocHandlerStack = this.getCoCHandlerStack("doConnectorProcess");
+                _cocHandlerStack = this.coCHandlerCount("doConnectorProcess");
                 _cocHandlerStack.Push(0);
                 return GallalinConfigurationProcessor.GallalinConfigurationProcessorCoCHelper.callDoConnectorProcess(this, processingNode, parentConnector, connector);
             }
@@ -126,7 +126,7 @@ namespace Dynamics.AX.Application
                 _cocHandlerStack.Pop();
                 if (_cocHandlerStack.Count <= 0)
                 {
-                    this.releaseCoCHandlerStack("doConnectorProcess");
+                    this.clearCoCHandlerCount("doConnectorProcess");
                 }
             }
         }
@@ -168,7 +168,7 @@ namespace Dynamics.AX.Application
             Stack<int> _cocHandlerStack = default;
             try
             {
-                _cocHandlerStack = this.getCoCHandlerStack("beforeConnectorProcess");
+                _cocHandlerStack = this.coCHandlerCount("beforeConnectorProcess");
                 _cocHandlerStack.Push(0);
                 return GallalinConfigurationProcessor.GallalinConfigurationProcessorCoCHelper.callBeforeConnectorProcess(this, processingNode, parentConnector, connector);
             }
@@ -177,7 +177,7 @@ namespace Dynamics.AX.Application
                 _cocHandlerStack.Pop();
                 if (_cocHandlerStack.Count <= 0)
                 {
-                    this.releaseCoCHandlerStack("beforeConnectorProcess");
+                    this.clearCoCHandlerCount("beforeConnectorProcess");
                 }
             }
         }
@@ -268,7 +268,7 @@ namespace Dynamics.AX.Application
             Stack<int> _cocHandlerStack = default;
             try
             {
-                _cocHandlerStack = this.getCoCHandlerStack("logRecordResult");
+                _cocHandlerStack = this.coCHandlerCount("logRecordResult");
                 _cocHandlerStack.Push(0);
                 return GallalinConfigurationProcessor.GallalinConfigurationProcessorCoCHelper.callLogRecordResult(this, connector);
             }
@@ -277,7 +277,7 @@ namespace Dynamics.AX.Application
                 _cocHandlerStack.Pop();
                 if (_cocHandlerStack.Count <= 0)
                 {
-                    this.releaseCoCHandlerStack("logRecordResult");
+                    this.clearCoCHandlerCount("logRecordResult");
                 }
             }
         }
@@ -320,7 +320,7 @@ namespace Dynamics.AX.Application
             Stack<int> _cocHandlerStack = default;
             try
             {
-                _cocHandlerStack = this.getCoCHandlerStack("onConnectorProcess");
+                _cocHandlerStack = this.coCHandlerCount("onConnectorProcess");
                 _cocHandlerStack.Push(0);
                 return GallalinConfigurationProcessor.GallalinConfigurationProcessorCoCHelper.callOnConnectorProcess(this, processingNode, parentConnector, connector);
             }
@@ -329,7 +329,7 @@ namespace Dynamics.AX.Application
                 _cocHandlerStack.Pop();
                 if (_cocHandlerStack.Count <= 0)
                 {
-                    this.releaseCoCHandlerStack("onConnectorProcess");
+                    this.clearCoCHandlerCount("onConnectorProcess");
                 }
             }
         }
@@ -398,7 +398,7 @@ namespace Dynamics.AX.Application
             Stack<int> _cocHandlerStack = default;
             try
             {
-                _cocHandlerStack = this.getCoCHandlerStack("afterConnectorProcess");
+                _cocHandlerStack = this.coCHandlerCount("afterConnectorProcess");
                 _cocHandlerStack.Push(0);
                 GallalinConfigurationProcessor.GallalinConfigurationProcessorCoCHelper.callAfterConnectorProcess(this, processingNode, parentConnector, connector, _resultKey);
             }
@@ -407,7 +407,7 @@ namespace Dynamics.AX.Application
                 _cocHandlerStack.Pop();
                 if (_cocHandlerStack.Count <= 0)
                 {
-                    this.releaseCoCHandlerStack("afterConnectorProcess");
+                    this.clearCoCHandlerCount("afterConnectorProcess");
                 }
             }
         }
@@ -497,7 +497,7 @@ namespace Dynamics.AX.Application
             Stack<int> _cocHandlerStack = default;
             try
             {
-                _cocHandlerStack = this.getCoCHandlerStack("doProcessReferences");
+                _cocHandlerStack = this.coCHandlerCount("doProcessReferences");
                 _cocHandlerStack.Push(0);
                 return GallalinConfigurationProcessor.GallalinConfigurationProcessorCoCHelper.callDoProcessReferences(this, processingNode, parentConnector, connector);
             }
@@ -506,7 +506,7 @@ namespace Dynamics.AX.Application
                 _cocHandlerStack.Pop();
                 if (_cocHandlerStack.Count <= 0)
                 {
-                    this.releaseCoCHandlerStack("doProcessReferences");
+                    this.clearCoCHandlerCount("doProcessReferences");
                 }
             }
         }
@@ -549,7 +549,7 @@ namespace Dynamics.AX.Application
             Stack<int> _cocHandlerStack = default;
             try
             {
-                _cocHandlerStack = this.getCoCHandlerStack("processReferences");
+                _cocHandlerStack = this.coCHandlerCount("processReferences");
                 _cocHandlerStack.Push(0);
                 return GallalinConfigurationProcessor.GallalinConfigurationProcessorCoCHelper.callProcessReferences(this, processingNode, connector);
             }
@@ -558,7 +558,7 @@ namespace Dynamics.AX.Application
                 _cocHandlerStack.Pop();
                 if (_cocHandlerStack.Count <= 0)
                 {
-                    this.releaseCoCHandlerStack("processReferences");
+                    this.clearCoCHandlerCount("processReferences");
                 }
             }
         }
@@ -682,7 +682,7 @@ namespace Dynamics.AX.Application
             Stack<int> _cocHandlerStack = default;
             try
             {
-                _cocHandlerStack = this.getCoCHandlerStack("checkLevelForModifications");
+                _cocHandlerStack = this.coCHandlerCount("checkLevelForModifications");
                 _cocHandlerStack.Push(0);
                 return GallalinConfigurationProcessor.GallalinConfigurationProcessorCoCHelper.callCheckLevelForModifications(this, connector);
             }
@@ -691,7 +691,7 @@ namespace Dynamics.AX.Application
                 _cocHandlerStack.Pop();
                 if (_cocHandlerStack.Count <= 0)
                 {
-                    this.releaseCoCHandlerStack("checkLevelForModifications");
+                    this.clearCoCHandlerCount("checkLevelForModifications");
                 }
             }
         }

@@ -93,7 +93,7 @@ namespace Dynamics.AX.Application
         {
             if (GallalinConfigurationProcessorCoCHelper.doProcessCompositionList.Count > 0)
             {
-                Stack<int> __callGuardStack = this.getCallGuardStack("doProcessComposition");
+                Stack<int> __callGuardStack = this.coCHandlerCount("doProcessComposition");
                 try
                 {
                     __callGuardStack.Push(0);
@@ -104,7 +104,7 @@ namespace Dynamics.AX.Application
                     __callGuardStack.Pop();
                     if (__callGuardStack.Count <= 0)
                     {
-                        this.removeCallGuardStack("doProcessComposition");
+                        this.clearCoCHandlerCount("doProcessComposition");
                     }
                 }
             }
@@ -144,7 +144,7 @@ namespace Dynamics.AX.Application
         {
             if (GallalinConfigurationProcessorCoCHelper.processMDDetailNodeList.Count > 0)
             {
-                Stack<int> __callGuardStack = this.getCallGuardStack("processMDDetailNode");
+                Stack<int> __callGuardStack = this.coCHandlerCount("processMDDetailNode");
                 try
                 {
                     __callGuardStack.Push(0);
@@ -155,7 +155,7 @@ namespace Dynamics.AX.Application
                     __callGuardStack.Pop();
                     if (__callGuardStack.Count <= 0)
                     {
-                        this.removeCallGuardStack("processMDDetailNode");
+                        this.clearCoCHandlerCount("processMDDetailNode");
                     }
                 }
             }
@@ -262,7 +262,7 @@ namespace Dynamics.AX.Application
         {
             if (GallalinConfigurationProcessorCoCHelper.storeSourceValuesFromConnectorList.Count > 0)
             {
-                Stack<int> __callGuardStack = this.getCallGuardStack("storeSourceValuesFromConnector");
+                Stack<int> __callGuardStack = this.coCHandlerCount("storeSourceValuesFromConnector");
                 try
                 {
                     __callGuardStack.Push(0);
@@ -273,7 +273,7 @@ namespace Dynamics.AX.Application
                     __callGuardStack.Pop();
                     if (__callGuardStack.Count <= 0)
                     {
-                        this.removeCallGuardStack("storeSourceValuesFromConnector");
+                        this.clearCoCHandlerCount("storeSourceValuesFromConnector");
                     }
                 }
             }
@@ -384,7 +384,7 @@ namespace Dynamics.AX.Application
         {
             if (GallalinConfigurationProcessorCoCHelper.findExistingRecordList.Count > 0)
             {
-                Stack<int> __callGuardStack = this.getCallGuardStack("findExistingRecord");
+                Stack<int> __callGuardStack = this.coCHandlerCount("findExistingRecord");
                 try
                 {
                     __callGuardStack.Push(0);
@@ -395,7 +395,7 @@ namespace Dynamics.AX.Application
                     __callGuardStack.Pop();
                     if (__callGuardStack.Count <= 0)
                     {
-                        this.removeCallGuardStack("findExistingRecord");
+                        this.clearCoCHandlerCount("findExistingRecord");
                     }
                 }
             }
@@ -435,7 +435,7 @@ namespace Dynamics.AX.Application
         {
             if (GallalinConfigurationProcessorCoCHelper.checkExistingRecordList.Count > 0)
             {
-                Stack<int> __callGuardStack = this.getCallGuardStack("checkExistingRecord");
+                Stack<int> __callGuardStack = this.coCHandlerCount("checkExistingRecord");
                 try
                 {
                     __callGuardStack.Push(0);
@@ -446,7 +446,7 @@ namespace Dynamics.AX.Application
                     __callGuardStack.Pop();
                     if (__callGuardStack.Count <= 0)
                     {
-                        this.removeCallGuardStack("checkExistingRecord");
+                        this.clearCoCHandlerCount("checkExistingRecord");
                     }
                 }
             }
@@ -483,7 +483,7 @@ namespace Dynamics.AX.Application
         {
             if (GallalinConfigurationProcessorCoCHelper.keyFieldListList.Count > 0)
             {
-                Stack<int> __callGuardStack = this.getCallGuardStack("keyFieldList");
+                Stack<int> __callGuardStack = this.coCHandlerCount("keyFieldList");
                 try
                 {
                     __callGuardStack.Push(0);
@@ -494,7 +494,7 @@ namespace Dynamics.AX.Application
                     __callGuardStack.Pop();
                     if (__callGuardStack.Count <= 0)
                     {
-                        this.removeCallGuardStack("keyFieldList");
+                        this.clearCoCHandlerCount("keyFieldList");
                     }
                 }
             }

@@ -87,7 +87,7 @@ namespace Dynamics.AX.Application
 				global::System.Collections.Generic.Stack<int> hookStack = default(global::System.Collections.Generic.Stack<int>);
 				try
 				{
-					hookStack = this.__hookCountStack("companyProcess");
+					hookStack = this.coCHandlerCount("companyProcess");
 					hookStack.Push(0);
 					return global::Dynamics.AX.Application.GallalinConfigurationProcessor.GallalinConfigurationProcessorCoCHelper.companyProcess(this, processingNode, parentConnector, isRootElement);
 				}
@@ -95,7 +95,7 @@ namespace Dynamics.AX.Application
 				{
 					hookStack.Pop();
 					if (hookStack.Count <= 0)
-						this.__popHookCount("companyProcess");
+						this.clearCoCHandlerCount("companyProcess");
 				}
 			}
 			else
@@ -172,7 +172,7 @@ namespace Dynamics.AX.Application
 				global::System.Collections.Generic.Stack<int> hookStack = default(global::System.Collections.Generic.Stack<int>);
 				try
 				{
-					hookStack = this.__hookCountStack("process");
+					hookStack = this.coCHandlerCount("process");
 					hookStack.Push(0);
 					return global::Dynamics.AX.Application.GallalinConfigurationProcessor.GallalinConfigurationProcessorCoCHelper.process(this, processingNode, parentConnector, isRootElement);
 				}
@@ -180,7 +180,7 @@ namespace Dynamics.AX.Application
 				{
 					hookStack.Pop();
 					if (hookStack.Count <= 0)
-						this.__popHookCount("process");
+						this.clearCoCHandlerCount("process");
 				}
 			}
 			else
@@ -231,7 +231,7 @@ namespace Dynamics.AX.Application
 				global::System.Collections.Generic.Stack<int> hookStack = default(global::System.Collections.Generic.Stack<int>);
 				try
 				{
-					hookStack = this.__hookCountStack("initializeConnector");
+					hookStack = this.coCHandlerCount("initializeConnector");
 					hookStack.Push(0);
 					return global::Dynamics.AX.Application.GallalinConfigurationProcessor.GallalinConfigurationProcessorCoCHelper.initializeConnector(this, processingNode, parentConnector, isRootElement);
 				}
@@ -239,7 +239,7 @@ namespace Dynamics.AX.Application
 				{
 					hookStack.Pop();
 					if (hookStack.Count <= 0)
-						this.__popHookCount("initializeConnector");
+						this.clearCoCHandlerCount("initializeConnector");
 				}
 			}
 			else
@@ -285,7 +285,7 @@ namespace Dynamics.AX.Application
 				global::System.Collections.Generic.Stack<int> hookStack = default(global::System.Collections.Generic.Stack<int>);
 				try
 				{
-					hookStack = this.__hookCountStack("beforeProcess");
+					hookStack = this.coCHandlerCount("beforeProcess");
 					hookStack.Push(0);
 					global::Dynamics.AX.Application.GallalinConfigurationProcessor.GallalinConfigurationProcessorCoCHelper.beforeProcess(this, processingNode, parentConnector, connector);
 				}
@@ -293,7 +293,7 @@ namespace Dynamics.AX.Application
 				{
 					hookStack.Pop();
 					if (hookStack.Count <= 0)
-						this.__popHookCount("beforeProcess");
+						this.clearCoCHandlerCount("beforeProcess");
 				}
 			}
 			else
@@ -343,7 +343,7 @@ namespace Dynamics.AX.Application
 				global::System.Collections.Generic.Stack<int> hookStack = default(global::System.Collections.Generic.Stack<int>);
 				try
 				{
-					hookStack = this.__hookCountStack("onProcess");
+					hookStack = this.coCHandlerCount("onProcess");
 					hookStack.Push(0);
 					return global::Dynamics.AX.Application.GallalinConfigurationProcessor.GallalinConfigurationProcessorCoCHelper.onProcess(this, processingNode, parentConnector, connector);
 				}
@@ -351,7 +351,7 @@ namespace Dynamics.AX.Application
 				{
 					hookStack.Pop();
 					if (hookStack.Count <= 0)
-						this.__popHookCount("onProcess");
+						this.clearCoCHandlerCount("onProcess");
 				}
 			}
 			else
@@ -397,7 +397,7 @@ namespace Dynamics.AX.Application
 				global::System.Collections.Generic.Stack<int> hookStack = default(global::System.Collections.Generic.Stack<int>);
 				try
 				{
-					hookStack = this.__hookCountStack("doSpecialReadAction");
+					hookStack = this.coCHandlerCount("doSpecialReadAction");
 					hookStack.Push(0);
 					return global::Dynamics.AX.Application.GallalinConfigurationProcessor.GallalinConfigurationProcessorCoCHelper.doSpecialReadAction(this, processingNode, parentConnector, connector);
 				}
@@ -405,7 +405,7 @@ namespace Dynamics.AX.Application
 				{
 					hookStack.Pop();
 					if (hookStack.Count <= 0)
-						this.__popHookCount("doSpecialReadAction");
+						this.clearCoCHandlerCount("doSpecialReadAction");
 				}
 			}
 			else
@@ -455,7 +455,7 @@ namespace Dynamics.AX.Application
 				global::System.Collections.Generic.Stack<int> hookStack = default(global::System.Collections.Generic.Stack<int>);
 				try
 				{
-					hookStack = this.__hookCountStack("processRecordAction");
+					hookStack = this.coCHandlerCount("processRecordAction");
 					hookStack.Push(0);
 					return global::Dynamics.AX.Application.GallalinConfigurationProcessor.GallalinConfigurationProcessorCoCHelper.processRecordAction(this, processingNode, parentConnector, connector);
 				}
@@ -463,7 +463,7 @@ namespace Dynamics.AX.Application
 				{
 					hookStack.Pop();
 					if (hookStack.Count <= 0)
-						this.__popHookCount("processRecordAction");
+						this.clearCoCHandlerCount("processRecordAction");
 				}
 			}
 			else

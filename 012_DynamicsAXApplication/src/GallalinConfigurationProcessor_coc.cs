@@ -194,7 +194,7 @@ namespace Dynamics.AX.Application {
 			/// index; -1 when none is left, and the processor's own body runs.
 			/// </summary>
 			private static int nextHandler(GallalinConfigurationProcessor instance, string methodName, System.Collections.IList handlerList, System.Collections.Generic.List<Type> typeList) {
-				System.Collections.Generic.Stack<int> coverageStack = instance.aoz(methodName);
+				System.Collections.Generic.Stack<int> coverageStack = instance.coCHandlerCount(methodName);
 				if (coverageStack == null || handlerList == null || coverageStack.Count <= 0 || coverageStack.Peek() >= handlerList.Count) {
 					return -1;
 				}
@@ -441,7 +441,7 @@ namespace Dynamics.AX.Application {
 
 			[System.Diagnostics.DebuggerHidden]
 			public static GallalinEntityKeyStore bwn(GallalinConfigurationProcessor instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2) {
-                System.Collections.Generic.Stack<int> coverageStack = instance.aoz("onConnectorProcess");
+                System.Collections.Generic.Stack<int> coverageStack = instance.coCHandlerCount("onConnectorProcess");
                 
 				// A null stack or list, an empty stack, or a top index already past the end all
 				// skip the extension search. The processor's own method then runs directly.
@@ -489,7 +489,7 @@ namespace Dynamics.AX.Application {
 			}
 			[System.Diagnostics.DebuggerHidden]
 			public static void bwo(GallalinConfigurationProcessor instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2, GallalinEntityKeyStore arg3) {
-                System.Collections.Generic.Stack<int> coverageStack = instance.aoz("afterConnectorProcess");
+                System.Collections.Generic.Stack<int> coverageStack = instance.coCHandlerCount("afterConnectorProcess");
                 
 				if (coverageStack != null && afterConnectorProcessList != null && coverageStack.Count > 0 && coverageStack.Peek() < afterConnectorProcessList.Count) {
 					
@@ -522,7 +522,7 @@ namespace Dynamics.AX.Application {
 			}
 			[System.Diagnostics.DebuggerHidden]
 			public static bool bwp(GallalinConfigurationProcessor instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2) {
-                System.Collections.Generic.Stack<int> coverageStack = instance.aoz("doProcessReferences");
+                System.Collections.Generic.Stack<int> coverageStack = instance.coCHandlerCount("doProcessReferences");
                 
 				if (coverageStack != null && doProcessReferencesList != null && coverageStack.Count > 0 && coverageStack.Peek() < doProcessReferencesList.Count) {
 					
@@ -553,7 +553,7 @@ namespace Dynamics.AX.Application {
 			}
 			[System.Diagnostics.DebuggerHidden]
 			public static bool bwq(GallalinConfigurationProcessor instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1) {
-                System.Collections.Generic.Stack<int> coverageStack = instance.aoz("processReferences");
+                System.Collections.Generic.Stack<int> coverageStack = instance.coCHandlerCount("processReferences");
                 
 				if (coverageStack != null && processReferencesList != null && coverageStack.Count > 0 && coverageStack.Peek() < processReferencesList.Count) {
 					
@@ -584,7 +584,7 @@ namespace Dynamics.AX.Application {
 			}
 			[System.Diagnostics.DebuggerHidden]
 			public static bool bwr(GallalinConfigurationProcessor instance, GallalinEntityConnector arg0) {
-                System.Collections.Generic.Stack<int> coverageStack = instance.aoz("checkLevelForModifications");
+                System.Collections.Generic.Stack<int> coverageStack = instance.coCHandlerCount("checkLevelForModifications");
                 
 				if (coverageStack != null && checkLevelForModificationsList != null && coverageStack.Count > 0 && coverageStack.Peek() < checkLevelForModificationsList.Count) {
 					
@@ -615,7 +615,7 @@ namespace Dynamics.AX.Application {
 			}
 			[System.Diagnostics.DebuggerHidden]
 			public static bool bws(GallalinConfigurationProcessor instance, GallalinEntityConnector arg0, GallalinProcessingDocumentNode arg1) {
-                System.Collections.Generic.Stack<int> coverageStack = instance.aoz("doProcessComposition");
+                System.Collections.Generic.Stack<int> coverageStack = instance.coCHandlerCount("doProcessComposition");
                 
 				if (coverageStack != null && doProcessCompositionList != null && coverageStack.Count > 0 && coverageStack.Peek() < doProcessCompositionList.Count) {
 					
@@ -646,7 +646,7 @@ namespace Dynamics.AX.Application {
 			}
 			[System.Diagnostics.DebuggerHidden]
 			public static void bwt(GallalinConfigurationProcessor instance, GallalinProcessingDocumentNode arg0, GallalinProcessingDocumentNode arg1, GallalinEntityConnector arg2) {
-                System.Collections.Generic.Stack<int> coverageStack = instance.aoz("processMDDetailNode");
+                System.Collections.Generic.Stack<int> coverageStack = instance.coCHandlerCount("processMDDetailNode");
                 
 				if (coverageStack != null && processMDDetailNodeList != null && coverageStack.Count > 0 && coverageStack.Peek() < processMDDetailNodeList.Count) {
 					
@@ -677,7 +677,7 @@ namespace Dynamics.AX.Application {
 			}
 			[System.Diagnostics.DebuggerHidden]
 			public static bool bwu(GallalinConfigurationProcessor instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1) {
-                System.Collections.Generic.Stack<int> coverageStack = instance.aoz("storeSourceValuesFromConnector");
+                System.Collections.Generic.Stack<int> coverageStack = instance.coCHandlerCount("storeSourceValuesFromConnector");
                 
 				if (coverageStack != null && storeSourceValuesFromConnectorList != null && coverageStack.Count > 0 && coverageStack.Peek() < storeSourceValuesFromConnectorList.Count) {
 					
@@ -708,7 +708,7 @@ namespace Dynamics.AX.Application {
 			}
 			[System.Diagnostics.DebuggerHidden]
 			public static bool bwv(GallalinConfigurationProcessor instance, GallalinEntityConnector arg0) {
-                System.Collections.Generic.Stack<int> coverageStack = instance.aoz("findExistingRecord");
+                System.Collections.Generic.Stack<int> coverageStack = instance.coCHandlerCount("findExistingRecord");
                 
 				if (coverageStack != null && findExistingRecordList != null && coverageStack.Count > 0 && coverageStack.Peek() < findExistingRecordList.Count) {
 					
@@ -739,7 +739,7 @@ namespace Dynamics.AX.Application {
 			}
 			[System.Diagnostics.DebuggerHidden]
 			public static bool bww(GallalinConfigurationProcessor instance, GallalinEntityConnector arg0) {
-                System.Collections.Generic.Stack<int> coverageStack = instance.aoz("checkExistingRecord");
+                System.Collections.Generic.Stack<int> coverageStack = instance.coCHandlerCount("checkExistingRecord");
                 
 				if (coverageStack != null && checkExistingRecordList != null && coverageStack.Count > 0 && coverageStack.Peek() < checkExistingRecordList.Count) {
 					
@@ -770,7 +770,7 @@ namespace Dynamics.AX.Application {
 			}
 			[System.Diagnostics.DebuggerHidden]
 			public static object[] bwx(GallalinConfigurationProcessor instance, GallalinEntityConnector arg0) {
-                System.Collections.Generic.Stack<int> coverageStack = instance.aoz("keyFieldList");
+                System.Collections.Generic.Stack<int> coverageStack = instance.coCHandlerCount("keyFieldList");
                 
 				if (coverageStack != null && keyFieldListList != null && coverageStack.Count > 0 && coverageStack.Peek() < keyFieldListList.Count) {
 					
@@ -801,7 +801,7 @@ namespace Dynamics.AX.Application {
 			}
 			[System.Diagnostics.DebuggerHidden]
 			public static void bwy(GallalinConfigurationProcessor instance, GallalinEntityConnector arg0, int arg1, string arg2) {
-                System.Collections.Generic.Stack<int> coverageStack = instance.aoz("beforeChangeCompany");
+                System.Collections.Generic.Stack<int> coverageStack = instance.coCHandlerCount("beforeChangeCompany");
                 
 				if (coverageStack != null && beforeChangeCompanyList != null && coverageStack.Count > 0 && coverageStack.Peek() < beforeChangeCompanyList.Count) {
 					
@@ -832,7 +832,7 @@ namespace Dynamics.AX.Application {
 			}
 			[System.Diagnostics.DebuggerHidden]
 			public static void bwz(GallalinConfigurationProcessor instance, GallalinEntityConnector arg0, int arg1, string arg2) {
-                System.Collections.Generic.Stack<int> coverageStack = instance.aoz("afterChangeCompany");
+                System.Collections.Generic.Stack<int> coverageStack = instance.coCHandlerCount("afterChangeCompany");
                 
 				if (coverageStack != null && afterChangeCompanyList != null && coverageStack.Count > 0 && coverageStack.Peek() < afterChangeCompanyList.Count) {
 					
@@ -863,7 +863,7 @@ namespace Dynamics.AX.Application {
 			}
 			[System.Diagnostics.DebuggerHidden]
 			public static void bxa(GallalinConfigurationProcessor instance, GallalinEntityConnector arg0) {
-                System.Collections.Generic.Stack<int> coverageStack = instance.aoz("beforeProcessEntity");
+                System.Collections.Generic.Stack<int> coverageStack = instance.coCHandlerCount("beforeProcessEntity");
                 
 				if (coverageStack != null && beforeProcessEntityList != null && coverageStack.Count > 0 && coverageStack.Peek() < beforeProcessEntityList.Count) {
 					
@@ -894,7 +894,7 @@ namespace Dynamics.AX.Application {
 			}
 			[System.Diagnostics.DebuggerHidden]
 			public static void bxb(GallalinConfigurationProcessor instance, GallalinEntityConnector arg0, bool arg1, bool _coc4) {
-                System.Collections.Generic.Stack<int> coverageStack = instance.aoz("processEntity");
+                System.Collections.Generic.Stack<int> coverageStack = instance.coCHandlerCount("processEntity");
                 
 				if (coverageStack != null && processEntityList != null && coverageStack.Count > 0 && coverageStack.Peek() < processEntityList.Count) {
 					
@@ -926,7 +926,7 @@ namespace Dynamics.AX.Application {
 			}
 			[System.Diagnostics.DebuggerHidden]
 			public static void bxc(GallalinConfigurationProcessor instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2) {
-                System.Collections.Generic.Stack<int> coverageStack = instance.aoz("beforeProcessComposition");
+                System.Collections.Generic.Stack<int> coverageStack = instance.coCHandlerCount("beforeProcessComposition");
                 
 				if (coverageStack != null && beforeProcessCompositionList != null && coverageStack.Count > 0 && coverageStack.Peek() < beforeProcessCompositionList.Count) {
 					
@@ -964,7 +964,7 @@ namespace Dynamics.AX.Application {
             public static bool bxd(GallalinConfigurationProcessor instance, GallalinProcessingDocumentNode arg0,
                 GallalinEntityConnector arg1)
             {
-                System.Collections.Generic.Stack<int> coverageStack = instance.aoz("afterProcessedCompositions");
+                System.Collections.Generic.Stack<int> coverageStack = instance.coCHandlerCount("afterProcessedCompositions");
                 
 				if (coverageStack != null && afterProcessedCompositionsList != null && coverageStack.Count > 0 && coverageStack.Peek() < afterProcessedCompositionsList.Count) {
 					
