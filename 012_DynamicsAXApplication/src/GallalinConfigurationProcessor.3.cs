@@ -97,7 +97,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     __callGuardStack.Push(0);
-                    return GallalinConfigurationProcessorCoCHelper.doProcessComposition_s(this, connector, detailNode);
+                    return GallalinConfigurationProcessorCoCHelper.callDoProcessComposition(this, connector, detailNode);
                 }
                 finally
                 {
@@ -148,7 +148,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     __callGuardStack.Push(0);
-                    GallalinConfigurationProcessorCoCHelper.processMDDetailNode_s(this, parentNode, detailNode, connector);
+                    GallalinConfigurationProcessorCoCHelper.callProcessMDDetailNode(this, parentNode, detailNode, connector);
                 }
                 finally
                 {
@@ -266,7 +266,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     __callGuardStack.Push(0);
-                    return GallalinConfigurationProcessorCoCHelper.storeSourceValuesFromConnector_s(this, processingNode, connector);
+                    return GallalinConfigurationProcessorCoCHelper.callStoreSourceValuesFromConnector(this, processingNode, connector);
                 }
                 finally
                 {
@@ -388,7 +388,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     __callGuardStack.Push(0);
-                    return GallalinConfigurationProcessorCoCHelper.findExistingRecord_s(this, connector);
+                    return GallalinConfigurationProcessorCoCHelper.callFindExistingRecord(this, connector);
                 }
                 finally
                 {
@@ -439,7 +439,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     __callGuardStack.Push(0);
-                    return GallalinConfigurationProcessorCoCHelper.checkExistingRecord_s(this, connector);
+                    return GallalinConfigurationProcessorCoCHelper.callCheckExistingRecord(this, connector);
                 }
                 finally
                 {
@@ -487,7 +487,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     __callGuardStack.Push(0);
-                    return GallalinConfigurationProcessorCoCHelper.keyFieldList_s(this, connector);
+                    return GallalinConfigurationProcessorCoCHelper.callKeyFieldList(this, connector);
                 }
                 finally
                 {

@@ -188,7 +188,7 @@ namespace Dynamics.AX.Application {
 			}
 
 			/// <summary>
-			/// The chain step shared by the dispatchers below (the same walk as bwn and its siblings):
+			/// The chain step shared by the dispatchers below (the same walk as callOnConnectorProcess and its siblings):
 			/// from the index on top of the method's stack, finds the next registered extension whose
 			/// type is the instance's type or a base of it, stores the index after it, and returns its
 			/// index; -1 when none is left, and the processor's own body runs.
@@ -396,39 +396,6 @@ namespace Dynamics.AX.Application {
 			}
 
 			[System.Diagnostics.DebuggerHidden]
-			public static GallalinEntityKeyStore callOnConnectorProcess(GallalinConfigurationProcessor instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2) => bwn(instance, arg0, arg1, arg2);
-
-			[System.Diagnostics.DebuggerHidden]
-			public static void callAfterConnectorProcess(GallalinConfigurationProcessor instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2, GallalinEntityKeyStore arg3) => bwo(instance, arg0, arg1, arg2, arg3);
-
-			[System.Diagnostics.DebuggerHidden]
-			public static bool callDoProcessReferences(GallalinConfigurationProcessor instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2) => bwp(instance, arg0, arg1, arg2);
-
-			[System.Diagnostics.DebuggerHidden]
-			public static bool callProcessReferences(GallalinConfigurationProcessor instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1) => bwq(instance, arg0, arg1);
-
-			[System.Diagnostics.DebuggerHidden]
-			public static bool callCheckLevelForModifications(GallalinConfigurationProcessor instance, GallalinEntityConnector arg0) => bwr(instance, arg0);
-
-			[System.Diagnostics.DebuggerHidden]
-			public static bool doProcessComposition_s(GallalinConfigurationProcessor instance, GallalinEntityConnector arg0, GallalinProcessingDocumentNode arg1) => bws(instance, arg0, arg1);
-
-			[System.Diagnostics.DebuggerHidden]
-			public static void processMDDetailNode_s(GallalinConfigurationProcessor instance, GallalinProcessingDocumentNode arg0, GallalinProcessingDocumentNode arg1, GallalinEntityConnector arg2) => bwt(instance, arg0, arg1, arg2);
-
-			[System.Diagnostics.DebuggerHidden]
-			public static bool storeSourceValuesFromConnector_s(GallalinConfigurationProcessor instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1) => bwu(instance, arg0, arg1);
-
-			[System.Diagnostics.DebuggerHidden]
-			public static bool findExistingRecord_s(GallalinConfigurationProcessor instance, GallalinEntityConnector arg0) => bwv(instance, arg0);
-
-			[System.Diagnostics.DebuggerHidden]
-			public static bool checkExistingRecord_s(GallalinConfigurationProcessor instance, GallalinEntityConnector arg0) => bww(instance, arg0);
-
-			[System.Diagnostics.DebuggerHidden]
-			public static object[] keyFieldList_s(GallalinConfigurationProcessor instance, GallalinEntityConnector arg0) => bwx(instance, arg0);
-
-			[System.Diagnostics.DebuggerHidden]
 			public static GallalinProcessResultContract doProcessRequest(GallalinConfigurationProcessor instance, GallalinConfigurationProcessContract arg0, GallalinDocumentVersion arg1, bool arg2) => __nc8e5d4ec38920e9ed58958af(instance, arg0, arg1, arg2);
 			/// <summary>
 			/// The next step of doProcessRequest's chain; extensions call it for their "next".
@@ -440,7 +407,7 @@ namespace Dynamics.AX.Application {
 			}
 
 			[System.Diagnostics.DebuggerHidden]
-			public static GallalinEntityKeyStore bwn(GallalinConfigurationProcessor instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2) {
+			public static GallalinEntityKeyStore callOnConnectorProcess(GallalinConfigurationProcessor instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2) {
                 System.Collections.Generic.Stack<int> coverageStack = instance.coCHandlerCount("onConnectorProcess");
                 
 				// A null stack or list, an empty stack, or a top index already past the end all
@@ -484,11 +451,11 @@ namespace Dynamics.AX.Application {
 					coverageStack.Push(index);
 				}
 				
-				return instance.ant(arg0, arg1, arg2);
+				return instance.onConnectorProcessCore(arg0, arg1, arg2);
 				
 			}
 			[System.Diagnostics.DebuggerHidden]
-			public static void bwo(GallalinConfigurationProcessor instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2, GallalinEntityKeyStore arg3) {
+			public static void callAfterConnectorProcess(GallalinConfigurationProcessor instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2, GallalinEntityKeyStore arg3) {
                 System.Collections.Generic.Stack<int> coverageStack = instance.coCHandlerCount("afterConnectorProcess");
                 
 				if (coverageStack != null && afterConnectorProcessList != null && coverageStack.Count > 0 && coverageStack.Peek() < afterConnectorProcessList.Count) {
@@ -517,11 +484,11 @@ namespace Dynamics.AX.Application {
 					coverageStack.Push(index);
 				}
 				
-				instance.anu(arg0, arg1, arg2, arg3);
+				instance.afterConnectorProcessCore(arg0, arg1, arg2, arg3);
 				
 			}
 			[System.Diagnostics.DebuggerHidden]
-			public static bool bwp(GallalinConfigurationProcessor instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2) {
+			public static bool callDoProcessReferences(GallalinConfigurationProcessor instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2) {
                 System.Collections.Generic.Stack<int> coverageStack = instance.coCHandlerCount("doProcessReferences");
                 
 				if (coverageStack != null && doProcessReferencesList != null && coverageStack.Count > 0 && coverageStack.Peek() < doProcessReferencesList.Count) {
@@ -548,11 +515,11 @@ namespace Dynamics.AX.Application {
 					coverageStack.Push(index);
 				}
 				
-				return instance.anv(arg0, arg1, arg2);
+				return instance.doProcessReferencesCore(arg0, arg1, arg2);
 				
 			}
 			[System.Diagnostics.DebuggerHidden]
-			public static bool bwq(GallalinConfigurationProcessor instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1) {
+			public static bool callProcessReferences(GallalinConfigurationProcessor instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1) {
                 System.Collections.Generic.Stack<int> coverageStack = instance.coCHandlerCount("processReferences");
                 
 				if (coverageStack != null && processReferencesList != null && coverageStack.Count > 0 && coverageStack.Peek() < processReferencesList.Count) {
@@ -579,11 +546,11 @@ namespace Dynamics.AX.Application {
 					coverageStack.Push(index);
 				}
 				
-				return instance.anw(arg0, arg1);
+				return instance.processReferencesCore(arg0, arg1);
 				
 			}
 			[System.Diagnostics.DebuggerHidden]
-			public static bool bwr(GallalinConfigurationProcessor instance, GallalinEntityConnector arg0) {
+			public static bool callCheckLevelForModifications(GallalinConfigurationProcessor instance, GallalinEntityConnector arg0) {
                 System.Collections.Generic.Stack<int> coverageStack = instance.coCHandlerCount("checkLevelForModifications");
                 
 				if (coverageStack != null && checkLevelForModificationsList != null && coverageStack.Count > 0 && coverageStack.Peek() < checkLevelForModificationsList.Count) {
@@ -610,11 +577,11 @@ namespace Dynamics.AX.Application {
 					coverageStack.Push(index);
 				}
 				
-				return instance.anx(arg0);
+				return instance.checkLevelForModificationsImpl(arg0);
 				
 			}
 			[System.Diagnostics.DebuggerHidden]
-			public static bool bws(GallalinConfigurationProcessor instance, GallalinEntityConnector arg0, GallalinProcessingDocumentNode arg1) {
+			public static bool callDoProcessComposition(GallalinConfigurationProcessor instance, GallalinEntityConnector arg0, GallalinProcessingDocumentNode arg1) {
                 System.Collections.Generic.Stack<int> coverageStack = instance.coCHandlerCount("doProcessComposition");
                 
 				if (coverageStack != null && doProcessCompositionList != null && coverageStack.Count > 0 && coverageStack.Peek() < doProcessCompositionList.Count) {
@@ -641,11 +608,11 @@ namespace Dynamics.AX.Application {
 					coverageStack.Push(index);
 				}
 				
-				return instance.any(arg0, arg1);
+				return instance.doProcessCompositionImpl(arg0, arg1);
 				
 			}
 			[System.Diagnostics.DebuggerHidden]
-			public static void bwt(GallalinConfigurationProcessor instance, GallalinProcessingDocumentNode arg0, GallalinProcessingDocumentNode arg1, GallalinEntityConnector arg2) {
+			public static void callProcessMDDetailNode(GallalinConfigurationProcessor instance, GallalinProcessingDocumentNode arg0, GallalinProcessingDocumentNode arg1, GallalinEntityConnector arg2) {
                 System.Collections.Generic.Stack<int> coverageStack = instance.coCHandlerCount("processMDDetailNode");
                 
 				if (coverageStack != null && processMDDetailNodeList != null && coverageStack.Count > 0 && coverageStack.Peek() < processMDDetailNodeList.Count) {
@@ -672,11 +639,11 @@ namespace Dynamics.AX.Application {
 					coverageStack.Push(index);
 				}
 				
-				instance.anz(arg0, arg1, arg2);
+				instance.processMDDetailNodeImpl(arg0, arg1, arg2);
 				
 			}
 			[System.Diagnostics.DebuggerHidden]
-			public static bool bwu(GallalinConfigurationProcessor instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1) {
+			public static bool callStoreSourceValuesFromConnector(GallalinConfigurationProcessor instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1) {
                 System.Collections.Generic.Stack<int> coverageStack = instance.coCHandlerCount("storeSourceValuesFromConnector");
                 
 				if (coverageStack != null && storeSourceValuesFromConnectorList != null && coverageStack.Count > 0 && coverageStack.Peek() < storeSourceValuesFromConnectorList.Count) {
@@ -703,11 +670,11 @@ namespace Dynamics.AX.Application {
 					coverageStack.Push(index);
 				}
 				
-				return instance.aoa(arg0, arg1);
+				return instance.storeSourceValuesFromConnectorImpl(arg0, arg1);
 				
 			}
 			[System.Diagnostics.DebuggerHidden]
-			public static bool bwv(GallalinConfigurationProcessor instance, GallalinEntityConnector arg0) {
+			public static bool callFindExistingRecord(GallalinConfigurationProcessor instance, GallalinEntityConnector arg0) {
                 System.Collections.Generic.Stack<int> coverageStack = instance.coCHandlerCount("findExistingRecord");
                 
 				if (coverageStack != null && findExistingRecordList != null && coverageStack.Count > 0 && coverageStack.Peek() < findExistingRecordList.Count) {
@@ -734,11 +701,11 @@ namespace Dynamics.AX.Application {
 					coverageStack.Push(index);
 				}
 				
-				return instance.aob(arg0);
+				return instance.findExistingRecordImpl(arg0);
 				
 			}
 			[System.Diagnostics.DebuggerHidden]
-			public static bool bww(GallalinConfigurationProcessor instance, GallalinEntityConnector arg0) {
+			public static bool callCheckExistingRecord(GallalinConfigurationProcessor instance, GallalinEntityConnector arg0) {
                 System.Collections.Generic.Stack<int> coverageStack = instance.coCHandlerCount("checkExistingRecord");
                 
 				if (coverageStack != null && checkExistingRecordList != null && coverageStack.Count > 0 && coverageStack.Peek() < checkExistingRecordList.Count) {
@@ -765,11 +732,11 @@ namespace Dynamics.AX.Application {
 					coverageStack.Push(index);
 				}
 				
-				return instance.aoc(arg0);
+				return instance.checkExistingRecordImpl(arg0);
 				
 			}
 			[System.Diagnostics.DebuggerHidden]
-			public static object[] bwx(GallalinConfigurationProcessor instance, GallalinEntityConnector arg0) {
+			public static object[] callKeyFieldList(GallalinConfigurationProcessor instance, GallalinEntityConnector arg0) {
                 System.Collections.Generic.Stack<int> coverageStack = instance.coCHandlerCount("keyFieldList");
                 
 				if (coverageStack != null && keyFieldListList != null && coverageStack.Count > 0 && coverageStack.Peek() < keyFieldListList.Count) {
@@ -796,11 +763,11 @@ namespace Dynamics.AX.Application {
 					coverageStack.Push(index);
 				}
 				
-				return instance.aod(arg0);
+				return instance.keyFieldListImpl(arg0);
 				
 			}
 			[System.Diagnostics.DebuggerHidden]
-			public static void bwy(GallalinConfigurationProcessor instance, GallalinEntityConnector arg0, int arg1, string arg2) {
+			public static void callBeforeChangeCompany(GallalinConfigurationProcessor instance, GallalinEntityConnector arg0, int arg1, string arg2) {
                 System.Collections.Generic.Stack<int> coverageStack = instance.coCHandlerCount("beforeChangeCompany");
                 
 				if (coverageStack != null && beforeChangeCompanyList != null && coverageStack.Count > 0 && coverageStack.Peek() < beforeChangeCompanyList.Count) {
@@ -827,11 +794,11 @@ namespace Dynamics.AX.Application {
 					coverageStack.Push(index);
 				}
 				
-				instance.aoe(arg0, arg1, arg2);
+				instance.beforeChangeCompany(arg0, arg1, arg2);
 				
 			}
 			[System.Diagnostics.DebuggerHidden]
-			public static void bwz(GallalinConfigurationProcessor instance, GallalinEntityConnector arg0, int arg1, string arg2) {
+			public static void callAfterChangeCompany(GallalinConfigurationProcessor instance, GallalinEntityConnector arg0, int arg1, string arg2) {
                 System.Collections.Generic.Stack<int> coverageStack = instance.coCHandlerCount("afterChangeCompany");
                 
 				if (coverageStack != null && afterChangeCompanyList != null && coverageStack.Count > 0 && coverageStack.Peek() < afterChangeCompanyList.Count) {
@@ -858,11 +825,11 @@ namespace Dynamics.AX.Application {
 					coverageStack.Push(index);
 				}
 				
-				instance.aof(arg0, arg1, arg2);
+				instance.afterChangeCompany(arg0, arg1, arg2);
 				
 			}
 			[System.Diagnostics.DebuggerHidden]
-			public static void bxa(GallalinConfigurationProcessor instance, GallalinEntityConnector arg0) {
+			public static void callBeforeProcessEntity(GallalinConfigurationProcessor instance, GallalinEntityConnector arg0) {
                 System.Collections.Generic.Stack<int> coverageStack = instance.coCHandlerCount("beforeProcessEntity");
                 
 				if (coverageStack != null && beforeProcessEntityList != null && coverageStack.Count > 0 && coverageStack.Peek() < beforeProcessEntityList.Count) {
@@ -889,11 +856,11 @@ namespace Dynamics.AX.Application {
 					coverageStack.Push(index);
 				}
 				
-				instance.aog(arg0);
+				instance.beforeProcessEntity(arg0);
 				
 			}
 			[System.Diagnostics.DebuggerHidden]
-			public static void bxb(GallalinConfigurationProcessor instance, GallalinEntityConnector arg0, bool arg1, bool _coc4) {
+			public static void callProcessEntity(GallalinConfigurationProcessor instance, GallalinEntityConnector arg0, bool arg1, bool _coc4) {
                 System.Collections.Generic.Stack<int> coverageStack = instance.coCHandlerCount("processEntity");
                 
 				if (coverageStack != null && processEntityList != null && coverageStack.Count > 0 && coverageStack.Peek() < processEntityList.Count) {
@@ -921,11 +888,11 @@ namespace Dynamics.AX.Application {
 					coverageStack.Push(index);
 				}
 				
-				instance.aoh(arg0, arg1, _coc4);
+				instance.processEntityImpl(arg0, arg1, _coc4);
 				
 			}
 			[System.Diagnostics.DebuggerHidden]
-			public static void bxc(GallalinConfigurationProcessor instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2) {
+			public static void callBeforeProcessComposition(GallalinConfigurationProcessor instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2) {
                 System.Collections.Generic.Stack<int> coverageStack = instance.coCHandlerCount("beforeProcessComposition");
                 
 				if (coverageStack != null && beforeProcessCompositionList != null && coverageStack.Count > 0 && coverageStack.Peek() < beforeProcessCompositionList.Count) {
@@ -952,7 +919,7 @@ namespace Dynamics.AX.Application {
 					coverageStack.Push(index);
 				}
 				
-				instance.aoi(arg0, arg1, arg2);
+				instance.beforeProcessComposition(arg0, arg1, arg2);
 				
 			}
 
@@ -961,7 +928,7 @@ namespace Dynamics.AX.Application {
             /// extension matches.
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
-            public static bool bxd(GallalinConfigurationProcessor instance, GallalinProcessingDocumentNode arg0,
+            public static bool callAfterProcessedCompositions(GallalinConfigurationProcessor instance, GallalinProcessingDocumentNode arg0,
                 GallalinEntityConnector arg1)
             {
                 System.Collections.Generic.Stack<int> coverageStack = instance.coCHandlerCount("afterProcessedCompositions");
@@ -992,7 +959,7 @@ namespace Dynamics.AX.Application {
 					coverageStack.Push(index);
 				}
 				
-				return instance.aoj(arg0, arg1);
+				return instance.afterProcessedCompositions(arg0, arg1);
 				
 			}
 		}
@@ -1042,26 +1009,10 @@ namespace Dynamics.AX.Application {
 		public delegate void beforeProcessCompositionDelegate(GallalinConfigurationProcessor instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2);
 		public delegate bool afterProcessedCompositionsDelegate(GallalinConfigurationProcessor instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1);
 
-		// The own bodies that the helper's bw*/bx* dispatchers fall back to.
-		internal GallalinEntityKeyStore ant(GallalinProcessingDocumentNode processingNode, GallalinEntityConnector parentConnector, GallalinEntityConnector connector) => this.onConnectorProcessCore(processingNode, parentConnector, connector);
-		internal void anu(GallalinProcessingDocumentNode processingNode, GallalinEntityConnector parentConnector, GallalinEntityConnector connector, GallalinEntityKeyStore _resultKey) => this.afterConnectorProcessCore(processingNode, parentConnector, connector, _resultKey);
-		internal bool anv(GallalinProcessingDocumentNode processingNode, GallalinEntityConnector parentConnector, GallalinEntityConnector connector) => this.doProcessReferencesCore(processingNode, parentConnector, connector);
-		internal bool anw(GallalinProcessingDocumentNode processingNode, GallalinEntityConnector connector) => this.processReferencesCore(processingNode, connector);
-		internal bool anx(GallalinEntityConnector connector) => this.checkLevelForModificationsImpl(connector);
-		internal bool any(GallalinEntityConnector connector, GallalinProcessingDocumentNode detailNode) => this.doProcessCompositionImpl(connector, detailNode);
-		internal void anz(GallalinProcessingDocumentNode parentNode, GallalinProcessingDocumentNode detailNode, GallalinEntityConnector connector) => this.processMDDetailNodeImpl(parentNode, detailNode, connector);
-		internal bool aoa(GallalinProcessingDocumentNode processingNode, GallalinEntityConnector connector) => this.storeSourceValuesFromConnectorImpl(processingNode, connector);
-		internal bool aob(GallalinEntityConnector connector) => this.findExistingRecordImpl(connector);
-		internal bool aoc(GallalinEntityConnector connector) => this.checkExistingRecordImpl(connector);
-		internal object[] aod(GallalinEntityConnector connector) => this.keyFieldListImpl(connector);
 		// beforeChangeCompany, afterChangeCompany, beforeProcessEntity, processEntity,
-		// beforeProcessComposition and afterProcessedCompositions have no wrapper of their own (.3.2,
-		// .4 - .8): their bodies are the methods themselves.
-		internal void aoe(GallalinEntityConnector parentConnector, int _level, string _company) => this.beforeChangeCompany(parentConnector, _level, _company);
-		internal void aof(GallalinEntityConnector parentConnector, int _level, string _company) => this.afterChangeCompany(parentConnector, _level, _company);
-		internal void aog(GallalinEntityConnector connector) => this.beforeProcessEntity(connector);
-		internal void aoh(GallalinEntityConnector connector, bool _skipAction, bool _useDefault) => this.processEntity(connector, _useDefault ? false : _skipAction);
-		internal void aoi(GallalinProcessingDocumentNode processingNode, GallalinEntityConnector parentConnector, GallalinEntityConnector connector) => this.beforeProcessComposition(processingNode, parentConnector, connector);
-		internal bool aoj(GallalinProcessingDocumentNode processingNode, GallalinEntityConnector connector) => this.afterProcessedCompositions(processingNode, connector);
+		// beforeProcessComposition and afterProcessedCompositions have no wrapper of their own: the
+		// helper's dispatchers fall back to the methods themselves. For processEntity, the use-default
+		// flag means the action is not skipped.
+		internal void processEntityImpl(GallalinEntityConnector connector, bool _skipAction, bool _useDefault) => this.processEntity(connector, _useDefault ? false : _skipAction);
 	}
 }
