@@ -28,7 +28,7 @@ namespace Dynamics.AX.Application
         Set
             fieldsTouched;
             
-        GallalinProcessEntity 
+        protected GallalinProcessEntity 
             gallalinProcessEntity;
             
         GallalinConnectorHandlerController 
@@ -48,14 +48,6 @@ namespace Dynamics.AX.Application
 
         public XppPrePostDelegate validateFieldPreHandler;
         public XppPrePostDelegate validateFieldPostHandler;
-
-        /// <summary>
-        /// The enabled process entity of the connector, under the name the matching connector reads it by.
-        /// </summary>
-        protected GallalinProcessEntity bnh
-        {
-            get { return this.gallalinProcessEntity; }
-        }
 
         public delegate List FieldsToBeValidatedDelegate(GallalinEntityConnector instance, object[] tableFields);
         public delegate bool ForceActionDelegate(GallalinEntityConnector instance);

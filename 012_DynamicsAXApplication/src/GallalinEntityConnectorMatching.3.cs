@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
                 _record = TrueFalseHelper.TrueFalse(mainRecord) ? mainRecord : valueRecord;
             if (_writeProtect)
                 _update = false;
-            return GallalinProcessEntityMatchObject.findByEntityAndRecord(this.bnh.RecId, _record, _update);
+            return GallalinProcessEntityMatchObject.findByEntityAndRecord(this.gallalinProcessEntity.RecId, _record, _update);
         }
     }
 }
