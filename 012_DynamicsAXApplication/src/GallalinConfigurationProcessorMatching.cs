@@ -25,26 +25,26 @@ namespace Dynamics.AX.Application {
         protected internal GallalinProcessEntityMatching entityMatch;
 
         // Delegate types of the extension lists (an extension gets the instance and the arguments).
-        public delegate void js(GallalinConfigurationProcessorMatching instance, GallalinEntityConnector arg0, int arg1, string arg2);
-        public delegate void jt(GallalinConfigurationProcessorMatching instance, GallalinEntityConnector arg0, int arg1, string arg2);
-        public delegate GallalinEntityConnector ju(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1);
-        public delegate GallalinRecordActions jv(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2);
-        public delegate bool jw(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2);
-        public delegate GallalinEntityKeyStore jx(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2);
-        public delegate bool jy(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2);
-        public delegate bool jz(GallalinConfigurationProcessorMatching instance, GallalinEntityConnector arg0);
-        public delegate GallalinEntityKeyStore ka(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2);
-        public delegate void kb(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2, GallalinEntityKeyStore arg3);
-        public delegate GallalinEntityKeyStore kc(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2, GallalinEntityKeyStore arg3);
-        public delegate bool kd(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2);
-        public delegate GallalinMatchAction ke(GallalinConfigurationProcessorMatching instance, GallalinEntityConnector arg0);
-        public delegate void kf(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinProcessingDocumentNode arg1, GallalinEntityConnector arg2);
-        public delegate bool kg(GallalinConfigurationProcessorMatching instance, GallalinEntityConnector arg0);
-        public delegate void kh(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2);
-        public delegate bool ki(GallalinConfigurationProcessorMatching instance, GallalinEntityConnector arg0, GallalinProcessingDocumentNode arg1);
-        public delegate bool kj(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1);
-        public delegate bool kk(GallalinConfigurationProcessorMatching instance, GallalinEntityConnector arg0);
-        public delegate GallalinProcessorType kl(GallalinConfigurationProcessorMatching instance);
+        public delegate void BeforeChangeCompanyDelegate(GallalinConfigurationProcessorMatching instance, GallalinEntityConnector arg0, int arg1, string arg2);
+        public delegate void AfterChangeCompanyDelegate(GallalinConfigurationProcessorMatching instance, GallalinEntityConnector arg0, int arg1, string arg2);
+        public delegate GallalinEntityConnector InitializeConnectorDelegate(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1);
+        public delegate GallalinRecordActions ProcessRecordActionDelegate(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2);
+        public delegate bool DoSpecialReadActionDelegate(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2);
+        public delegate GallalinEntityKeyStore OnProcessDelegate(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2);
+        public delegate bool DoConnectorProcessDelegate(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2);
+        public delegate bool LogRecordResultDelegate(GallalinConfigurationProcessorMatching instance, GallalinEntityConnector arg0);
+        public delegate GallalinEntityKeyStore OnConnectorProcessDelegate(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2);
+        public delegate void AfterConnectorProcessDelegate(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2, GallalinEntityKeyStore arg3);
+        public delegate GallalinEntityKeyStore AfterProcessEntityDelegate(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2, GallalinEntityKeyStore arg3);
+        public delegate bool DoProcessReferencesDelegate(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2);
+        public delegate GallalinMatchAction VerifyMatchDelegate(GallalinConfigurationProcessorMatching instance, GallalinEntityConnector arg0);
+        public delegate void ProcessMDDetailNodeDelegate(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinProcessingDocumentNode arg1, GallalinEntityConnector arg2);
+        public delegate bool CheckLevelForModificationsDelegate(GallalinConfigurationProcessorMatching instance, GallalinEntityConnector arg0);
+        public delegate void BeforeProcessCompositionDelegate(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2);
+        public delegate bool DoProcessCompositionDelegate(GallalinConfigurationProcessorMatching instance, GallalinEntityConnector arg0, GallalinProcessingDocumentNode arg1);
+        public delegate bool AfterProcessedCompositionsDelegate(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1);
+        public delegate bool DoChangesToReturnDocumentDelegate(GallalinConfigurationProcessorMatching instance, GallalinEntityConnector arg0);
+        public delegate GallalinProcessorType ProcTypeDelegate(GallalinConfigurationProcessorMatching instance);
 
         /// <summary>
         /// Class constructor.
@@ -101,7 +101,7 @@ namespace Dynamics.AX.Application {
         [DebuggerHidden()]
         protected internal override void beforeChangeCompany(GallalinEntityConnector parentConnector, int _level, string _company) {
             if (GallalinConfigurationProcessorMatchingCoCHelper.beforeChangeCompanyList.Count <= 0) {
-                bbl(parentConnector, _level, _company);
+                beforeChangeCompanyImpl(parentConnector, _level, _company);
                 return;
             }
 
@@ -109,7 +109,7 @@ namespace Dynamics.AX.Application {
             try {
                 __caller = __requestStack("beforeChangeCompany");
                 __caller.Push(0);
-                Dynamics.AX.Application.GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.caw(this, parentConnector, _level, _company);
+                Dynamics.AX.Application.GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.callBeforeChangeCompany(this, parentConnector, _level, _company);
             } finally {
                 __caller.Pop();
                 if (__caller.Count <= 0) {
@@ -118,7 +118,7 @@ namespace Dynamics.AX.Application {
             }
         }
 
-        protected internal void bbl(GallalinEntityConnector parentConnector, int _level, string _company) {
+        protected internal void beforeChangeCompanyImpl(GallalinEntityConnector parentConnector, int _level, string _company) {
             Boolean __callerRunOn = false;
             try {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinConfigurationProcessorMatching.xpp", "Dynamics.AX.Application.GallalinConfigurationProcessorMatching::beforeChangeCompany", 12);
@@ -148,7 +148,7 @@ namespace Dynamics.AX.Application {
         [DebuggerHidden()]
         protected internal override void afterChangeCompany(GallalinEntityConnector parentConnector, int _level, string _company) {
             if (GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.afterChangeCompanyList.Count <= 0) {
-                bbm(parentConnector, _level, _company);
+                afterChangeCompanyImpl(parentConnector, _level, _company);
                 return;
             }
 
@@ -156,7 +156,7 @@ namespace Dynamics.AX.Application {
             try {
                 __caller = __requestStack("afterChangeCompany");
                 __caller.Push(0);
-                Dynamics.AX.Application.GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.cax(this, parentConnector, _level, _company);
+                Dynamics.AX.Application.GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.callAfterChangeCompany(this, parentConnector, _level, _company);
             } finally {
                 __caller.Pop();
                 if (__caller.Count <= 0) {
@@ -165,7 +165,7 @@ namespace Dynamics.AX.Application {
             }
         }
 
-        protected internal void bbm(GallalinEntityConnector parentConnector, int _level, string _company) {
+        protected internal void afterChangeCompanyImpl(GallalinEntityConnector parentConnector, int _level, string _company) {
             Boolean __callerRunOn = false;
             try {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinConfigurationProcessorMatching.xpp", "Dynamics.AX.Application.GallalinConfigurationProcessorMatching::afterChangeCompany", 18);
@@ -204,14 +204,14 @@ namespace Dynamics.AX.Application {
             }
 
             if (GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.initializeConnectorList.Count <= 0) {
-                return bbn(processingNode, parentConnector, c);
+                return initializeConnectorImpl(processingNode, parentConnector, c);
             }
 
             System.Collections.Generic.Stack<int> __caller = null;
             try {
                 __caller = __requestStack("initializeConnector");
                 __caller.Push(0);
-                return Dynamics.AX.Application.GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.cay(this, processingNode, parentConnector, c);
+                return Dynamics.AX.Application.GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.callInitializeConnector(this, processingNode, parentConnector, c);
             } finally {
                 __caller.Pop();
                 if (__caller.Count <= 0) {
@@ -221,7 +221,7 @@ namespace Dynamics.AX.Application {
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        protected internal GallalinEntityConnector bbn(GallalinProcessingDocumentNode processingNode, GallalinEntityConnector parentConnector, [DefaultParameterValue(true)] bool c) {
+        protected internal GallalinEntityConnector initializeConnectorImpl(GallalinProcessingDocumentNode processingNode, GallalinEntityConnector parentConnector, [DefaultParameterValue(true)] bool c) {
             Boolean __callerRunOn = false;
             try
             {
@@ -257,14 +257,14 @@ namespace Dynamics.AX.Application {
         [DebuggerHidden()]
         protected internal override GallalinRecordActions processRecordAction(GallalinProcessingDocumentNode processingNode, GallalinEntityConnector parentConnector, GallalinEntityConnector connector) {
             if (GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.processRecordActionList.Count <= 0) {
-                return bbo(processingNode, parentConnector, connector);
+                return processRecordActionImpl(processingNode, parentConnector, connector);
             }
 
             System.Collections.Generic.Stack<int> __caller = null;
             try {
                 __caller = __requestStack("processRecordAction");
                 __caller.Push(0);
-                return Dynamics.AX.Application.GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.caz(this, processingNode, parentConnector, connector);
+                return Dynamics.AX.Application.GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.callProcessRecordAction(this, processingNode, parentConnector, connector);
             } finally {
                 __caller.Pop();
                 if (__caller.Count <= 0) {
@@ -273,7 +273,7 @@ namespace Dynamics.AX.Application {
             }
         }
 
-        protected internal GallalinRecordActions bbo(GallalinProcessingDocumentNode processingNode, GallalinEntityConnector parentConnector, GallalinEntityConnector connector) {
+        protected internal GallalinRecordActions processRecordActionImpl(GallalinProcessingDocumentNode processingNode, GallalinEntityConnector parentConnector, GallalinEntityConnector connector) {
             Boolean __callerRunOn = false;
             try
             {
@@ -310,14 +310,14 @@ namespace Dynamics.AX.Application {
         [DebuggerHidden()]
         protected internal override bool doSpecialReadAction(GallalinProcessingDocumentNode processingNode, GallalinEntityConnector parentConnector, GallalinEntityConnector connector) {
             if (GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.doSpecialReadActionList.Count <= 0) {
-                return bbp(processingNode, parentConnector, connector);
+                return doSpecialReadActionImpl(processingNode, parentConnector, connector);
             }
 
             System.Collections.Generic.Stack<int> __caller = null;
             try {
                 __caller = __requestStack("doSpecialReadAction");
                 __caller.Push(0);
-                return Dynamics.AX.Application.GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.cba(this, processingNode, parentConnector, connector);
+                return Dynamics.AX.Application.GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.callDoSpecialReadAction(this, processingNode, parentConnector, connector);
             } finally {
                 __caller.Pop();
                 if (__caller.Count <= 0) {
@@ -326,7 +326,7 @@ namespace Dynamics.AX.Application {
             }
         }
 
-        protected internal bool bbp(GallalinProcessingDocumentNode processingNode, GallalinEntityConnector parentConnector, GallalinEntityConnector connector) {
+        protected internal bool doSpecialReadActionImpl(GallalinProcessingDocumentNode processingNode, GallalinEntityConnector parentConnector, GallalinEntityConnector connector) {
             Boolean __callerRunOn = false;
             try
             {
@@ -362,14 +362,14 @@ namespace Dynamics.AX.Application {
         [DebuggerHidden()]
         protected internal override GallalinEntityKeyStore onProcess(GallalinProcessingDocumentNode processingNode, GallalinEntityConnector parentConnector, GallalinEntityConnector connector) {
             if (GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.onProcessList.Count <= 0) {
-                return bbq(processingNode, parentConnector, connector);
+                return onProcessImpl(processingNode, parentConnector, connector);
             }
 
             System.Collections.Generic.Stack<int> __caller = null;
             try {
                 __caller = __requestStack("onProcess");
                 __caller.Push(0);
-                return Dynamics.AX.Application.GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.cbb(this, processingNode, parentConnector, connector);
+                return Dynamics.AX.Application.GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.callOnProcess(this, processingNode, parentConnector, connector);
             } finally {
                 __caller.Pop();
                 if (__caller.Count <= 0) {
@@ -378,7 +378,7 @@ namespace Dynamics.AX.Application {
             }
         }
 
-        protected internal GallalinEntityKeyStore bbq(GallalinProcessingDocumentNode processingNode, GallalinEntityConnector parentConnector, GallalinEntityConnector connector) {
+        protected internal GallalinEntityKeyStore onProcessImpl(GallalinProcessingDocumentNode processingNode, GallalinEntityConnector parentConnector, GallalinEntityConnector connector) {
             Boolean __callerRunOn = false;
             try
             {
@@ -487,14 +487,14 @@ namespace Dynamics.AX.Application {
         [DebuggerHidden()]
         protected internal override bool doConnectorProcess(GallalinProcessingDocumentNode processingNode, GallalinEntityConnector parentConnector, GallalinEntityConnector connector) {
             if (GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.doConnectorProcessList.Count <= 0) {
-                return bbr(processingNode, parentConnector, connector);
+                return doConnectorProcessImpl(processingNode, parentConnector, connector);
             }
 
             System.Collections.Generic.Stack<int> __caller = null;
             try {
                 __caller = __requestStack("doConnectorProcess");
                 __caller.Push(0);
-                return Dynamics.AX.Application.GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.cbc(this, processingNode, parentConnector, connector);
+                return Dynamics.AX.Application.GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.callDoConnectorProcess(this, processingNode, parentConnector, connector);
             } finally {
                 __caller.Pop();
                 if (__caller.Count <= 0) {
@@ -503,7 +503,7 @@ namespace Dynamics.AX.Application {
             }
         }
 
-        protected internal bool bbr(GallalinProcessingDocumentNode processingNode, GallalinEntityConnector parentConnector, GallalinEntityConnector connector) {
+        protected internal bool doConnectorProcessImpl(GallalinProcessingDocumentNode processingNode, GallalinEntityConnector parentConnector, GallalinEntityConnector connector) {
             Boolean __callerRunOn = false;
             try
             {
@@ -527,14 +527,14 @@ namespace Dynamics.AX.Application {
         [DebuggerHidden()]
         protected internal override bool logRecordResult(GallalinEntityConnector connector) {
             if (GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.logRecordResultList.Count <= 0) {
-                return bbs(connector);
+                return logRecordResultImpl(connector);
             }
 
             System.Collections.Generic.Stack<int> __caller = null;
             try {
                 __caller = __requestStack("logRecordResult");
                 __caller.Push(0);
-                return Dynamics.AX.Application.GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.cbd(this, connector);
+                return Dynamics.AX.Application.GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.callLogRecordResult(this, connector);
             } finally {
                 __caller.Pop();
                 if (__caller.Count <= 0) {
@@ -543,7 +543,7 @@ namespace Dynamics.AX.Application {
             }
         }
 
-        protected internal bool bbs(GallalinEntityConnector connector) {
+        protected internal bool logRecordResultImpl(GallalinEntityConnector connector) {
             Boolean __callerRunOn = false;
             try
             {
@@ -566,14 +566,14 @@ namespace Dynamics.AX.Application {
         [DebuggerHidden()]
         protected internal override GallalinEntityKeyStore onConnectorProcess(GallalinProcessingDocumentNode processingNode, GallalinEntityConnector parentConnector, GallalinEntityConnector connector) {
             if (GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.onConnectorProcessList.Count <= 0) {
-                return bbt(processingNode, parentConnector, connector);
+                return onConnectorProcessImpl(processingNode, parentConnector, connector);
             }
 
             System.Collections.Generic.Stack<int> __caller = null;
             try {
                 __caller = __requestStack("onConnectorProcess");
                 __caller.Push(0);
-                return Dynamics.AX.Application.GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.cbe(this, processingNode, parentConnector, connector);
+                return Dynamics.AX.Application.GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.callOnConnectorProcess(this, processingNode, parentConnector, connector);
             } finally {
                 __caller.Pop();
                 if (__caller.Count <= 0) {
@@ -582,7 +582,7 @@ namespace Dynamics.AX.Application {
             }
         }
 
-        protected internal GallalinEntityKeyStore bbt(GallalinProcessingDocumentNode processingNode, GallalinEntityConnector parentConnector, GallalinEntityConnector connector) {
+        protected internal GallalinEntityKeyStore onConnectorProcessImpl(GallalinProcessingDocumentNode processingNode, GallalinEntityConnector parentConnector, GallalinEntityConnector connector) {
             Boolean __callerRunOn = false;
             try
             {
@@ -608,7 +608,7 @@ namespace Dynamics.AX.Application {
         [DebuggerHidden()]
         protected internal override void afterConnectorProcess(GallalinProcessingDocumentNode processingNode, GallalinEntityConnector parentConnector, GallalinEntityConnector connector, GallalinEntityKeyStore _resultKey) {
             if (GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.afterConnectorProcessList.Count <= 0) {
-                bbu(processingNode, parentConnector, connector, _resultKey);
+                afterConnectorProcessImpl(processingNode, parentConnector, connector, _resultKey);
                 return;
             }
 
@@ -616,7 +616,7 @@ namespace Dynamics.AX.Application {
             try {
                 __caller = __requestStack("afterConnectorProcess");
                 __caller.Push(0);
-                Dynamics.AX.Application.GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.cbf(this, processingNode, parentConnector, connector, _resultKey);
+                Dynamics.AX.Application.GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.callAfterConnectorProcess(this, processingNode, parentConnector, connector, _resultKey);
             } finally {
                 __caller.Pop();
                 if (__caller.Count <= 0) {
@@ -625,7 +625,7 @@ namespace Dynamics.AX.Application {
             }
         }
 
-        protected internal void bbu(GallalinProcessingDocumentNode processingNode, GallalinEntityConnector parentConnector, GallalinEntityConnector connector, GallalinEntityKeyStore _resultKey) {
+        protected internal void afterConnectorProcessImpl(GallalinProcessingDocumentNode processingNode, GallalinEntityConnector parentConnector, GallalinEntityConnector connector, GallalinEntityKeyStore _resultKey) {
             Boolean __callerRunOn = false;
             try
             {
@@ -674,14 +674,14 @@ namespace Dynamics.AX.Application {
         [DebuggerHidden()]
         protected internal override GallalinEntityKeyStore afterProcessEntity(GallalinProcessingDocumentNode processingNode, GallalinEntityConnector parentConnector, GallalinEntityConnector connector, GallalinEntityKeyStore _resultKey) {
             if (GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.afterProcessEntityList.Count <= 0) {
-                return bbv(processingNode, parentConnector, connector, _resultKey);
+                return afterProcessEntityImpl(processingNode, parentConnector, connector, _resultKey);
             }
 
             System.Collections.Generic.Stack<int> __caller = null;
             try {
                 __caller = __requestStack("afterProcessEntity");
                 __caller.Push(0);
-                return Dynamics.AX.Application.GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.cbg(this, processingNode, parentConnector, connector, _resultKey);
+                return Dynamics.AX.Application.GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.callAfterProcessEntity(this, processingNode, parentConnector, connector, _resultKey);
             } finally {
                 __caller.Pop();
                 if (__caller.Count <= 0) {
@@ -690,7 +690,7 @@ namespace Dynamics.AX.Application {
             }
         }
 
-        protected internal GallalinEntityKeyStore bbv(GallalinProcessingDocumentNode processingNode, GallalinEntityConnector parentConnector, GallalinEntityConnector connector, GallalinEntityKeyStore _resultKey) {
+        protected internal GallalinEntityKeyStore afterProcessEntityImpl(GallalinProcessingDocumentNode processingNode, GallalinEntityConnector parentConnector, GallalinEntityConnector connector, GallalinEntityKeyStore _resultKey) {
             Boolean __callerRunOn = false;
             try
             {
@@ -724,14 +724,14 @@ namespace Dynamics.AX.Application {
         [DebuggerHidden()]
         protected internal override bool doProcessReferences(GallalinProcessingDocumentNode processingNode, GallalinEntityConnector parentConnector, GallalinEntityConnector connector) {
             if (GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.doProcessReferencesList.Count <= 0) {
-                return bbw(processingNode, parentConnector, connector);
+                return doProcessReferencesImpl(processingNode, parentConnector, connector);
             }
 
             System.Collections.Generic.Stack<int> __caller = null;
             try {
                 __caller = __requestStack("doProcessReferences");
                 __caller.Push(0);
-                return Dynamics.AX.Application.GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.cbh(this, processingNode, parentConnector, connector);
+                return Dynamics.AX.Application.GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.callDoProcessReferences(this, processingNode, parentConnector, connector);
             } finally {
                 __caller.Pop();
                 if (__caller.Count <= 0) {
@@ -740,7 +740,7 @@ namespace Dynamics.AX.Application {
             }
         }
 
-        protected internal bool bbw(GallalinProcessingDocumentNode processingNode, GallalinEntityConnector parentConnector, GallalinEntityConnector connector) {
+        protected internal bool doProcessReferencesImpl(GallalinProcessingDocumentNode processingNode, GallalinEntityConnector parentConnector, GallalinEntityConnector connector) {
             Boolean __callerRunOn = false;
             try
             {
@@ -961,14 +961,14 @@ namespace Dynamics.AX.Application {
         [DebuggerHidden()]
         protected internal virtual GallalinMatchAction verifyMatch(GallalinEntityConnector connector) {
             if (GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.verifyMatchList.Count <= 0) {
-                return bbx(connector);
+                return verifyMatchImpl(connector);
             }
 
             System.Collections.Generic.Stack<int> __caller = null;
             try {
                 __caller = __requestStack("verifyMatch");
                 __caller.Push(0);
-                return Dynamics.AX.Application.GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.cbi(this, connector);
+                return Dynamics.AX.Application.GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.callVerifyMatch(this, connector);
             } finally {
                 __caller.Pop();
                 if (__caller.Count <= 0) {
@@ -977,7 +977,7 @@ namespace Dynamics.AX.Application {
             }
         }
 
-        protected internal GallalinMatchAction bbx(GallalinEntityConnector connector) {
+        protected internal GallalinMatchAction verifyMatchImpl(GallalinEntityConnector connector) {
             Boolean __callerRunOn = false;
             try
             {
@@ -1123,7 +1123,7 @@ namespace Dynamics.AX.Application {
         [DebuggerHidden()]
         protected internal override void processMDDetailNode(GallalinProcessingDocumentNode parentNode, GallalinProcessingDocumentNode detailNode, GallalinEntityConnector connector) {
             if (GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.processMDDetailNodeList.Count <= 0) {
-                bby(parentNode, detailNode, connector);
+                processMDDetailNodeImpl(parentNode, detailNode, connector);
                 return;
             }
 
@@ -1131,7 +1131,7 @@ namespace Dynamics.AX.Application {
             try {
                 __caller = __requestStack("processMDDetailNode");
                 __caller.Push(0);
-                Dynamics.AX.Application.GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.cbj(this, parentNode, detailNode, connector);
+                Dynamics.AX.Application.GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.callProcessMDDetailNode(this, parentNode, detailNode, connector);
             } finally {
                 __caller.Pop();
                 if (__caller.Count <= 0) {
@@ -1140,7 +1140,7 @@ namespace Dynamics.AX.Application {
             }
         }
 
-        protected internal void bby(GallalinProcessingDocumentNode parentNode, GallalinProcessingDocumentNode detailNode, GallalinEntityConnector connector) {
+        protected internal void processMDDetailNodeImpl(GallalinProcessingDocumentNode parentNode, GallalinProcessingDocumentNode detailNode, GallalinEntityConnector connector) {
             Boolean __callerRunOn = false;
             try
             {
@@ -1192,14 +1192,14 @@ namespace Dynamics.AX.Application {
         [DebuggerHidden()]
         protected internal override bool checkLevelForModifications(GallalinEntityConnector connector) {
             if (GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.checkLevelForModificationsList.Count <= 0) {
-                return bbz(connector);
+                return checkLevelForModificationsImpl(connector);
             }
 
             System.Collections.Generic.Stack<int> __caller = null;
             try {
                 __caller = __requestStack("checkLevelForModifications");
                 __caller.Push(0);
-                return Dynamics.AX.Application.GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.cbk(this, connector);
+                return Dynamics.AX.Application.GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.callCheckLevelForModifications(this, connector);
             } finally {
                 __caller.Pop();
                 if (__caller.Count <= 0) {
@@ -1208,7 +1208,7 @@ namespace Dynamics.AX.Application {
             }
         }
 
-        protected internal bool bbz(GallalinEntityConnector connector) {
+        protected internal bool checkLevelForModificationsImpl(GallalinEntityConnector connector) {
             Boolean __callerRunOn = false;
             try
             {
@@ -1232,7 +1232,7 @@ namespace Dynamics.AX.Application {
         [DebuggerHidden()]
         protected internal override void beforeProcessComposition(GallalinProcessingDocumentNode processingNode, GallalinEntityConnector parentConnector, GallalinEntityConnector connector) {
             if (GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.beforeProcessCompositionList.Count <= 0) {
-                bca(processingNode, parentConnector, connector);
+                beforeProcessCompositionImpl(processingNode, parentConnector, connector);
                 return;
             }
 
@@ -1240,7 +1240,7 @@ namespace Dynamics.AX.Application {
             try {
                 __caller = __requestStack("beforeProcessComposition");
                 __caller.Push(0);
-                Dynamics.AX.Application.GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.cbl(this, processingNode, parentConnector, connector);
+                Dynamics.AX.Application.GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.callBeforeProcessComposition(this, processingNode, parentConnector, connector);
             } finally {
                 __caller.Pop();
                 if (__caller.Count <= 0) {
@@ -1249,7 +1249,7 @@ namespace Dynamics.AX.Application {
             }
         }
 
-        protected internal void bca(GallalinProcessingDocumentNode processingNode, GallalinEntityConnector parentConnector, GallalinEntityConnector connector) {
+        protected internal void beforeProcessCompositionImpl(GallalinProcessingDocumentNode processingNode, GallalinEntityConnector parentConnector, GallalinEntityConnector connector) {
             Boolean __callerRunOn = false;
             try
             {
@@ -1274,14 +1274,14 @@ namespace Dynamics.AX.Application {
         [DebuggerHidden()]
         protected internal override bool doProcessComposition(GallalinEntityConnector connector, GallalinProcessingDocumentNode detailNode) {
             if (GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.doProcessCompositionList.Count <= 0) {
-                return bcb(connector, detailNode);
+                return doProcessCompositionImpl(connector, detailNode);
             }
 
             System.Collections.Generic.Stack<int> __caller = null;
             try {
                 __caller = __requestStack("doProcessComposition");
                 __caller.Push(0);
-                return Dynamics.AX.Application.GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.cbm(this, connector, detailNode);
+                return Dynamics.AX.Application.GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.callDoProcessComposition(this, connector, detailNode);
             } finally {
                 __caller.Pop();
                 if (__caller.Count <= 0) {
@@ -1290,7 +1290,7 @@ namespace Dynamics.AX.Application {
             }
         }
 
-        protected internal bool bcb(GallalinEntityConnector connector, GallalinProcessingDocumentNode detailNode) {
+        protected internal bool doProcessCompositionImpl(GallalinEntityConnector connector, GallalinProcessingDocumentNode detailNode) {
             Boolean __callerRunOn = false;
             try
             {
@@ -1316,14 +1316,14 @@ namespace Dynamics.AX.Application {
         [DebuggerHidden()]
         protected internal override bool afterProcessedCompositions(GallalinProcessingDocumentNode processingNode, GallalinEntityConnector connector) {
             if (GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.afterProcessedCompositionsList.Count <= 0) {
-                return bcc(processingNode, connector);
+                return afterProcessedCompositionsImpl(processingNode, connector);
             }
 
             System.Collections.Generic.Stack<int> __caller = null;
             try {
                 __caller = __requestStack("afterProcessedCompositions");
                 __caller.Push(0);
-                return Dynamics.AX.Application.GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.cbn(this, processingNode, connector);
+                return Dynamics.AX.Application.GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.callAfterProcessedCompositions(this, processingNode, connector);
             } finally {
                 __caller.Pop();
                 if (__caller.Count <= 0) {
@@ -1332,7 +1332,7 @@ namespace Dynamics.AX.Application {
             }
         }
 
-        protected internal bool bcc(GallalinProcessingDocumentNode processingNode, GallalinEntityConnector connector) {
+        protected internal bool afterProcessedCompositionsImpl(GallalinProcessingDocumentNode processingNode, GallalinEntityConnector connector) {
             Boolean __callerRunOn = false;
             try
             {
@@ -1366,14 +1366,14 @@ namespace Dynamics.AX.Application {
         [DebuggerHidden()]
         protected internal override bool doChangesToReturnDocument(GallalinEntityConnector connector) {
             if (GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.doChangesToReturnDocumentList.Count <= 0) {
-                return bcd(connector);
+                return doChangesToReturnDocumentImpl(connector);
             }
 
             System.Collections.Generic.Stack<int> __caller = null;
             try {
                 __caller = __requestStack("doChangesToReturnDocument");
                 __caller.Push(0);
-                return Dynamics.AX.Application.GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.cbo(this, connector);
+                return Dynamics.AX.Application.GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.callDoChangesToReturnDocument(this, connector);
             } finally {
                 __caller.Pop();
                 if (__caller.Count <= 0) {
@@ -1382,7 +1382,7 @@ namespace Dynamics.AX.Application {
             }
         }
 
-        protected internal bool bcd(GallalinEntityConnector connector) {
+        protected internal bool doChangesToReturnDocumentImpl(GallalinEntityConnector connector) {
             Boolean __callerRunOn = false;
             try
             {
@@ -1454,14 +1454,14 @@ namespace Dynamics.AX.Application {
         [DebuggerHidden()]
         protected internal override GallalinProcessorType procType() {
             if (GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.procTypeList.Count <= 0) {
-                return bce();
+                return procTypeImpl();
             }
 
             System.Collections.Generic.Stack<int> __caller = null;
             try {
                 __caller = __requestStack("procType");
                 __caller.Push(0);
-                return Dynamics.AX.Application.GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.cbp(this);
+                return Dynamics.AX.Application.GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.callProcType(this);
             } finally {
                 __caller.Pop();
                 if (__caller.Count <= 0) {
@@ -1470,7 +1470,7 @@ namespace Dynamics.AX.Application {
             }
         }
 
-        protected internal GallalinProcessorType bce() {
+        protected internal GallalinProcessorType procTypeImpl() {
             Boolean __callerRunOn = false;
             try
             {
@@ -1523,92 +1523,92 @@ namespace Dynamics.AX.Application {
 
         public partial class GallalinConfigurationProcessorMatchingCoCHelper
         {
-            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.js> beforeChangeCompanyList;
+            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.BeforeChangeCompanyDelegate> beforeChangeCompanyList;
             public static readonly System.Collections.Generic.List<System.Type> beforeChangeCompanyTypeList;
-            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.jt> afterChangeCompanyList;
+            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.AfterChangeCompanyDelegate> afterChangeCompanyList;
             public static readonly System.Collections.Generic.List<System.Type> afterChangeCompanyTypeList;
-            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.ju> initializeConnectorList;
+            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.InitializeConnectorDelegate> initializeConnectorList;
             public static readonly System.Collections.Generic.List<System.Type> initializeConnectorTypeList;
-            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.jv> processRecordActionList;
+            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.ProcessRecordActionDelegate> processRecordActionList;
             public static readonly System.Collections.Generic.List<System.Type> processRecordActionTypeList;
-            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.jw> doSpecialReadActionList;
+            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.DoSpecialReadActionDelegate> doSpecialReadActionList;
             public static readonly System.Collections.Generic.List<System.Type> doSpecialReadActionTypeList;
-            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.jx> onProcessList;
+            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.OnProcessDelegate> onProcessList;
             public static readonly System.Collections.Generic.List<System.Type> onProcessTypeList;
-            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.jy> doConnectorProcessList;
+            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.DoConnectorProcessDelegate> doConnectorProcessList;
             public static readonly System.Collections.Generic.List<System.Type> doConnectorProcessTypeList;
-            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.jz> logRecordResultList;
+            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.LogRecordResultDelegate> logRecordResultList;
             public static readonly System.Collections.Generic.List<System.Type> logRecordResultTypeList;
-            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.ka> onConnectorProcessList;
+            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.OnConnectorProcessDelegate> onConnectorProcessList;
             public static readonly System.Collections.Generic.List<System.Type> onConnectorProcessTypeList;
-            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.kb> afterConnectorProcessList;
+            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.AfterConnectorProcessDelegate> afterConnectorProcessList;
             public static readonly System.Collections.Generic.List<System.Type> afterConnectorProcessTypeList;
-            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.kc> afterProcessEntityList;
+            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.AfterProcessEntityDelegate> afterProcessEntityList;
             public static readonly System.Collections.Generic.List<System.Type> afterProcessEntityTypeList;
-            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.kd> doProcessReferencesList;
+            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.DoProcessReferencesDelegate> doProcessReferencesList;
             public static readonly System.Collections.Generic.List<System.Type> doProcessReferencesTypeList;
-            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.ke> verifyMatchList;
+            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.VerifyMatchDelegate> verifyMatchList;
             public static readonly System.Collections.Generic.List<System.Type> verifyMatchTypeList;
-            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.kf> processMDDetailNodeList;
+            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.ProcessMDDetailNodeDelegate> processMDDetailNodeList;
             public static readonly System.Collections.Generic.List<System.Type> processMDDetailNodeTypeList;
-            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.kg> checkLevelForModificationsList;
+            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.CheckLevelForModificationsDelegate> checkLevelForModificationsList;
             public static readonly System.Collections.Generic.List<System.Type> checkLevelForModificationsTypeList;
-            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.kh> beforeProcessCompositionList;
+            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.BeforeProcessCompositionDelegate> beforeProcessCompositionList;
             public static readonly System.Collections.Generic.List<System.Type> beforeProcessCompositionTypeList;
-            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.ki> doProcessCompositionList;
+            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.DoProcessCompositionDelegate> doProcessCompositionList;
             public static readonly System.Collections.Generic.List<System.Type> doProcessCompositionTypeList;
-            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.kj> afterProcessedCompositionsList;
+            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.AfterProcessedCompositionsDelegate> afterProcessedCompositionsList;
             public static readonly System.Collections.Generic.List<System.Type> afterProcessedCompositionsTypeList;
-            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.kk> doChangesToReturnDocumentList;
+            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.DoChangesToReturnDocumentDelegate> doChangesToReturnDocumentList;
             public static readonly System.Collections.Generic.List<System.Type> doChangesToReturnDocumentTypeList;
-            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.kl> procTypeList;
+            public static readonly System.Collections.Generic.List<GallalinConfigurationProcessorMatching.ProcTypeDelegate> procTypeList;
             public static readonly System.Collections.Generic.List<System.Type> procTypeTypeList;
 
             static GallalinConfigurationProcessorMatchingCoCHelper()
             {
-                beforeChangeCompanyList = new System.Collections.Generic.List<GallalinConfigurationProcessorMatching.js>(4);
+                beforeChangeCompanyList = new System.Collections.Generic.List<GallalinConfigurationProcessorMatching.BeforeChangeCompanyDelegate>(4);
                 beforeChangeCompanyTypeList = new System.Collections.Generic.List<System.Type>(4);
-                afterChangeCompanyList = new System.Collections.Generic.List<GallalinConfigurationProcessorMatching.jt>(4);
+                afterChangeCompanyList = new System.Collections.Generic.List<GallalinConfigurationProcessorMatching.AfterChangeCompanyDelegate>(4);
                 afterChangeCompanyTypeList = new System.Collections.Generic.List<System.Type>(4);
-                initializeConnectorList = new System.Collections.Generic.List<GallalinConfigurationProcessorMatching.ju>(4);
+                initializeConnectorList = new System.Collections.Generic.List<GallalinConfigurationProcessorMatching.InitializeConnectorDelegate>(4);
                 initializeConnectorTypeList = new System.Collections.Generic.List<System.Type>(4);
-                processRecordActionList = new System.Collections.Generic.List<GallalinConfigurationProcessorMatching.jv>(4);
+                processRecordActionList = new System.Collections.Generic.List<GallalinConfigurationProcessorMatching.ProcessRecordActionDelegate>(4);
                 processRecordActionTypeList = new System.Collections.Generic.List<System.Type>(4);
-                doSpecialReadActionList = new System.Collections.Generic.List<GallalinConfigurationProcessorMatching.jw>(4);
+                doSpecialReadActionList = new System.Collections.Generic.List<GallalinConfigurationProcessorMatching.DoSpecialReadActionDelegate>(4);
                 doSpecialReadActionTypeList = new System.Collections.Generic.List<System.Type>(4);
-                onProcessList = new System.Collections.Generic.List<GallalinConfigurationProcessorMatching.jx>(4);
+                onProcessList = new System.Collections.Generic.List<GallalinConfigurationProcessorMatching.OnProcessDelegate>(4);
                 onProcessTypeList = new System.Collections.Generic.List<System.Type>(4);
-                doConnectorProcessList = new System.Collections.Generic.List<GallalinConfigurationProcessorMatching.jy>(4);
+                doConnectorProcessList = new System.Collections.Generic.List<GallalinConfigurationProcessorMatching.DoConnectorProcessDelegate>(4);
                 doConnectorProcessTypeList = new System.Collections.Generic.List<System.Type>(4);
-                logRecordResultList = new System.Collections.Generic.List<GallalinConfigurationProcessorMatching.jz>(4);
+                logRecordResultList = new System.Collections.Generic.List<GallalinConfigurationProcessorMatching.LogRecordResultDelegate>(4);
                 logRecordResultTypeList = new System.Collections.Generic.List<System.Type>(4);
-                onConnectorProcessList = new System.Collections.Generic.List<GallalinConfigurationProcessorMatching.ka>(4);
+                onConnectorProcessList = new System.Collections.Generic.List<GallalinConfigurationProcessorMatching.OnConnectorProcessDelegate>(4);
                 onConnectorProcessTypeList = new System.Collections.Generic.List<System.Type>(4);
-                afterConnectorProcessList = new System.Collections.Generic.List<GallalinConfigurationProcessorMatching.kb>(4);
+                afterConnectorProcessList = new System.Collections.Generic.List<GallalinConfigurationProcessorMatching.AfterConnectorProcessDelegate>(4);
                 afterConnectorProcessTypeList = new System.Collections.Generic.List<System.Type>(4);
-                afterProcessEntityList = new System.Collections.Generic.List<GallalinConfigurationProcessorMatching.kc>(4);
+                afterProcessEntityList = new System.Collections.Generic.List<GallalinConfigurationProcessorMatching.AfterProcessEntityDelegate>(4);
                 afterProcessEntityTypeList = new System.Collections.Generic.List<System.Type>(4);
-                doProcessReferencesList = new System.Collections.Generic.List<GallalinConfigurationProcessorMatching.kd>(4);
+                doProcessReferencesList = new System.Collections.Generic.List<GallalinConfigurationProcessorMatching.DoProcessReferencesDelegate>(4);
                 doProcessReferencesTypeList = new System.Collections.Generic.List<System.Type>(4);
-                verifyMatchList = new System.Collections.Generic.List<GallalinConfigurationProcessorMatching.ke>(4);
+                verifyMatchList = new System.Collections.Generic.List<GallalinConfigurationProcessorMatching.VerifyMatchDelegate>(4);
                 verifyMatchTypeList = new System.Collections.Generic.List<System.Type>(4);
-                processMDDetailNodeList = new System.Collections.Generic.List<GallalinConfigurationProcessorMatching.kf>(4);
+                processMDDetailNodeList = new System.Collections.Generic.List<GallalinConfigurationProcessorMatching.ProcessMDDetailNodeDelegate>(4);
                 processMDDetailNodeTypeList = new System.Collections.Generic.List<System.Type>(4);
-                checkLevelForModificationsList = new System.Collections.Generic.List<GallalinConfigurationProcessorMatching.kg>(4);
+                checkLevelForModificationsList = new System.Collections.Generic.List<GallalinConfigurationProcessorMatching.CheckLevelForModificationsDelegate>(4);
                 checkLevelForModificationsTypeList = new System.Collections.Generic.List<System.Type>(4);
-                beforeProcessCompositionList = new System.Collections.Generic.List<GallalinConfigurationProcessorMatching.kh>(4);
+                beforeProcessCompositionList = new System.Collections.Generic.List<GallalinConfigurationProcessorMatching.BeforeProcessCompositionDelegate>(4);
                 beforeProcessCompositionTypeList = new System.Collections.Generic.List<System.Type>(4);
-                doProcessCompositionList = new System.Collections.Generic.List<GallalinConfigurationProcessorMatching.ki>(4);
+                doProcessCompositionList = new System.Collections.Generic.List<GallalinConfigurationProcessorMatching.DoProcessCompositionDelegate>(4);
                 doProcessCompositionTypeList = new System.Collections.Generic.List<System.Type>(4);
-                afterProcessedCompositionsList = new System.Collections.Generic.List<GallalinConfigurationProcessorMatching.kj>(4);
+                afterProcessedCompositionsList = new System.Collections.Generic.List<GallalinConfigurationProcessorMatching.AfterProcessedCompositionsDelegate>(4);
                 afterProcessedCompositionsTypeList = new System.Collections.Generic.List<System.Type>(4);
-                doChangesToReturnDocumentList = new System.Collections.Generic.List<GallalinConfigurationProcessorMatching.kk>(4);
+                doChangesToReturnDocumentList = new System.Collections.Generic.List<GallalinConfigurationProcessorMatching.DoChangesToReturnDocumentDelegate>(4);
                 doChangesToReturnDocumentTypeList = new System.Collections.Generic.List<System.Type>(4);
-                procTypeList = new System.Collections.Generic.List<GallalinConfigurationProcessorMatching.kl>(4);
+                procTypeList = new System.Collections.Generic.List<GallalinConfigurationProcessorMatching.ProcTypeDelegate>(4);
                 procTypeTypeList = new System.Collections.Generic.List<System.Type>(4);
             }
             [DebuggerHidden()]
-            public static void caw(GallalinConfigurationProcessorMatching instance, GallalinEntityConnector arg0, int arg1, string arg2) {
+            public static void callBeforeChangeCompany(GallalinConfigurationProcessorMatching instance, GallalinEntityConnector arg0, int arg1, string arg2) {
                 System.Collections.Generic.Stack<int> caller = instance.__requestStack("beforeChangeCompany");
                 if (caller != null && GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.beforeChangeCompanyList != null && caller.Count != 0) {
                     int handlerToCall;
@@ -1620,7 +1620,7 @@ namespace Dynamics.AX.Application {
                     }
                     if (handlerToCall < GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.beforeChangeCompanyList.Count)
                     {
-                        GallalinConfigurationProcessorMatching.js handler = GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.beforeChangeCompanyList[handlerToCall];
+                        GallalinConfigurationProcessorMatching.BeforeChangeCompanyDelegate handler = GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.beforeChangeCompanyList[handlerToCall];
                         GallalinConfigurationProcessorMatching instance1_ = instance;
                         GallalinEntityConnector arg0_ = arg0;
                         int arg1_ = arg1;
@@ -1634,10 +1634,10 @@ namespace Dynamics.AX.Application {
                     caller.Pop();
                     caller.Push(handlerToCall);
                 }
-                instance.bbl(arg0, arg1, arg2);
+                instance.beforeChangeCompanyImpl(arg0, arg1, arg2);
             }
             [DebuggerHidden()]
-            public static void cax(GallalinConfigurationProcessorMatching instance, GallalinEntityConnector arg0, int arg1, string arg2) {
+            public static void callAfterChangeCompany(GallalinConfigurationProcessorMatching instance, GallalinEntityConnector arg0, int arg1, string arg2) {
                 System.Collections.Generic.Stack<int> caller = instance.__requestStack("afterChangeCompany");
                 if (caller != null && GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.afterChangeCompanyList != null && caller.Count != 0) {
                     int handlerToCall;
@@ -1649,7 +1649,7 @@ namespace Dynamics.AX.Application {
                     }
                     if (handlerToCall < GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.afterChangeCompanyList.Count)
                     {
-                        GallalinConfigurationProcessorMatching.jt handler = GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.afterChangeCompanyList[handlerToCall];
+                        GallalinConfigurationProcessorMatching.AfterChangeCompanyDelegate handler = GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.afterChangeCompanyList[handlerToCall];
                         GallalinConfigurationProcessorMatching instance1_ = instance;
                         GallalinEntityConnector arg0_ = arg0;
                         int arg1_ = arg1;
@@ -1663,10 +1663,10 @@ namespace Dynamics.AX.Application {
                     caller.Pop();
                     caller.Push(handlerToCall);
                 }
-                instance.bbm(arg0, arg1, arg2);
+                instance.afterChangeCompanyImpl(arg0, arg1, arg2);
             }
             [DebuggerHidden()]
-            public static GallalinEntityConnector cay(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, bool c) {
+            public static GallalinEntityConnector callInitializeConnector(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, bool c) {
                 System.Collections.Generic.Stack<int> caller = instance.__requestStack("initializeConnector");
                 if (caller != null && GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.initializeConnectorList != null && caller.Count != 0) {
                     int handlerToCall;
@@ -1678,7 +1678,7 @@ namespace Dynamics.AX.Application {
                     }
                     if (handlerToCall < GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.initializeConnectorList.Count)
                     {
-                        GallalinConfigurationProcessorMatching.ju handler = GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.initializeConnectorList[handlerToCall];
+                        GallalinConfigurationProcessorMatching.InitializeConnectorDelegate handler = GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.initializeConnectorList[handlerToCall];
                         GallalinConfigurationProcessorMatching instance1_ = instance;
                         GallalinProcessingDocumentNode arg0_ = arg0;
                         GallalinEntityConnector arg1_ = arg1;
@@ -1690,10 +1690,10 @@ namespace Dynamics.AX.Application {
                     caller.Pop();
                     caller.Push(handlerToCall);
                 }
-                return instance.bbn(arg0, arg1, c);
+                return instance.initializeConnectorImpl(arg0, arg1, c);
             }
             [DebuggerHidden()]
-            public static GallalinRecordActions caz(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2) {
+            public static GallalinRecordActions callProcessRecordAction(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2) {
                 System.Collections.Generic.Stack<int> caller = instance.__requestStack("processRecordAction");
                 if (caller != null && GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.processRecordActionList != null && caller.Count != 0) {
                     int handlerToCall;
@@ -1705,7 +1705,7 @@ namespace Dynamics.AX.Application {
                     }
                     if (handlerToCall < GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.processRecordActionList.Count)
                     {
-                        GallalinConfigurationProcessorMatching.jv handler = GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.processRecordActionList[handlerToCall];
+                        GallalinConfigurationProcessorMatching.ProcessRecordActionDelegate handler = GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.processRecordActionList[handlerToCall];
                         GallalinConfigurationProcessorMatching instance1_ = instance;
                         GallalinProcessingDocumentNode arg0_ = arg0;
                         GallalinEntityConnector arg1_ = arg1;
@@ -1718,10 +1718,10 @@ namespace Dynamics.AX.Application {
                     caller.Pop();
                     caller.Push(handlerToCall);
                 }
-                return instance.bbo(arg0, arg1, arg2);
+                return instance.processRecordActionImpl(arg0, arg1, arg2);
             }
             [DebuggerHidden()]
-            public static bool cba(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2) {
+            public static bool callDoSpecialReadAction(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2) {
                 System.Collections.Generic.Stack<int> caller = instance.__requestStack("doSpecialReadAction");
                 if (caller != null && GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.doSpecialReadActionList != null && caller.Count != 0) {
                     int handlerToCall;
@@ -1733,7 +1733,7 @@ namespace Dynamics.AX.Application {
                     }
                     if (handlerToCall < GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.doSpecialReadActionList.Count)
                     {
-                        GallalinConfigurationProcessorMatching.jw handler = GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.doSpecialReadActionList[handlerToCall];
+                        GallalinConfigurationProcessorMatching.DoSpecialReadActionDelegate handler = GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.doSpecialReadActionList[handlerToCall];
                         GallalinConfigurationProcessorMatching instance1_ = instance;
                         GallalinProcessingDocumentNode arg0_ = arg0;
                         GallalinEntityConnector arg1_ = arg1;
@@ -1746,10 +1746,10 @@ namespace Dynamics.AX.Application {
                     caller.Pop();
                     caller.Push(handlerToCall);
                 }
-                return instance.bbp(arg0, arg1, arg2);
+                return instance.doSpecialReadActionImpl(arg0, arg1, arg2);
             }
             [DebuggerHidden()]
-            public static GallalinEntityKeyStore cbb(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2) {
+            public static GallalinEntityKeyStore callOnProcess(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2) {
                 System.Collections.Generic.Stack<int> caller = instance.__requestStack("onProcess");
                 if (caller != null && GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.onProcessList != null && caller.Count != 0) {
                     int handlerToCall;
@@ -1761,7 +1761,7 @@ namespace Dynamics.AX.Application {
                     }
                     if (handlerToCall < GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.onProcessList.Count)
                     {
-                        GallalinConfigurationProcessorMatching.jx handler = GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.onProcessList[handlerToCall];
+                        GallalinConfigurationProcessorMatching.OnProcessDelegate handler = GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.onProcessList[handlerToCall];
                         GallalinConfigurationProcessorMatching instance1_ = instance;
                         GallalinProcessingDocumentNode arg0_ = arg0;
                         GallalinEntityConnector arg1_ = arg1;
@@ -1774,10 +1774,10 @@ namespace Dynamics.AX.Application {
                     caller.Pop();
                     caller.Push(handlerToCall);
                 }
-                return instance.bbq(arg0, arg1, arg2);
+                return instance.onProcessImpl(arg0, arg1, arg2);
             }
             [DebuggerHidden()]
-            public static bool cbc(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2) {
+            public static bool callDoConnectorProcess(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2) {
                 System.Collections.Generic.Stack<int> caller = instance.__requestStack("doConnectorProcess");
                 if (caller != null && GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.doConnectorProcessList != null && caller.Count != 0) {
                     int handlerToCall;
@@ -1789,7 +1789,7 @@ namespace Dynamics.AX.Application {
                     }
                     if (handlerToCall < GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.doConnectorProcessList.Count)
                     {
-                        GallalinConfigurationProcessorMatching.jy handler = GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.doConnectorProcessList[handlerToCall];
+                        GallalinConfigurationProcessorMatching.DoConnectorProcessDelegate handler = GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.doConnectorProcessList[handlerToCall];
                         GallalinConfigurationProcessorMatching instance1_ = instance;
                         GallalinProcessingDocumentNode arg0_ = arg0;
                         GallalinEntityConnector arg1_ = arg1;
@@ -1802,10 +1802,10 @@ namespace Dynamics.AX.Application {
                     caller.Pop();
                     caller.Push(handlerToCall);
                 }
-                return instance.bbr(arg0, arg1, arg2);
+                return instance.doConnectorProcessImpl(arg0, arg1, arg2);
             }
             [DebuggerHidden()]
-            public static bool cbd(GallalinConfigurationProcessorMatching instance, GallalinEntityConnector arg0) {
+            public static bool callLogRecordResult(GallalinConfigurationProcessorMatching instance, GallalinEntityConnector arg0) {
                 System.Collections.Generic.Stack<int> caller = instance.__requestStack("logRecordResult");
                 if (caller != null && GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.logRecordResultList != null && caller.Count != 0) {
                     int handlerToCall;
@@ -1817,7 +1817,7 @@ namespace Dynamics.AX.Application {
                     }
                     if (handlerToCall < GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.logRecordResultList.Count)
                     {
-                        GallalinConfigurationProcessorMatching.jz handler = GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.logRecordResultList[handlerToCall];
+                        GallalinConfigurationProcessorMatching.LogRecordResultDelegate handler = GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.logRecordResultList[handlerToCall];
                         GallalinConfigurationProcessorMatching instance1_ = instance;
                         GallalinEntityConnector arg0_ = arg0;
                         System.Collections.Generic.Stack<int> c = caller;
@@ -1828,10 +1828,10 @@ namespace Dynamics.AX.Application {
                     caller.Pop();
                     caller.Push(handlerToCall);
                 }
-                return instance.bbs(arg0);
+                return instance.logRecordResultImpl(arg0);
             }
             [DebuggerHidden()]
-            public static GallalinEntityKeyStore cbe(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2) {
+            public static GallalinEntityKeyStore callOnConnectorProcess(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2) {
                 System.Collections.Generic.Stack<int> caller = instance.__requestStack("onConnectorProcess");
                 if (caller != null && GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.onConnectorProcessList != null && caller.Count != 0) {
                     int handlerToCall;
@@ -1843,7 +1843,7 @@ namespace Dynamics.AX.Application {
                     }
                     if (handlerToCall < GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.onConnectorProcessList.Count)
                     {
-                        GallalinConfigurationProcessorMatching.ka handler = GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.onConnectorProcessList[handlerToCall];
+                        GallalinConfigurationProcessorMatching.OnConnectorProcessDelegate handler = GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.onConnectorProcessList[handlerToCall];
                         GallalinConfigurationProcessorMatching instance1_ = instance;
                         GallalinProcessingDocumentNode arg0_ = arg0;
                         GallalinEntityConnector arg1_ = arg1;
@@ -1856,10 +1856,10 @@ namespace Dynamics.AX.Application {
                     caller.Pop();
                     caller.Push(handlerToCall);
                 }
-                return instance.bbt(arg0, arg1, arg2);
+                return instance.onConnectorProcessImpl(arg0, arg1, arg2);
             }
             [DebuggerHidden()]
-            public static void cbf(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2, GallalinEntityKeyStore arg3) {
+            public static void callAfterConnectorProcess(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2, GallalinEntityKeyStore arg3) {
                 System.Collections.Generic.Stack<int> caller = instance.__requestStack("afterConnectorProcess");
                 if (caller != null && GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.afterConnectorProcessList != null && caller.Count != 0) {
                     int handlerToCall;
@@ -1871,7 +1871,7 @@ namespace Dynamics.AX.Application {
                     }
                     if (handlerToCall < GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.afterConnectorProcessList.Count)
                     {
-                        GallalinConfigurationProcessorMatching.kb handler = GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.afterConnectorProcessList[handlerToCall];
+                        GallalinConfigurationProcessorMatching.AfterConnectorProcessDelegate handler = GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.afterConnectorProcessList[handlerToCall];
                         GallalinConfigurationProcessorMatching instance1_ = instance;
                         GallalinProcessingDocumentNode arg0_ = arg0;
                         GallalinEntityConnector arg1_ = arg1;
@@ -1886,10 +1886,10 @@ namespace Dynamics.AX.Application {
                     caller.Pop();
                     caller.Push(handlerToCall);
                 }
-                instance.bbu(arg0, arg1, arg2, arg3);
+                instance.afterConnectorProcessImpl(arg0, arg1, arg2, arg3);
             }
             [DebuggerHidden()]
-            public static GallalinEntityKeyStore cbg(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2, GallalinEntityKeyStore arg3) {
+            public static GallalinEntityKeyStore callAfterProcessEntity(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2, GallalinEntityKeyStore arg3) {
                 System.Collections.Generic.Stack<int> caller = instance.__requestStack("afterProcessEntity");
                 if (caller != null && GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.afterProcessEntityList != null && caller.Count != 0) {
                     int handlerToCall;
@@ -1901,7 +1901,7 @@ namespace Dynamics.AX.Application {
                     }
                     if (handlerToCall < GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.afterProcessEntityList.Count)
                     {
-                        GallalinConfigurationProcessorMatching.kc handler = GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.afterProcessEntityList[handlerToCall];
+                        GallalinConfigurationProcessorMatching.AfterProcessEntityDelegate handler = GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.afterProcessEntityList[handlerToCall];
                         GallalinConfigurationProcessorMatching instance1_ = instance;
                         GallalinProcessingDocumentNode arg0_ = arg0;
                         GallalinEntityConnector arg1_ = arg1;
@@ -1915,10 +1915,10 @@ namespace Dynamics.AX.Application {
                     caller.Pop();
                     caller.Push(handlerToCall);
                 }
-                return instance.bbv(arg0, arg1, arg2, arg3);
+                return instance.afterProcessEntityImpl(arg0, arg1, arg2, arg3);
             }
             [DebuggerHidden()]
-            public static bool cbh(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2) {
+            public static bool callDoProcessReferences(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2) {
                 System.Collections.Generic.Stack<int> caller = instance.__requestStack("doProcessReferences");
                 if (caller != null && GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.doProcessReferencesList != null && caller.Count != 0) {
                     int handlerToCall;
@@ -1930,7 +1930,7 @@ namespace Dynamics.AX.Application {
                     }
                     if (handlerToCall < GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.doProcessReferencesList.Count)
                     {
-                        GallalinConfigurationProcessorMatching.kd handler = GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.doProcessReferencesList[handlerToCall];
+                        GallalinConfigurationProcessorMatching.DoProcessReferencesDelegate handler = GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.doProcessReferencesList[handlerToCall];
                         GallalinConfigurationProcessorMatching instance1_ = instance;
                         GallalinProcessingDocumentNode arg0_ = arg0;
                         GallalinEntityConnector arg1_ = arg1;
@@ -1943,10 +1943,10 @@ namespace Dynamics.AX.Application {
                     caller.Pop();
                     caller.Push(handlerToCall);
                 }
-                return instance.bbw(arg0, arg1, arg2);
+                return instance.doProcessReferencesImpl(arg0, arg1, arg2);
             }
             [DebuggerHidden()]
-            public static GallalinMatchAction cbi(GallalinConfigurationProcessorMatching instance, GallalinEntityConnector arg0) {
+            public static GallalinMatchAction callVerifyMatch(GallalinConfigurationProcessorMatching instance, GallalinEntityConnector arg0) {
                 System.Collections.Generic.Stack<int> caller = instance.__requestStack("verifyMatch");
                 if (caller != null && GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.verifyMatchList != null && caller.Count != 0) {
                     int handlerToCall;
@@ -1958,7 +1958,7 @@ namespace Dynamics.AX.Application {
                     }
                     if (handlerToCall < GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.verifyMatchList.Count)
                     {
-                        GallalinConfigurationProcessorMatching.ke handler = GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.verifyMatchList[handlerToCall];
+                        GallalinConfigurationProcessorMatching.VerifyMatchDelegate handler = GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.verifyMatchList[handlerToCall];
                         GallalinConfigurationProcessorMatching instance1_ = instance;
                         GallalinEntityConnector arg0_ = arg0;
                         System.Collections.Generic.Stack<int> c = caller;
@@ -1969,10 +1969,10 @@ namespace Dynamics.AX.Application {
                     caller.Pop();
                     caller.Push(handlerToCall);
                 }
-                return instance.bbx(arg0);
+                return instance.verifyMatchImpl(arg0);
             }
             [DebuggerHidden()]
-            public static void cbj(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinProcessingDocumentNode arg1, GallalinEntityConnector arg2) {
+            public static void callProcessMDDetailNode(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinProcessingDocumentNode arg1, GallalinEntityConnector arg2) {
                 System.Collections.Generic.Stack<int> caller = instance.__requestStack("processMDDetailNode");
                 if (caller != null && GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.processMDDetailNodeList != null && caller.Count != 0) {
                     int handlerToCall;
@@ -1984,7 +1984,7 @@ namespace Dynamics.AX.Application {
                     }
                     if (handlerToCall < GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.processMDDetailNodeList.Count)
                     {
-                        GallalinConfigurationProcessorMatching.kf handler = GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.processMDDetailNodeList[handlerToCall];
+                        GallalinConfigurationProcessorMatching.ProcessMDDetailNodeDelegate handler = GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.processMDDetailNodeList[handlerToCall];
                         GallalinConfigurationProcessorMatching instance1_ = instance;
                         GallalinProcessingDocumentNode arg0_ = arg0;
                         GallalinProcessingDocumentNode arg1_ = arg1;
@@ -1998,10 +1998,10 @@ namespace Dynamics.AX.Application {
                     caller.Pop();
                     caller.Push(handlerToCall);
                 }
-                instance.bby(arg0, arg1, arg2);
+                instance.processMDDetailNodeImpl(arg0, arg1, arg2);
             }
             [DebuggerHidden()]
-            public static bool cbk(GallalinConfigurationProcessorMatching instance, GallalinEntityConnector arg0) {
+            public static bool callCheckLevelForModifications(GallalinConfigurationProcessorMatching instance, GallalinEntityConnector arg0) {
                 System.Collections.Generic.Stack<int> caller = instance.__requestStack("checkLevelForModifications");
                 if (caller != null && GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.checkLevelForModificationsList != null && caller.Count != 0) {
                     int handlerToCall;
@@ -2013,7 +2013,7 @@ namespace Dynamics.AX.Application {
                     }
                     if (handlerToCall < GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.checkLevelForModificationsList.Count)
                     {
-                        GallalinConfigurationProcessorMatching.kg handler = GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.checkLevelForModificationsList[handlerToCall];
+                        GallalinConfigurationProcessorMatching.CheckLevelForModificationsDelegate handler = GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.checkLevelForModificationsList[handlerToCall];
                         GallalinConfigurationProcessorMatching instance1_ = instance;
                         GallalinEntityConnector arg0_ = arg0;
                         System.Collections.Generic.Stack<int> c = caller;
@@ -2024,10 +2024,10 @@ namespace Dynamics.AX.Application {
                     caller.Pop();
                     caller.Push(handlerToCall);
                 }
-                return instance.bbz(arg0);
+                return instance.checkLevelForModificationsImpl(arg0);
             }
             [DebuggerHidden()]
-            public static void cbl(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2) {
+            public static void callBeforeProcessComposition(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2) {
                 System.Collections.Generic.Stack<int> caller = instance.__requestStack("beforeProcessComposition");
                 if (caller != null && GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.beforeProcessCompositionList != null && caller.Count != 0) {
                     int handlerToCall;
@@ -2039,7 +2039,7 @@ namespace Dynamics.AX.Application {
                     }
                     if (handlerToCall < GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.beforeProcessCompositionList.Count)
                     {
-                        GallalinConfigurationProcessorMatching.kh handler = GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.beforeProcessCompositionList[handlerToCall];
+                        GallalinConfigurationProcessorMatching.BeforeProcessCompositionDelegate handler = GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.beforeProcessCompositionList[handlerToCall];
                         GallalinConfigurationProcessorMatching instance1_ = instance;
                         GallalinProcessingDocumentNode arg0_ = arg0;
                         GallalinEntityConnector arg1_ = arg1;
@@ -2053,10 +2053,10 @@ namespace Dynamics.AX.Application {
                     caller.Pop();
                     caller.Push(handlerToCall);
                 }
-                instance.bca(arg0, arg1, arg2);
+                instance.beforeProcessCompositionImpl(arg0, arg1, arg2);
             }
             [DebuggerHidden()]
-            public static bool cbm(GallalinConfigurationProcessorMatching instance, GallalinEntityConnector arg0, GallalinProcessingDocumentNode arg1) {
+            public static bool callDoProcessComposition(GallalinConfigurationProcessorMatching instance, GallalinEntityConnector arg0, GallalinProcessingDocumentNode arg1) {
                 System.Collections.Generic.Stack<int> caller = instance.__requestStack("doProcessComposition");
                 if (caller != null && GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.doProcessCompositionList != null && caller.Count != 0) {
                     int handlerToCall;
@@ -2068,7 +2068,7 @@ namespace Dynamics.AX.Application {
                     }
                     if (handlerToCall < GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.doProcessCompositionList.Count)
                     {
-                        GallalinConfigurationProcessorMatching.ki handler = GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.doProcessCompositionList[handlerToCall];
+                        GallalinConfigurationProcessorMatching.DoProcessCompositionDelegate handler = GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.doProcessCompositionList[handlerToCall];
                         GallalinConfigurationProcessorMatching instance1_ = instance;
                         GallalinEntityConnector arg0_ = arg0;
                         GallalinProcessingDocumentNode arg1_ = arg1;
@@ -2080,10 +2080,10 @@ namespace Dynamics.AX.Application {
                     caller.Pop();
                     caller.Push(handlerToCall);
                 }
-                return instance.bcb(arg0, arg1);
+                return instance.doProcessCompositionImpl(arg0, arg1);
             }
             [DebuggerHidden()]
-            public static bool cbn(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1) {
+            public static bool callAfterProcessedCompositions(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1) {
                 System.Collections.Generic.Stack<int> caller = instance.__requestStack("afterProcessedCompositions");
                 if (caller != null && GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.afterProcessedCompositionsList != null && caller.Count != 0) {
                     int handlerToCall;
@@ -2095,7 +2095,7 @@ namespace Dynamics.AX.Application {
                     }
                     if (handlerToCall < GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.afterProcessedCompositionsList.Count)
                     {
-                        GallalinConfigurationProcessorMatching.kj handler = GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.afterProcessedCompositionsList[handlerToCall];
+                        GallalinConfigurationProcessorMatching.AfterProcessedCompositionsDelegate handler = GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.afterProcessedCompositionsList[handlerToCall];
                         GallalinConfigurationProcessorMatching instance1_ = instance;
                         GallalinProcessingDocumentNode arg0_ = arg0;
                         GallalinEntityConnector arg1_ = arg1;
@@ -2107,10 +2107,10 @@ namespace Dynamics.AX.Application {
                     caller.Pop();
                     caller.Push(handlerToCall);
                 }
-                return instance.bcc(arg0, arg1);
+                return instance.afterProcessedCompositionsImpl(arg0, arg1);
             }
             [DebuggerHidden()]
-            public static bool cbo(GallalinConfigurationProcessorMatching instance, GallalinEntityConnector arg0) {
+            public static bool callDoChangesToReturnDocument(GallalinConfigurationProcessorMatching instance, GallalinEntityConnector arg0) {
                 System.Collections.Generic.Stack<int> caller = instance.__requestStack("doChangesToReturnDocument");
                 if (caller != null && GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.doChangesToReturnDocumentList != null && caller.Count != 0) {
                     int handlerToCall;
@@ -2122,7 +2122,7 @@ namespace Dynamics.AX.Application {
                     }
                     if (handlerToCall < GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.doChangesToReturnDocumentList.Count)
                     {
-                        GallalinConfigurationProcessorMatching.kk handler = GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.doChangesToReturnDocumentList[handlerToCall];
+                        GallalinConfigurationProcessorMatching.DoChangesToReturnDocumentDelegate handler = GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.doChangesToReturnDocumentList[handlerToCall];
                         GallalinConfigurationProcessorMatching instance1_ = instance;
                         GallalinEntityConnector arg0_ = arg0;
                         System.Collections.Generic.Stack<int> c = caller;
@@ -2133,10 +2133,10 @@ namespace Dynamics.AX.Application {
                     caller.Pop();
                     caller.Push(handlerToCall);
                 }
-                return instance.bcd(arg0);
+                return instance.doChangesToReturnDocumentImpl(arg0);
             }
             [DebuggerHidden()]
-            public static GallalinProcessorType cbp(GallalinConfigurationProcessorMatching instance) {
+            public static GallalinProcessorType callProcType(GallalinConfigurationProcessorMatching instance) {
                 System.Collections.Generic.Stack<int> caller = instance.__requestStack("procType");
                 if (caller != null && GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.procTypeList != null && caller.Count != 0) {
                     int handlerToCall;
@@ -2148,7 +2148,7 @@ namespace Dynamics.AX.Application {
                     }
                     if (handlerToCall < GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.procTypeList.Count)
                     {
-                        GallalinConfigurationProcessorMatching.kl handler = GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.procTypeList[handlerToCall];
+                        GallalinConfigurationProcessorMatching.ProcTypeDelegate handler = GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.procTypeList[handlerToCall];
                         GallalinConfigurationProcessorMatching instance1_ = instance;
                         System.Collections.Generic.Stack<int> c = caller;
                         c.Pop();
@@ -2158,7 +2158,7 @@ namespace Dynamics.AX.Application {
                     caller.Pop();
                     caller.Push(handlerToCall);
                 }
-                return instance.bce();
+                return instance.procTypeImpl();
             }
         }
     }
