@@ -860,7 +860,7 @@ namespace Dynamics.AX.Application {
 				
 			}
 			[System.Diagnostics.DebuggerHidden]
-			public static void callProcessEntity(GallalinConfigurationProcessor instance, GallalinEntityConnector arg0, bool arg1, bool _coc4) {
+			public static void callProcessEntity(GallalinConfigurationProcessor instance, GallalinEntityConnector arg0, bool arg1, bool useDefault) {
                 System.Collections.Generic.Stack<int> coverageStack = instance.coCHandlerCount("processEntity");
                 
 				if (coverageStack != null && processEntityList != null && coverageStack.Count > 0 && coverageStack.Peek() < processEntityList.Count) {
@@ -879,7 +879,7 @@ namespace Dynamics.AX.Application {
 						coverageStack.Pop();
 						coverageStack.Push(index + 1);
 						
-						// _coc4 is dropped on this path; only the fallback call below receives it.
+						// useDefault is dropped on this path; only the fallback call below receives it.
 						processEntityList[index](instance, arg0, arg1);
                         return;
 					}
@@ -888,7 +888,7 @@ namespace Dynamics.AX.Application {
 					coverageStack.Push(index);
 				}
 				
-				instance.processEntityImpl(arg0, arg1, _coc4);
+				instance.processEntityImpl(arg0, arg1, useDefault);
 				
 			}
 			[System.Diagnostics.DebuggerHidden]

@@ -197,21 +197,21 @@ namespace Dynamics.AX.Application {
         /// </returns>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerHidden]
-        protected internal override GallalinEntityConnector initializeConnector(GallalinProcessingDocumentNode processingNode, GallalinEntityConnector parentConnector, [DefaultParameterValue(true)] bool c) {
-            if (c)
+        protected internal override GallalinEntityConnector initializeConnector(GallalinProcessingDocumentNode processingNode, GallalinEntityConnector parentConnector, [DefaultParameterValue(true)] bool isRootElement) {
+            if (isRootElement)
             {
                 parentConnector = null;
             }
 
             if (GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.initializeConnectorList.Count <= 0) {
-                return initializeConnectorImpl(processingNode, parentConnector, c);
+                return initializeConnectorImpl(processingNode, parentConnector, isRootElement);
             }
 
             System.Collections.Generic.Stack<int> __caller = null;
             try {
                 __caller = __requestStack("initializeConnector");
                 __caller.Push(0);
-                return Dynamics.AX.Application.GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.callInitializeConnector(this, processingNode, parentConnector, c);
+                return Dynamics.AX.Application.GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.callInitializeConnector(this, processingNode, parentConnector, isRootElement);
             } finally {
                 __caller.Pop();
                 if (__caller.Count <= 0) {
@@ -221,7 +221,7 @@ namespace Dynamics.AX.Application {
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        protected internal GallalinEntityConnector initializeConnectorImpl(GallalinProcessingDocumentNode processingNode, GallalinEntityConnector parentConnector, [DefaultParameterValue(true)] bool c) {
+        protected internal GallalinEntityConnector initializeConnectorImpl(GallalinProcessingDocumentNode processingNode, GallalinEntityConnector parentConnector, [DefaultParameterValue(true)] bool isRootElement) {
             Boolean __callerRunOn = false;
             try
             {
@@ -1081,11 +1081,11 @@ namespace Dynamics.AX.Application {
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        private void matchedCompositionRecords(GallalinProcessingDocumentNode processingNode, GallalinEntityConnector connector, int _detailTableId, [DefaultParameterValue(true)] bool c) {
+        private void matchedCompositionRecords(GallalinProcessingDocumentNode processingNode, GallalinEntityConnector connector, int _detailTableId, [DefaultParameterValue(true)] bool useDefaultValue) {
             try
             {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinConfigurationProcessorMatching.xpp", "Dynamics.AX.Application.GallalinConfigurationProcessorMatching::matchedCompositionRecords", 484);
-            if (c) {
+            if (useDefaultValue) {
                 _detailTableId = connector.getDetailTableId();
             }
 
@@ -1666,7 +1666,7 @@ namespace Dynamics.AX.Application {
                 instance.afterChangeCompanyImpl(arg0, arg1, arg2);
             }
             [DebuggerHidden()]
-            public static GallalinEntityConnector callInitializeConnector(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, bool c) {
+            public static GallalinEntityConnector callInitializeConnector(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, bool isRootElement) {
                 System.Collections.Generic.Stack<int> caller = instance.__requestStack("initializeConnector");
                 if (caller != null && GallalinConfigurationProcessorMatching.GallalinConfigurationProcessorMatchingCoCHelper.initializeConnectorList != null && caller.Count != 0) {
                     int handlerToCall;
@@ -1690,7 +1690,7 @@ namespace Dynamics.AX.Application {
                     caller.Pop();
                     caller.Push(handlerToCall);
                 }
-                return instance.initializeConnectorImpl(arg0, arg1, c);
+                return instance.initializeConnectorImpl(arg0, arg1, isRootElement);
             }
             [DebuggerHidden()]
             public static GallalinRecordActions callProcessRecordAction(GallalinConfigurationProcessorMatching instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2) {
