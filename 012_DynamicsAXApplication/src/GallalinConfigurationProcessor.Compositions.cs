@@ -93,18 +93,18 @@ namespace Dynamics.AX.Application
         {
             if (GallalinConfigurationProcessorCoCHelper.doProcessCompositionList.Count > 0)
             {
-                Stack<int> __callGuardStack = this.getCallGuardStack("doProcessComposition");
+                Stack<int> __callGuardStack = this.coCHandlerCount("doProcessComposition");
                 try
                 {
                     __callGuardStack.Push(0);
-                    return GallalinConfigurationProcessorCoCHelper.doProcessComposition_s(this, connector, detailNode);
+                    return GallalinConfigurationProcessorCoCHelper.callDoProcessComposition(this, connector, detailNode);
                 }
                 finally
                 {
                     __callGuardStack.Pop();
                     if (__callGuardStack.Count <= 0)
                     {
-                        this.removeCallGuardStack("doProcessComposition");
+                        this.clearCoCHandlerCount("doProcessComposition");
                     }
                 }
             }
@@ -144,18 +144,18 @@ namespace Dynamics.AX.Application
         {
             if (GallalinConfigurationProcessorCoCHelper.processMDDetailNodeList.Count > 0)
             {
-                Stack<int> __callGuardStack = this.getCallGuardStack("processMDDetailNode");
+                Stack<int> __callGuardStack = this.coCHandlerCount("processMDDetailNode");
                 try
                 {
                     __callGuardStack.Push(0);
-                    GallalinConfigurationProcessorCoCHelper.processMDDetailNode_s(this, parentNode, detailNode, connector);
+                    GallalinConfigurationProcessorCoCHelper.callProcessMDDetailNode(this, parentNode, detailNode, connector);
                 }
                 finally
                 {
                     __callGuardStack.Pop();
                     if (__callGuardStack.Count <= 0)
                     {
-                        this.removeCallGuardStack("processMDDetailNode");
+                        this.clearCoCHandlerCount("processMDDetailNode");
                     }
                 }
             }
@@ -262,18 +262,18 @@ namespace Dynamics.AX.Application
         {
             if (GallalinConfigurationProcessorCoCHelper.storeSourceValuesFromConnectorList.Count > 0)
             {
-                Stack<int> __callGuardStack = this.getCallGuardStack("storeSourceValuesFromConnector");
+                Stack<int> __callGuardStack = this.coCHandlerCount("storeSourceValuesFromConnector");
                 try
                 {
                     __callGuardStack.Push(0);
-                    return GallalinConfigurationProcessorCoCHelper.storeSourceValuesFromConnector_s(this, processingNode, connector);
+                    return GallalinConfigurationProcessorCoCHelper.callStoreSourceValuesFromConnector(this, processingNode, connector);
                 }
                 finally
                 {
                     __callGuardStack.Pop();
                     if (__callGuardStack.Count <= 0)
                     {
-                        this.removeCallGuardStack("storeSourceValuesFromConnector");
+                        this.clearCoCHandlerCount("storeSourceValuesFromConnector");
                     }
                 }
             }
@@ -384,18 +384,18 @@ namespace Dynamics.AX.Application
         {
             if (GallalinConfigurationProcessorCoCHelper.findExistingRecordList.Count > 0)
             {
-                Stack<int> __callGuardStack = this.getCallGuardStack("findExistingRecord");
+                Stack<int> __callGuardStack = this.coCHandlerCount("findExistingRecord");
                 try
                 {
                     __callGuardStack.Push(0);
-                    return GallalinConfigurationProcessorCoCHelper.findExistingRecord_s(this, connector);
+                    return GallalinConfigurationProcessorCoCHelper.callFindExistingRecord(this, connector);
                 }
                 finally
                 {
                     __callGuardStack.Pop();
                     if (__callGuardStack.Count <= 0)
                     {
-                        this.removeCallGuardStack("findExistingRecord");
+                        this.clearCoCHandlerCount("findExistingRecord");
                     }
                 }
             }
@@ -435,18 +435,18 @@ namespace Dynamics.AX.Application
         {
             if (GallalinConfigurationProcessorCoCHelper.checkExistingRecordList.Count > 0)
             {
-                Stack<int> __callGuardStack = this.getCallGuardStack("checkExistingRecord");
+                Stack<int> __callGuardStack = this.coCHandlerCount("checkExistingRecord");
                 try
                 {
                     __callGuardStack.Push(0);
-                    return GallalinConfigurationProcessorCoCHelper.checkExistingRecord_s(this, connector);
+                    return GallalinConfigurationProcessorCoCHelper.callCheckExistingRecord(this, connector);
                 }
                 finally
                 {
                     __callGuardStack.Pop();
                     if (__callGuardStack.Count <= 0)
                     {
-                        this.removeCallGuardStack("checkExistingRecord");
+                        this.clearCoCHandlerCount("checkExistingRecord");
                     }
                 }
             }
@@ -483,18 +483,18 @@ namespace Dynamics.AX.Application
         {
             if (GallalinConfigurationProcessorCoCHelper.keyFieldListList.Count > 0)
             {
-                Stack<int> __callGuardStack = this.getCallGuardStack("keyFieldList");
+                Stack<int> __callGuardStack = this.coCHandlerCount("keyFieldList");
                 try
                 {
                     __callGuardStack.Push(0);
-                    return GallalinConfigurationProcessorCoCHelper.keyFieldList_s(this, connector);
+                    return GallalinConfigurationProcessorCoCHelper.callKeyFieldList(this, connector);
                 }
                 finally
                 {
                     __callGuardStack.Pop();
                     if (__callGuardStack.Count <= 0)
                     {
-                        this.removeCallGuardStack("keyFieldList");
+                        this.clearCoCHandlerCount("keyFieldList");
                     }
                 }
             }

@@ -188,13 +188,13 @@ namespace Dynamics.AX.Application {
 			}
 
 			/// <summary>
-			/// The chain step shared by the dispatchers below (the same walk as bwn and its siblings):
+			/// The chain step shared by the dispatchers below (the same walk as callOnConnectorProcess and its siblings):
 			/// from the index on top of the method's stack, finds the next registered extension whose
 			/// type is the instance's type or a base of it, stores the index after it, and returns its
 			/// index; -1 when none is left, and the processor's own body runs.
 			/// </summary>
 			private static int nextHandler(GallalinConfigurationProcessor instance, string methodName, System.Collections.IList handlerList, System.Collections.Generic.List<Type> typeList) {
-				System.Collections.Generic.Stack<int> coverageStack = instance.aoz(methodName);
+				System.Collections.Generic.Stack<int> coverageStack = instance.coCHandlerCount(methodName);
 				if (coverageStack == null || handlerList == null || coverageStack.Count <= 0 || coverageStack.Peek() >= handlerList.Count) {
 					return -1;
 				}
@@ -396,39 +396,6 @@ namespace Dynamics.AX.Application {
 			}
 
 			[System.Diagnostics.DebuggerHidden]
-			public static GallalinEntityKeyStore callOnConnectorProcess(GallalinConfigurationProcessor instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2) => bwn(instance, arg0, arg1, arg2);
-
-			[System.Diagnostics.DebuggerHidden]
-			public static void callAfterConnectorProcess(GallalinConfigurationProcessor instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2, GallalinEntityKeyStore arg3) => bwo(instance, arg0, arg1, arg2, arg3);
-
-			[System.Diagnostics.DebuggerHidden]
-			public static bool callDoProcessReferences(GallalinConfigurationProcessor instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2) => bwp(instance, arg0, arg1, arg2);
-
-			[System.Diagnostics.DebuggerHidden]
-			public static bool callProcessReferences(GallalinConfigurationProcessor instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1) => bwq(instance, arg0, arg1);
-
-			[System.Diagnostics.DebuggerHidden]
-			public static bool callCheckLevelForModifications(GallalinConfigurationProcessor instance, GallalinEntityConnector arg0) => bwr(instance, arg0);
-
-			[System.Diagnostics.DebuggerHidden]
-			public static bool doProcessComposition_s(GallalinConfigurationProcessor instance, GallalinEntityConnector arg0, GallalinProcessingDocumentNode arg1) => bws(instance, arg0, arg1);
-
-			[System.Diagnostics.DebuggerHidden]
-			public static void processMDDetailNode_s(GallalinConfigurationProcessor instance, GallalinProcessingDocumentNode arg0, GallalinProcessingDocumentNode arg1, GallalinEntityConnector arg2) => bwt(instance, arg0, arg1, arg2);
-
-			[System.Diagnostics.DebuggerHidden]
-			public static bool storeSourceValuesFromConnector_s(GallalinConfigurationProcessor instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1) => bwu(instance, arg0, arg1);
-
-			[System.Diagnostics.DebuggerHidden]
-			public static bool findExistingRecord_s(GallalinConfigurationProcessor instance, GallalinEntityConnector arg0) => bwv(instance, arg0);
-
-			[System.Diagnostics.DebuggerHidden]
-			public static bool checkExistingRecord_s(GallalinConfigurationProcessor instance, GallalinEntityConnector arg0) => bww(instance, arg0);
-
-			[System.Diagnostics.DebuggerHidden]
-			public static object[] keyFieldList_s(GallalinConfigurationProcessor instance, GallalinEntityConnector arg0) => bwx(instance, arg0);
-
-			[System.Diagnostics.DebuggerHidden]
 			public static GallalinProcessResultContract doProcessRequest(GallalinConfigurationProcessor instance, GallalinConfigurationProcessContract arg0, GallalinDocumentVersion arg1, bool arg2) => __nc8e5d4ec38920e9ed58958af(instance, arg0, arg1, arg2);
 			/// <summary>
 			/// The next step of doProcessRequest's chain; extensions call it for their "next".
@@ -440,8 +407,8 @@ namespace Dynamics.AX.Application {
 			}
 
 			[System.Diagnostics.DebuggerHidden]
-			public static GallalinEntityKeyStore bwn(GallalinConfigurationProcessor instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2) {
-                System.Collections.Generic.Stack<int> coverageStack = instance.aoz("onConnectorProcess");
+			public static GallalinEntityKeyStore callOnConnectorProcess(GallalinConfigurationProcessor instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2) {
+                System.Collections.Generic.Stack<int> coverageStack = instance.coCHandlerCount("onConnectorProcess");
                 
 				// A null stack or list, an empty stack, or a top index already past the end all
 				// skip the extension search. The processor's own method then runs directly.
@@ -484,12 +451,12 @@ namespace Dynamics.AX.Application {
 					coverageStack.Push(index);
 				}
 				
-				return instance.ant(arg0, arg1, arg2);
+				return instance.onConnectorProcessCore(arg0, arg1, arg2);
 				
 			}
 			[System.Diagnostics.DebuggerHidden]
-			public static void bwo(GallalinConfigurationProcessor instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2, GallalinEntityKeyStore arg3) {
-                System.Collections.Generic.Stack<int> coverageStack = instance.aoz("afterConnectorProcess");
+			public static void callAfterConnectorProcess(GallalinConfigurationProcessor instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2, GallalinEntityKeyStore arg3) {
+                System.Collections.Generic.Stack<int> coverageStack = instance.coCHandlerCount("afterConnectorProcess");
                 
 				if (coverageStack != null && afterConnectorProcessList != null && coverageStack.Count > 0 && coverageStack.Peek() < afterConnectorProcessList.Count) {
 					
@@ -517,12 +484,12 @@ namespace Dynamics.AX.Application {
 					coverageStack.Push(index);
 				}
 				
-				instance.anu(arg0, arg1, arg2, arg3);
+				instance.afterConnectorProcessCore(arg0, arg1, arg2, arg3);
 				
 			}
 			[System.Diagnostics.DebuggerHidden]
-			public static bool bwp(GallalinConfigurationProcessor instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2) {
-                System.Collections.Generic.Stack<int> coverageStack = instance.aoz("doProcessReferences");
+			public static bool callDoProcessReferences(GallalinConfigurationProcessor instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2) {
+                System.Collections.Generic.Stack<int> coverageStack = instance.coCHandlerCount("doProcessReferences");
                 
 				if (coverageStack != null && doProcessReferencesList != null && coverageStack.Count > 0 && coverageStack.Peek() < doProcessReferencesList.Count) {
 					
@@ -548,12 +515,12 @@ namespace Dynamics.AX.Application {
 					coverageStack.Push(index);
 				}
 				
-				return instance.anv(arg0, arg1, arg2);
+				return instance.doProcessReferencesCore(arg0, arg1, arg2);
 				
 			}
 			[System.Diagnostics.DebuggerHidden]
-			public static bool bwq(GallalinConfigurationProcessor instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1) {
-                System.Collections.Generic.Stack<int> coverageStack = instance.aoz("processReferences");
+			public static bool callProcessReferences(GallalinConfigurationProcessor instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1) {
+                System.Collections.Generic.Stack<int> coverageStack = instance.coCHandlerCount("processReferences");
                 
 				if (coverageStack != null && processReferencesList != null && coverageStack.Count > 0 && coverageStack.Peek() < processReferencesList.Count) {
 					
@@ -579,12 +546,12 @@ namespace Dynamics.AX.Application {
 					coverageStack.Push(index);
 				}
 				
-				return instance.anw(arg0, arg1);
+				return instance.processReferencesCore(arg0, arg1);
 				
 			}
 			[System.Diagnostics.DebuggerHidden]
-			public static bool bwr(GallalinConfigurationProcessor instance, GallalinEntityConnector arg0) {
-                System.Collections.Generic.Stack<int> coverageStack = instance.aoz("checkLevelForModifications");
+			public static bool callCheckLevelForModifications(GallalinConfigurationProcessor instance, GallalinEntityConnector arg0) {
+                System.Collections.Generic.Stack<int> coverageStack = instance.coCHandlerCount("checkLevelForModifications");
                 
 				if (coverageStack != null && checkLevelForModificationsList != null && coverageStack.Count > 0 && coverageStack.Peek() < checkLevelForModificationsList.Count) {
 					
@@ -610,12 +577,12 @@ namespace Dynamics.AX.Application {
 					coverageStack.Push(index);
 				}
 				
-				return instance.anx(arg0);
+				return instance.checkLevelForModificationsImpl(arg0);
 				
 			}
 			[System.Diagnostics.DebuggerHidden]
-			public static bool bws(GallalinConfigurationProcessor instance, GallalinEntityConnector arg0, GallalinProcessingDocumentNode arg1) {
-                System.Collections.Generic.Stack<int> coverageStack = instance.aoz("doProcessComposition");
+			public static bool callDoProcessComposition(GallalinConfigurationProcessor instance, GallalinEntityConnector arg0, GallalinProcessingDocumentNode arg1) {
+                System.Collections.Generic.Stack<int> coverageStack = instance.coCHandlerCount("doProcessComposition");
                 
 				if (coverageStack != null && doProcessCompositionList != null && coverageStack.Count > 0 && coverageStack.Peek() < doProcessCompositionList.Count) {
 					
@@ -641,12 +608,12 @@ namespace Dynamics.AX.Application {
 					coverageStack.Push(index);
 				}
 				
-				return instance.any(arg0, arg1);
+				return instance.doProcessCompositionImpl(arg0, arg1);
 				
 			}
 			[System.Diagnostics.DebuggerHidden]
-			public static void bwt(GallalinConfigurationProcessor instance, GallalinProcessingDocumentNode arg0, GallalinProcessingDocumentNode arg1, GallalinEntityConnector arg2) {
-                System.Collections.Generic.Stack<int> coverageStack = instance.aoz("processMDDetailNode");
+			public static void callProcessMDDetailNode(GallalinConfigurationProcessor instance, GallalinProcessingDocumentNode arg0, GallalinProcessingDocumentNode arg1, GallalinEntityConnector arg2) {
+                System.Collections.Generic.Stack<int> coverageStack = instance.coCHandlerCount("processMDDetailNode");
                 
 				if (coverageStack != null && processMDDetailNodeList != null && coverageStack.Count > 0 && coverageStack.Peek() < processMDDetailNodeList.Count) {
 					
@@ -672,12 +639,12 @@ namespace Dynamics.AX.Application {
 					coverageStack.Push(index);
 				}
 				
-				instance.anz(arg0, arg1, arg2);
+				instance.processMDDetailNodeImpl(arg0, arg1, arg2);
 				
 			}
 			[System.Diagnostics.DebuggerHidden]
-			public static bool bwu(GallalinConfigurationProcessor instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1) {
-                System.Collections.Generic.Stack<int> coverageStack = instance.aoz("storeSourceValuesFromConnector");
+			public static bool callStoreSourceValuesFromConnector(GallalinConfigurationProcessor instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1) {
+                System.Collections.Generic.Stack<int> coverageStack = instance.coCHandlerCount("storeSourceValuesFromConnector");
                 
 				if (coverageStack != null && storeSourceValuesFromConnectorList != null && coverageStack.Count > 0 && coverageStack.Peek() < storeSourceValuesFromConnectorList.Count) {
 					
@@ -703,12 +670,12 @@ namespace Dynamics.AX.Application {
 					coverageStack.Push(index);
 				}
 				
-				return instance.aoa(arg0, arg1);
+				return instance.storeSourceValuesFromConnectorImpl(arg0, arg1);
 				
 			}
 			[System.Diagnostics.DebuggerHidden]
-			public static bool bwv(GallalinConfigurationProcessor instance, GallalinEntityConnector arg0) {
-                System.Collections.Generic.Stack<int> coverageStack = instance.aoz("findExistingRecord");
+			public static bool callFindExistingRecord(GallalinConfigurationProcessor instance, GallalinEntityConnector arg0) {
+                System.Collections.Generic.Stack<int> coverageStack = instance.coCHandlerCount("findExistingRecord");
                 
 				if (coverageStack != null && findExistingRecordList != null && coverageStack.Count > 0 && coverageStack.Peek() < findExistingRecordList.Count) {
 					
@@ -734,12 +701,12 @@ namespace Dynamics.AX.Application {
 					coverageStack.Push(index);
 				}
 				
-				return instance.aob(arg0);
+				return instance.findExistingRecordImpl(arg0);
 				
 			}
 			[System.Diagnostics.DebuggerHidden]
-			public static bool bww(GallalinConfigurationProcessor instance, GallalinEntityConnector arg0) {
-                System.Collections.Generic.Stack<int> coverageStack = instance.aoz("checkExistingRecord");
+			public static bool callCheckExistingRecord(GallalinConfigurationProcessor instance, GallalinEntityConnector arg0) {
+                System.Collections.Generic.Stack<int> coverageStack = instance.coCHandlerCount("checkExistingRecord");
                 
 				if (coverageStack != null && checkExistingRecordList != null && coverageStack.Count > 0 && coverageStack.Peek() < checkExistingRecordList.Count) {
 					
@@ -765,12 +732,12 @@ namespace Dynamics.AX.Application {
 					coverageStack.Push(index);
 				}
 				
-				return instance.aoc(arg0);
+				return instance.checkExistingRecordImpl(arg0);
 				
 			}
 			[System.Diagnostics.DebuggerHidden]
-			public static object[] bwx(GallalinConfigurationProcessor instance, GallalinEntityConnector arg0) {
-                System.Collections.Generic.Stack<int> coverageStack = instance.aoz("keyFieldList");
+			public static object[] callKeyFieldList(GallalinConfigurationProcessor instance, GallalinEntityConnector arg0) {
+                System.Collections.Generic.Stack<int> coverageStack = instance.coCHandlerCount("keyFieldList");
                 
 				if (coverageStack != null && keyFieldListList != null && coverageStack.Count > 0 && coverageStack.Peek() < keyFieldListList.Count) {
 					
@@ -796,12 +763,12 @@ namespace Dynamics.AX.Application {
 					coverageStack.Push(index);
 				}
 				
-				return instance.aod(arg0);
+				return instance.keyFieldListImpl(arg0);
 				
 			}
 			[System.Diagnostics.DebuggerHidden]
-			public static void bwy(GallalinConfigurationProcessor instance, GallalinEntityConnector arg0, int arg1, string arg2) {
-                System.Collections.Generic.Stack<int> coverageStack = instance.aoz("beforeChangeCompany");
+			public static void callBeforeChangeCompany(GallalinConfigurationProcessor instance, GallalinEntityConnector arg0, int arg1, string arg2) {
+                System.Collections.Generic.Stack<int> coverageStack = instance.coCHandlerCount("beforeChangeCompany");
                 
 				if (coverageStack != null && beforeChangeCompanyList != null && coverageStack.Count > 0 && coverageStack.Peek() < beforeChangeCompanyList.Count) {
 					
@@ -827,12 +794,12 @@ namespace Dynamics.AX.Application {
 					coverageStack.Push(index);
 				}
 				
-				instance.aoe(arg0, arg1, arg2);
+				instance.beforeChangeCompany(arg0, arg1, arg2);
 				
 			}
 			[System.Diagnostics.DebuggerHidden]
-			public static void bwz(GallalinConfigurationProcessor instance, GallalinEntityConnector arg0, int arg1, string arg2) {
-                System.Collections.Generic.Stack<int> coverageStack = instance.aoz("afterChangeCompany");
+			public static void callAfterChangeCompany(GallalinConfigurationProcessor instance, GallalinEntityConnector arg0, int arg1, string arg2) {
+                System.Collections.Generic.Stack<int> coverageStack = instance.coCHandlerCount("afterChangeCompany");
                 
 				if (coverageStack != null && afterChangeCompanyList != null && coverageStack.Count > 0 && coverageStack.Peek() < afterChangeCompanyList.Count) {
 					
@@ -858,12 +825,12 @@ namespace Dynamics.AX.Application {
 					coverageStack.Push(index);
 				}
 				
-				instance.aof(arg0, arg1, arg2);
+				instance.afterChangeCompany(arg0, arg1, arg2);
 				
 			}
 			[System.Diagnostics.DebuggerHidden]
-			public static void bxa(GallalinConfigurationProcessor instance, GallalinEntityConnector arg0) {
-                System.Collections.Generic.Stack<int> coverageStack = instance.aoz("beforeProcessEntity");
+			public static void callBeforeProcessEntity(GallalinConfigurationProcessor instance, GallalinEntityConnector arg0) {
+                System.Collections.Generic.Stack<int> coverageStack = instance.coCHandlerCount("beforeProcessEntity");
                 
 				if (coverageStack != null && beforeProcessEntityList != null && coverageStack.Count > 0 && coverageStack.Peek() < beforeProcessEntityList.Count) {
 					
@@ -889,12 +856,12 @@ namespace Dynamics.AX.Application {
 					coverageStack.Push(index);
 				}
 				
-				instance.aog(arg0);
+				instance.beforeProcessEntity(arg0);
 				
 			}
 			[System.Diagnostics.DebuggerHidden]
-			public static void bxb(GallalinConfigurationProcessor instance, GallalinEntityConnector arg0, bool arg1, bool _coc4) {
-                System.Collections.Generic.Stack<int> coverageStack = instance.aoz("processEntity");
+			public static void callProcessEntity(GallalinConfigurationProcessor instance, GallalinEntityConnector arg0, bool arg1, bool useDefault) {
+                System.Collections.Generic.Stack<int> coverageStack = instance.coCHandlerCount("processEntity");
                 
 				if (coverageStack != null && processEntityList != null && coverageStack.Count > 0 && coverageStack.Peek() < processEntityList.Count) {
 					
@@ -912,7 +879,7 @@ namespace Dynamics.AX.Application {
 						coverageStack.Pop();
 						coverageStack.Push(index + 1);
 						
-						// _coc4 is dropped on this path; only the fallback call below receives it.
+						// useDefault is dropped on this path; only the fallback call below receives it.
 						processEntityList[index](instance, arg0, arg1);
                         return;
 					}
@@ -921,12 +888,12 @@ namespace Dynamics.AX.Application {
 					coverageStack.Push(index);
 				}
 				
-				instance.aoh(arg0, arg1, _coc4);
+				instance.processEntityImpl(arg0, arg1, useDefault);
 				
 			}
 			[System.Diagnostics.DebuggerHidden]
-			public static void bxc(GallalinConfigurationProcessor instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2) {
-                System.Collections.Generic.Stack<int> coverageStack = instance.aoz("beforeProcessComposition");
+			public static void callBeforeProcessComposition(GallalinConfigurationProcessor instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2) {
+                System.Collections.Generic.Stack<int> coverageStack = instance.coCHandlerCount("beforeProcessComposition");
                 
 				if (coverageStack != null && beforeProcessCompositionList != null && coverageStack.Count > 0 && coverageStack.Peek() < beforeProcessCompositionList.Count) {
 					
@@ -952,7 +919,7 @@ namespace Dynamics.AX.Application {
 					coverageStack.Push(index);
 				}
 				
-				instance.aoi(arg0, arg1, arg2);
+				instance.beforeProcessComposition(arg0, arg1, arg2);
 				
 			}
 
@@ -961,10 +928,10 @@ namespace Dynamics.AX.Application {
             /// extension matches.
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
-            public static bool bxd(GallalinConfigurationProcessor instance, GallalinProcessingDocumentNode arg0,
+            public static bool callAfterProcessedCompositions(GallalinConfigurationProcessor instance, GallalinProcessingDocumentNode arg0,
                 GallalinEntityConnector arg1)
             {
-                System.Collections.Generic.Stack<int> coverageStack = instance.aoz("afterProcessedCompositions");
+                System.Collections.Generic.Stack<int> coverageStack = instance.coCHandlerCount("afterProcessedCompositions");
                 
 				if (coverageStack != null && afterProcessedCompositionsList != null && coverageStack.Count > 0 && coverageStack.Peek() < afterProcessedCompositionsList.Count) {
 					
@@ -992,7 +959,7 @@ namespace Dynamics.AX.Application {
 					coverageStack.Push(index);
 				}
 				
-				return instance.aoj(arg0, arg1);
+				return instance.afterProcessedCompositions(arg0, arg1);
 				
 			}
 		}
@@ -1042,26 +1009,10 @@ namespace Dynamics.AX.Application {
 		public delegate void beforeProcessCompositionDelegate(GallalinConfigurationProcessor instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1, GallalinEntityConnector arg2);
 		public delegate bool afterProcessedCompositionsDelegate(GallalinConfigurationProcessor instance, GallalinProcessingDocumentNode arg0, GallalinEntityConnector arg1);
 
-		// The own bodies that the helper's bw*/bx* dispatchers fall back to.
-		internal GallalinEntityKeyStore ant(GallalinProcessingDocumentNode processingNode, GallalinEntityConnector parentConnector, GallalinEntityConnector connector) => this.onConnectorProcessCore(processingNode, parentConnector, connector);
-		internal void anu(GallalinProcessingDocumentNode processingNode, GallalinEntityConnector parentConnector, GallalinEntityConnector connector, GallalinEntityKeyStore _resultKey) => this.afterConnectorProcessCore(processingNode, parentConnector, connector, _resultKey);
-		internal bool anv(GallalinProcessingDocumentNode processingNode, GallalinEntityConnector parentConnector, GallalinEntityConnector connector) => this.doProcessReferencesCore(processingNode, parentConnector, connector);
-		internal bool anw(GallalinProcessingDocumentNode processingNode, GallalinEntityConnector connector) => this.processReferencesCore(processingNode, connector);
-		internal bool anx(GallalinEntityConnector connector) => this.checkLevelForModificationsImpl(connector);
-		internal bool any(GallalinEntityConnector connector, GallalinProcessingDocumentNode detailNode) => this.doProcessCompositionImpl(connector, detailNode);
-		internal void anz(GallalinProcessingDocumentNode parentNode, GallalinProcessingDocumentNode detailNode, GallalinEntityConnector connector) => this.processMDDetailNodeImpl(parentNode, detailNode, connector);
-		internal bool aoa(GallalinProcessingDocumentNode processingNode, GallalinEntityConnector connector) => this.storeSourceValuesFromConnectorImpl(processingNode, connector);
-		internal bool aob(GallalinEntityConnector connector) => this.findExistingRecordImpl(connector);
-		internal bool aoc(GallalinEntityConnector connector) => this.checkExistingRecordImpl(connector);
-		internal object[] aod(GallalinEntityConnector connector) => this.keyFieldListImpl(connector);
 		// beforeChangeCompany, afterChangeCompany, beforeProcessEntity, processEntity,
-		// beforeProcessComposition and afterProcessedCompositions have no wrapper of their own (.3.2,
-		// .4 - .8): their bodies are the methods themselves.
-		internal void aoe(GallalinEntityConnector parentConnector, int _level, string _company) => this.beforeChangeCompany(parentConnector, _level, _company);
-		internal void aof(GallalinEntityConnector parentConnector, int _level, string _company) => this.afterChangeCompany(parentConnector, _level, _company);
-		internal void aog(GallalinEntityConnector connector) => this.beforeProcessEntity(connector);
-		internal void aoh(GallalinEntityConnector connector, bool _skipAction, bool _useDefault) => this.processEntity(connector, _useDefault ? false : _skipAction);
-		internal void aoi(GallalinProcessingDocumentNode processingNode, GallalinEntityConnector parentConnector, GallalinEntityConnector connector) => this.beforeProcessComposition(processingNode, parentConnector, connector);
-		internal bool aoj(GallalinProcessingDocumentNode processingNode, GallalinEntityConnector connector) => this.afterProcessedCompositions(processingNode, connector);
+		// beforeProcessComposition and afterProcessedCompositions have no wrapper of their own: the
+		// helper's dispatchers fall back to the methods themselves. For processEntity, the use-default
+		// flag means the action is not skipped.
+		internal void processEntityImpl(GallalinEntityConnector connector, bool _skipAction, bool _useDefault) => this.processEntity(connector, _useDefault ? false : _skipAction);
 	}
 }
