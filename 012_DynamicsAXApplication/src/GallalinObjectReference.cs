@@ -29,33 +29,33 @@ namespace Dynamics.AX.Application
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 		public static System.Int32 __k_RefRecordIdx_Idx_ID;
 
-		public static XppPrePostDelegate aab;
-		public static XppPrePostDelegate aac;
-		public static XppPrePostDelegate aad;
-		public static XppPrePostDelegate aae;
-		public static XppPrePostDelegate aaf;
-		public static XppPrePostDelegate aag;
-		public static XppPrePostDelegate aah;
-		public static XppPrePostDelegate aai;
-		public static XppPrePostDelegate aaj;
-		public static XppPrePostDelegate aak;
-		public static XppPrePostDelegate aal;
-		public static XppPrePostDelegate aam;
-		public static XppPrePostDelegate aan;
-		public static XppPrePostDelegate aao;
+		public static XppPrePostDelegate findByRecordPreHandler;
+		public static XppPrePostDelegate findByRecordPostHandler;
+		public static XppPrePostDelegate findOrCreatePreHandler;
+		public static XppPrePostDelegate findOrCreatePostHandler;
+		public static XppPrePostDelegate getRecordPreHandler;
+		public static XppPrePostDelegate getRecordPostHandler;
+		public static XppPrePostDelegate getEntityRecordPreHandler;
+		public static XppPrePostDelegate getEntityRecordPostHandler;
+		public static XppPrePostDelegate getProcessEntityPreHandler;
+		public static XppPrePostDelegate getProcessEntityPostHandler;
+		public static XppPrePostDelegate entityTableIdPreHandler;
+		public static XppPrePostDelegate entityTableIdPostHandler;
+		public static XppPrePostDelegate cleanUpPreHandler;
+		public static XppPrePostDelegate cleanUpPostHandler;
 
-		private System.Collections.Generic.Dictionary<System.String, System.Collections.Generic.Stack<System.Int32>> aap;
+		private System.Collections.Generic.Dictionary<System.String, System.Collections.Generic.Stack<System.Int32>> callStacks;
 
-		public delegate GallalinObjectReference az(System.Int64 _recId, System.Boolean _forUpdate);
-		public delegate GallalinObjectReference ba(System.Int32 _tableId, System.Int64 _recId, System.Boolean _forUpdate);
-		public delegate GallalinObjectReference bb(System.Int32 _tableId, System.String _recordKey, System.Boolean _forUpdate);
-		public delegate GallalinObjectReference bc(Common _record, System.Boolean _forUpdate);
-		public delegate GallalinObjectReference bd(Common _record, System.Boolean _updateKey);
-		public delegate Common be(GallalinObjectReference _instance);
-		public delegate Common bf(GallalinObjectReference _instance);
-		public delegate GallalinProcessEntity bg(GallalinObjectReference _instance);
-		public delegate System.Int32 bh(GallalinObjectReference _instance);
-		public delegate System.Int32 bi();
+		public delegate GallalinObjectReference FindDelegate(System.Int64 _recId, System.Boolean _forUpdate);
+		public delegate GallalinObjectReference FindByTableRecIdDelegate(System.Int32 _tableId, System.Int64 _recId, System.Boolean _forUpdate);
+		public delegate GallalinObjectReference FindByRecordKeyDelegate(System.Int32 _tableId, System.String _recordKey, System.Boolean _forUpdate);
+		public delegate GallalinObjectReference FindByRecordDelegate(Common _record, System.Boolean _forUpdate);
+		public delegate GallalinObjectReference FindOrCreateDelegate(Common _record, System.Boolean _updateKey);
+		public delegate Common GetRecordDelegate(GallalinObjectReference _instance);
+		public delegate Common GetEntityRecordDelegate(GallalinObjectReference _instance);
+		public delegate GallalinProcessEntity GetProcessEntityDelegate(GallalinObjectReference _instance);
+		public delegate System.Int32 EntityTableIdDelegate(GallalinObjectReference _instance);
+		public delegate System.Int32 CleanUpDelegate();
 
 		public GallalinObjectReference()
 			: base(GallalinObjectReference.__k_GallalinObjectReferenceId)
@@ -247,7 +247,7 @@ namespace Dynamics.AX.Application
 			}
 			else
 			{
-				return GallalinObjectReference.aaq(_recId, _forUpdate, updateInTransaction);
+				return GallalinObjectReference.findImpl(_recId, _forUpdate, updateInTransaction);
 			}
 		}
 
@@ -294,7 +294,7 @@ namespace Dynamics.AX.Application
 			}
 			else
 			{
-				return GallalinObjectReference.aar(_tableId, _recId, _forUpdate, updateInTransaction);
+				return GallalinObjectReference.findByTableRecIdImpl(_tableId, _recId, _forUpdate, updateInTransaction);
 			}
 		}
 
@@ -341,7 +341,7 @@ namespace Dynamics.AX.Application
 			}
 			else
 			{
-				return GallalinObjectReference.aas(_tableId, _recordKey, _forUpdate, updateInTransaction);
+				return GallalinObjectReference.findByRecordKeyImpl(_tableId, _recordKey, _forUpdate, updateInTransaction);
 			}
 		}
 
@@ -358,7 +358,7 @@ namespace Dynamics.AX.Application
 			return GallalinObjectReference.findByRecordKey(_tableId, _recordKey, _forUpdate, false);
 		}
 
-		public static GallalinObjectReference aaq(System.Int64 _recId, System.Boolean _forUpdate, [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)][System.Runtime.InteropServices.InAttribute()] System.Boolean updateInTransaction)
+		public static GallalinObjectReference findImpl(System.Int64 _recId, System.Boolean _forUpdate, [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)][System.Runtime.InteropServices.InAttribute()] System.Boolean updateInTransaction)
 		{
 			System.Boolean publisherScopeEntered = false;
 
@@ -387,7 +387,7 @@ namespace Dynamics.AX.Application
 			}
 		}
 
-		public static GallalinObjectReference aar(System.Int32 _tableId, System.Int64 _recId, System.Boolean _forUpdate, [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)][System.Runtime.InteropServices.InAttribute()] System.Boolean updateInTransaction)
+		public static GallalinObjectReference findByTableRecIdImpl(System.Int32 _tableId, System.Int64 _recId, System.Boolean _forUpdate, [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)][System.Runtime.InteropServices.InAttribute()] System.Boolean updateInTransaction)
 		{
 			System.Boolean publisherScopeEntered = false;
 
@@ -418,7 +418,7 @@ namespace Dynamics.AX.Application
 			}
 		}
 
-		public static GallalinObjectReference aas(System.Int32 _tableId, System.String _recordKey, System.Boolean _forUpdate, [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)][System.Runtime.InteropServices.InAttribute()] System.Boolean updateInTransaction)
+		public static GallalinObjectReference findByRecordKeyImpl(System.Int32 _tableId, System.String _recordKey, System.Boolean _forUpdate, [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)][System.Runtime.InteropServices.InAttribute()] System.Boolean updateInTransaction)
 		{
 			System.Boolean publisherScopeEntered = false;
 
@@ -506,14 +506,14 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio Integrator\AxTable_GallalinObjectReference.xpp", "Dynamics.AX.Application.GallalinObjectReference::findByRecord", 106);
 				publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:GallalinObjectReference.findByRecord", 5, "Renlerio");
-				if (aab != null || aac != null)
+				if (findByRecordPreHandler != null || findByRecordPostHandler != null)
 				{
 					xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-					if (aab != null)
+					if (findByRecordPreHandler != null)
 					{
 						xppPrePostArgs.addArg("_record", _record);
 						xppPrePostArgs.addArg("_forUpdate", _forUpdate);
-						aab(xppPrePostArgs);
+						findByRecordPreHandler(xppPrePostArgs);
 						System.Object argRecord = CastHelper.ObjectToCommon(xppPrePostArgs.getArg("_record"));
 						if (argRecord != null)
 						{
@@ -534,13 +534,13 @@ namespace Dynamics.AX.Application
 					_ref = GallalinObjectReference.findByRecordKey(_record.TableId, GallalinTableHelper.getRecordKey(_record), _forUpdate);
 				}
 
-				if (aac != null)
+				if (findByRecordPostHandler != null)
 				{
 					xppPrePostArgs.setArg("_record", _record);
 					xppPrePostArgs.setArg("_forUpdate", _forUpdate);
 					xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(_ref);
-					aac(xppPrePostArgs);
+					findByRecordPostHandler(xppPrePostArgs);
 					System.Object returnValue = CastHelper.ObjectToCommon(xppPrePostArgs.getReturnValue());
 					Common returnRecord = returnValue as Common;
 					if (returnRecord != null && returnRecord.GetType() != typeof(Common))
@@ -623,14 +623,14 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio Integrator\AxTable_GallalinObjectReference.xpp", "Dynamics.AX.Application.GallalinObjectReference::findOrCreate", 159);
 				publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:GallalinObjectReference.findOrCreate", 5, "Renlerio");
-				if (aad != null || aae != null)
+				if (findOrCreatePreHandler != null || findOrCreatePostHandler != null)
 				{
 					xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-					if (aad != null)
+					if (findOrCreatePreHandler != null)
 					{
 						xppPrePostArgs.addArg("_record", _record);
 						xppPrePostArgs.addArg("_updateKey", _updateKey);
-						aad(xppPrePostArgs);
+						findOrCreatePreHandler(xppPrePostArgs);
 						System.Object argRecord = CastHelper.ObjectToCommon(xppPrePostArgs.getArg("_record"));
 						if (argRecord != null)
 						{
@@ -698,13 +698,13 @@ namespace Dynamics.AX.Application
 					}
 				}
 
-				if (aae != null)
+				if (findOrCreatePostHandler != null)
 				{
 					xppPrePostArgs.setArg("_record", _record);
 					xppPrePostArgs.setArg("_updateKey", _updateKey);
 					xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(_ref);
-					aae(xppPrePostArgs);
+					findOrCreatePostHandler(xppPrePostArgs);
 					System.Object returnValue = CastHelper.ObjectToCommon(xppPrePostArgs.getReturnValue());
 					Common returnRecord = returnValue as Common;
 					if (returnRecord != null && returnRecord.GetType() != typeof(Common))
@@ -765,12 +765,12 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio Integrator\AxTable_GallalinObjectReference.xpp", "Dynamics.AX.Application.GallalinObjectReference::getRecord", 175);
 				publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:GallalinObjectReference.getRecord", 5, "Renlerio");
-				if (aaf != null || aag != null)
+				if (getRecordPreHandler != null || getRecordPostHandler != null)
 				{
 					xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-					if (aaf != null)
+					if (getRecordPreHandler != null)
 					{
-						aaf(xppPrePostArgs);
+						getRecordPreHandler(xppPrePostArgs);
 					}
 				}
 				Common record = new Common();
@@ -780,11 +780,11 @@ namespace Dynamics.AX.Application
 					record = GallalinTableHelper.recordKeyFind(this.RefTableId, this.RecordKey);
 				}
 
-				if (aag != null)
+				if (getRecordPostHandler != null)
 				{
 					xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(record);
-					aag(xppPrePostArgs);
+					getRecordPostHandler(xppPrePostArgs);
 					System.Object returnValue = CastHelper.ObjectToCommon(xppPrePostArgs.getReturnValue());
 					if (returnValue != null)
 					{
@@ -844,12 +844,12 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio Integrator\AxTable_GallalinObjectReference.xpp", "Dynamics.AX.Application.GallalinObjectReference::getEntityRecord", 192);
 				publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:GallalinObjectReference.getEntityRecord", 5, "Renlerio");
-				if (aah != null || aai != null)
+				if (getEntityRecordPreHandler != null || getEntityRecordPostHandler != null)
 				{
 					xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-					if (aah != null)
+					if (getEntityRecordPreHandler != null)
 					{
-						aah(xppPrePostArgs);
+						getEntityRecordPreHandler(xppPrePostArgs);
 					}
 				}
 				Common record = new Common();
@@ -860,11 +860,11 @@ namespace Dynamics.AX.Application
 					record = GallalinTableHelper.recordKeyFind(entityTableId, this.RecordKey);
 				}
 
-				if (aai != null)
+				if (getEntityRecordPostHandler != null)
 				{
 					xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(record);
-					aai(xppPrePostArgs);
+					getEntityRecordPostHandler(xppPrePostArgs);
 					System.Object returnValue = CastHelper.ObjectToCommon(xppPrePostArgs.getReturnValue());
 					if (returnValue != null)
 					{
@@ -924,21 +924,21 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio Integrator\AxTable_GallalinObjectReference.xpp", "Dynamics.AX.Application.GallalinObjectReference::getProcessEntity", 201);
 				publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:GallalinObjectReference.getProcessEntity", 5, "Renlerio");
-				if (aaj != null || aak != null)
+				if (getProcessEntityPreHandler != null || getProcessEntityPostHandler != null)
 				{
 					xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-					if (aaj != null)
+					if (getProcessEntityPreHandler != null)
 					{
-						aaj(xppPrePostArgs);
+						getProcessEntityPreHandler(xppPrePostArgs);
 					}
 				}
 				GallalinProcessEntity processEntity = GallalinProcessEntity.findByName(this.EntityName);
 
-				if (aak != null)
+				if (getProcessEntityPostHandler != null)
 				{
 					xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(processEntity);
-					aak(xppPrePostArgs);
+					getProcessEntityPostHandler(xppPrePostArgs);
 					System.Object returnValue = CastHelper.ObjectToCommon(xppPrePostArgs.getReturnValue());
 					Common returnRecord = returnValue as Common;
 					if (returnRecord != null && returnRecord.GetType() != typeof(Common))
@@ -999,22 +999,22 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio Integrator\AxTable_GallalinObjectReference.xpp", "Dynamics.AX.Application.GallalinObjectReference::entityTableId", 211);
 				publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:GallalinObjectReference.entityTableId", 5, "Renlerio");
-				if (aal != null || aam != null)
+				if (entityTableIdPreHandler != null || entityTableIdPostHandler != null)
 				{
 					xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-					if (aal != null)
+					if (entityTableIdPreHandler != null)
 					{
-						aal(xppPrePostArgs);
+						entityTableIdPreHandler(xppPrePostArgs);
 					}
 				}
 				System.Int32 entityNameId = this.getProcessEntity().entityNameId();
 				System.Int32 entityTableId = TrueFalseHelper.TrueFalse(entityNameId) ? entityNameId : this.RefTableId;
 
-				if (aam != null)
+				if (entityTableIdPostHandler != null)
 				{
 					xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(entityTableId);
-					aam(xppPrePostArgs);
+					entityTableIdPostHandler(xppPrePostArgs);
 					entityTableId = CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
 				}
 				return entityTableId;
@@ -1067,12 +1067,12 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio Integrator\AxTable_GallalinObjectReference.xpp", "Dynamics.AX.Application.GallalinObjectReference::cleanUp", 235);
 				publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:GallalinObjectReference.cleanUp", 5, "Renlerio");
-				if (aan != null || aao != null)
+				if (cleanUpPreHandler != null || cleanUpPostHandler != null)
 				{
 					xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-					if (aan != null)
+					if (cleanUpPreHandler != null)
 					{
-						aan(xppPrePostArgs);
+						cleanUpPreHandler(xppPrePostArgs);
 					}
 				}
 				GallalinObjectReference reference = new GallalinObjectReference();
@@ -1094,11 +1094,11 @@ namespace Dynamics.AX.Application
 					}
 				}
 
-				if (aao != null)
+				if (cleanUpPostHandler != null)
 				{
 					xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(recordCount_sysCleanup);
-					aao(xppPrePostArgs);
+					cleanUpPostHandler(xppPrePostArgs);
 					recordCount_sysCleanup = CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
 				}
 				return recordCount_sysCleanup;
@@ -1149,23 +1149,23 @@ namespace Dynamics.AX.Application
 
 		private System.Collections.Generic.Stack<System.Int32> getInstanceCallStack(System.String _instanceName)
 		{
-			if (aap == null)
+			if (callStacks == null)
 			{
-				aap = new System.Collections.Generic.Dictionary<System.String, System.Collections.Generic.Stack<System.Int32>>();
+				callStacks = new System.Collections.Generic.Dictionary<System.String, System.Collections.Generic.Stack<System.Int32>>();
 			}
 			System.Collections.Generic.Stack<System.Int32> executionStack;
-			if (aap.TryGetValue(_instanceName, out executionStack))
+			if (callStacks.TryGetValue(_instanceName, out executionStack))
 			{
 				return executionStack;
 			}
 			executionStack = new System.Collections.Generic.Stack<System.Int32>();
-			aap.Add(_instanceName, executionStack);
+			callStacks.Add(_instanceName, executionStack);
 			return executionStack;
 		}
 
 		private void removeInstanceCallStack(System.String _instanceName)
 		{
-			aap.Remove(_instanceName);
+			callStacks.Remove(_instanceName);
 		}
 
 		[System.Runtime.CompilerServices.SpecialName]
@@ -1243,37 +1243,37 @@ namespace Dynamics.AX.Application
 
 		public partial class GallalinObjectReferenceCoCHelper
 		{
-			public static System.Collections.Generic.List<GallalinObjectReference.az> findList;
-			public static System.Collections.Generic.List<GallalinObjectReference.ba> findByTableRecIdList;
-			public static System.Collections.Generic.List<GallalinObjectReference.bb> findByRecordKeyList;
-			public static System.Collections.Generic.List<GallalinObjectReference.bc> findByRecordList;
-			public static System.Collections.Generic.List<GallalinObjectReference.bd> findOrCreateList;
-			public static System.Collections.Generic.List<GallalinObjectReference.be> getRecordList;
+			public static System.Collections.Generic.List<GallalinObjectReference.FindDelegate> findList;
+			public static System.Collections.Generic.List<GallalinObjectReference.FindByTableRecIdDelegate> findByTableRecIdList;
+			public static System.Collections.Generic.List<GallalinObjectReference.FindByRecordKeyDelegate> findByRecordKeyList;
+			public static System.Collections.Generic.List<GallalinObjectReference.FindByRecordDelegate> findByRecordList;
+			public static System.Collections.Generic.List<GallalinObjectReference.FindOrCreateDelegate> findOrCreateList;
+			public static System.Collections.Generic.List<GallalinObjectReference.GetRecordDelegate> getRecordList;
 			public static System.Collections.Generic.List<System.Type> getRecordTypeList;
-			public static System.Collections.Generic.List<GallalinObjectReference.bf> getEntityRecordList;
+			public static System.Collections.Generic.List<GallalinObjectReference.GetEntityRecordDelegate> getEntityRecordList;
 			public static System.Collections.Generic.List<System.Type> getEntityRecordTypeList;
-			public static System.Collections.Generic.List<GallalinObjectReference.bg> getProcessEntityList;
+			public static System.Collections.Generic.List<GallalinObjectReference.GetProcessEntityDelegate> getProcessEntityList;
 			public static System.Collections.Generic.List<System.Type> getProcessEntityTypeList;
-			public static System.Collections.Generic.List<GallalinObjectReference.bh> entityTableIdList;
+			public static System.Collections.Generic.List<GallalinObjectReference.EntityTableIdDelegate> entityTableIdList;
 			public static System.Collections.Generic.List<System.Type> entityTableIdTypeList;
-			public static System.Collections.Generic.List<GallalinObjectReference.bi> cleanUpList;
+			public static System.Collections.Generic.List<GallalinObjectReference.CleanUpDelegate> cleanUpList;
 
 			static GallalinObjectReferenceCoCHelper()
 			{
-				findList = new System.Collections.Generic.List<GallalinObjectReference.az>(4);
-				findByTableRecIdList = new System.Collections.Generic.List<GallalinObjectReference.ba>(4);
-				findByRecordKeyList = new System.Collections.Generic.List<GallalinObjectReference.bb>(4);
-				findByRecordList = new System.Collections.Generic.List<GallalinObjectReference.bc>(4);
-				findOrCreateList = new System.Collections.Generic.List<GallalinObjectReference.bd>(4);
-				getRecordList = new System.Collections.Generic.List<GallalinObjectReference.be>(4);
+				findList = new System.Collections.Generic.List<GallalinObjectReference.FindDelegate>(4);
+				findByTableRecIdList = new System.Collections.Generic.List<GallalinObjectReference.FindByTableRecIdDelegate>(4);
+				findByRecordKeyList = new System.Collections.Generic.List<GallalinObjectReference.FindByRecordKeyDelegate>(4);
+				findByRecordList = new System.Collections.Generic.List<GallalinObjectReference.FindByRecordDelegate>(4);
+				findOrCreateList = new System.Collections.Generic.List<GallalinObjectReference.FindOrCreateDelegate>(4);
+				getRecordList = new System.Collections.Generic.List<GallalinObjectReference.GetRecordDelegate>(4);
 				getRecordTypeList = new System.Collections.Generic.List<System.Type>(4);
-				getEntityRecordList = new System.Collections.Generic.List<GallalinObjectReference.bf>(4);
+				getEntityRecordList = new System.Collections.Generic.List<GallalinObjectReference.GetEntityRecordDelegate>(4);
 				getEntityRecordTypeList = new System.Collections.Generic.List<System.Type>(4);
-				getProcessEntityList = new System.Collections.Generic.List<GallalinObjectReference.bg>(4);
+				getProcessEntityList = new System.Collections.Generic.List<GallalinObjectReference.GetProcessEntityDelegate>(4);
 				getProcessEntityTypeList = new System.Collections.Generic.List<System.Type>(4);
-				entityTableIdList = new System.Collections.Generic.List<GallalinObjectReference.bh>(4);
+				entityTableIdList = new System.Collections.Generic.List<GallalinObjectReference.EntityTableIdDelegate>(4);
 				entityTableIdTypeList = new System.Collections.Generic.List<System.Type>(4);
-				cleanUpList = new System.Collections.Generic.List<GallalinObjectReference.bi>(4);
+				cleanUpList = new System.Collections.Generic.List<GallalinObjectReference.CleanUpDelegate>(4);
 			}
 
 			[System.Diagnostics.DebuggerHidden]
@@ -1285,13 +1285,13 @@ namespace Dynamics.AX.Application
 					System.Int32 wrapperIndex;
 					if ((wrapperIndex = localCallStack.Peek()) < findList.Count)
 					{
-						GallalinObjectReference.az wrapper = findList[wrapperIndex];
+						GallalinObjectReference.FindDelegate wrapper = findList[wrapperIndex];
 						localCallStack.Pop();
 						localCallStack.Push(wrapperIndex + 1);
 						return wrapper(_recId, _forUpdate);
 					}
 				}
-				return GallalinObjectReference.aaq(_recId, _forUpdate, updateInTransaction);
+				return GallalinObjectReference.findImpl(_recId, _forUpdate, updateInTransaction);
 			}
 
 			[System.Diagnostics.DebuggerHidden]
@@ -1303,13 +1303,13 @@ namespace Dynamics.AX.Application
 					System.Int32 wrapperIndex;
 					if ((wrapperIndex = localCallStack.Peek()) < findByTableRecIdList.Count)
 					{
-						GallalinObjectReference.ba wrapper = findByTableRecIdList[wrapperIndex];
+						GallalinObjectReference.FindByTableRecIdDelegate wrapper = findByTableRecIdList[wrapperIndex];
 						localCallStack.Pop();
 						localCallStack.Push(wrapperIndex + 1);
 						return wrapper(_tableId, _recId, _forUpdate);
 					}
 				}
-				return GallalinObjectReference.aar(_tableId, _recId, _forUpdate, updateInTransaction);
+				return GallalinObjectReference.findByTableRecIdImpl(_tableId, _recId, _forUpdate, updateInTransaction);
 			}
 
 			[System.Diagnostics.DebuggerHidden]
@@ -1321,13 +1321,13 @@ namespace Dynamics.AX.Application
 					System.Int32 wrapperIndex;
 					if ((wrapperIndex = localCallStack.Peek()) < findByRecordKeyList.Count)
 					{
-						GallalinObjectReference.bb wrapper = findByRecordKeyList[wrapperIndex];
+						GallalinObjectReference.FindByRecordKeyDelegate wrapper = findByRecordKeyList[wrapperIndex];
 						localCallStack.Pop();
 						localCallStack.Push(wrapperIndex + 1);
 						return wrapper(_tableId, _recordKey, _forUpdate);
 					}
 				}
-				return GallalinObjectReference.aas(_tableId, _recordKey, _forUpdate, updateInTransaction);
+				return GallalinObjectReference.findByRecordKeyImpl(_tableId, _recordKey, _forUpdate, updateInTransaction);
 			}
 
 			[System.Diagnostics.DebuggerHidden]
@@ -1339,7 +1339,7 @@ namespace Dynamics.AX.Application
 					System.Int32 wrapperIndex;
 					if ((wrapperIndex = localCallStack.Peek()) < findByRecordList.Count)
 					{
-						GallalinObjectReference.bc wrapper = findByRecordList[wrapperIndex];
+						GallalinObjectReference.FindByRecordDelegate wrapper = findByRecordList[wrapperIndex];
 						localCallStack.Pop();
 						localCallStack.Push(wrapperIndex + 1);
 						return wrapper(_record, _forUpdate);
@@ -1357,7 +1357,7 @@ namespace Dynamics.AX.Application
 					System.Int32 wrapperIndex;
 					if ((wrapperIndex = localCallStack.Peek()) < findOrCreateList.Count)
 					{
-						GallalinObjectReference.bd wrapper = findOrCreateList[wrapperIndex];
+						GallalinObjectReference.FindOrCreateDelegate wrapper = findOrCreateList[wrapperIndex];
 						localCallStack.Pop();
 						localCallStack.Push(wrapperIndex + 1);
 						return wrapper(_record, _updateKey);
@@ -1386,7 +1386,7 @@ namespace Dynamics.AX.Application
 						}
 						else
 						{
-							GallalinObjectReference.be wrapper = getRecordList[wrapperIndex];
+							GallalinObjectReference.GetRecordDelegate wrapper = getRecordList[wrapperIndex];
 							localCallStack.Pop();
 							localCallStack.Push(wrapperIndex + 1);
 							return wrapper(instance);
@@ -1416,7 +1416,7 @@ namespace Dynamics.AX.Application
 						}
 						else
 						{
-							GallalinObjectReference.bf wrapper = getEntityRecordList[wrapperIndex];
+							GallalinObjectReference.GetEntityRecordDelegate wrapper = getEntityRecordList[wrapperIndex];
 							localCallStack.Pop();
 							localCallStack.Push(wrapperIndex + 1);
 							return wrapper(instance);
@@ -1446,7 +1446,7 @@ namespace Dynamics.AX.Application
 						}
 						else
 						{
-							GallalinObjectReference.bg wrapper = getProcessEntityList[wrapperIndex];
+							GallalinObjectReference.GetProcessEntityDelegate wrapper = getProcessEntityList[wrapperIndex];
 							localCallStack.Pop();
 							localCallStack.Push(wrapperIndex + 1);
 							return wrapper(instance);
@@ -1476,7 +1476,7 @@ namespace Dynamics.AX.Application
 						}
 						else
 						{
-							GallalinObjectReference.bh wrapper = entityTableIdList[wrapperIndex];
+							GallalinObjectReference.EntityTableIdDelegate wrapper = entityTableIdList[wrapperIndex];
 							localCallStack.Pop();
 							localCallStack.Push(wrapperIndex + 1);
 							return wrapper(instance);
@@ -1495,7 +1495,7 @@ namespace Dynamics.AX.Application
 					System.Int32 wrapperIndex;
 					if ((wrapperIndex = localCallStack.Peek()) < cleanUpList.Count)
 					{
-						GallalinObjectReference.bi wrapper = cleanUpList[wrapperIndex];
+						GallalinObjectReference.CleanUpDelegate wrapper = cleanUpList[wrapperIndex];
 						localCallStack.Pop();
 						localCallStack.Push(wrapperIndex + 1);
 						return wrapper();
