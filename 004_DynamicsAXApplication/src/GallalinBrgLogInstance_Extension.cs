@@ -41,7 +41,7 @@ namespace Dynamics.AX.Application
                     Map_Extension.add(activeTraceMap, Dynamics.AX.Application.GallalinLogInstance.getTraceMapId(Dynamics.AX.Application.ExtensibleEnumValues.GallalinLogTypes_BelteDex_Values.BomRouteGenerator), logInstance);
                 }
 
-                Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.btw(((Dynamics.AX.Application.GallalinLogInstance)(null)), logInstance, activeTraceMap);
+                Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.callSetActiveLogInstanceLines(((Dynamics.AX.Application.GallalinLogInstance)(null)), logInstance, activeTraceMap);
             }
             finally
             {
@@ -75,7 +75,7 @@ namespace Dynamics.AX.Application
                     #endregion
                 }
 
-                ret_ = (((Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.buc(_this) ? ((Microsoft.Dynamics.Ax.Xpp.NoYes)Microsoft.Dynamics.Ax.Xpp.NoYes.Yes) : (Microsoft.Dynamics.Ax.Xpp.NoYes)(object)((Microsoft.Dynamics.Ax.Xpp.Common)_this).getFieldValue((@"BomRoute")))) != Microsoft.Dynamics.Ax.Xpp.NoYes.No);
+                ret_ = (((Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.callLogTypeSelection(_this) ? ((Microsoft.Dynamics.Ax.Xpp.NoYes)Microsoft.Dynamics.Ax.Xpp.NoYes.Yes) : (Microsoft.Dynamics.Ax.Xpp.NoYes)(object)((Microsoft.Dynamics.Ax.Xpp.Common)_this).getFieldValue((@"BomRoute")))) != Microsoft.Dynamics.Ax.Xpp.NoYes.No);
 
                 if (GallalinBrgLogInstance_Extension.logTypeSelectionPostHandler != null)
                 {
@@ -128,7 +128,7 @@ namespace Dynamics.AX.Application
                 Dynamics.AX.Application.GallalinLogInstance gallalinLogInstance;
                 gallalinLogInstance = new Dynamics.AX.Application.GallalinLogInstance();
                 bool hasActiveTraces_;
-                hasActiveTraces_ = Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.bud(_this, _warningsToInfolog, false);
+                hasActiveTraces_ = Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.callOtherLogsActive(_this, _warningsToInfolog, false);
                 if ((Microsoft.Dynamics.Ax.Xpp.NoYes)(object)((Microsoft.Dynamics.Ax.Xpp.Common)_this).getFieldValue((@"BomRoute")) != Microsoft.Dynamics.Ax.Xpp.NoYes.No)
                 {
                     ((Microsoft.Dynamics.Ax.Xpp.Common)gallalinLogInstance).Search((gallalinLogInstance.__tablehandle()));

@@ -21,10 +21,10 @@ namespace Dynamics.AX.Application.ChainOfCommand
             GallalinProcessEntity.GallalinProcessEntityCoCHelper.initProcessEntityList.Add(new GallalinProcessEntity.InitProcessEntityDelegate(GallalinBrgProcessEntity_Extension.initProcessEntity));
             GallalinConfigurationProcessor.GallalinConfigurationProcessorCoCHelper.doProcessRequestList.Add(new GallalinConfigurationProcessor.__n25224416c513f719520c737d(GallalinBrgConfigurationProcessor_Extension.doProcessRequest));
             GallalinConfigurationProcessor.GallalinConfigurationProcessorCoCHelper.doProcessRequestTypeList.Add(typeof(GallalinConfigurationProcessor));
-            GallalinLogInstance.GallalinLogInstanceCoCHelper.SetActiveLogInstanceLinesList.Add(new GallalinLogInstance.cl(GallalinBrgLogInstance_Extension.SetActiveLogInstanceLines));
-            GallalinLogInstance.GallalinLogInstanceCoCHelper.logTypeSelectionList.Add(new GallalinLogInstance.cr(GallalinBrgLogInstance_Extension.logTypeSelection));
+            GallalinLogInstance.GallalinLogInstanceCoCHelper.SetActiveLogInstanceLinesList.Add(new GallalinLogInstance.SetActiveLogInstanceLinesDelegate(GallalinBrgLogInstance_Extension.SetActiveLogInstanceLines));
+            GallalinLogInstance.GallalinLogInstanceCoCHelper.logTypeSelectionList.Add(new GallalinLogInstance.LogTypeSelectionDelegate(GallalinBrgLogInstance_Extension.logTypeSelection));
             GallalinLogInstance.GallalinLogInstanceCoCHelper.logTypeSelectionTypeList.Add(typeof(GallalinLogInstance));
-            GallalinLogInstance.GallalinLogInstanceCoCHelper.otherLogsActiveList.Add(new GallalinLogInstance.cs(GallalinBrgLogInstance_Extension.otherLogsActive));
+            GallalinLogInstance.GallalinLogInstanceCoCHelper.otherLogsActiveList.Add(new GallalinLogInstance.OtherLogsActiveDelegate(GallalinBrgLogInstance_Extension.otherLogsActive));
             GallalinLogInstance.GallalinLogInstanceCoCHelper.otherLogsActiveTypeList.Add(typeof(GallalinLogInstance));
             PurchCreateFromSalesOrder.PurchCreateFromSalesOrderCoCHelper.createPurchaseOrdersList.Add(new PurchCreateFromSalesOrder.__ne382643ba0393ea6f6e53c89(GallalinBrgIntercompanyAutoGenerate_Extension.createPurchaseOrders));
             PurchCreateFromSalesOrder.PurchCreateFromSalesOrderCoCHelper.createPurchaseOrdersTypeList.Add(typeof(PurchCreateFromSalesOrder));

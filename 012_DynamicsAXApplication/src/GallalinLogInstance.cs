@@ -67,34 +67,34 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
     public static int __k_BomRoute_ID;
     public static int __k_NameIndex_Idx_ID;
 
-    public static XppPrePostDelegate arx;
-    public static XppPrePostDelegate ary;
-    public static XppPrePostDelegate arz;
-    public static XppPrePostDelegate asa;
-    public static XppPrePostDelegate asb;
-    public static XppPrePostDelegate asc;
-    public static XppPrePostDelegate asd;
-    public static XppPrePostDelegate ase;
-    public static XppPrePostDelegate asf;
-    public static XppPrePostDelegate asg;
-    public static XppPrePostDelegate ash;
-    public static XppPrePostDelegate asi;
-    public static XppPrePostDelegate asj;
-    public static XppPrePostDelegate ask;
-    public static XppPrePostDelegate asl;
-    public static XppPrePostDelegate asm;
+    public static XppPrePostDelegate findPreHandler;
+    public static XppPrePostDelegate findPostHandler;
+    public static XppPrePostDelegate SetActiveLogInstanceLinesPreHandler;
+    public static XppPrePostDelegate SetActiveLogInstanceLinesPostHandler;
+    public static XppPrePostDelegate getTraceMapIdPreHandler;
+    public static XppPrePostDelegate getTraceMapIdPostHandler;
+    public static XppPrePostDelegate updatePreHandler;
+    public static XppPrePostDelegate updatePostHandler;
+    public static XppPrePostDelegate validateFieldPreHandler;
+    public static XppPrePostDelegate validateFieldPostHandler;
+    public static XppPrePostDelegate isActivePreHandler;
+    public static XppPrePostDelegate isActivePostHandler;
+    public static XppPrePostDelegate logTypeSelectionPreHandler;
+    public static XppPrePostDelegate logTypeSelectionPostHandler;
+    public static XppPrePostDelegate otherLogsActivePreHandler;
+    public static XppPrePostDelegate otherLogsActivePostHandler;
 
-    private Dictionary<string, Stack<int>> asn;
+    private Dictionary<string, Stack<int>> callStacks;
 
-    public delegate global::Dynamics.AX.Application.GallalinLogInstance ck(long _logId, bool _forUpdate);
-    public delegate void cl(global::Dynamics.AX.Application.GallalinLogInstance logInstance, Map activeTraceMap);
-    public delegate string cm(global::Dynamics.AX.Application.GallalinLogTypes _logType);
-    public delegate void cn(global::Dynamics.AX.Application.GallalinLogInstance _this);
-    public delegate bool co(global::Dynamics.AX.Application.GallalinLogInstance _this, int _fieldIdToCheck);
-    public delegate bool cp(global::Dynamics.AX.Application.GallalinLogInstance _this);
-    public delegate bool cq(global::Dynamics.AX.Application.GallalinLogInstance _this);
-    public delegate bool cr(global::Dynamics.AX.Application.GallalinLogInstance _this);
-    public delegate bool cs(global::Dynamics.AX.Application.GallalinLogInstance _this, bool _warningsToInfolog);
+    public delegate global::Dynamics.AX.Application.GallalinLogInstance FindDelegate(long _logId, bool _forUpdate);
+    public delegate void SetActiveLogInstanceLinesDelegate(global::Dynamics.AX.Application.GallalinLogInstance logInstance, Map activeTraceMap);
+    public delegate string GetTraceMapIdDelegate(global::Dynamics.AX.Application.GallalinLogTypes _logType);
+    public delegate void UpdateDelegate(global::Dynamics.AX.Application.GallalinLogInstance _this);
+    public delegate bool ValidateFieldDelegate(global::Dynamics.AX.Application.GallalinLogInstance _this, int _fieldIdToCheck);
+    public delegate bool IsActiveDelegate(global::Dynamics.AX.Application.GallalinLogInstance _this);
+    public delegate bool LoggerTimeOutDelegate(global::Dynamics.AX.Application.GallalinLogInstance _this);
+    public delegate bool LogTypeSelectionDelegate(global::Dynamics.AX.Application.GallalinLogInstance _this);
+    public delegate bool OtherLogsActiveDelegate(global::Dynamics.AX.Application.GallalinLogInstance _this, bool _warningsToInfolog);
 
     public GallalinLogInstance(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor _cursor)
         : base(_cursor)
@@ -303,12 +303,12 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
             {
                 // The counter stack is kept per session, so nested calls in one session share it.
                 // The top value is the index of the next wrapper to run.
-                counterStack_ = asz();
+                counterStack_ = getFindCallStack();
 
                 if (counterStack_ == null)
                 {
                     counterStack_ = new Stack<int>();
-                    ata(counterStack_);
+                    setFindCallStack(counterStack_);
                 }
 
                 // Every entry pushes 0 so that a nested call starts again at the first wrapper.
@@ -316,7 +316,7 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
                 // call returns.
                 counterStack_.Push(0);
 
-                return GallalinLogInstanceCoCHelper.btv(null, _logId, _forUpdate, _optimisticLocking);
+                return GallalinLogInstanceCoCHelper.callFind(null, _logId, _forUpdate, _optimisticLocking);
             }
             finally
             {
@@ -326,17 +326,17 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
 
                 if (counterStack_.Count <= 0)
                 {
-                    ata(null);
+                    setFindCallStack(null);
                 }
             }
         }
         else
         {
-            return Dynamics.AX.Application.GallalinLogInstance.aso(_logId, _forUpdate, _optimisticLocking);
+            return Dynamics.AX.Application.GallalinLogInstance.findImpl(_logId, _forUpdate, _optimisticLocking);
         }
     }
 
-    public static global::Dynamics.AX.Application.GallalinLogInstance aso(
+    public static global::Dynamics.AX.Application.GallalinLogInstance findImpl(
         [In] long _logId,
         [In] bool _forUpdate,
         [In][global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _optimisticLocking)
@@ -348,14 +348,14 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
         {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinLogInstance.xpp", "Dynamics.AX.Application.GallalinLogInstance::find", 60);
             publisherConnectorEntered_ = ManagedSessionState.EnterPublisherScope("table:GallalinLogInstance.find", 5, "Renlerio");
-            if (global::Dynamics.AX.Application.GallalinLogInstance.arx != null || global::Dynamics.AX.Application.GallalinLogInstance.ary != null)
+            if (global::Dynamics.AX.Application.GallalinLogInstance.findPreHandler != null || global::Dynamics.AX.Application.GallalinLogInstance.findPostHandler != null)
             {
                 eventHandlerArgs_ = new XppPrePostArgs(null);
-                if (global::Dynamics.AX.Application.GallalinLogInstance.arx != null)
+                if (global::Dynamics.AX.Application.GallalinLogInstance.findPreHandler != null)
                 {
                     eventHandlerArgs_.addArg("_logId", _logId);
                     eventHandlerArgs_.addArg("_forUpdate", _forUpdate);
-                    global::Dynamics.AX.Application.GallalinLogInstance.arx(eventHandlerArgs_);
+                    global::Dynamics.AX.Application.GallalinLogInstance.findPreHandler(eventHandlerArgs_);
                     _logId = CastHelper.ObjectToInt64(eventHandlerArgs_.getArg("_logId"));
                     _forUpdate = CastHelper.ToBoolean(eventHandlerArgs_.getArg("_forUpdate"));
                 }
@@ -370,13 +370,13 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
                 logInstance.EndFind();
             }
             @return_ = logInstance;
-            if (global::Dynamics.AX.Application.GallalinLogInstance.ary != null)
+            if (global::Dynamics.AX.Application.GallalinLogInstance.findPostHandler != null)
             {
                 eventHandlerArgs_.setArg("_logId", _logId);
                 eventHandlerArgs_.setArg("_forUpdate", _forUpdate);
                 eventHandlerArgs_.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 eventHandlerArgs_.setReturnValue(@return_);
-                global::Dynamics.AX.Application.GallalinLogInstance.ary(eventHandlerArgs_);
+                global::Dynamics.AX.Application.GallalinLogInstance.findPostHandler(eventHandlerArgs_);
                 @return_ = (global::Dynamics.AX.Application.GallalinLogInstance)eventHandlerArgs_.getReturnValue();
             }
         }
@@ -580,17 +580,17 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
             Stack<int> counterStack_ = null;
             try
             {
-                counterStack_ = atb();
+                counterStack_ = getSetActiveLogInstanceLinesCallStack();
 
                 if (counterStack_ == null)
                 {
                     counterStack_ = new Stack<int>();
-                    atc(counterStack_);
+                    setSetActiveLogInstanceLinesCallStack(counterStack_);
                 }
 
                 counterStack_.Push(0);
 
-                GallalinLogInstanceCoCHelper.btw(null, logInstance, activeTraceMap);
+                GallalinLogInstanceCoCHelper.callSetActiveLogInstanceLines(null, logInstance, activeTraceMap);
             }
             finally
             {
@@ -598,17 +598,17 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
 
                 if (counterStack_.Count <= 0)
                 {
-                    atc(null);
+                    setSetActiveLogInstanceLinesCallStack(null);
                 }
             }
         }
         else
         {
-            Dynamics.AX.Application.GallalinLogInstance.asp(logInstance, activeTraceMap);
+            Dynamics.AX.Application.GallalinLogInstance.SetActiveLogInstanceLinesImpl(logInstance, activeTraceMap);
         }
     }
 
-    public static void asp(
+    public static void SetActiveLogInstanceLinesImpl(
         [In] global::Dynamics.AX.Application.GallalinLogInstance logInstance,
         [In] Map activeTraceMap)
     {
@@ -620,14 +620,14 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
             // Publisher scope is left in finally only when it was entered, so a failed entry is
             // never unbalanced.
             publisherConnectorEntered_ = ManagedSessionState.EnterPublisherScope("table:GallalinLogInstance.SetActiveLogInstanceLines", 5, "Renlerio");
-            if (global::Dynamics.AX.Application.GallalinLogInstance.arz != null || global::Dynamics.AX.Application.GallalinLogInstance.asa != null)
+            if (global::Dynamics.AX.Application.GallalinLogInstance.SetActiveLogInstanceLinesPreHandler != null || global::Dynamics.AX.Application.GallalinLogInstance.SetActiveLogInstanceLinesPostHandler != null)
             {
                 eventHandlerArgs_ = new XppPrePostArgs(null);
-                if (global::Dynamics.AX.Application.GallalinLogInstance.arz != null)
+                if (global::Dynamics.AX.Application.GallalinLogInstance.SetActiveLogInstanceLinesPreHandler != null)
                 {
                     eventHandlerArgs_.addArg("logInstance", logInstance);
                     eventHandlerArgs_.addArg("activeTraceMap", activeTraceMap);
-                    global::Dynamics.AX.Application.GallalinLogInstance.arz(eventHandlerArgs_);
+                    global::Dynamics.AX.Application.GallalinLogInstance.SetActiveLogInstanceLinesPreHandler(eventHandlerArgs_);
                     // A pre-handler may replace both arguments. If the record it returns is
                     // missing or untyped, an empty record with a null cursor is used, so the flag
                     // checks below read No rather than failing on null.
@@ -675,14 +675,14 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
                 }
                 Map_Extension.add(traceMap, getTraceMapId(global::Dynamics.AX.Application.ExtensibleEnumValues.GallalinLogTypes_Values.Query), logInstance);
             }
-            if (global::Dynamics.AX.Application.GallalinLogInstance.asa != null)
+            if (global::Dynamics.AX.Application.GallalinLogInstance.SetActiveLogInstanceLinesPostHandler != null)
             {
                 eventHandlerArgs_.setArg("logInstance", logInstance);
                 eventHandlerArgs_.setArg("activeTraceMap", activeTraceMap);
                 // Post-handlers see the possibly replaced arguments and run only after the flags
                 // have been added to the map.
                 eventHandlerArgs_.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                global::Dynamics.AX.Application.GallalinLogInstance.asa(eventHandlerArgs_);
+                global::Dynamics.AX.Application.GallalinLogInstance.SetActiveLogInstanceLinesPostHandler(eventHandlerArgs_);
             }
         }
         finally
@@ -703,17 +703,17 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
             Stack<int> counterStack_ = null;
             try
             {
-                counterStack_ = atd();
+                counterStack_ = getGetTraceMapIdCallStack();
 
                 if (counterStack_ == null)
                 {
                     counterStack_ = new Stack<int>();
-                    ate(counterStack_);
+                    setGetTraceMapIdCallStack(counterStack_);
                 }
 
                 counterStack_.Push(0);
 
-                return GallalinLogInstanceCoCHelper.btx(null, _logType);
+                return GallalinLogInstanceCoCHelper.callGetTraceMapId(null, _logType);
             }
             finally
             {
@@ -721,17 +721,17 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
 
                 if (counterStack_.Count <= 0)
                 {
-                    ate(null);
+                    setGetTraceMapIdCallStack(null);
                 }
             }
         }
         else
         {
-            return Dynamics.AX.Application.GallalinLogInstance.asq(_logType);
+            return Dynamics.AX.Application.GallalinLogInstance.getTraceMapIdImpl(_logType);
         }
     }
 
-    public static string asq([In] global::Dynamics.AX.Application.GallalinLogTypes _logType)
+    public static string getTraceMapIdImpl([In] global::Dynamics.AX.Application.GallalinLogTypes _logType)
     {
         XppPrePostArgs eventHandlerArgs_ = default(XppPrePostArgs);
         bool publisherConnectorEntered_ = false;
@@ -740,13 +740,13 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
         {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinLogInstance.xpp", "Dynamics.AX.Application.GallalinLogInstance::getTraceMapId", 105);
             publisherConnectorEntered_ = ManagedSessionState.EnterPublisherScope("table:GallalinLogInstance.getTraceMapId", 5, "Renlerio");
-            if (global::Dynamics.AX.Application.GallalinLogInstance.asb != null || global::Dynamics.AX.Application.GallalinLogInstance.asc != null)
+            if (global::Dynamics.AX.Application.GallalinLogInstance.getTraceMapIdPreHandler != null || global::Dynamics.AX.Application.GallalinLogInstance.getTraceMapIdPostHandler != null)
             {
                 eventHandlerArgs_ = new XppPrePostArgs(null);
-                if (global::Dynamics.AX.Application.GallalinLogInstance.asb != null)
+                if (global::Dynamics.AX.Application.GallalinLogInstance.getTraceMapIdPreHandler != null)
                 {
                     eventHandlerArgs_.addArg("_logType", _logType);
-                    global::Dynamics.AX.Application.GallalinLogInstance.asb(eventHandlerArgs_);
+                    global::Dynamics.AX.Application.GallalinLogInstance.getTraceMapIdPreHandler(eventHandlerArgs_);
                     _logType = (global::Dynamics.AX.Application.GallalinLogTypes)CastHelper.ObjectToInt(eventHandlerArgs_.getArg("_logType"));
                 }
             }
@@ -754,12 +754,12 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
             // therefore gets its own entry in the same trace map that SetActiveLogInstanceLines
             // fills.
             @return_ = global::Dynamics.AX.Application.GallalinLogger.getCacheKey() + global::Dynamics.AX.Application.GallalinLogger.LogtypeToCode(_logType);
-            if (global::Dynamics.AX.Application.GallalinLogInstance.asc != null)
+            if (global::Dynamics.AX.Application.GallalinLogInstance.getTraceMapIdPostHandler != null)
             {
                 eventHandlerArgs_.setArg("_logType", _logType);
                 eventHandlerArgs_.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 eventHandlerArgs_.setReturnValue(@return_);
-                global::Dynamics.AX.Application.GallalinLogInstance.asc(eventHandlerArgs_);
+                global::Dynamics.AX.Application.GallalinLogInstance.getTraceMapIdPostHandler(eventHandlerArgs_);
                 // A post-handler may replace the computed key.
                 @return_ = CastHelper.ObjectToString(eventHandlerArgs_.getReturnValue());
             }
@@ -789,7 +789,7 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
 
                 counterStack_.Push(0);
 
-                GallalinLogInstanceCoCHelper.bty(this);
+                GallalinLogInstanceCoCHelper.callUpdate(this);
             }
             finally
             {
@@ -803,11 +803,11 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
         }
         else
         {
-            asr();
+            updateImpl();
         }
     }
 
-    public void asr()
+    public void updateImpl()
     {
         bool publisherConnectorEntered_ = false;
         XppPrePostArgs eventHandlerArgs_ = default(XppPrePostArgs);
@@ -815,12 +815,12 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
         {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinLogInstance.xpp", "Dynamics.AX.Application.GallalinLogInstance::update", 115);
             publisherConnectorEntered_ = ManagedSessionState.EnterPublisherScope("table:GallalinLogInstance.update", 5, "Renlerio");
-            if (global::Dynamics.AX.Application.GallalinLogInstance.asd != null || global::Dynamics.AX.Application.GallalinLogInstance.ase != null)
+            if (global::Dynamics.AX.Application.GallalinLogInstance.updatePreHandler != null || global::Dynamics.AX.Application.GallalinLogInstance.updatePostHandler != null)
             {
                 eventHandlerArgs_ = new XppPrePostArgs(this);
-                if (global::Dynamics.AX.Application.GallalinLogInstance.asd != null)
+                if (global::Dynamics.AX.Application.GallalinLogInstance.updatePreHandler != null)
                 {
-                    global::Dynamics.AX.Application.GallalinLogInstance.asd(eventHandlerArgs_);
+                    global::Dynamics.AX.Application.GallalinLogInstance.updatePreHandler(eventHandlerArgs_);
                 }
             }
             // The row is written before the cache entry is removed. If the write throws, the cache
@@ -830,10 +830,10 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
             // Cached logger settings live under the logger cache key, so they must be dropped here
             // or readers keep the old trace flags.
             global::Dynamics.AX.Application.GallalinGlobalHelper.removeAOScacheContent(global::Dynamics.AX.Application.GallalinLogger.getCacheKey());
-            if (global::Dynamics.AX.Application.GallalinLogInstance.ase != null)
+            if (global::Dynamics.AX.Application.GallalinLogInstance.updatePostHandler != null)
             {
                 eventHandlerArgs_.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                global::Dynamics.AX.Application.GallalinLogInstance.ase(eventHandlerArgs_);
+                global::Dynamics.AX.Application.GallalinLogInstance.updatePostHandler(eventHandlerArgs_);
             }
         }
         finally
@@ -858,7 +858,7 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
 
                 counterStack_.Push(0);
 
-                return GallalinLogInstanceCoCHelper.btz(this, _fieldIdToCheck);
+                return GallalinLogInstanceCoCHelper.callValidateField(this, _fieldIdToCheck);
             }
             finally
             {
@@ -872,11 +872,11 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
         }
         else
         {
-            return ass(_fieldIdToCheck);
+            return validateFieldImpl(_fieldIdToCheck);
         }
     }
 
-    public bool ass([In] int _fieldIdToCheck)
+    public bool validateFieldImpl([In] int _fieldIdToCheck)
     {
         XppPrePostArgs eventHandlerArgs_ = default(XppPrePostArgs);
         bool publisherConnectorEntered_ = false;
@@ -885,13 +885,13 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
         {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinLogInstance.xpp", "Dynamics.AX.Application.GallalinLogInstance::validateField", 140);
             publisherConnectorEntered_ = ManagedSessionState.EnterPublisherScope("table:GallalinLogInstance.validateField", 5, "Renlerio");
-            if (global::Dynamics.AX.Application.GallalinLogInstance.asf != null || global::Dynamics.AX.Application.GallalinLogInstance.asg != null)
+            if (global::Dynamics.AX.Application.GallalinLogInstance.validateFieldPreHandler != null || global::Dynamics.AX.Application.GallalinLogInstance.validateFieldPostHandler != null)
             {
                 eventHandlerArgs_ = new XppPrePostArgs(this);
-                if (global::Dynamics.AX.Application.GallalinLogInstance.asf != null)
+                if (global::Dynamics.AX.Application.GallalinLogInstance.validateFieldPreHandler != null)
                 {
                     eventHandlerArgs_.addArg("_fieldIdToCheck", _fieldIdToCheck);
-                    global::Dynamics.AX.Application.GallalinLogInstance.asf(eventHandlerArgs_);
+                    global::Dynamics.AX.Application.GallalinLogInstance.validateFieldPreHandler(eventHandlerArgs_);
                     _fieldIdToCheck = CastHelper.ObjectToInt(eventHandlerArgs_.getArg("_fieldIdToCheck"));
                 }
             }
@@ -914,12 +914,12 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
                 }
                 @return_ = isValid;
             }
-            if (global::Dynamics.AX.Application.GallalinLogInstance.asg != null)
+            if (global::Dynamics.AX.Application.GallalinLogInstance.validateFieldPostHandler != null)
             {
                 eventHandlerArgs_.setArg("_fieldIdToCheck", _fieldIdToCheck);
                 eventHandlerArgs_.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 eventHandlerArgs_.setReturnValue(@return_);
-                global::Dynamics.AX.Application.GallalinLogInstance.asg(eventHandlerArgs_);
+                global::Dynamics.AX.Application.GallalinLogInstance.validateFieldPostHandler(eventHandlerArgs_);
                 // A post-handler may override the validation result.
                 @return_ = CastHelper.ToBoolean(eventHandlerArgs_.getReturnValue());
             }
@@ -947,7 +947,7 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
 
                 counterStack_.Push(0);
 
-                return GallalinLogInstanceCoCHelper.bua(this);
+                return GallalinLogInstanceCoCHelper.callIsActive(this);
             }
             finally
             {
@@ -961,11 +961,11 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
         }
         else
         {
-            return ast();
+            return isActiveImpl();
         }
     }
 
-    public bool ast()
+    public bool isActiveImpl()
     {
         XppPrePostArgs eventHandlerArgs_ = default(XppPrePostArgs);
         bool publisherConnectorEntered_ = false;
@@ -974,22 +974,22 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
         {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinLogInstance.xpp", "Dynamics.AX.Application.GallalinLogInstance::isActive", 169);
             publisherConnectorEntered_ = ManagedSessionState.EnterPublisherScope("table:GallalinLogInstance.isActive", 5, "Renlerio");
-            if (global::Dynamics.AX.Application.GallalinLogInstance.ash != null || global::Dynamics.AX.Application.GallalinLogInstance.asi != null)
+            if (global::Dynamics.AX.Application.GallalinLogInstance.isActivePreHandler != null || global::Dynamics.AX.Application.GallalinLogInstance.isActivePostHandler != null)
             {
                 eventHandlerArgs_ = new XppPrePostArgs(this);
-                if (global::Dynamics.AX.Application.GallalinLogInstance.ash != null)
+                if (global::Dynamics.AX.Application.GallalinLogInstance.isActivePreHandler != null)
                 {
-                    global::Dynamics.AX.Application.GallalinLogInstance.ash(eventHandlerArgs_);
+                    global::Dynamics.AX.Application.GallalinLogInstance.isActivePreHandler(eventHandlerArgs_);
                 }
             }
             // An inactive record is false without checking the clock; an active one stays on only
             // until its run time has passed.
             @return_ = Active != global::Microsoft.Dynamics.Ax.Xpp.NoYes.No ? !loggerTimeOut() : false;
-            if (global::Dynamics.AX.Application.GallalinLogInstance.asi != null)
+            if (global::Dynamics.AX.Application.GallalinLogInstance.isActivePostHandler != null)
             {
                 eventHandlerArgs_.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 eventHandlerArgs_.setReturnValue(@return_);
-                global::Dynamics.AX.Application.GallalinLogInstance.asi(eventHandlerArgs_);
+                global::Dynamics.AX.Application.GallalinLogInstance.isActivePostHandler(eventHandlerArgs_);
                 @return_ = CastHelper.ToBoolean(eventHandlerArgs_.getReturnValue());
             }
         }
@@ -1016,7 +1016,7 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
 
                 counterStack_.Push(0);
 
-                return GallalinLogInstanceCoCHelper.bub(this);
+                return GallalinLogInstanceCoCHelper.callLoggerTimeOut(this);
             }
             finally
             {
@@ -1030,11 +1030,11 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
         }
         else
         {
-            return asu();
+            return loggerTimeOutImpl();
         }
     }
 
-    protected bool asu()
+    protected bool loggerTimeOutImpl()
     {
         bool publisherConnectorEntered_ = false;
         bool @return_;
@@ -1074,7 +1074,7 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
 
                 counterStack_.Push(0);
 
-                return GallalinLogInstanceCoCHelper.buc(this);
+                return GallalinLogInstanceCoCHelper.callLogTypeSelection(this);
             }
             finally
             {
@@ -1088,11 +1088,11 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
         }
         else
         {
-            return asv();
+            return logTypeSelectionImpl();
         }
     }
 
-    public bool asv()
+    public bool logTypeSelectionImpl()
     {
         XppPrePostArgs eventHandlerArgs_ = default(XppPrePostArgs);
         bool publisherConnectorEntered_ = false;
@@ -1101,12 +1101,12 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
         {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinLogInstance.xpp", "Dynamics.AX.Application.GallalinLogInstance::logTypeSelection", 203);
             publisherConnectorEntered_ = ManagedSessionState.EnterPublisherScope("table:GallalinLogInstance.logTypeSelection", 5, "Renlerio");
-            if (global::Dynamics.AX.Application.GallalinLogInstance.asj != null || global::Dynamics.AX.Application.GallalinLogInstance.ask != null)
+            if (global::Dynamics.AX.Application.GallalinLogInstance.logTypeSelectionPreHandler != null || global::Dynamics.AX.Application.GallalinLogInstance.logTypeSelectionPostHandler != null)
             {
                 eventHandlerArgs_ = new XppPrePostArgs(this);
-                if (global::Dynamics.AX.Application.GallalinLogInstance.asj != null)
+                if (global::Dynamics.AX.Application.GallalinLogInstance.logTypeSelectionPreHandler != null)
                 {
-                    global::Dynamics.AX.Application.GallalinLogInstance.asj(eventHandlerArgs_);
+                    global::Dynamics.AX.Application.GallalinLogInstance.logTypeSelectionPreHandler(eventHandlerArgs_);
                 }
             }
             // True when at least one of Process, Query or Metadata is selected; Details alone does
@@ -1115,11 +1115,11 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
                 Process != global::Microsoft.Dynamics.Ax.Xpp.NoYes.No
                 || Query != global::Microsoft.Dynamics.Ax.Xpp.NoYes.No
                 || Metadata != global::Microsoft.Dynamics.Ax.Xpp.NoYes.No;
-            if (global::Dynamics.AX.Application.GallalinLogInstance.ask != null)
+            if (global::Dynamics.AX.Application.GallalinLogInstance.logTypeSelectionPostHandler != null)
             {
                 eventHandlerArgs_.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 eventHandlerArgs_.setReturnValue(@return_);
-                global::Dynamics.AX.Application.GallalinLogInstance.ask(eventHandlerArgs_);
+                global::Dynamics.AX.Application.GallalinLogInstance.logTypeSelectionPostHandler(eventHandlerArgs_);
                 @return_ = CastHelper.ToBoolean(eventHandlerArgs_.getReturnValue());
             }
         }
@@ -1156,7 +1156,7 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
 
                 counterStack_.Push(0);
 
-                return GallalinLogInstanceCoCHelper.bud(this, _warningsToInfolog, _warningsToBox);
+                return GallalinLogInstanceCoCHelper.callOtherLogsActive(this, _warningsToInfolog, _warningsToBox);
             }
             finally
             {
@@ -1170,7 +1170,7 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
         }
         else
         {
-            return asw(_warningsToInfolog, _warningsToBox);
+            return otherLogsActiveImpl(_warningsToInfolog, _warningsToBox);
         }
     }
 
@@ -1180,7 +1180,7 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
         return otherLogsActive(_warningsToInfolog, false);
     }
 
-    public bool asw(
+    public bool otherLogsActiveImpl(
         [In] bool _warningsToInfolog,
         [In][global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _warningsToBox)
     {
@@ -1191,13 +1191,13 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
         {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinLogInstance.xpp", "Dynamics.AX.Application.GallalinLogInstance::otherLogsActive", 215);
             publisherConnectorEntered_ = ManagedSessionState.EnterPublisherScope("table:GallalinLogInstance.otherLogsActive", 5, "Renlerio");
-            if (global::Dynamics.AX.Application.GallalinLogInstance.asl != null || global::Dynamics.AX.Application.GallalinLogInstance.asm != null)
+            if (global::Dynamics.AX.Application.GallalinLogInstance.otherLogsActivePreHandler != null || global::Dynamics.AX.Application.GallalinLogInstance.otherLogsActivePostHandler != null)
             {
                 eventHandlerArgs_ = new XppPrePostArgs(this);
-                if (global::Dynamics.AX.Application.GallalinLogInstance.asl != null)
+                if (global::Dynamics.AX.Application.GallalinLogInstance.otherLogsActivePreHandler != null)
                 {
                     eventHandlerArgs_.addArg("_warningsToInfolog", _warningsToInfolog);
-                    global::Dynamics.AX.Application.GallalinLogInstance.asl(eventHandlerArgs_);
+                    global::Dynamics.AX.Application.GallalinLogInstance.otherLogsActivePreHandler(eventHandlerArgs_);
                     _warningsToInfolog = CastHelper.ToBoolean(eventHandlerArgs_.getArg("_warningsToInfolog"));
                 }
             }
@@ -1217,12 +1217,12 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
                 hasActiveTraces = this.otherLogActive(__k_Metadata_ID, global::Dynamics.AX.Application.ExtensibleEnumValues.GallalinLogTypes_Values.Metadata, _warningsToInfolog) || hasActiveTraces;
             }
             @return_ = hasActiveTraces;
-            if (global::Dynamics.AX.Application.GallalinLogInstance.asm != null)
+            if (global::Dynamics.AX.Application.GallalinLogInstance.otherLogsActivePostHandler != null)
             {
                 eventHandlerArgs_.setArg("_warningsToInfolog", _warningsToInfolog);
                 eventHandlerArgs_.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 eventHandlerArgs_.setReturnValue(@return_);
-                global::Dynamics.AX.Application.GallalinLogInstance.asm(eventHandlerArgs_);
+                global::Dynamics.AX.Application.GallalinLogInstance.otherLogsActivePostHandler(eventHandlerArgs_);
                 @return_ = CastHelper.ToBoolean(eventHandlerArgs_.getReturnValue());
             }
         }
@@ -1266,27 +1266,27 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
     /// </summary>
     private Stack<int> getMethodCounterStack(string _methodName)
     {
-        if (asn == null)
+        if (callStacks == null)
         {
-            asn = new Dictionary<string, Stack<int>>();
+            callStacks = new Dictionary<string, Stack<int>>();
         }
         Stack<int> returnValue;
-        if (asn.TryGetValue(_methodName, out returnValue))
+        if (callStacks.TryGetValue(_methodName, out returnValue))
         {
             return returnValue;
         }
         returnValue = new Stack<int>();
-        asn.Add(_methodName, returnValue);
+        callStacks.Add(_methodName, returnValue);
         return returnValue;
     }
 
     private void removeMethodCounterStack(string _methodName)
     {
-        asn.Remove(_methodName);
+        callStacks.Remove(_methodName);
     }
 
     [global::System.Runtime.CompilerServices.SpecialName]
-    public static Stack<int> asz()
+    public static Stack<int> getFindCallStack()
     {
         // Each static dispatcher uses its own session slot (1 for find, 2 for
         // SetActiveLogInstanceLines, 3 for getTraceMapId), so their counters do not collide.
@@ -1294,31 +1294,31 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
     }
 
     [global::System.Runtime.CompilerServices.SpecialName]
-    public static void ata(Stack<int> value)
+    public static void setFindCallStack(Stack<int> value)
     {
         global::Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(global::Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(GallalinLogInstance).TypeHandle.Value, 1), value);
     }
 
     [global::System.Runtime.CompilerServices.SpecialName]
-    public static Stack<int> atb()
+    public static Stack<int> getSetActiveLogInstanceLinesCallStack()
     {
         return (Stack<int>)global::Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(global::Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(GallalinLogInstance).TypeHandle.Value, 2));
     }
 
     [global::System.Runtime.CompilerServices.SpecialName]
-    public static void atc(Stack<int> value)
+    public static void setSetActiveLogInstanceLinesCallStack(Stack<int> value)
     {
         global::Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(global::Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(GallalinLogInstance).TypeHandle.Value, 2), value);
     }
 
     [global::System.Runtime.CompilerServices.SpecialName]
-    public static Stack<int> atd()
+    public static Stack<int> getGetTraceMapIdCallStack()
     {
         return (Stack<int>)global::Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(global::Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(GallalinLogInstance).TypeHandle.Value, 3));
     }
 
     [global::System.Runtime.CompilerServices.SpecialName]
-    public static void ate(Stack<int> value)
+    public static void setGetTraceMapIdCallStack(Stack<int> value)
     {
         global::Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(global::Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(GallalinLogInstance).TypeHandle.Value, 3), value);
     }
@@ -1334,47 +1334,47 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
 
     public partial class GallalinLogInstanceCoCHelper
     {
-        public static readonly System.Collections.Generic.List<ck> findList;
-        public static readonly System.Collections.Generic.List<cl> SetActiveLogInstanceLinesList;
-        public static readonly System.Collections.Generic.List<cm> getTraceMapIdList;
-        public static readonly System.Collections.Generic.List<cn> updateList;
+        public static readonly System.Collections.Generic.List<FindDelegate> findList;
+        public static readonly System.Collections.Generic.List<SetActiveLogInstanceLinesDelegate> SetActiveLogInstanceLinesList;
+        public static readonly System.Collections.Generic.List<GetTraceMapIdDelegate> getTraceMapIdList;
+        public static readonly System.Collections.Generic.List<UpdateDelegate> updateList;
         public static readonly System.Collections.Generic.List<System.Type> updateTypeList;
-        public static readonly System.Collections.Generic.List<co> validateFieldList;
+        public static readonly System.Collections.Generic.List<ValidateFieldDelegate> validateFieldList;
         public static readonly System.Collections.Generic.List<System.Type> validateFieldTypeList;
-        public static readonly System.Collections.Generic.List<cp> isActiveList;
+        public static readonly System.Collections.Generic.List<IsActiveDelegate> isActiveList;
         public static readonly System.Collections.Generic.List<System.Type> isActiveTypeList;
-        public static readonly System.Collections.Generic.List<cq> loggerTimeOutList;
+        public static readonly System.Collections.Generic.List<LoggerTimeOutDelegate> loggerTimeOutList;
         public static readonly System.Collections.Generic.List<System.Type> loggerTimeOutTypeList;
-        public static readonly System.Collections.Generic.List<cr> logTypeSelectionList;
+        public static readonly System.Collections.Generic.List<LogTypeSelectionDelegate> logTypeSelectionList;
         public static readonly System.Collections.Generic.List<System.Type> logTypeSelectionTypeList;
-        public static readonly System.Collections.Generic.List<cs> otherLogsActiveList;
+        public static readonly System.Collections.Generic.List<OtherLogsActiveDelegate> otherLogsActiveList;
         public static readonly System.Collections.Generic.List<System.Type> otherLogsActiveTypeList;
 
         static GallalinLogInstanceCoCHelper()
         {
             // Each list starts with room for four wrappers; the type lists pair by index with the
             // wrapper lists of the instance methods.
-            findList = new System.Collections.Generic.List<ck>(4);
-            SetActiveLogInstanceLinesList = new System.Collections.Generic.List<cl>(4);
-            getTraceMapIdList = new System.Collections.Generic.List<cm>(4);
-            updateList = new System.Collections.Generic.List<cn>(4);
+            findList = new System.Collections.Generic.List<FindDelegate>(4);
+            SetActiveLogInstanceLinesList = new System.Collections.Generic.List<SetActiveLogInstanceLinesDelegate>(4);
+            getTraceMapIdList = new System.Collections.Generic.List<GetTraceMapIdDelegate>(4);
+            updateList = new System.Collections.Generic.List<UpdateDelegate>(4);
             updateTypeList = new System.Collections.Generic.List<System.Type>(4);
-            validateFieldList = new System.Collections.Generic.List<co>(4);
+            validateFieldList = new System.Collections.Generic.List<ValidateFieldDelegate>(4);
             validateFieldTypeList = new System.Collections.Generic.List<System.Type>(4);
-            isActiveList = new System.Collections.Generic.List<cp>(4);
+            isActiveList = new System.Collections.Generic.List<IsActiveDelegate>(4);
             isActiveTypeList = new System.Collections.Generic.List<System.Type>(4);
-            loggerTimeOutList = new System.Collections.Generic.List<cq>(4);
+            loggerTimeOutList = new System.Collections.Generic.List<LoggerTimeOutDelegate>(4);
             loggerTimeOutTypeList = new System.Collections.Generic.List<System.Type>(4);
-            logTypeSelectionList = new System.Collections.Generic.List<cr>(4);
+            logTypeSelectionList = new System.Collections.Generic.List<LogTypeSelectionDelegate>(4);
             logTypeSelectionTypeList = new System.Collections.Generic.List<System.Type>(4);
-            otherLogsActiveList = new System.Collections.Generic.List<cs>(4);
+            otherLogsActiveList = new System.Collections.Generic.List<OtherLogsActiveDelegate>(4);
             otherLogsActiveTypeList = new System.Collections.Generic.List<System.Type>(4);
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public static global::Dynamics.AX.Application.GallalinLogInstance btv(global::Dynamics.AX.Application.GallalinLogInstance instance, long arg0, bool arg1, bool arg2)
+        public static global::Dynamics.AX.Application.GallalinLogInstance callFind(global::Dynamics.AX.Application.GallalinLogInstance instance, long arg0, bool arg1, bool arg2)
         {
-            System.Collections.Generic.Stack<int> stack_ = global::Dynamics.AX.Application.GallalinLogInstance.asz();
+            System.Collections.Generic.Stack<int> stack_ = global::Dynamics.AX.Application.GallalinLogInstance.getFindCallStack();
             if (stack_ != null && global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.findList != null && stack_.Count != 0)
             {
                 int index_;
@@ -1383,7 +1383,7 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
                 // body.
                 if ((index_ = stack_.Peek()) < global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.findList.Count)
                 {
-                    Dynamics.AX.Application.GallalinLogInstance.ck func_ = global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.findList[index_];
+                    Dynamics.AX.Application.GallalinLogInstance.FindDelegate func_ = global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.findList[index_];
                     System.Int64 param0_ = arg0;
                     bool param1_ = arg1;
                     System.Collections.Generic.Stack<int> parameter2_ = stack_;
@@ -1392,19 +1392,19 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
                     return func_(param0_, param1_);
                 }
             }
-            return global::Dynamics.AX.Application.GallalinLogInstance.aso(arg0, arg1, arg2);
+            return global::Dynamics.AX.Application.GallalinLogInstance.findImpl(arg0, arg1, arg2);
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public static void btw(global::Dynamics.AX.Application.GallalinLogInstance instance, global::Dynamics.AX.Application.GallalinLogInstance arg0, Microsoft.Dynamics.Ax.Xpp.Map arg1)
+        public static void callSetActiveLogInstanceLines(global::Dynamics.AX.Application.GallalinLogInstance instance, global::Dynamics.AX.Application.GallalinLogInstance arg0, Microsoft.Dynamics.Ax.Xpp.Map arg1)
         {
-            System.Collections.Generic.Stack<int> stack_ = global::Dynamics.AX.Application.GallalinLogInstance.atb();
+            System.Collections.Generic.Stack<int> stack_ = global::Dynamics.AX.Application.GallalinLogInstance.getSetActiveLogInstanceLinesCallStack();
             if (stack_ != null && global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.SetActiveLogInstanceLinesList != null && stack_.Count != 0)
             {
                 int index_;
                 if ((index_ = stack_.Peek()) < global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.SetActiveLogInstanceLinesList.Count)
                 {
-                    Dynamics.AX.Application.GallalinLogInstance.cl func_ = global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.SetActiveLogInstanceLinesList[index_];
+                    Dynamics.AX.Application.GallalinLogInstance.SetActiveLogInstanceLinesDelegate func_ = global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.SetActiveLogInstanceLinesList[index_];
                     Dynamics.AX.Application.GallalinLogInstance param0_ = arg0;
                     Microsoft.Dynamics.Ax.Xpp.Map param1_ = arg1;
                     System.Collections.Generic.Stack<int> parameter2_ = stack_;
@@ -1414,19 +1414,19 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
                     return;
                 }
             }
-            global::Dynamics.AX.Application.GallalinLogInstance.asp(arg0, arg1);
+            global::Dynamics.AX.Application.GallalinLogInstance.SetActiveLogInstanceLinesImpl(arg0, arg1);
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public static string btx(global::Dynamics.AX.Application.GallalinLogInstance instance, global::Dynamics.AX.Application.GallalinLogTypes arg0)
+        public static string callGetTraceMapId(global::Dynamics.AX.Application.GallalinLogInstance instance, global::Dynamics.AX.Application.GallalinLogTypes arg0)
         {
-            System.Collections.Generic.Stack<int> stack_ = global::Dynamics.AX.Application.GallalinLogInstance.atd();
+            System.Collections.Generic.Stack<int> stack_ = global::Dynamics.AX.Application.GallalinLogInstance.getGetTraceMapIdCallStack();
             if (stack_ != null && global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.getTraceMapIdList != null && stack_.Count != 0)
             {
                 int index_;
                 if ((index_ = stack_.Peek()) < global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.getTraceMapIdList.Count)
                 {
-                    Dynamics.AX.Application.GallalinLogInstance.cm func_ = global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.getTraceMapIdList[index_];
+                    Dynamics.AX.Application.GallalinLogInstance.GetTraceMapIdDelegate func_ = global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.getTraceMapIdList[index_];
                     Dynamics.AX.Application.GallalinLogTypes param0_ = arg0;
                     System.Collections.Generic.Stack<int> parameter1_ = stack_;
                     parameter1_.Pop();
@@ -1434,11 +1434,11 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
                     return func_(param0_);
                 }
             }
-            return global::Dynamics.AX.Application.GallalinLogInstance.asq(arg0);
+            return global::Dynamics.AX.Application.GallalinLogInstance.getTraceMapIdImpl(arg0);
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public static void bty(global::Dynamics.AX.Application.GallalinLogInstance instance)
+        public static void callUpdate(global::Dynamics.AX.Application.GallalinLogInstance instance)
         {
             System.Collections.Generic.Stack<int> stack_ = instance.getMethodCounterStack("update");
             if (stack_ != null && global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.updateList != null && stack_.Count != 0)
@@ -1459,7 +1459,7 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
                     }
                     if (index_ < global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.updateList.Count)
                     {
-                        global::Dynamics.AX.Application.GallalinLogInstance.cn func_ = global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.updateList[index_];
+                        global::Dynamics.AX.Application.GallalinLogInstance.UpdateDelegate func_ = global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.updateList[index_];
                         Dynamics.AX.Application.GallalinLogInstance param0_ = instance;
                         System.Collections.Generic.Stack<int> parameter1_ = stack_;
                         parameter1_.Pop();
@@ -1476,11 +1476,11 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
                     }
                 }
             }
-            instance.asr();
+            instance.updateImpl();
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public static bool btz(global::Dynamics.AX.Application.GallalinLogInstance instance, int arg0)
+        public static bool callValidateField(global::Dynamics.AX.Application.GallalinLogInstance instance, int arg0)
         {
             System.Collections.Generic.Stack<int> stack_ = instance.getMethodCounterStack("validateField");
             if (stack_ != null && global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.validateFieldList != null && stack_.Count != 0)
@@ -1498,7 +1498,7 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
                     }
                     if (index_ < global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.validateFieldList.Count)
                     {
-                        global::Dynamics.AX.Application.GallalinLogInstance.co func_ = global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.validateFieldList[index_];
+                        global::Dynamics.AX.Application.GallalinLogInstance.ValidateFieldDelegate func_ = global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.validateFieldList[index_];
                         Dynamics.AX.Application.GallalinLogInstance param0_ = instance;
                         System.Int32 param1_ = arg0;
                         System.Collections.Generic.Stack<int> parameter2_ = stack_;
@@ -1513,11 +1513,11 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
                     }
                 }
             }
-            return instance.ass(arg0);
+            return instance.validateFieldImpl(arg0);
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public static bool bua(global::Dynamics.AX.Application.GallalinLogInstance instance)
+        public static bool callIsActive(global::Dynamics.AX.Application.GallalinLogInstance instance)
         {
             System.Collections.Generic.Stack<int> stack_ = instance.getMethodCounterStack("isActive");
             if (stack_ != null && global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.isActiveList != null && stack_.Count != 0)
@@ -1535,7 +1535,7 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
                     }
                     if (index_ < global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.isActiveList.Count)
                     {
-                        global::Dynamics.AX.Application.GallalinLogInstance.cp func_ = global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.isActiveList[index_];
+                        global::Dynamics.AX.Application.GallalinLogInstance.IsActiveDelegate func_ = global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.isActiveList[index_];
                         Dynamics.AX.Application.GallalinLogInstance param0_ = instance;
                         System.Collections.Generic.Stack<int> parameter1_ = stack_;
                         parameter1_.Pop();
@@ -1549,11 +1549,11 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
                     }
                 }
             }
-            return instance.ast();
+            return instance.isActiveImpl();
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public static bool bub(global::Dynamics.AX.Application.GallalinLogInstance instance)
+        public static bool callLoggerTimeOut(global::Dynamics.AX.Application.GallalinLogInstance instance)
         {
             System.Collections.Generic.Stack<int> stack_ = instance.getMethodCounterStack("loggerTimeOut");
             if (stack_ != null && global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.loggerTimeOutList != null && stack_.Count != 0)
@@ -1571,7 +1571,7 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
                     }
                     if (index_ < global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.loggerTimeOutList.Count)
                     {
-                        global::Dynamics.AX.Application.GallalinLogInstance.cq func_ = global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.loggerTimeOutList[index_];
+                        global::Dynamics.AX.Application.GallalinLogInstance.LoggerTimeOutDelegate func_ = global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.loggerTimeOutList[index_];
                         Dynamics.AX.Application.GallalinLogInstance param0_ = instance;
                         System.Collections.Generic.Stack<int> parameter1_ = stack_;
                         parameter1_.Pop();
@@ -1585,11 +1585,11 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
                     }
                 }
             }
-            return instance.asu();
+            return instance.loggerTimeOutImpl();
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public static bool buc(global::Dynamics.AX.Application.GallalinLogInstance instance)
+        public static bool callLogTypeSelection(global::Dynamics.AX.Application.GallalinLogInstance instance)
         {
             System.Collections.Generic.Stack<int> stack_ = instance.getMethodCounterStack("logTypeSelection");
             if (stack_ != null && global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.logTypeSelectionList != null && stack_.Count != 0)
@@ -1607,7 +1607,7 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
                     }
                     if (index_ < global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.logTypeSelectionList.Count)
                     {
-                        global::Dynamics.AX.Application.GallalinLogInstance.cr func_ = global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.logTypeSelectionList[index_];
+                        global::Dynamics.AX.Application.GallalinLogInstance.LogTypeSelectionDelegate func_ = global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.logTypeSelectionList[index_];
                         Dynamics.AX.Application.GallalinLogInstance param0_ = instance;
                         System.Collections.Generic.Stack<int> parameter1_ = stack_;
                         parameter1_.Pop();
@@ -1621,11 +1621,11 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
                     }
                 }
             }
-            return instance.asv();
+            return instance.logTypeSelectionImpl();
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public static bool bud(global::Dynamics.AX.Application.GallalinLogInstance instance, bool arg0, bool arg1)
+        public static bool callOtherLogsActive(global::Dynamics.AX.Application.GallalinLogInstance instance, bool arg0, bool arg1)
         {
             System.Collections.Generic.Stack<int> stack_ = instance.getMethodCounterStack("otherLogsActive");
             if (stack_ != null && global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.otherLogsActiveList != null && stack_.Count != 0)
@@ -1643,7 +1643,7 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
                     }
                     if (index_ < global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.otherLogsActiveList.Count)
                     {
-                        global::Dynamics.AX.Application.GallalinLogInstance.cs func_ = global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.otherLogsActiveList[index_];
+                        global::Dynamics.AX.Application.GallalinLogInstance.OtherLogsActiveDelegate func_ = global::Dynamics.AX.Application.GallalinLogInstance.GallalinLogInstanceCoCHelper.otherLogsActiveList[index_];
                         Dynamics.AX.Application.GallalinLogInstance param0_ = instance;
                         System.Boolean param1_ = arg0;
                         System.Collections.Generic.Stack<int> parameter2_ = stack_;
@@ -1658,7 +1658,7 @@ public partial class GallalinLogInstance : Microsoft.Dynamics.Ax.Xpp.Common
                     }
                 }
             }
-            return instance.asw(arg0, arg1);
+            return instance.otherLogsActiveImpl(arg0, arg1);
         }
     }
 
