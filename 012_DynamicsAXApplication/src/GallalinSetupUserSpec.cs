@@ -28,32 +28,32 @@ namespace Dynamics.AX.Application
         public static int __k_ConfiguratorURL_ID;
         public static int __k_PrimKey_Idx_ID;
 
-        public static XppPrePostDelegate wj;
-        public static XppPrePostDelegate wk;
-        public static XppPrePostDelegate wl;
-        public static XppPrePostDelegate wm;
-        public static XppPrePostDelegate wn;
-        public static XppPrePostDelegate wo;
-        public static XppPrePostDelegate wp;
-        public static XppPrePostDelegate wq;
-        public static XppPrePostDelegate wr;
-        public static XppPrePostDelegate ws;
-        public static XppPrePostDelegate wt;
-        public static XppPrePostDelegate wu;
-        public static XppPrePostDelegate wv;
-        public static XppPrePostDelegate ww;
+        public static XppPrePostDelegate initValuePreHandler;
+        public static XppPrePostDelegate initValuePostHandler;
+        public static XppPrePostDelegate clientsecretEditPreHandler;
+        public static XppPrePostDelegate clientsecretEditPostHandler;
+        public static XppPrePostDelegate validateFieldPreHandler;
+        public static XppPrePostDelegate validateFieldPostHandler;
+        public static XppPrePostDelegate validateWritePreHandler;
+        public static XppPrePostDelegate validateWritePostHandler;
+        public static XppPrePostDelegate organizationIdEditPreHandler;
+        public static XppPrePostDelegate organizationIdEditPostHandler;
+        public static XppPrePostDelegate siteIdEditPreHandler;
+        public static XppPrePostDelegate siteIdEditPostHandler;
+        public static XppPrePostDelegate connectionTagIdEditPreHandler;
+        public static XppPrePostDelegate connectionTagIdEditPostHandler;
 
-        private Dictionary<string, Stack<int>> wx;
+        private Dictionary<string, Stack<int>> callStacks;
 
-        public delegate GallalinSetupUserSpec ae(long _recId, bool update);
-        public delegate GallalinSetupUserSpec af(string _userId);
-        public delegate void ag(GallalinSetupUserSpec _this);
-        public delegate string ah(GallalinSetupUserSpec _this, bool _set, string value);
-        public delegate bool ai(GallalinSetupUserSpec _this, int _fieldIdToCheck);
-        public delegate bool aj(GallalinSetupUserSpec _this);
-        public delegate string ak(GallalinSetupUserSpec _this, bool _set, string _value);
-        public delegate string al(GallalinSetupUserSpec _this, bool _set, string _value);
-        public delegate string am(GallalinSetupUserSpec _this, bool _set, string _value);
+        public delegate GallalinSetupUserSpec FindDelegate(long _recId, bool update);
+        public delegate GallalinSetupUserSpec FindByUserEnabledDelegate(string _userId);
+        public delegate void InitValueDelegate(GallalinSetupUserSpec _this);
+        public delegate string ClientsecretEditDelegate(GallalinSetupUserSpec _this, bool _set, string value);
+        public delegate bool ValidateFieldDelegate(GallalinSetupUserSpec _this, int _fieldIdToCheck);
+        public delegate bool ValidateWriteDelegate(GallalinSetupUserSpec _this);
+        public delegate string OrganizationIdEditDelegate(GallalinSetupUserSpec _this, bool _set, string _value);
+        public delegate string SiteIdEditDelegate(GallalinSetupUserSpec _this, bool _set, string _value);
+        public delegate string ConnectionTagIdEditDelegate(GallalinSetupUserSpec _this, bool _set, string _value);
 
         public GallalinSetupUserSpec() : base(__k_GallalinSetupUserSpecId)
         {
@@ -223,23 +223,23 @@ namespace Dynamics.AX.Application
             }
             if (GallalinSetupUserSpecCoCHelper.findList.Count <= 0)
             {
-                return wy(_recId, update, updateDefaulted);
+                return findImpl(_recId, update, updateDefaulted);
             }
             try
             {
-                if (xj() == null)
+                if (getFindCallStack() == null)
                 {
-                    xk(new Stack<int>());
+                    setFindCallStack(new Stack<int>());
                 }
-                xj().Push(0);
-                return GallalinSetupUserSpecCoCHelper.brs(null, _recId, update, updateDefaulted);
+                getFindCallStack().Push(0);
+                return GallalinSetupUserSpecCoCHelper.callFind(null, _recId, update, updateDefaulted);
             }
             finally
             {
-                xj().Pop();
-                if (xj().Count <= 0)
+                getFindCallStack().Pop();
+                if (getFindCallStack().Count <= 0)
                 {
-                    xk(null);
+                    setFindCallStack(null);
                 }
             }
         }
@@ -256,7 +256,7 @@ namespace Dynamics.AX.Application
             return find(_recId, update, false);
         }
 
-        public static GallalinSetupUserSpec wy([In] long _recId, [In] bool update, [In] [DefaultParameterValue(true)] bool updateDefaulted)
+        public static GallalinSetupUserSpec findImpl([In] long _recId, [In] bool update, [In] [DefaultParameterValue(true)] bool updateDefaulted)
         {
             bool inPublisherScope = false;
             GallalinSetupUserSpec userSpec;
@@ -289,7 +289,7 @@ namespace Dynamics.AX.Application
             return userSpec;
         }
 
-        public static GallalinSetupUserSpec wz([In] string _userId)
+        public static GallalinSetupUserSpec findByUserEnabledImpl([In] string _userId)
         {
             bool inPublisherScope = false;
             GallalinSetupUserSpec userSpec;
@@ -322,23 +322,23 @@ namespace Dynamics.AX.Application
         {
             if (GallalinSetupUserSpecCoCHelper.findByUserEnabledList.Count <= 0)
             {
-                return wz(_userId);
+                return findByUserEnabledImpl(_userId);
             }
             try
             {
-                if (xl() == null)
+                if (getFindByUserEnabledCallStack() == null)
                 {
-                    xm(new Stack<int>());
+                    setFindByUserEnabledCallStack(new Stack<int>());
                 }
-                xl().Push(0);
-                return GallalinSetupUserSpecCoCHelper.brt(null, _userId);
+                getFindByUserEnabledCallStack().Push(0);
+                return GallalinSetupUserSpecCoCHelper.callFindByUserEnabled(null, _userId);
             }
             finally
             {
-                xl().Pop();
-                if (xl().Count <= 0)
+                getFindByUserEnabledCallStack().Pop();
+                if (getFindByUserEnabledCallStack().Count <= 0)
                 {
-                    xm(null);
+                    setFindByUserEnabledCallStack(null);
                 }
             }
         }
@@ -348,27 +348,27 @@ namespace Dynamics.AX.Application
         {
             if (GallalinSetupUserSpecCoCHelper.initValueList.Count <= 0)
             {
-                xa();
+                initValueImpl();
                 return;
             }
             Stack<int> chainStack = null;
             try
             {
-                chainStack = xh("initValue");
+                chainStack = getCallStack("initValue");
                 chainStack.Push(0);
-                GallalinSetupUserSpecCoCHelper.bru(this);
+                GallalinSetupUserSpecCoCHelper.callInitValue(this);
             }
             finally
             {
                 chainStack.Pop();
                 if (chainStack.Count <= 0)
                 {
-                    xi("initValue");
+                    removeCallStack("initValue");
                 }
             }
         }
 
-        public void xa()
+        public void initValueImpl()
         {
             bool inPublisherScope = false;
             XppPrePostArgs eventArgs = null;
@@ -377,12 +377,12 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinSetupUserSpec.xpp", "Dynamics.AX.Application.GallalinSetupUserSpec::initValue", 54u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("table:GallalinSetupUserSpec.initValue", 5, "Renlerio");
-                if (wj != null || wk != null)
+                if (initValuePreHandler != null || initValuePostHandler != null)
                 {
                     eventArgs = new XppPrePostArgs(this);
-                    if (wj != null)
+                    if (initValuePreHandler != null)
                     {
-                        wj.Invoke(eventArgs);
+                        initValuePreHandler.Invoke(eventArgs);
                     }
                 }
                 setup = new GallalinSetup();
@@ -393,10 +393,10 @@ namespace Dynamics.AX.Application
                 IntApiUrl = EdtHelper.GetEdtStringTruncated(setup.IntApiUrl, "String255");
                 Enabled = NoYes.Yes;
                 TokenServiceUrl = EdtHelper.GetEdtStringTruncated(setup.TokenServiceUrl, "String255");
-                if (wk != null)
+                if (initValuePostHandler != null)
                 {
                     eventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    wk.Invoke(eventArgs);
+                    initValuePostHandler.Invoke(eventArgs);
                 }
             }
             finally
@@ -415,26 +415,26 @@ namespace Dynamics.AX.Application
         {
             if (GallalinSetupUserSpecCoCHelper.clientsecretEditList.Count <= 0)
             {
-                return xb(_set, value);
+                return clientsecretEditImpl(_set, value);
             }
             Stack<int> chainStack = null;
             try
             {
-                chainStack = xh("clientsecretEdit");
+                chainStack = getCallStack("clientsecretEdit");
                 chainStack.Push(0);
-                return GallalinSetupUserSpecCoCHelper.brv(this, _set, value);
+                return GallalinSetupUserSpecCoCHelper.callClientsecretEdit(this, _set, value);
             }
             finally
             {
                 chainStack.Pop();
                 if (chainStack.Count <= 0)
                 {
-                    xi("clientsecretEdit");
+                    removeCallStack("clientsecretEdit");
                 }
             }
         }
 
-        public string xb([In] bool _set, [In] string value)
+        public string clientsecretEditImpl([In] bool _set, [In] string value)
         {
             XppPrePostArgs eventArgs = null;
             bool inPublisherScope = false;
@@ -443,27 +443,27 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinSetupUserSpec.xpp", "Dynamics.AX.Application.GallalinSetupUserSpec::clientsecretEdit", 67u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("table:GallalinSetupUserSpec.clientsecretEdit", 5, "Renlerio");
-                if (wl != null || wm != null)
+                if (clientsecretEditPreHandler != null || clientsecretEditPostHandler != null)
                 {
                     eventArgs = new XppPrePostArgs(this);
-                    if (wl != null)
+                    if (clientsecretEditPreHandler != null)
                     {
                         eventArgs.addArg("_set", _set);
                         eventArgs.addArg("value", EdtHelper.GetEdtStringTruncated(value, "SMTPPassword"));
-                        wl.Invoke(eventArgs);
+                        clientsecretEditPreHandler.Invoke(eventArgs);
                         _set = CastHelper.ToBoolean(eventArgs.getArg("_set"));
                         value = CastHelper.ObjectToString(eventArgs.getArg("value"));
                     }
                 }
                 value = EdtHelper.GetEdtStringTruncated(value, "SMTPPassword");
                 result = Global.editEncryptedField(this, value, __k_IntegrationClientSecret_ID, _set);
-                if (wm != null)
+                if (clientsecretEditPostHandler != null)
                 {
                     eventArgs.setArg("_set", _set);
                     eventArgs.setArg("value", value);
                     eventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     eventArgs.setReturnValue(result);
-                    wm.Invoke(eventArgs);
+                    clientsecretEditPostHandler.Invoke(eventArgs);
                     result = CastHelper.ObjectToString(eventArgs.getReturnValue());
                 }
             }
@@ -483,26 +483,26 @@ namespace Dynamics.AX.Application
         {
             if (GallalinSetupUserSpecCoCHelper.validateFieldList.Count <= 0)
             {
-                return xc(_fieldIdToCheck);
+                return validateFieldImpl(_fieldIdToCheck);
             }
             Stack<int> chainStack = null;
             try
             {
-                chainStack = xh("validateField");
+                chainStack = getCallStack("validateField");
                 chainStack.Push(0);
-                return GallalinSetupUserSpecCoCHelper.brw(this, _fieldIdToCheck);
+                return GallalinSetupUserSpecCoCHelper.callValidateField(this, _fieldIdToCheck);
             }
             finally
             {
                 chainStack.Pop();
                 if (chainStack.Count <= 0)
                 {
-                    xi("validateField");
+                    removeCallStack("validateField");
                 }
             }
         }
 
-        public bool xc([In] int _fieldIdToCheck)
+        public bool validateFieldImpl([In] int _fieldIdToCheck)
         {
             XppPrePostArgs eventArgs = null;
             bool inPublisherScope = false;
@@ -511,13 +511,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinSetupUserSpec.xpp", "Dynamics.AX.Application.GallalinSetupUserSpec::validateField", 88u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("table:GallalinSetupUserSpec.validateField", 5, "Renlerio");
-                if (wn != null || wo != null)
+                if (validateFieldPreHandler != null || validateFieldPostHandler != null)
                 {
                     eventArgs = new XppPrePostArgs(this);
-                    if (wn != null)
+                    if (validateFieldPreHandler != null)
                     {
                         eventArgs.addArg("_fieldIdToCheck", _fieldIdToCheck);
-                        wn.Invoke(eventArgs);
+                        validateFieldPreHandler.Invoke(eventArgs);
                         _fieldIdToCheck = CastHelper.ObjectToInt(eventArgs.getArg("_fieldIdToCheck"));
                     }
                 }
@@ -530,12 +530,12 @@ namespace Dynamics.AX.Application
                     }
                 }
                 result = isValid;
-                if (wo != null)
+                if (validateFieldPostHandler != null)
                 {
                     eventArgs.setArg("_fieldIdToCheck", _fieldIdToCheck);
                     eventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     eventArgs.setReturnValue(result);
-                    wo.Invoke(eventArgs);
+                    validateFieldPostHandler.Invoke(eventArgs);
                     result = CastHelper.ToBoolean(eventArgs.getReturnValue());
                 }
             }
@@ -555,26 +555,26 @@ namespace Dynamics.AX.Application
         {
             if (GallalinSetupUserSpecCoCHelper.validateWriteList.Count <= 0)
             {
-                return xd();
+                return validateWriteImpl();
             }
             Stack<int> chainStack = null;
             try
             {
-                chainStack = xh("validateWrite");
+                chainStack = getCallStack("validateWrite");
                 chainStack.Push(0);
-                return GallalinSetupUserSpecCoCHelper.brx(this);
+                return GallalinSetupUserSpecCoCHelper.callValidateWrite(this);
             }
             finally
             {
                 chainStack.Pop();
                 if (chainStack.Count <= 0)
                 {
-                    xi("validateWrite");
+                    removeCallStack("validateWrite");
                 }
             }
         }
 
-        public bool xd()
+        public bool validateWriteImpl()
         {
             XppPrePostArgs eventArgs = null;
             bool inPublisherScope = false;
@@ -583,12 +583,12 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinSetupUserSpec.xpp", "Dynamics.AX.Application.GallalinSetupUserSpec::validateWrite", 107u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("table:GallalinSetupUserSpec.validateWrite", 5, "Renlerio");
-                if (wp != null || wq != null)
+                if (validateWritePreHandler != null || validateWritePostHandler != null)
                 {
                     eventArgs = new XppPrePostArgs(this);
-                    if (wp != null)
+                    if (validateWritePreHandler != null)
                     {
-                        wp.Invoke(eventArgs);
+                        validateWritePreHandler.Invoke(eventArgs);
                     }
                 }
                 bool isValid = base.Validatewrite();
@@ -597,11 +597,11 @@ namespace Dynamics.AX.Application
                     isValid = Global.checkFailed(LabelHelper.GetLabel("GALLALIN", "GallalinConnectionMustBeFilled"));
                 }
                 result = isValid;
-                if (wq != null)
+                if (validateWritePostHandler != null)
                 {
                     eventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     eventArgs.setReturnValue(result);
-                    wq.Invoke(eventArgs);
+                    validateWritePostHandler.Invoke(eventArgs);
                     result = CastHelper.ToBoolean(eventArgs.getReturnValue());
                 }
             }
@@ -621,26 +621,26 @@ namespace Dynamics.AX.Application
         {
             if (GallalinSetupUserSpecCoCHelper.organizationIdEditList.Count <= 0)
             {
-                return xe(_set, _value);
+                return organizationIdEditImpl(_set, _value);
             }
             Stack<int> chainStack = null;
             try
             {
-                chainStack = xh("organizationIdEdit");
+                chainStack = getCallStack("organizationIdEdit");
                 chainStack.Push(0);
-                return GallalinSetupUserSpecCoCHelper.bry(this, _set, _value);
+                return GallalinSetupUserSpecCoCHelper.callOrganizationIdEdit(this, _set, _value);
             }
             finally
             {
                 chainStack.Pop();
                 if (chainStack.Count <= 0)
                 {
-                    xi("organizationIdEdit");
+                    removeCallStack("organizationIdEdit");
                 }
             }
         }
 
-        public string xe([In] bool _set, [In] string _value)
+        public string organizationIdEditImpl([In] bool _set, [In] string _value)
         {
             XppPrePostArgs eventArgs = null;
             bool inPublisherScope = false;
@@ -649,14 +649,14 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinSetupUserSpec.xpp", "Dynamics.AX.Application.GallalinSetupUserSpec::organizationIdEdit", 117u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("table:GallalinSetupUserSpec.organizationIdEdit", 5, "Renlerio");
-                if (wr != null || ws != null)
+                if (organizationIdEditPreHandler != null || organizationIdEditPostHandler != null)
                 {
                     eventArgs = new XppPrePostArgs(this);
-                    if (wr != null)
+                    if (organizationIdEditPreHandler != null)
                     {
                         eventArgs.addArg("_set", _set);
                         eventArgs.addArg("_value", _value);
-                        wr.Invoke(eventArgs);
+                        organizationIdEditPreHandler.Invoke(eventArgs);
                         _set = CastHelper.ToBoolean(eventArgs.getArg("_set"));
                         _value = CastHelper.ObjectToString(eventArgs.getArg("_value"));
                     }
@@ -666,13 +666,13 @@ namespace Dynamics.AX.Application
                     OrganizationId = GallalinFormHelper.guidFromText(_value);
                 }
                 result = TrueFalseHelper.TrueFalse(OrganizationId) ? PredefinedFunctions.Guid2Str(OrganizationId) : "";
-                if (ws != null)
+                if (organizationIdEditPostHandler != null)
                 {
                     eventArgs.setArg("_set", _set);
                     eventArgs.setArg("_value", _value);
                     eventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     eventArgs.setReturnValue(result);
-                    ws.Invoke(eventArgs);
+                    organizationIdEditPostHandler.Invoke(eventArgs);
                     result = CastHelper.ObjectToString(eventArgs.getReturnValue());
                 }
             }
@@ -692,26 +692,26 @@ namespace Dynamics.AX.Application
         {
             if (GallalinSetupUserSpecCoCHelper.siteIdEditList.Count <= 0)
             {
-                return xf(_set, _value);
+                return siteIdEditImpl(_set, _value);
             }
             Stack<int> chainStack = null;
             try
             {
-                chainStack = xh("siteIdEdit");
+                chainStack = getCallStack("siteIdEdit");
                 chainStack.Push(0);
-                return GallalinSetupUserSpecCoCHelper.brz(this, _set, _value);
+                return GallalinSetupUserSpecCoCHelper.callSiteIdEdit(this, _set, _value);
             }
             finally
             {
                 chainStack.Pop();
                 if (chainStack.Count <= 0)
                 {
-                    xi("siteIdEdit");
+                    removeCallStack("siteIdEdit");
                 }
             }
         }
 
-        public string xf([In] bool _set, [In] string _value)
+        public string siteIdEditImpl([In] bool _set, [In] string _value)
         {
             XppPrePostArgs eventArgs = null;
             bool inPublisherScope = false;
@@ -720,14 +720,14 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinSetupUserSpec.xpp", "Dynamics.AX.Application.GallalinSetupUserSpec::siteIdEdit", 127u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("table:GallalinSetupUserSpec.siteIdEdit", 5, "Renlerio");
-                if (wt != null || wu != null)
+                if (siteIdEditPreHandler != null || siteIdEditPostHandler != null)
                 {
                     eventArgs = new XppPrePostArgs(this);
-                    if (wt != null)
+                    if (siteIdEditPreHandler != null)
                     {
                         eventArgs.addArg("_set", _set);
                         eventArgs.addArg("_value", _value);
-                        wt.Invoke(eventArgs);
+                        siteIdEditPreHandler.Invoke(eventArgs);
                         _set = CastHelper.ToBoolean(eventArgs.getArg("_set"));
                         _value = CastHelper.ObjectToString(eventArgs.getArg("_value"));
                     }
@@ -737,13 +737,13 @@ namespace Dynamics.AX.Application
                     SiteId = GallalinFormHelper.guidFromText(_value);
                 }
                 result = TrueFalseHelper.TrueFalse(SiteId) ? PredefinedFunctions.Guid2Str(SiteId) : "";
-                if (wu != null)
+                if (siteIdEditPostHandler != null)
                 {
                     eventArgs.setArg("_set", _set);
                     eventArgs.setArg("_value", _value);
                     eventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     eventArgs.setReturnValue(result);
-                    wu.Invoke(eventArgs);
+                    siteIdEditPostHandler.Invoke(eventArgs);
                     result = CastHelper.ObjectToString(eventArgs.getReturnValue());
                 }
             }
@@ -763,26 +763,26 @@ namespace Dynamics.AX.Application
         {
             if (GallalinSetupUserSpecCoCHelper.connectionTagIdEditList.Count <= 0)
             {
-                return xg(_set, _value);
+                return connectionTagIdEditImpl(_set, _value);
             }
             Stack<int> chainStack = null;
             try
             {
-                chainStack = xh("connectionTagIdEdit");
+                chainStack = getCallStack("connectionTagIdEdit");
                 chainStack.Push(0);
-                return GallalinSetupUserSpecCoCHelper.bsa(this, _set, _value);
+                return GallalinSetupUserSpecCoCHelper.callConnectionTagIdEdit(this, _set, _value);
             }
             finally
             {
                 chainStack.Pop();
                 if (chainStack.Count <= 0)
                 {
-                    xi("connectionTagIdEdit");
+                    removeCallStack("connectionTagIdEdit");
                 }
             }
         }
 
-        public string xg([In] bool _set, [In] string _value)
+        public string connectionTagIdEditImpl([In] bool _set, [In] string _value)
         {
             XppPrePostArgs eventArgs = null;
             bool inPublisherScope = false;
@@ -791,14 +791,14 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxTable_GallalinSetupUserSpec.xpp", "Dynamics.AX.Application.GallalinSetupUserSpec::connectionTagIdEdit", 137u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("table:GallalinSetupUserSpec.connectionTagIdEdit", 5, "Renlerio");
-                if (wv != null || ww != null)
+                if (connectionTagIdEditPreHandler != null || connectionTagIdEditPostHandler != null)
                 {
                     eventArgs = new XppPrePostArgs(this);
-                    if (wv != null)
+                    if (connectionTagIdEditPreHandler != null)
                     {
                         eventArgs.addArg("_set", _set);
                         eventArgs.addArg("_value", _value);
-                        wv.Invoke(eventArgs);
+                        connectionTagIdEditPreHandler.Invoke(eventArgs);
                         _set = CastHelper.ToBoolean(eventArgs.getArg("_set"));
                         _value = CastHelper.ObjectToString(eventArgs.getArg("_value"));
                     }
@@ -808,13 +808,13 @@ namespace Dynamics.AX.Application
                     ConnectionTagId = GallalinFormHelper.guidFromText(_value);
                 }
                 result = TrueFalseHelper.TrueFalse(ConnectionTagId) ? PredefinedFunctions.Guid2Str(ConnectionTagId) : "";
-                if (ww != null)
+                if (connectionTagIdEditPostHandler != null)
                 {
                     eventArgs.setArg("_set", _set);
                     eventArgs.setArg("_value", _value);
                     eventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     eventArgs.setReturnValue(result);
-                    ww.Invoke(eventArgs);
+                    connectionTagIdEditPostHandler.Invoke(eventArgs);
                     result = CastHelper.ObjectToString(eventArgs.getReturnValue());
                 }
             }
@@ -829,47 +829,47 @@ namespace Dynamics.AX.Application
             return result;
         }
 
-        private Stack<int> xh(string methodName)
+        private Stack<int> getCallStack(string methodName)
         {
-            if (wx == null)
+            if (callStacks == null)
             {
-                wx = new Dictionary<string, Stack<int>>();
+                callStacks = new Dictionary<string, Stack<int>>();
             }
             Stack<int> chainStack;
-            if (wx.TryGetValue(methodName, out chainStack))
+            if (callStacks.TryGetValue(methodName, out chainStack))
             {
                 return chainStack;
             }
             chainStack = new Stack<int>();
-            wx.Add(methodName, chainStack);
+            callStacks.Add(methodName, chainStack);
             return chainStack;
         }
 
-        private void xi(string methodName)
+        private void removeCallStack(string methodName)
         {
-            wx.Remove(methodName);
+            callStacks.Remove(methodName);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static Stack<int> xj()
+        public static Stack<int> getFindCallStack()
         {
             return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(GallalinSetupUserSpec).TypeHandle.Value, 1));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void xk(Stack<int> chainStack)
+        public static void setFindCallStack(Stack<int> chainStack)
         {
             XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(GallalinSetupUserSpec).TypeHandle.Value, 1), chainStack);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static Stack<int> xl()
+        public static Stack<int> getFindByUserEnabledCallStack()
         {
             return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(GallalinSetupUserSpec).TypeHandle.Value, 2));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void xm(Stack<int> chainStack)
+        public static void setFindByUserEnabledCallStack(Stack<int> chainStack)
         {
             XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(GallalinSetupUserSpec).TypeHandle.Value, 2), chainStack);
         }
@@ -885,40 +885,40 @@ namespace Dynamics.AX.Application
 
         public partial class GallalinSetupUserSpecCoCHelper
         {
-            public static List<ae> findList;
-            public static List<af> findByUserEnabledList;
-            public static List<ag> initValueList;
+            public static List<FindDelegate> findList;
+            public static List<FindByUserEnabledDelegate> findByUserEnabledList;
+            public static List<InitValueDelegate> initValueList;
             public static List<System.Type> initValueTypeList;
-            public static List<ah> clientsecretEditList;
+            public static List<ClientsecretEditDelegate> clientsecretEditList;
             public static List<System.Type> clientsecretEditTypeList;
-            public static List<ai> validateFieldList;
+            public static List<ValidateFieldDelegate> validateFieldList;
             public static List<System.Type> validateFieldTypeList;
-            public static List<aj> validateWriteList;
+            public static List<ValidateWriteDelegate> validateWriteList;
             public static List<System.Type> validateWriteTypeList;
-            public static List<ak> organizationIdEditList;
+            public static List<OrganizationIdEditDelegate> organizationIdEditList;
             public static List<System.Type> organizationIdEditTypeList;
-            public static List<al> siteIdEditList;
+            public static List<SiteIdEditDelegate> siteIdEditList;
             public static List<System.Type> siteIdEditTypeList;
-            public static List<am> connectionTagIdEditList;
+            public static List<ConnectionTagIdEditDelegate> connectionTagIdEditList;
             public static List<System.Type> connectionTagIdEditTypeList;
 
             static GallalinSetupUserSpecCoCHelper()
             {
-                findList = new System.Collections.Generic.List<ae>(4);
-                findByUserEnabledList = new System.Collections.Generic.List<af>(4);
-                initValueList = new System.Collections.Generic.List<ag>(4);
+                findList = new System.Collections.Generic.List<FindDelegate>(4);
+                findByUserEnabledList = new System.Collections.Generic.List<FindByUserEnabledDelegate>(4);
+                initValueList = new System.Collections.Generic.List<InitValueDelegate>(4);
                 initValueTypeList = new System.Collections.Generic.List<System.Type>(4);
-                clientsecretEditList = new System.Collections.Generic.List<ah>(4);
+                clientsecretEditList = new System.Collections.Generic.List<ClientsecretEditDelegate>(4);
                 clientsecretEditTypeList = new System.Collections.Generic.List<System.Type>(4);
-                validateFieldList = new System.Collections.Generic.List<ai>(4);
+                validateFieldList = new System.Collections.Generic.List<ValidateFieldDelegate>(4);
                 validateFieldTypeList = new System.Collections.Generic.List<System.Type>(4);
-                validateWriteList = new System.Collections.Generic.List<aj>(4);
+                validateWriteList = new System.Collections.Generic.List<ValidateWriteDelegate>(4);
                 validateWriteTypeList = new System.Collections.Generic.List<System.Type>(4);
-                organizationIdEditList = new System.Collections.Generic.List<ak>(4);
+                organizationIdEditList = new System.Collections.Generic.List<OrganizationIdEditDelegate>(4);
                 organizationIdEditTypeList = new System.Collections.Generic.List<System.Type>(4);
-                siteIdEditList = new System.Collections.Generic.List<al>(4);
+                siteIdEditList = new System.Collections.Generic.List<SiteIdEditDelegate>(4);
                 siteIdEditTypeList = new System.Collections.Generic.List<System.Type>(4);
-                connectionTagIdEditList = new System.Collections.Generic.List<am>(4);
+                connectionTagIdEditList = new System.Collections.Generic.List<ConnectionTagIdEditDelegate>(4);
                 connectionTagIdEditTypeList = new System.Collections.Generic.List<System.Type>(4);
             }
 
@@ -937,47 +937,47 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static GallalinSetupUserSpec brs(GallalinSetupUserSpec instance, System.Int64 arg0, System.Boolean arg1, System.Boolean updateDefaulted)
+            public static GallalinSetupUserSpec callFind(GallalinSetupUserSpec instance, System.Int64 arg0, System.Boolean arg1, System.Boolean updateDefaulted)
             {
-                Stack<int> chainStack = GallalinSetupUserSpec.xj();
+                Stack<int> chainStack = GallalinSetupUserSpec.getFindCallStack();
                 if (chainStack != null && findList != null && chainStack.Count != 0)
                 {
                     int index;
                     if ((index = chainStack.Peek()) < findList.Count)
                     {
-                        ae next = findList[index];
+                        FindDelegate next = findList[index];
                         chainStack.Pop();
                         chainStack.Push(index + 1);
                         return next(arg0, arg1);
                     }
                 }
 
-                return GallalinSetupUserSpec.wy(arg0, arg1, updateDefaulted);
+                return GallalinSetupUserSpec.findImpl(arg0, arg1, updateDefaulted);
             }
 
             [DebuggerHidden]
-            public static GallalinSetupUserSpec brt(GallalinSetupUserSpec instance, System.String arg0)
+            public static GallalinSetupUserSpec callFindByUserEnabled(GallalinSetupUserSpec instance, System.String arg0)
             {
-                Stack<int> chainStack = GallalinSetupUserSpec.xl();
+                Stack<int> chainStack = GallalinSetupUserSpec.getFindByUserEnabledCallStack();
                 if (chainStack != null && findByUserEnabledList != null && chainStack.Count != 0)
                 {
                     int index;
                     if ((index = chainStack.Peek()) < findByUserEnabledList.Count)
                     {
-                        af next = findByUserEnabledList[index];
+                        FindByUserEnabledDelegate next = findByUserEnabledList[index];
                         chainStack.Pop();
                         chainStack.Push(index + 1);
                         return next(arg0);
                     }
                 }
 
-                return GallalinSetupUserSpec.wz(arg0);
+                return GallalinSetupUserSpec.findByUserEnabledImpl(arg0);
             }
 
             [DebuggerHidden]
-            public static void bru(GallalinSetupUserSpec instance)
+            public static void callInitValue(GallalinSetupUserSpec instance)
             {
-                Stack<int> chainStack = instance.xh("initValue");
+                Stack<int> chainStack = instance.getCallStack("initValue");
                 if (chainStack != null && initValueList != null && chainStack.Count != 0)
                 {
                     int index;
@@ -986,7 +986,7 @@ namespace Dynamics.AX.Application
                         index = NextMatching(instance, index, initValueTypeList);
                         if (index < initValueList.Count)
                         {
-                            ag next = initValueList[index];
+                            InitValueDelegate next = initValueList[index];
                             chainStack.Pop();
                             chainStack.Push(index + 1);
                             next(instance);
@@ -997,13 +997,13 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                instance.xa();
+                instance.initValueImpl();
             }
 
             [DebuggerHidden]
-            public static System.String brv(GallalinSetupUserSpec instance, System.Boolean arg0, System.String arg1)
+            public static System.String callClientsecretEdit(GallalinSetupUserSpec instance, System.Boolean arg0, System.String arg1)
             {
-                Stack<int> chainStack = instance.xh("clientsecretEdit");
+                Stack<int> chainStack = instance.getCallStack("clientsecretEdit");
                 if (chainStack != null && clientsecretEditList != null && chainStack.Count != 0)
                 {
                     int index;
@@ -1012,7 +1012,7 @@ namespace Dynamics.AX.Application
                         index = NextMatching(instance, index, clientsecretEditTypeList);
                         if (index < clientsecretEditList.Count)
                         {
-                            ah next = clientsecretEditList[index];
+                            ClientsecretEditDelegate next = clientsecretEditList[index];
                             chainStack.Pop();
                             chainStack.Push(index + 1);
                             return next(instance, arg0, arg1);
@@ -1022,13 +1022,13 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.xb(arg0, arg1);
+                return instance.clientsecretEditImpl(arg0, arg1);
             }
 
             [DebuggerHidden]
-            public static System.Boolean brw(GallalinSetupUserSpec instance, System.Int32 arg0)
+            public static System.Boolean callValidateField(GallalinSetupUserSpec instance, System.Int32 arg0)
             {
-                Stack<int> chainStack = instance.xh("validateField");
+                Stack<int> chainStack = instance.getCallStack("validateField");
                 if (chainStack != null && validateFieldList != null && chainStack.Count != 0)
                 {
                     int index;
@@ -1037,7 +1037,7 @@ namespace Dynamics.AX.Application
                         index = NextMatching(instance, index, validateFieldTypeList);
                         if (index < validateFieldList.Count)
                         {
-                            ai next = validateFieldList[index];
+                            ValidateFieldDelegate next = validateFieldList[index];
                             chainStack.Pop();
                             chainStack.Push(index + 1);
                             return next(instance, arg0);
@@ -1047,13 +1047,13 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.xc(arg0);
+                return instance.validateFieldImpl(arg0);
             }
 
             [DebuggerHidden]
-            public static System.Boolean brx(GallalinSetupUserSpec instance)
+            public static System.Boolean callValidateWrite(GallalinSetupUserSpec instance)
             {
-                Stack<int> chainStack = instance.xh("validateWrite");
+                Stack<int> chainStack = instance.getCallStack("validateWrite");
                 if (chainStack != null && validateWriteList != null && chainStack.Count != 0)
                 {
                     int index;
@@ -1062,7 +1062,7 @@ namespace Dynamics.AX.Application
                         index = NextMatching(instance, index, validateWriteTypeList);
                         if (index < validateWriteList.Count)
                         {
-                            aj next = validateWriteList[index];
+                            ValidateWriteDelegate next = validateWriteList[index];
                             chainStack.Pop();
                             chainStack.Push(index + 1);
                             return next(instance);
@@ -1072,13 +1072,13 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.xd();
+                return instance.validateWriteImpl();
             }
 
             [DebuggerHidden]
-            public static System.String bry(GallalinSetupUserSpec instance, System.Boolean arg0, System.String arg1)
+            public static System.String callOrganizationIdEdit(GallalinSetupUserSpec instance, System.Boolean arg0, System.String arg1)
             {
-                Stack<int> chainStack = instance.xh("organizationIdEdit");
+                Stack<int> chainStack = instance.getCallStack("organizationIdEdit");
                 if (chainStack != null && organizationIdEditList != null && chainStack.Count != 0)
                 {
                     int index;
@@ -1087,7 +1087,7 @@ namespace Dynamics.AX.Application
                         index = NextMatching(instance, index, organizationIdEditTypeList);
                         if (index < organizationIdEditList.Count)
                         {
-                            ak next = organizationIdEditList[index];
+                            OrganizationIdEditDelegate next = organizationIdEditList[index];
                             chainStack.Pop();
                             chainStack.Push(index + 1);
                             return next(instance, arg0, arg1);
@@ -1097,13 +1097,13 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.xe(arg0, arg1);
+                return instance.organizationIdEditImpl(arg0, arg1);
             }
 
             [DebuggerHidden]
-            public static System.String brz(GallalinSetupUserSpec instance, System.Boolean arg0, System.String arg1)
+            public static System.String callSiteIdEdit(GallalinSetupUserSpec instance, System.Boolean arg0, System.String arg1)
             {
-                Stack<int> chainStack = instance.xh("siteIdEdit");
+                Stack<int> chainStack = instance.getCallStack("siteIdEdit");
                 if (chainStack != null && siteIdEditList != null && chainStack.Count != 0)
                 {
                     int index;
@@ -1112,7 +1112,7 @@ namespace Dynamics.AX.Application
                         index = NextMatching(instance, index, siteIdEditTypeList);
                         if (index < siteIdEditList.Count)
                         {
-                            al next = siteIdEditList[index];
+                            SiteIdEditDelegate next = siteIdEditList[index];
                             chainStack.Pop();
                             chainStack.Push(index + 1);
                             return next(instance, arg0, arg1);
@@ -1122,13 +1122,13 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.xf(arg0, arg1);
+                return instance.siteIdEditImpl(arg0, arg1);
             }
 
             [DebuggerHidden]
-            public static System.String bsa(GallalinSetupUserSpec instance, System.Boolean arg0, System.String arg1)
+            public static System.String callConnectionTagIdEdit(GallalinSetupUserSpec instance, System.Boolean arg0, System.String arg1)
             {
-                Stack<int> chainStack = instance.xh("connectionTagIdEdit");
+                Stack<int> chainStack = instance.getCallStack("connectionTagIdEdit");
                 if (chainStack != null && connectionTagIdEditList != null && chainStack.Count != 0)
                 {
                     int index;
@@ -1137,7 +1137,7 @@ namespace Dynamics.AX.Application
                         index = NextMatching(instance, index, connectionTagIdEditTypeList);
                         if (index < connectionTagIdEditList.Count)
                         {
-                            am next = connectionTagIdEditList[index];
+                            ConnectionTagIdEditDelegate next = connectionTagIdEditList[index];
                             chainStack.Pop();
                             chainStack.Push(index + 1);
                             return next(instance, arg0, arg1);
@@ -1147,7 +1147,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.xg(arg0, arg1);
+                return instance.connectionTagIdEditImpl(arg0, arg1);
             }
         }
 
