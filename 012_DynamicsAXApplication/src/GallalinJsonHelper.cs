@@ -44,18 +44,18 @@ namespace Dynamics.AX.Application
 
         public static int __k_GallalinJsonHelperId;
 
-        public static XppPrePostDelegate blf;
-        public static XppPrePostDelegate blg;
-        public static XppPrePostDelegate blh;
-        public static XppPrePostDelegate bli;
-        public static XppPrePostDelegate blj;
-        public static XppPrePostDelegate blk;
+        public static XppPrePostDelegate getStringValuePreHandler;
+        public static XppPrePostDelegate getStringValuePostHandler;
+        public static XppPrePostDelegate valueToJsonStringPreHandler;
+        public static XppPrePostDelegate valueToJsonStringPostHandler;
+        public static XppPrePostDelegate getJsonValueAsStringPreHandler;
+        public static XppPrePostDelegate getJsonValueAsStringPostHandler;
 
-        private Dictionary<string, Stack<int>> bll;
+        private Dictionary<string, Stack<int>> callStacks;
 
-        public delegate string ng(string path, JToken jToken);
-        public delegate string nh(object _value, Types _type);
-        public delegate string ni(string _json, string _path);
+        public delegate string GetStringValueDelegate(string path, JToken jToken);
+        public delegate string ValueToJsonStringDelegate(object _value, Types _type);
+        public delegate string GetJsonValueAsStringDelegate(string _json, string _path);
 
         
         public static int arrayCount([In] JToken jCurrentToken)
@@ -283,28 +283,28 @@ namespace Dynamics.AX.Application
         {
             if (GallalinJsonHelperCoCHelper.getStringValueList.Count <= 0)
             {
-                return GallalinJsonHelper.blm(path, jToken);
+                return GallalinJsonHelper.getStringValueImpl(path, jToken);
             }
             try
             {
-                if (GallalinJsonHelper.blr() == null)
+                if (GallalinJsonHelper.getGetStringValueCallStack() == null)
                 {
-                    GallalinJsonHelper.bls(new Stack<int>());
+                    GallalinJsonHelper.setGetStringValueCallStack(new Stack<int>());
                 }
-                GallalinJsonHelper.blr().Push(0);
-                return GallalinJsonHelperCoCHelper.cej(null, path, jToken);
+                GallalinJsonHelper.getGetStringValueCallStack().Push(0);
+                return GallalinJsonHelperCoCHelper.callGetStringValue(null, path, jToken);
             }
             finally
             {
-                GallalinJsonHelper.blr().Pop();
-                if (GallalinJsonHelper.blr().Count <= 0)
+                GallalinJsonHelper.getGetStringValueCallStack().Pop();
+                if (GallalinJsonHelper.getGetStringValueCallStack().Count <= 0)
                 {
-                    GallalinJsonHelper.bls(null);
+                    GallalinJsonHelper.setGetStringValueCallStack(null);
                 }
             }
         }
 
-        public static string blm([In] string path, [In] JToken jToken)
+        public static string getStringValueImpl([In] string path, [In] JToken jToken)
         {
             bool threadSafeMode = false;
             try
@@ -312,14 +312,14 @@ namespace Dynamics.AX.Application
                 XppPrePostArgs xppPrePostArgs = null;
                 XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinJsonHelper.xpp", "Dynamics.AX.Application.GallalinJsonHelper::getStringValue", 94u);
                 threadSafeMode = ManagedSessionState.EnterPublisherScope("class:GallalinJsonHelper.getStringValue", 5, "Renlerio");
-                if (blf != null || blg != null)
+                if (getStringValuePreHandler != null || getStringValuePostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(null);
-                    if (blf != null)
+                    if (getStringValuePreHandler != null)
                     {
                         xppPrePostArgs.addArg("path", path);
                         xppPrePostArgs.addArg("jToken", jToken);
-                        blf.Invoke(xppPrePostArgs);
+                        getStringValuePreHandler.Invoke(xppPrePostArgs);
                         path = CastHelper.ObjectToString(xppPrePostArgs.getArg("path"));
                         jToken = (JToken)xppPrePostArgs.getArg("jToken");
                     }
@@ -327,13 +327,13 @@ namespace Dynamics.AX.Application
 
                 string result = Convert.ToString(GallalinJsonHelper.selectToken(path, jToken));
 
-                if (blg != null)
+                if (getStringValuePostHandler != null)
                 {
                     xppPrePostArgs.setArg("path", path);
                     xppPrePostArgs.setArg("jToken", jToken);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
-                    blg.Invoke(xppPrePostArgs);
+                    getStringValuePostHandler.Invoke(xppPrePostArgs);
                     result = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
                 return result;
@@ -983,23 +983,23 @@ namespace Dynamics.AX.Application
 
             if (GallalinJsonHelperCoCHelper.valueToJsonStringList.Count <= 0)
             {
-                return GallalinJsonHelper.bln(_value, _type, _typeIsUnknown);
+                return GallalinJsonHelper.valueToJsonStringImpl(_value, _type, _typeIsUnknown);
             }
             try
             {
-                if (GallalinJsonHelper.blt() == null)
+                if (GallalinJsonHelper.getValueToJsonStringCallStack() == null)
                 {
-                    GallalinJsonHelper.blu(new Stack<int>());
+                    GallalinJsonHelper.setValueToJsonStringCallStack(new Stack<int>());
                 }
-                GallalinJsonHelper.blt().Push(0);
-                return GallalinJsonHelperCoCHelper.cek(null, _value, _type, _typeIsUnknown);
+                GallalinJsonHelper.getValueToJsonStringCallStack().Push(0);
+                return GallalinJsonHelperCoCHelper.callValueToJsonString(null, _value, _type, _typeIsUnknown);
             }
             finally
             {
-                GallalinJsonHelper.blt().Pop();
-                if (GallalinJsonHelper.blt().Count <= 0)
+                GallalinJsonHelper.getValueToJsonStringCallStack().Pop();
+                if (GallalinJsonHelper.getValueToJsonStringCallStack().Count <= 0)
                 {
-                    GallalinJsonHelper.blu(null);
+                    GallalinJsonHelper.setValueToJsonStringCallStack(null);
                 }
             }
         }
@@ -1018,7 +1018,7 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static string bln([In] object _value, [In] Types _type, [In, DefaultParameterValue(true)] bool _typeIsUnknown)
+        public static string valueToJsonStringImpl([In] object _value, [In] Types _type, [In, DefaultParameterValue(true)] bool _typeIsUnknown)
         {
             XppPrePostArgs xppPrePostArgs = null;
             bool threadSafeMode = false;
@@ -1026,14 +1026,14 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinJsonHelper.xpp", "Dynamics.AX.Application.GallalinJsonHelper::valueToJsonString", 340u);
                 threadSafeMode = ManagedSessionState.EnterPublisherScope("class:GallalinJsonHelper.valueToJsonString", 5, "Renlerio");
-                if (blh != null || bli != null)
+                if (valueToJsonStringPreHandler != null || valueToJsonStringPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(null);
-                    if (blh != null)
+                    if (valueToJsonStringPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_value", _value);
                         xppPrePostArgs.addArg("_type", _type);
-                        blh.Invoke(xppPrePostArgs);
+                        valueToJsonStringPreHandler.Invoke(xppPrePostArgs);
                         _value = xppPrePostArgs.getArg("_value");
                         _type = (Types)CastHelper.ObjectToInt(xppPrePostArgs.getArg("_type"));
                     }
@@ -1042,13 +1042,13 @@ namespace Dynamics.AX.Application
                 gallalinJsonWriter.writeValue(_value, _type);
                 gallalinJsonWriter.endWriter();
                 string text = gallalinJsonWriter.getResult();
-                if (bli != null)
+                if (valueToJsonStringPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_value", _value);
                     xppPrePostArgs.setArg("_type", _type);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(text);
-                    bli.Invoke(xppPrePostArgs);
+                    valueToJsonStringPostHandler.Invoke(xppPrePostArgs);
                     text = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
                 return text;
@@ -1069,28 +1069,28 @@ namespace Dynamics.AX.Application
         {
             if (GallalinJsonHelperCoCHelper.getJsonValueAsStringList.Count <= 0)
             {
-                return GallalinJsonHelper.blo(_json, _path);
+                return GallalinJsonHelper.getJsonValueAsStringImpl(_json, _path);
             }
             try
             {
-                if (GallalinJsonHelper.blv() == null)
+                if (GallalinJsonHelper.getGetJsonValueAsStringCallStack() == null)
                 {
-                    GallalinJsonHelper.blw(new Stack<int>());
+                    GallalinJsonHelper.setGetJsonValueAsStringCallStack(new Stack<int>());
                 }
-                GallalinJsonHelper.blv().Push(0);
-                return GallalinJsonHelperCoCHelper.cel(null, _json, _path);
+                GallalinJsonHelper.getGetJsonValueAsStringCallStack().Push(0);
+                return GallalinJsonHelperCoCHelper.callGetJsonValueAsString(null, _json, _path);
             }
             finally
             {
-                GallalinJsonHelper.blv().Pop();
-                if (GallalinJsonHelper.blv().Count <= 0)
+                GallalinJsonHelper.getGetJsonValueAsStringCallStack().Pop();
+                if (GallalinJsonHelper.getGetJsonValueAsStringCallStack().Count <= 0)
                 {
-                    GallalinJsonHelper.blw(null);
+                    GallalinJsonHelper.setGetJsonValueAsStringCallStack(null);
                 }
             }
         }
 
-        public static string blo([In] string _json, [In] string _path)
+        public static string getJsonValueAsStringImpl([In] string _json, [In] string _path)
         {
             bool threadSafeMode = false;
             try
@@ -1098,14 +1098,14 @@ namespace Dynamics.AX.Application
                 XppPrePostArgs xppPrePostArgs = null;
                 XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinJsonHelper.xpp", "Dynamics.AX.Application.GallalinJsonHelper::getJsonValueAsString", 351u);
                 threadSafeMode = ManagedSessionState.EnterPublisherScope("class:GallalinJsonHelper.getJsonValueAsString", 5, "Renlerio");
-                if (blj != null || blk != null)
+                if (getJsonValueAsStringPreHandler != null || getJsonValueAsStringPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(null);
-                    if (blj != null)
+                    if (getJsonValueAsStringPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_json", _json);
                         xppPrePostArgs.addArg("_path", _path);
-                        blj.Invoke(xppPrePostArgs);
+                        getJsonValueAsStringPreHandler.Invoke(xppPrePostArgs);
                         _json = CastHelper.ObjectToString(xppPrePostArgs.getArg("_json"));
                         _path = CastHelper.ObjectToString(xppPrePostArgs.getArg("_path"));
                     }
@@ -1113,13 +1113,13 @@ namespace Dynamics.AX.Application
 
                 string result = GallalinJsonHelper.getStringValue(_path, GallalinJsonHelper.parseJson(_json));
 
-                if (blk != null)
+                if (getJsonValueAsStringPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_json", _json);
                     xppPrePostArgs.setArg("_path", _path);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
-                    blk.Invoke(xppPrePostArgs);
+                    getJsonValueAsStringPostHandler.Invoke(xppPrePostArgs);
                     result = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
                 return result;
@@ -1135,55 +1135,55 @@ namespace Dynamics.AX.Application
         }
         private Stack<int> getJumpIndexStack(string key)
         {
-            if (bll == null)
+            if (callStacks == null)
             {
-                bll = new Dictionary<string, Stack<int>>();
+                callStacks = new Dictionary<string, Stack<int>>();
             }
-            if (bll.TryGetValue(key, out Stack<int> result))
+            if (callStacks.TryGetValue(key, out Stack<int> result))
             {
                 return result;
             }
             result = new Stack<int>();
-            bll.Add(key, result);
+            callStacks.Add(key, result);
             return result;
         }
         private void removeJumpIndexStack(string key)
         {
-            bll.Remove(key);
+            callStacks.Remove(key);
         }
 
         [SpecialName]
-        public static Stack<int> blr()
+        public static Stack<int> getGetStringValueCallStack()
         {
             return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(GallalinJsonHelper).TypeHandle.Value.ToInt64(), 1));
         }
 
         [SpecialName]
-        public static void bls(Stack<int> value)
+        public static void setGetStringValueCallStack(Stack<int> value)
         {
             XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(GallalinJsonHelper).TypeHandle.Value.ToInt64(), 1), value);
         }
 
         [SpecialName]
-        public static Stack<int> blt()
+        public static Stack<int> getValueToJsonStringCallStack()
         {
             return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(GallalinJsonHelper).TypeHandle.Value.ToInt64(), 2));
         }
 
         [SpecialName]
-        public static void blu(Stack<int> value)
+        public static void setValueToJsonStringCallStack(Stack<int> value)
         {
             XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(GallalinJsonHelper).TypeHandle.Value.ToInt64(), 2), value);
         }
 
         [SpecialName]
-        public static Stack<int> blv()
+        public static Stack<int> getGetJsonValueAsStringCallStack()
         {
             return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(GallalinJsonHelper).TypeHandle.Value.ToInt64(), 3));
         }
 
         [SpecialName]
-        public static void blw(Stack<int> value)
+        public static void setGetJsonValueAsStringCallStack(Stack<int> value)
         {
             XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(GallalinJsonHelper).TypeHandle.Value.ToInt64(), 3), value);
         }
@@ -1197,28 +1197,28 @@ namespace Dynamics.AX.Application
         }
         public partial class GallalinJsonHelperCoCHelper
         {
-            public static readonly List<ng> getStringValueList;
-            public static readonly List<nh> valueToJsonStringList;
-            public static readonly List<ni> getJsonValueAsStringList;
+            public static readonly List<GetStringValueDelegate> getStringValueList;
+            public static readonly List<ValueToJsonStringDelegate> valueToJsonStringList;
+            public static readonly List<GetJsonValueAsStringDelegate> getJsonValueAsStringList;
 
             static GallalinJsonHelperCoCHelper()
             {
-                getStringValueList = new List<ng>(4);
-                valueToJsonStringList = new List<nh>(4);
-                getJsonValueAsStringList = new List<ni>(4);
+                getStringValueList = new List<GetStringValueDelegate>(4);
+                valueToJsonStringList = new List<ValueToJsonStringDelegate>(4);
+                getJsonValueAsStringList = new List<GetJsonValueAsStringDelegate>(4);
             }
 
             [DebuggerHidden]
-            public static string cej(GallalinJsonHelper instance, string arg0, JToken arg1)
+            public static string callGetStringValue(GallalinJsonHelper instance, string arg0, JToken arg1)
             {
-                Stack<int> s = GallalinJsonHelper.blr() as Stack<int>;
+                Stack<int> s = GallalinJsonHelper.getGetStringValueCallStack() as Stack<int>;
                 Stack<int> stackJumpIndex = s;
                 if (s != null && getStringValueList != null && stackJumpIndex.Count != 0)
                 {
                     int index;
                     if ((index = stackJumpIndex.Peek()) < getStringValueList.Count)
                     {
-                        ng @delegate = getStringValueList[index] as ng;
+                        GetStringValueDelegate @delegate = getStringValueList[index] as GetStringValueDelegate;
                         string arg0_ = arg0;
                         JToken arg1_ = arg1;
                         stackJumpIndex.Pop();
@@ -1226,20 +1226,20 @@ namespace Dynamics.AX.Application
                         return @delegate(arg0_, arg1_);
                     }
                 }
-                return GallalinJsonHelper.blm(arg0, arg1);
+                return GallalinJsonHelper.getStringValueImpl(arg0, arg1);
             }
 
             [DebuggerHidden]
-            public static string cek(GallalinJsonHelper instance, object arg0, Types arg1, bool _typeIsUnknown)
+            public static string callValueToJsonString(GallalinJsonHelper instance, object arg0, Types arg1, bool _typeIsUnknown)
             {
-                Stack<int> s = GallalinJsonHelper.blt() as Stack<int>;
+                Stack<int> s = GallalinJsonHelper.getValueToJsonStringCallStack() as Stack<int>;
                 Stack<int> stackJumpIndex = s;
                 if (s != null && valueToJsonStringList != null && stackJumpIndex.Count != 0)
                 {
                     int index;
                     if ((index = stackJumpIndex.Peek()) < valueToJsonStringList.Count)
                     {
-                        nh @delegate = valueToJsonStringList[index] as nh;
+                        ValueToJsonStringDelegate @delegate = valueToJsonStringList[index] as ValueToJsonStringDelegate;
                         object arg0_ = arg0;
                         Types arg1_ = arg1;
                         stackJumpIndex.Pop();
@@ -1247,20 +1247,20 @@ namespace Dynamics.AX.Application
                         return @delegate(arg0_, arg1_);
                     }
                 }
-                return GallalinJsonHelper.bln(arg0, arg1, _typeIsUnknown);
+                return GallalinJsonHelper.valueToJsonStringImpl(arg0, arg1, _typeIsUnknown);
             }
 
             [DebuggerHidden]
-            public static string cel(GallalinJsonHelper instance, string arg0, string arg1)
+            public static string callGetJsonValueAsString(GallalinJsonHelper instance, string arg0, string arg1)
             {
-                Stack<int> s = GallalinJsonHelper.blv() as Stack<int>;
+                Stack<int> s = GallalinJsonHelper.getGetJsonValueAsStringCallStack() as Stack<int>;
                 Stack<int> stackJumpIndex = s;
                 if (s != null && getJsonValueAsStringList != null && stackJumpIndex.Count != 0)
                 {
                     int index;
                     if ((index = stackJumpIndex.Peek()) < getJsonValueAsStringList.Count)
                     {
-                        ni @delegate = getJsonValueAsStringList[index] as ni;
+                        GetJsonValueAsStringDelegate @delegate = getJsonValueAsStringList[index] as GetJsonValueAsStringDelegate;
                         string arg0_ = arg0;
                         string arg1_ = arg1;
                         stackJumpIndex.Pop();
@@ -1268,7 +1268,7 @@ namespace Dynamics.AX.Application
                         return @delegate(arg0_, arg1_);
                     }
                 }
-                return GallalinJsonHelper.blo(arg0, arg1);
+                return GallalinJsonHelper.getJsonValueAsStringImpl(arg0, arg1);
             }
         }
     }
