@@ -544,9 +544,7 @@ namespace Dynamics.AX.Application
             
             try
             {
-                JToken result = null;
-                result = JToken.Parse(_sbContent.ToString());
-                return result;
+                return JToken.Parse(_sbContent.ToString());
             }
             finally
             {
@@ -566,9 +564,7 @@ namespace Dynamics.AX.Application
             
             try
             {
-                JToken result = null;
-                result = JToken.Parse(_json);
-                return result;
+                return JToken.Parse(_json);
             }
             finally
             {
