@@ -333,9 +333,9 @@ namespace Dynamics.AX.Application
                 cc._keyFieldsTypes = _keyFieldsTypes;
                 cc._recordKey = _recordKey;
                 cc.keyMap = new Map(Types.Integer, Types.Container);
-                cc.me = null;
+                cc.mapEnumerator = null;
                 cc.values = GallalinGlobalHelper.str2con(cc._recordKey, "~");
-                cc.vc = 0;
+                cc.valueCount = 0;
                 cc._recordKey = EdtHelper.GetEdtStringTruncated(cc._recordKey, "GallalinRecordKey");
                 if (!TrueFalseHelper.TrueFalse((XppObjectBase)cc._keyFieldsTypes))
                 {
@@ -343,10 +343,10 @@ namespace Dynamics.AX.Application
                 }
                 else
                 {
-                    cc.me = cc._keyFieldsTypes.getEnumerator();
-                    while (cc.me.Movenext())
+                    cc.mapEnumerator = cc._keyFieldsTypes.getEnumerator();
+                    while (cc.mapEnumerator.Movenext())
                     {
-                        cc.keyMap.insert(cc.me.currentKey(), new object[]{PredefinedFunctions.ContainerPack(cc.nextValue((Types)CastHelper.ObjectToInt(cc.me.currentValue())))});
+                        cc.keyMap.insert(cc.mapEnumerator.currentKey(), new object[]{PredefinedFunctions.ContainerPack(cc.nextValue((Types)CastHelper.ObjectToInt(cc.mapEnumerator.currentValue())))});
                     }
 
                     result = cc.keyMap;
@@ -430,15 +430,15 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinTableHelper.xpp", "Dynamics.AX.Application.GallalinTableHelper::getRecordKey", 185);
                 entered = ManagedSessionState.EnterPublisherScope("class:GallalinTableHelper.getRecordKey", 5, "Renlerio");
-                if (afn != null || afo != null)
+                if (getRecordKeyPreHandler != null || getRecordKeyPostHandler != null)
                 {
                     __xpp_param__event_args__ = new XppPrePostArgs(null);
-                    if (afn != null)
+                    if (getRecordKeyPreHandler != null)
                     {
                         __xpp_param__event_args__.addArg(@"_record", _record);
                         __xpp_param__event_args__.addArg(@"_checkNull", _checkNull);
                         __xpp_param__event_args__.addArg(@"_cfields", _cfields);
-                        afn(__xpp_param__event_args__);
+                        getRecordKeyPreHandler(__xpp_param__event_args__);
                         Common eventRecord = (Common)CastHelper.ObjectToCommon(__xpp_param__event_args__.getArg(@"_record"));
                         if ((object)eventRecord == null)
                         {
@@ -477,14 +477,14 @@ namespace Dynamics.AX.Application
 
                 result = notNull ? recordKey : "";
 
-                if (afo != null)
+                if (getRecordKeyPostHandler != null)
                 {
                     __xpp_param__event_args__.setArg(@"_record", _record);
                     __xpp_param__event_args__.setArg(@"_checkNull", _checkNull);
                     __xpp_param__event_args__.setArg(@"_cfields", _cfields);
                     __xpp_param__event_args__.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     __xpp_param__event_args__.setReturnValue(result);
-                    afo(__xpp_param__event_args__);
+                    getRecordKeyPostHandler(__xpp_param__event_args__);
                     result = CastHelper.ObjectToString(__xpp_param__event_args__.getReturnValue());
                 }
             }
@@ -976,14 +976,14 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinTableHelper.xpp", "Dynamics.AX.Application.GallalinTableHelper::recordToEntityKey", 318);
                 entered = ManagedSessionState.EnterPublisherScope("class:GallalinTableHelper.recordToEntityKey", 5, "Renlerio");
-                if (afp != null || afq != null)
+                if (recordToEntityKeyPreHandler != null || recordToEntityKeyPostHandler != null)
                 {
                     __xpp_param__event_args__ = new XppPrePostArgs(null);
-                    if (afp != null)
+                    if (recordToEntityKeyPreHandler != null)
                     {
                         __xpp_param__event_args__.addArg(@"_record", _record);
                         __xpp_param__event_args__.addArg(@"_entityName", EdtHelper.GetEdtStringTruncated(_entityName, "GallalinEntityName"));
-                        afp(__xpp_param__event_args__);
+                        recordToEntityKeyPreHandler(__xpp_param__event_args__);
                         Common eventRecord = (Common)CastHelper.ObjectToCommon(__xpp_param__event_args__.getArg(@"_record"));
                         if ((object)eventRecord == null)
                         {
@@ -999,13 +999,13 @@ namespace Dynamics.AX.Application
 
                 result = GallalinTableHelper.getRecordKey(backing);
 
-                if (afq != null)
+                if (recordToEntityKeyPostHandler != null)
                 {
                     __xpp_param__event_args__.setArg(@"_record", _record);
                     __xpp_param__event_args__.setArg(@"_entityName", _entityName);
                     __xpp_param__event_args__.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     __xpp_param__event_args__.setReturnValue(result);
-                    afq(__xpp_param__event_args__);
+                    recordToEntityKeyPostHandler(__xpp_param__event_args__);
                     result = CastHelper.ObjectToString(__xpp_param__event_args__.getReturnValue());
                 }
             }
@@ -1075,14 +1075,14 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinTableHelper.xpp", "Dynamics.AX.Application.GallalinTableHelper::getEntityRecordKey", 336);
                 entered = ManagedSessionState.EnterPublisherScope("class:GallalinTableHelper.getEntityRecordKey", 5, "Renlerio");
-                if (afr != null || afs != null)
+                if (getEntityRecordKeyPreHandler != null || getEntityRecordKeyPostHandler != null)
                 {
                     __xpp_param__event_args__ = new XppPrePostArgs(null);
-                    if (afr != null)
+                    if (getEntityRecordKeyPreHandler != null)
                     {
                         __xpp_param__event_args__.addArg(@"_record", _record);
                         __xpp_param__event_args__.addArg(@"_entityName", EdtHelper.GetEdtStringTruncated(_entityName, "GallalinEntityName"));
-                        afr(__xpp_param__event_args__);
+                        getEntityRecordKeyPreHandler(__xpp_param__event_args__);
                         Common eventRecord = (Common)CastHelper.ObjectToCommon(__xpp_param__event_args__.getArg(@"_record"));
                         if ((object)eventRecord == null)
                         {
@@ -1103,13 +1103,13 @@ namespace Dynamics.AX.Application
 
                 result = key;
 
-                if (afs != null)
+                if (getEntityRecordKeyPostHandler != null)
                 {
                     __xpp_param__event_args__.setArg(@"_record", _record);
                     __xpp_param__event_args__.setArg(@"_entityName", _entityName);
                     __xpp_param__event_args__.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     __xpp_param__event_args__.setReturnValue(result);
-                    afs(__xpp_param__event_args__);
+                    getEntityRecordKeyPostHandler(__xpp_param__event_args__);
                     result = CastHelper.ObjectToString(__xpp_param__event_args__.getReturnValue());
                 }
             }
@@ -1311,13 +1311,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinTableHelper.xpp", "Dynamics.AX.Application.GallalinTableHelper::getRelatedTable", 482);
                 entered = ManagedSessionState.EnterPublisherScope("class:GallalinTableHelper.getRelatedTable", 5, "Renlerio");
-                if (aft != null || afu != null)
+                if (getRelatedTablePreHandler != null || getRelatedTablePostHandler != null)
                 {
                     __xpp_param__event_args__ = new XppPrePostArgs(null);
-                    if (aft != null)
+                    if (getRelatedTablePreHandler != null)
                     {
                         __xpp_param__event_args__.addArg(@"_fieldInfo", _fieldInfo);
-                        aft(__xpp_param__event_args__);
+                        getRelatedTablePreHandler(__xpp_param__event_args__);
                         _fieldInfo = (DictField)__xpp_param__event_args__.getArg(@"_fieldInfo");
                     }
                 }
@@ -1341,12 +1341,12 @@ namespace Dynamics.AX.Application
 
                 result = tableId;
 
-                if (afu != null)
+                if (getRelatedTablePostHandler != null)
                 {
                     __xpp_param__event_args__.setArg(@"_fieldInfo", _fieldInfo);
                     __xpp_param__event_args__.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     __xpp_param__event_args__.setReturnValue(result);
-                    afu(__xpp_param__event_args__);
+                    getRelatedTablePostHandler(__xpp_param__event_args__);
                     result = CastHelper.ObjectToInt(__xpp_param__event_args__.getReturnValue());
                 }
             }
@@ -1580,23 +1580,23 @@ namespace Dynamics.AX.Application
 
         private Stack<int> chainStack(string methodName)
         {
-            if (afv == null)
+            if (callStacks == null)
             {
-                afv = new Dictionary<string, Stack<int>>();
+                callStacks = new Dictionary<string, Stack<int>>();
             }
             Stack<int> stack;
-            if (afv.TryGetValue(methodName, out stack))
+            if (callStacks.TryGetValue(methodName, out stack))
             {
                 return stack;
             }
             stack = new Stack<int>();
-            afv.Add(methodName, stack);
+            callStacks.Add(methodName, stack);
             return stack;
         }
 
         private void removeChainStack(string methodName)
         {
-            afv.Remove(methodName);
+            callStacks.Remove(methodName);
         }
 
         [SpecialName]
@@ -1658,42 +1658,42 @@ namespace Dynamics.AX.Application
         
         private static int __k_GallalinTableHelperId;
 
-        private Dictionary<string, Stack<int>> afv;
+        private Dictionary<string, Stack<int>> callStacks;
 
-        public delegate string cu(Common _record, bool _checkNull, object[] _cfields);
+        public delegate string GetRecordKeyDelegate(Common _record, bool _checkNull, object[] _cfields);
 
-        public delegate string cv(Common _record, string _entityName);
+        public delegate string RecordToEntityKeyDelegate(Common _record, string _entityName);
 
-        public delegate string cw(Common _record, string _entityName);
+        public delegate string GetEntityRecordKeyDelegate(Common _record, string _entityName);
 
-        public delegate int cx(DictField _fieldInfo);
+        public delegate int GetRelatedTableDelegate(DictField _fieldInfo);
 
-        public static XppPrePostDelegate afn;
-        public static XppPrePostDelegate afo;
-        public static XppPrePostDelegate afp;
-        public static XppPrePostDelegate afq;
-        public static XppPrePostDelegate afr;
-        public static XppPrePostDelegate afs;
-        public static XppPrePostDelegate aft;
-        public static XppPrePostDelegate afu;
+        public static XppPrePostDelegate getRecordKeyPreHandler;
+        public static XppPrePostDelegate getRecordKeyPostHandler;
+        public static XppPrePostDelegate recordToEntityKeyPreHandler;
+        public static XppPrePostDelegate recordToEntityKeyPostHandler;
+        public static XppPrePostDelegate getEntityRecordKeyPreHandler;
+        public static XppPrePostDelegate getEntityRecordKeyPostHandler;
+        public static XppPrePostDelegate getRelatedTablePreHandler;
+        public static XppPrePostDelegate getRelatedTablePostHandler;
 
         public partial class GallalinTableHelperCoCHelper
         {
-            public static System.Collections.Generic.List<cu> getRecordKeyList;
+            public static System.Collections.Generic.List<GetRecordKeyDelegate> getRecordKeyList;
             public static System.Collections.Generic.List<Type> getRecordKeyTypeList = new System.Collections.Generic.List<Type>(4);
-            public static System.Collections.Generic.List<cv> recordToEntityKeyList;
+            public static System.Collections.Generic.List<RecordToEntityKeyDelegate> recordToEntityKeyList;
             public static System.Collections.Generic.List<Type> recordToEntityKeyTypeList = new System.Collections.Generic.List<Type>(4);
-            public static System.Collections.Generic.List<cw> getEntityRecordKeyList;
+            public static System.Collections.Generic.List<GetEntityRecordKeyDelegate> getEntityRecordKeyList;
             public static System.Collections.Generic.List<Type> getEntityRecordKeyTypeList = new System.Collections.Generic.List<Type>(4);
-            public static System.Collections.Generic.List<cx> getRelatedTableList;
+            public static System.Collections.Generic.List<GetRelatedTableDelegate> getRelatedTableList;
             public static System.Collections.Generic.List<Type> getRelatedTableTypeList = new System.Collections.Generic.List<Type>(4);
 
             static GallalinTableHelperCoCHelper()
             {
-                getRecordKeyList = new System.Collections.Generic.List<cu>(4);
-                recordToEntityKeyList = new System.Collections.Generic.List<cv>(4);
-                getEntityRecordKeyList = new System.Collections.Generic.List<cw>(4);
-                getRelatedTableList = new System.Collections.Generic.List<cx>(4);
+                getRecordKeyList = new System.Collections.Generic.List<GetRecordKeyDelegate>(4);
+                recordToEntityKeyList = new System.Collections.Generic.List<RecordToEntityKeyDelegate>(4);
+                getEntityRecordKeyList = new System.Collections.Generic.List<GetEntityRecordKeyDelegate>(4);
+                getRelatedTableList = new System.Collections.Generic.List<GetRelatedTableDelegate>(4);
             }
             
             [DebuggerHidden()]
@@ -1707,7 +1707,7 @@ namespace Dynamics.AX.Application
                     int depth;
                     if ((depth = stack_wrapper.Peek()) < GallalinTableHelper.GallalinTableHelperCoCHelper.getRecordKeyList.Count)
                     {
-                        GallalinTableHelper.cu funcPtr = GallalinTableHelper.GallalinTableHelperCoCHelper.getRecordKeyList[depth];
+                        GallalinTableHelper.GetRecordKeyDelegate funcPtr = GallalinTableHelper.GallalinTableHelperCoCHelper.getRecordKeyList[depth];
                         Common localCOCArgValue1 = arg0;
                         bool localCOCArgValue2 = arg1;
                         object[] localCOCArgValue3 = arg2;
@@ -1732,7 +1732,7 @@ namespace Dynamics.AX.Application
                     int depth;
                     if ((depth = stack_wrapper.Peek()) < GallalinTableHelper.GallalinTableHelperCoCHelper.recordToEntityKeyList.Count)
                     {
-                        GallalinTableHelper.cv funcPtr = GallalinTableHelper.GallalinTableHelperCoCHelper.recordToEntityKeyList[depth];
+                        GallalinTableHelper.RecordToEntityKeyDelegate funcPtr = GallalinTableHelper.GallalinTableHelperCoCHelper.recordToEntityKeyList[depth];
                         Common localCOCArgValue1 = arg0;
                         string localCOCArgValue2 = arg1;
                         Stack<int> stack_wr = stack_wrapper;
@@ -1756,7 +1756,7 @@ namespace Dynamics.AX.Application
                     int depth;
                     if ((depth = stack_wrapper.Peek()) < GallalinTableHelper.GallalinTableHelperCoCHelper.getEntityRecordKeyList.Count)
                     {
-                        GallalinTableHelper.cw funcPtr = GallalinTableHelper.GallalinTableHelperCoCHelper.getEntityRecordKeyList[depth];
+                        GallalinTableHelper.GetEntityRecordKeyDelegate funcPtr = GallalinTableHelper.GallalinTableHelperCoCHelper.getEntityRecordKeyList[depth];
                         Common localCOCArgValue1 = arg0;
                         string localCOCArgValue2 = arg1;
                         Stack<int> stack_wr = stack_wrapper;
@@ -1780,7 +1780,7 @@ namespace Dynamics.AX.Application
                     int depth;
                     if ((depth = stack_wrapper.Peek()) < GallalinTableHelper.GallalinTableHelperCoCHelper.getRelatedTableList.Count)
                     {
-                        GallalinTableHelper.cx funcPtr = GallalinTableHelper.GallalinTableHelperCoCHelper.getRelatedTableList[depth];
+                        GallalinTableHelper.GetRelatedTableDelegate funcPtr = GallalinTableHelper.GallalinTableHelperCoCHelper.getRelatedTableList[depth];
                         DictField localCOCArgValue1 = arg0;
                         Stack<int> stack_wr = stack_wrapper;
                         stack_wr.Pop();
@@ -1842,9 +1842,9 @@ namespace Dynamics.AX.Application
             public Map _keyFieldsTypes;
             public string _recordKey;
             public Map keyMap;
-            public MapEnumerator me;
+            public MapEnumerator mapEnumerator;
             public object[] values;
-            public int vc;
+            public int valueCount;
 
             public MapRecordKey2ValuesClosure()
             {
@@ -1855,8 +1855,8 @@ namespace Dynamics.AX.Application
                 object result;
                 string value=PredefinedFunctions.GetNullString();
                 object retVal=null;
-                vc++;
-                value = CastHelper.ObjectToString(PredefinedFunctions.qpeek(values, vc));
+                valueCount++;
+                value = CastHelper.ObjectToString(PredefinedFunctions.qpeek(values, valueCount));
                 retVal = GallalinConversionHelper.stringToValue(value, t);
                 result = retVal;
                 return result;
