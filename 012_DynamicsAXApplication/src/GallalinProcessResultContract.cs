@@ -37,28 +37,28 @@ namespace Dynamics.AX.Application
 
         private string processData;
         private string processMessage;
-        private string axc;
+        private string statusValue;
         private string resultKey;
         private GallalinProcessStatuses intProcessStatus;
 
-        public XppPrePostDelegate axd;
-        public XppPrePostDelegate axe;
-        public XppPrePostDelegate axf;
-        public XppPrePostDelegate axg;
-        public XppPrePostDelegate axh;
-        public XppPrePostDelegate axi;
+        public XppPrePostDelegate statusPreHandler;
+        public XppPrePostDelegate statusPostHandler;
+        public XppPrePostDelegate messagePreHandler;
+        public XppPrePostDelegate messagePostHandler;
+        public XppPrePostDelegate contentPreHandler;
+        public XppPrePostDelegate contentPostHandler;
 
-        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> axj;
+        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> callStacks;
 
-        public delegate string il(GallalinProcessResultContract _this, string _value);
-        public delegate string im(GallalinProcessResultContract _this, string _value);
-        public delegate string io(GallalinProcessResultContract _this, string _value);
+        public delegate string StatusDelegate(GallalinProcessResultContract _this, string _value);
+        public delegate string MessageDelegate(GallalinProcessResultContract _this, string _value);
+        public delegate string ContentDelegate(GallalinProcessResultContract _this, string _value);
 
         void __InitFields()
         {
             processData = PredefinedFunctions.GetNullString();
             processMessage = PredefinedFunctions.GetNullString();
-            axc = PredefinedFunctions.GetNullString();
+            statusValue = PredefinedFunctions.GetNullString();
             resultKey = PredefinedFunctions.GetNullString();
 
         }
@@ -74,7 +74,7 @@ namespace Dynamics.AX.Application
         {
             if (c)
             {
-                _value = this.axc;
+                _value = this.statusValue;
             }
 
             if (GallalinProcessResultContractCoCHelper.statusList.Count > 0)
@@ -85,7 +85,7 @@ namespace Dynamics.AX.Application
                     xppChainIndexes = CoCHelpers_walkIndexes("status");
                     xppChainIndexes.Push(0);
 
-                    return GallalinProcessResultContractCoCHelper.bzr(this, _value, c);
+                    return GallalinProcessResultContractCoCHelper.callStatus(this, _value, c);
                 }
                 finally
                 {
@@ -100,12 +100,12 @@ namespace Dynamics.AX.Application
             else
             {
 
-            return axk(_value, c);
+            return statusImpl(_value, c);
             }
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public string axk([Optional] string _value, [Optional, DefaultParameterValue(true)] bool c)
+        public string statusImpl([Optional] string _value, [Optional, DefaultParameterValue(true)] bool c)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
             bool enterPub = false;
@@ -114,29 +114,29 @@ namespace Dynamics.AX.Application
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinProcessResultContract.xpp", "Dynamics.AX.Application.GallalinProcessResultContract::status", 27u);
 
                 enterPub = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:GallalinProcessResultContract.status", 5, "Renlerio");
-                if (axd != null || this.axe != null)
+                if (statusPreHandler != null || this.statusPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (axd != null)
+                    if (statusPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_value", _value);
-                        axd(xppPrePostArgs);
+                        statusPreHandler(xppPrePostArgs);
                         _value = CastHelper.ObjectToString(xppPrePostArgs.getArg("_value"));
                     }
                 }
 
                 if (!c)
                 {
-                    this.axc = PredefinedFunctions.Strlwr(_value);
+                    this.statusValue = PredefinedFunctions.Strlwr(_value);
                 }
 
-                var result = this.axc;
-                if (this.axe != null)
+                var result = this.statusValue;
+                if (this.statusPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_value", _value);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
-                    this.axe(xppPrePostArgs);
+                    this.statusPostHandler(xppPrePostArgs);
                     result = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
 
@@ -170,7 +170,7 @@ namespace Dynamics.AX.Application
                     xppChainIndexes = CoCHelpers_walkIndexes("message");
                     xppChainIndexes.Push(0);
 
-                    return GallalinProcessResultContractCoCHelper.bzs(this, _value, c);
+                    return GallalinProcessResultContractCoCHelper.callMessage(this, _value, c);
                 }
                 finally
                 {
@@ -185,12 +185,12 @@ namespace Dynamics.AX.Application
             else
             {
 
-            return axl(_value, c);
+            return messageImpl(_value, c);
             }
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public string axl([Optional] string _value, [Optional, DefaultParameterValue(true)] bool c)
+        public string messageImpl([Optional] string _value, [Optional, DefaultParameterValue(true)] bool c)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
             bool enterPub = false;
@@ -199,13 +199,13 @@ namespace Dynamics.AX.Application
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinProcessResultContract.xpp", "Dynamics.AX.Application.GallalinProcessResultContract::message", 42u);
 
                 enterPub = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:GallalinProcessResultContract.message", 5, "Renlerio");
-                if (axf != null || this.axg != null)
+                if (messagePreHandler != null || this.messagePostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (axf != null)
+                    if (messagePreHandler != null)
                     {
                         xppPrePostArgs.addArg("_value", _value);
-                        axf(xppPrePostArgs);
+                        messagePreHandler(xppPrePostArgs);
                         _value = CastHelper.ObjectToString(xppPrePostArgs.getArg("_value"));
                     }
                 }
@@ -216,12 +216,12 @@ namespace Dynamics.AX.Application
                 }
 
                 var result = this.processMessage;
-                if (this.axg != null)
+                if (this.messagePostHandler != null)
                 {
                     xppPrePostArgs.setArg("_value", _value);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
-                    this.axg(xppPrePostArgs);
+                    this.messagePostHandler(xppPrePostArgs);
                     result = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
 
@@ -255,7 +255,7 @@ namespace Dynamics.AX.Application
                     xppChainIndexes = CoCHelpers_walkIndexes("content");
                     xppChainIndexes.Push(0);
 
-                    return GallalinProcessResultContractCoCHelper.bzt(this, _value, c);
+                    return GallalinProcessResultContractCoCHelper.callContent(this, _value, c);
                 }
                 finally
                 {
@@ -270,12 +270,12 @@ namespace Dynamics.AX.Application
             else
             {
 
-            return axm(_value, c);
+            return contentImpl(_value, c);
             }
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public string axm([Optional] string _value, [Optional, DefaultParameterValue(true)] bool c)
+        public string contentImpl([Optional] string _value, [Optional, DefaultParameterValue(true)] bool c)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
             bool enterPub = false;
@@ -284,13 +284,13 @@ namespace Dynamics.AX.Application
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxClass_GallalinProcessResultContract.xpp", "Dynamics.AX.Application.GallalinProcessResultContract::content", 57u);
 
                 enterPub = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:GallalinProcessResultContract.content", 5, "Renlerio");
-                if (axh != null || this.axi != null)
+                if (contentPreHandler != null || this.contentPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (axh != null)
+                    if (contentPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_value", _value);
-                        axh(xppPrePostArgs);
+                        contentPreHandler(xppPrePostArgs);
                         _value = CastHelper.ObjectToString(xppPrePostArgs.getArg("_value"));
                     }
                 }
@@ -301,12 +301,12 @@ namespace Dynamics.AX.Application
                 }
 
                 var result = this.processData;
-                if (this.axi != null)
+                if (this.contentPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_value", _value);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
-                    this.axi(xppPrePostArgs);
+                    this.contentPostHandler(xppPrePostArgs);
                     result = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
 
@@ -454,25 +454,25 @@ namespace Dynamics.AX.Application
 
         private System.Collections.Generic.Stack<int> CoCHelpers_walkIndexes(string aKey)
         {
-            if (this.axj == null)
+            if (this.callStacks == null)
             {
-                this.axj = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
+                this.callStacks = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
             }
 
             System.Collections.Generic.Stack<int> result;
-            if (this.axj.TryGetValue(aKey, out result))
+            if (this.callStacks.TryGetValue(aKey, out result))
             {
                 return result;
             }
 
             result = new System.Collections.Generic.Stack<int>();
-            this.axj.Add(aKey, result);
+            this.callStacks.Add(aKey, result);
             return result;
         }
 
         private void CoCHelpers_resetWalkIndex(string aKey)
         {
-            this.axj.Remove(aKey);
+            this.callStacks.Remove(aKey);
         }
 
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.RootHidden)]
@@ -537,25 +537,25 @@ namespace Dynamics.AX.Application
 
         public partial class GallalinProcessResultContractCoCHelper
         {
-            public static readonly System.Collections.Generic.List<global::Dynamics.AX.Application.GallalinProcessResultContract.il> statusList;
+            public static readonly System.Collections.Generic.List<global::Dynamics.AX.Application.GallalinProcessResultContract.StatusDelegate> statusList;
             public static readonly System.Collections.Generic.List<System.Type> statusTypeList;
-            public static readonly System.Collections.Generic.List<global::Dynamics.AX.Application.GallalinProcessResultContract.im> messageList;
+            public static readonly System.Collections.Generic.List<global::Dynamics.AX.Application.GallalinProcessResultContract.MessageDelegate> messageList;
             public static readonly System.Collections.Generic.List<System.Type> messageTypeList;
-            public static readonly System.Collections.Generic.List<global::Dynamics.AX.Application.GallalinProcessResultContract.io> contentList;
+            public static readonly System.Collections.Generic.List<global::Dynamics.AX.Application.GallalinProcessResultContract.ContentDelegate> contentList;
             public static readonly System.Collections.Generic.List<System.Type> contentTypeList;
 
             static GallalinProcessResultContractCoCHelper()
             {
-                statusList = new System.Collections.Generic.List<global::Dynamics.AX.Application.GallalinProcessResultContract.il>(4);
+                statusList = new System.Collections.Generic.List<global::Dynamics.AX.Application.GallalinProcessResultContract.StatusDelegate>(4);
                 statusTypeList = new System.Collections.Generic.List<System.Type>(4);
-                messageList = new System.Collections.Generic.List<global::Dynamics.AX.Application.GallalinProcessResultContract.im>(4);
+                messageList = new System.Collections.Generic.List<global::Dynamics.AX.Application.GallalinProcessResultContract.MessageDelegate>(4);
                 messageTypeList = new System.Collections.Generic.List<System.Type>(4);
-                contentList = new System.Collections.Generic.List<global::Dynamics.AX.Application.GallalinProcessResultContract.io>(4);
+                contentList = new System.Collections.Generic.List<global::Dynamics.AX.Application.GallalinProcessResultContract.ContentDelegate>(4);
                 contentTypeList = new System.Collections.Generic.List<System.Type>(4);
             }
 
             [DebuggerHidden]
-            public static string bzr(
+            public static string callStatus(
                 GallalinProcessResultContract instance,
                 string arg0,
                 bool c)
@@ -580,7 +580,7 @@ namespace Dynamics.AX.Application
                         else
                         {
 
-                            global::Dynamics.AX.Application.GallalinProcessResultContract.il method = statusList[num];
+                            global::Dynamics.AX.Application.GallalinProcessResultContract.StatusDelegate method = statusList[num];
                             GallalinProcessResultContract target = instance;
                             string _value = arg0;
                             System.Collections.Generic.Stack<int> stack2 = indexStack;
@@ -591,11 +591,11 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.axk(arg0, c);
+                return instance.statusImpl(arg0, c);
             }
 
             [DebuggerHidden]
-            public static string bzs(
+            public static string callMessage(
                 GallalinProcessResultContract instance,
                 string arg0,
                 bool c)
@@ -620,7 +620,7 @@ namespace Dynamics.AX.Application
                         else
                         {
 
-                            global::Dynamics.AX.Application.GallalinProcessResultContract.im method = messageList[num];
+                            global::Dynamics.AX.Application.GallalinProcessResultContract.MessageDelegate method = messageList[num];
                             GallalinProcessResultContract target = instance;
                             string _value = arg0;
                             System.Collections.Generic.Stack<int> stack2 = indexStack;
@@ -631,11 +631,11 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.axl(arg0, c);
+                return instance.messageImpl(arg0, c);
             }
 
             [DebuggerHidden]
-            public static string bzt(
+            public static string callContent(
                 GallalinProcessResultContract instance,
                 string arg0,
                 bool c)
@@ -660,7 +660,7 @@ namespace Dynamics.AX.Application
                         else
                         {
 
-                            global::Dynamics.AX.Application.GallalinProcessResultContract.io method = contentList[num];
+                            global::Dynamics.AX.Application.GallalinProcessResultContract.ContentDelegate method = contentList[num];
                             GallalinProcessResultContract target = instance;
                             string _value = arg0;
                             System.Collections.Generic.Stack<int> stack2 = indexStack;
@@ -671,7 +671,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.axm(arg0, c);
+                return instance.contentImpl(arg0, c);
             }
         }
     }
