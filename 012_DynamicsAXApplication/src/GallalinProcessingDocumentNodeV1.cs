@@ -80,7 +80,7 @@ namespace Dynamics.AX.Application
                 c.Push(0);
                 try
                 {
-                    return global::Dynamics.AX.Application.GallalinProcessingDocumentNodeV1.GallalinProcessingDocumentNodeV1CoCHelper.cgi(this, _token, _firstOnly, _continue);
+                    return global::Dynamics.AX.Application.GallalinProcessingDocumentNodeV1.GallalinProcessingDocumentNodeV1CoCHelper.callGetDataToken(this, _token, _firstOnly, _continue);
                 }
                 finally
                 {
@@ -98,12 +98,12 @@ namespace Dynamics.AX.Application
             {
                 // Calls the base implementation directly. The same rule applies to each of the
                 // other extensible methods in this class.
-                return this.bqk(_token, _firstOnly, _continue);
+                return this.getDataTokenImpl(_token, _firstOnly, _continue);
             }
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        protected internal global::Newtonsoft.Json.Linq.JToken bqk(
+        protected internal global::Newtonsoft.Json.Linq.JToken getDataTokenImpl(
             [global::System.Runtime.InteropServices.InAttribute()]
             global::Newtonsoft.Json.Linq.JToken _token,
             [global::System.Runtime.InteropServices.InAttribute()]
@@ -145,7 +145,7 @@ namespace Dynamics.AX.Application
                 c.Push(0);
                 try
                 {
-                    return global::Dynamics.AX.Application.GallalinProcessingDocumentNodeV1.GallalinProcessingDocumentNodeV1CoCHelper.cgj(this, _relationName);
+                    return global::Dynamics.AX.Application.GallalinProcessingDocumentNodeV1.GallalinProcessingDocumentNodeV1CoCHelper.callGetCompositionArrToken(this, _relationName);
                 }
                 finally
                 {
@@ -159,11 +159,11 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return this.bql(_relationName);
+                return this.getCompositionArrTokenImpl(_relationName);
             }
         }
 
-        protected internal global::Newtonsoft.Json.Linq.JArray bql(
+        protected internal global::Newtonsoft.Json.Linq.JArray getCompositionArrTokenImpl(
             [global::System.Runtime.InteropServices.InAttribute()]
             string _relationName)
         {
@@ -202,7 +202,7 @@ namespace Dynamics.AX.Application
                 c.Push(0);
                 try
                 {
-                    return global::Dynamics.AX.Application.GallalinProcessingDocumentNodeV1.GallalinProcessingDocumentNodeV1CoCHelper.cgk(this, _fieldName);
+                    return global::Dynamics.AX.Application.GallalinProcessingDocumentNodeV1.GallalinProcessingDocumentNodeV1CoCHelper.callFieldExists(this, _fieldName);
                 }
                 finally
                 {
@@ -216,11 +216,11 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return this.bqm(_fieldName);
+                return this.fieldExistsImpl(_fieldName);
             }
         }
 
-        protected internal bool bqm(
+        protected internal bool fieldExistsImpl(
             [global::System.Runtime.InteropServices.InAttribute()]
             string _fieldName)
         {
@@ -307,7 +307,7 @@ namespace Dynamics.AX.Application
                 c.Push(0);
                 try
                 {
-                    global::Dynamics.AX.Application.GallalinProcessingDocumentNodeV1.GallalinProcessingDocumentNodeV1CoCHelper.cgl(this, _token, _fieldName, _value);
+                    global::Dynamics.AX.Application.GallalinProcessingDocumentNodeV1.GallalinProcessingDocumentNodeV1CoCHelper.callSetFieldValue(this, _token, _fieldName, _value);
                 }
                 finally
                 {
@@ -321,11 +321,11 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                this.bqn(_token, _fieldName, _value);
+                this.setFieldValueImpl(_token, _fieldName, _value);
             }
         }
 
-        protected internal void bqn(
+        protected internal void setFieldValueImpl(
             [global::System.Runtime.InteropServices.InAttribute()]
             global::Newtonsoft.Json.Linq.JToken _token,
             [global::System.Runtime.InteropServices.InAttribute()]
@@ -365,7 +365,7 @@ namespace Dynamics.AX.Application
                 c.Push(0);
                 try
                 {
-                    return global::Dynamics.AX.Application.GallalinProcessingDocumentNodeV1.GallalinProcessingDocumentNodeV1CoCHelper.cgm(this, _attrName);
+                    return global::Dynamics.AX.Application.GallalinProcessingDocumentNodeV1.GallalinProcessingDocumentNodeV1CoCHelper.callGetMetadataValueList(this, _attrName);
                 }
                 finally
                 {
@@ -379,11 +379,11 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return this.bqo(_attrName);
+                return this.getMetadataValueListImpl(_attrName);
             }
         }
 
-        protected internal global::Microsoft.Dynamics.Ax.Xpp.List bqo(
+        protected internal global::Microsoft.Dynamics.Ax.Xpp.List getMetadataValueListImpl(
             [global::System.Runtime.InteropServices.InAttribute()]
             string _attrName)
         {
@@ -449,7 +449,7 @@ namespace Dynamics.AX.Application
                 c.Push(0);
                 try
                 {
-                    return global::Dynamics.AX.Application.GallalinProcessingDocumentNodeV1.GallalinProcessingDocumentNodeV1CoCHelper.cgn(this, _mdName, _mdValue, _equal, _singleLevel, _isStringValue, _descendant);
+                    return global::Dynamics.AX.Application.GallalinProcessingDocumentNodeV1.GallalinProcessingDocumentNodeV1CoCHelper.callScanStructLowerLevel(this, _mdName, _mdValue, _equal, _singleLevel, _isStringValue, _descendant);
                 }
                 finally
                 {
@@ -463,12 +463,12 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return this.bqp(_mdName, _mdValue, _equal, _singleLevel, _isStringValue, _descendant);
+                return this.scanStructLowerLevelImpl(_mdName, _mdValue, _equal, _singleLevel, _isStringValue, _descendant);
             }
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        protected internal bool bqp(
+        protected internal bool scanStructLowerLevelImpl(
             [global::System.Runtime.InteropServices.InAttribute()]
             string _mdName,
             [global::System.Runtime.InteropServices.InAttribute()]
@@ -538,7 +538,7 @@ namespace Dynamics.AX.Application
                 c.Push(0);
                 try
                 {
-                    return global::Dynamics.AX.Application.GallalinProcessingDocumentNodeV1.GallalinProcessingDocumentNodeV1CoCHelper.cgo(this);
+                    return global::Dynamics.AX.Application.GallalinProcessingDocumentNodeV1.GallalinProcessingDocumentNodeV1CoCHelper.callMdTagName(this);
                 }
                 finally
                 {
@@ -552,11 +552,11 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return this.bqq();
+                return this.mdTagNameImpl();
             }
         }
 
-        protected internal string bqq()
+        protected internal string mdTagNameImpl()
         {
             bool h__bpl = false;
 
@@ -637,7 +637,7 @@ namespace Dynamics.AX.Application
             }
 
             [global::System.Diagnostics.DebuggerHidden()]
-            public static global::Newtonsoft.Json.Linq.JToken cgi(global::Dynamics.AX.Application.GallalinProcessingDocumentNodeV1 instance, global::Newtonsoft.Json.Linq.JToken arg0, bool arg1, bool arg2)
+            public static global::Newtonsoft.Json.Linq.JToken callGetDataToken(global::Dynamics.AX.Application.GallalinProcessingDocumentNodeV1 instance, global::Newtonsoft.Json.Linq.JToken arg0, bool arg1, bool arg2)
             {
                 // The top of the stack is the position reached in the extension chain for the
                 // current call. A value of 0 means no extension has run yet, and a value of n
@@ -691,11 +691,11 @@ namespace Dynamics.AX.Application
 
                 // This base body is reached when there are no extensions, when every extension has
                 // been passed, or when the remaining entries target other types.
-                return instance.bqk(arg0, arg1, arg2);
+                return instance.getDataTokenImpl(arg0, arg1, arg2);
             }
 
             [global::System.Diagnostics.DebuggerHidden()]
-            public static global::Newtonsoft.Json.Linq.JArray cgj(global::Dynamics.AX.Application.GallalinProcessingDocumentNodeV1 instance, string arg0)
+            public static global::Newtonsoft.Json.Linq.JArray callGetCompositionArrToken(global::Dynamics.AX.Application.GallalinProcessingDocumentNodeV1 instance, string arg0)
             {
                 global::System.Collections.Generic.Stack<int> tempList = instance.getCallStack("getCompositionArrToken");
                 global::System.Collections.Generic.Stack<int> val = tempList;
@@ -732,11 +732,11 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.bql(arg0);
+                return instance.getCompositionArrTokenImpl(arg0);
             }
 
             [global::System.Diagnostics.DebuggerHidden()]
-            public static bool cgk(global::Dynamics.AX.Application.GallalinProcessingDocumentNodeV1 instance, string arg0)
+            public static bool callFieldExists(global::Dynamics.AX.Application.GallalinProcessingDocumentNodeV1 instance, string arg0)
             {
                 global::System.Collections.Generic.Stack<int> tempList = instance.getCallStack("fieldExists");
                 global::System.Collections.Generic.Stack<int> val = tempList;
@@ -773,11 +773,11 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.bqm(arg0);
+                return instance.fieldExistsImpl(arg0);
             }
 
             [global::System.Diagnostics.DebuggerHidden()]
-            public static void cgl(global::Dynamics.AX.Application.GallalinProcessingDocumentNodeV1 instance, global::Newtonsoft.Json.Linq.JToken arg0, string arg1, object arg2)
+            public static void callSetFieldValue(global::Dynamics.AX.Application.GallalinProcessingDocumentNodeV1 instance, global::Newtonsoft.Json.Linq.JToken arg0, string arg1, object arg2)
             {
                 global::System.Collections.Generic.Stack<int> tempList = instance.getCallStack("setFieldValue");
                 global::System.Collections.Generic.Stack<int> val = tempList;
@@ -817,11 +817,11 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                instance.bqn(arg0, arg1, arg2);
+                instance.setFieldValueImpl(arg0, arg1, arg2);
             }
 
             [global::System.Diagnostics.DebuggerHidden()]
-            public static global::Microsoft.Dynamics.Ax.Xpp.List cgm(global::Dynamics.AX.Application.GallalinProcessingDocumentNodeV1 instance, string arg0)
+            public static global::Microsoft.Dynamics.Ax.Xpp.List callGetMetadataValueList(global::Dynamics.AX.Application.GallalinProcessingDocumentNodeV1 instance, string arg0)
             {
                 global::System.Collections.Generic.Stack<int> tempList = instance.getCallStack("getMetadataValueList");
                 global::System.Collections.Generic.Stack<int> val = tempList;
@@ -858,11 +858,11 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.bqo(arg0);
+                return instance.getMetadataValueListImpl(arg0);
             }
 
             [global::System.Diagnostics.DebuggerHidden()]
-            public static bool cgn(global::Dynamics.AX.Application.GallalinProcessingDocumentNodeV1 instance, string arg0, string arg1, bool arg2, bool arg3, bool arg4, bool arg5)
+            public static bool callScanStructLowerLevel(global::Dynamics.AX.Application.GallalinProcessingDocumentNodeV1 instance, string arg0, string arg1, bool arg2, bool arg3, bool arg4, bool arg5)
             {
                 global::System.Collections.Generic.Stack<int> tempList = instance.getCallStack("scanStructLowerLevel");
                 global::System.Collections.Generic.Stack<int> val = tempList;
@@ -902,11 +902,11 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.bqp(arg0, arg1, arg2, arg3, arg4, arg5);
+                return instance.scanStructLowerLevelImpl(arg0, arg1, arg2, arg3, arg4, arg5);
             }
 
             [global::System.Diagnostics.DebuggerHidden()]
-            public static string cgo(global::Dynamics.AX.Application.GallalinProcessingDocumentNodeV1 instance)
+            public static string callMdTagName(global::Dynamics.AX.Application.GallalinProcessingDocumentNodeV1 instance)
             {
                 global::System.Collections.Generic.Stack<int> tempList = instance.getCallStack("mdTagName");
                 global::System.Collections.Generic.Stack<int> val = tempList;
@@ -942,7 +942,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.bqq();
+                return instance.mdTagNameImpl();
             }
         }
 
