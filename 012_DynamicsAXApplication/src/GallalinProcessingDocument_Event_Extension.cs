@@ -73,7 +73,7 @@ namespace Dynamics.AX.Application
             {
                 stk = this.chainStack("initMetadata");
                 stk.Push(0);
-                GallalinProcessingDocumentCoCHelper.cac(this);
+                GallalinProcessingDocumentCoCHelper.callInitMetadata(this);
             }
             finally
             {
@@ -164,7 +164,7 @@ namespace Dynamics.AX.Application
             {
                 stk = this.chainStack("metadata");
                 stk.Push(0);
-                return GallalinProcessingDocumentCoCHelper.cad(this);
+                return GallalinProcessingDocumentCoCHelper.callMetadata(this);
             }
             finally
             {
@@ -267,7 +267,7 @@ namespace Dynamics.AX.Application
             {
                 stk = this.chainStack("setRootKeyReference");
                 stk.Push(0);
-                GallalinProcessingDocumentCoCHelper.cae(this, _key);
+                GallalinProcessingDocumentCoCHelper.callSetRootKeyReference(this, _key);
             }
             finally
             {
@@ -335,7 +335,7 @@ namespace Dynamics.AX.Application
             {
                 stk = this.chainStack("documentVersion");
                 stk.Push(0);
-                return GallalinProcessingDocumentCoCHelper.caf(this, _version, _useCurrentVersion);
+                return GallalinProcessingDocumentCoCHelper.callDocumentVersion(this, _version, _useCurrentVersion);
             }
             finally
             {
@@ -418,7 +418,7 @@ namespace Dynamics.AX.Application
             /// base logic runs.
             /// </summary>
             [System.Diagnostics.DebuggerHidden()]
-            public static void cac(GallalinProcessingDocument instance)
+            public static void callInitMetadata(GallalinProcessingDocument instance)
             {
                 Stack<int> stk = instance.chainStack("initMetadata");
                 if (stk != null && initMetadataList != null && stk.Count > 0)
@@ -460,7 +460,7 @@ namespace Dynamics.AX.Application
             /// Same chain walk for metadata; the handler's result is returned as the method result.
             /// </summary>
             [System.Diagnostics.DebuggerHidden()]
-            public static GallalinProcessorMetadata cad(GallalinProcessingDocument instance)
+            public static GallalinProcessorMetadata callMetadata(GallalinProcessingDocument instance)
             {
                 Stack<int> stk = instance.chainStack("metadata");
                 if (stk != null && metadataList != null && stk.Count > 0)
@@ -498,7 +498,7 @@ namespace Dynamics.AX.Application
             /// Same chain walk for setRootKeyReference, passing the key through unchanged.
             /// </summary>
             [System.Diagnostics.DebuggerHidden()]
-            public static void cae(GallalinProcessingDocument instance, string arg0)
+            public static void callSetRootKeyReference(GallalinProcessingDocument instance, string arg0)
             {
                 Stack<int> stk = instance.chainStack("setRootKeyReference");
                 if (stk != null && setRootKeyReferenceList != null && stk.Count > 0)
@@ -539,7 +539,7 @@ namespace Dynamics.AX.Application
             /// implementation, because handlers receive just the version.
             /// </summary>
             [System.Diagnostics.DebuggerHidden()]
-            public static GallalinDocumentVersion caf(GallalinProcessingDocument instance, GallalinDocumentVersion arg0, bool c)
+            public static GallalinDocumentVersion callDocumentVersion(GallalinProcessingDocument instance, GallalinDocumentVersion arg0, bool c)
             {
                 Stack<int> stk = instance.chainStack("documentVersion");
                 if (stk != null && documentVersionList != null && stk.Count > 0)
