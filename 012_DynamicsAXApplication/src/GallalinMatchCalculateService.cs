@@ -11,13 +11,13 @@ namespace Dynamics.AX.Application
     {
         public static int __k_GallalinMatchCalculateServiceId;
 
-        public XppPrePostDelegate afh;
+        public XppPrePostDelegate processPreHandler;
 
-        public XppPrePostDelegate afi;
+        public XppPrePostDelegate processPostHandler;
 
-        private Dictionary<string, Stack<int>> afj;
+        private Dictionary<string, Stack<int>> callStacks;
 
-        public delegate void ct(GallalinMatchCalculateService _this, GallalinMatchCalculateContract _contract);
+        public delegate void ProcessDelegate(GallalinMatchCalculateService _this, GallalinMatchCalculateContract _contract);
 
         [DebuggerHidden]
         public GallalinMatchCalculateService()
@@ -79,13 +79,13 @@ namespace Dynamics.AX.Application
                 #endregion
                 flag = ManagedSessionState.EnterPublisherScope("class:GallalinMatchCalculateService.process", 5, "Renlerio");
                 XppPrePostArgs args = null;
-                if (this.afh != null || this.afi != null)
+                if (this.processPreHandler != null || this.processPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (this.afh != null)
+                    if (this.processPreHandler != null)
                     {
                         args.addArg("_contract", _contract);
-                        this.afh(args);
+                        this.processPreHandler(args);
                         _contract = (GallalinMatchCalculateContract) args.getArg("_contract");
                     }
                 }
@@ -147,11 +147,11 @@ namespace Dynamics.AX.Application
                 {
                     GallalinProcessEntityMatch.unsetRecalculate(_contract.parmMatchId());
                 }
-                if (this.afi != null)
+                if (this.processPostHandler != null)
                 {
                     args.setArg("_contract", _contract);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    this.afi(args);
+                    this.processPostHandler(args);
                 }
             }
             finally
@@ -208,18 +208,18 @@ namespace Dynamics.AX.Application
                 #region #Trace
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio Integrator\AxClass_GallalinMatchCalculateService.xpp", "Dynamics.AX.Application.GallalinMatchCalculateService::prepareWriteNew", 0x90);
                 #endregion
-                pp ppInstance = new pp(this)
+                PrepareWriteNewClosure closure = new PrepareWriteNewClosure(this)
                 {
                     _entityMatch = _entityMatch,
                     _record = _record,
                     isPrepared = true
                 };
-                if (EqualHelper.Equal(GallalinDataEntityHelper.getEntityRootTableId(ppInstance._record.TableId), InventDimCombination.__k_InventDimCombinationId))
+                if (EqualHelper.Equal(GallalinDataEntityHelper.getEntityRootTableId(closure._record.TableId), InventDimCombination.__k_InventDimCombinationId))
                 {
-                    List list = List.create(ppInstance._entityMatch.getMatchRefsList());
-                    if (list.elements() != 0 && ppInstance.isPrepared)
+                    List list = List.create(closure._entityMatch.getMatchRefsList());
+                    if (list.elements() != 0 && closure.isPrepared)
                     {
-                        long loadedRecId = GallalinObjectReference.findOrCreate(ppInstance._record).RecId;
+                        long loadedRecId = GallalinObjectReference.findOrCreate(closure._record).RecId;
                         ListEnumerator enumerator = list.getEnumerator();
                         while (enumerator.Movenext())
                         {
@@ -230,29 +230,29 @@ namespace Dynamics.AX.Application
                             string str2 = entity.RootTable;
                             if (EqualHelper.Equal(str2, "BOMTable"))
                             {
-                                combination = InventDimCombination.findRecId(ppInstance._record.RecId);
+                                combination = InventDimCombination.findRecId(closure._record.RecId);
                                 BOMVersion version = BOMVersion.selectActiveBOMVersions(combination.ItemId, date, combination.inventDim());
                                 while (TrueFalseHelper.TrueFalse(version) && !exists)
                                 {
-                                    exists = ppInstance.linkExistingMatch(loadedRecId, entity, version.BOMId);
+                                    exists = closure.linkExistingMatch(loadedRecId, entity, version.BOMId);
                                     ((Common) version).Next();
                                 }
                             }
                             else if (EqualHelper.Equal(str2, "RouteTable"))
                             {
-                                combination = InventDimCombination.findRecId(ppInstance._record.RecId);
+                                combination = InventDimCombination.findRecId(closure._record.RecId);
                                 RouteVersion version2 = RouteVersion.selectActiveRouteVersions(combination.ItemId, date, combination.inventDim());
                                 while (TrueFalseHelper.TrueFalse(version2) && !exists)
                                 {
-                                    exists = ppInstance.linkExistingMatch(loadedRecId, entity, version2.RouteId);
+                                    exists = closure.linkExistingMatch(loadedRecId, entity, version2.RouteId);
                                     ((Common) version2).Next();
                                 }
                             }
-                            ppInstance.isPrepared = ppInstance.isPrepared ? exists : false;
+                            closure.isPrepared = closure.isPrepared ? exists : false;
                         }
                     }
                 }
-                flag6 = ppInstance.isPrepared;
+                flag6 = closure.isPrepared;
             }
             finally
             {
@@ -265,23 +265,23 @@ namespace Dynamics.AX.Application
 
         private Stack<int> getCallStack(string c)
         {
-            if (this.afj == null)
+            if (this.callStacks == null)
             {
-                this.afj = new Dictionary<string, Stack<int>>();
+                this.callStacks = new Dictionary<string, Stack<int>>();
             }
             Stack<int> stack = null;
-            if (this.afj.TryGetValue(c, out stack))
+            if (this.callStacks.TryGetValue(c, out stack))
             {
                 return stack;
             }
             stack = new Stack<int>();
-            this.afj.Add(c, stack);
+            this.callStacks.Add(c, stack);
             return stack;
         }
 
         private void removeCallStack(string c)
         {
-            this.afj.Remove(c);
+            this.callStacks.Remove(c);
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
@@ -295,13 +295,13 @@ namespace Dynamics.AX.Application
 
         public partial class GallalinMatchCalculateServiceCoCHelper
         {
-            public static List<ct> processList;
+            public static List<ProcessDelegate> processList;
 
             public static List<Type> processTypeList;
 
             static GallalinMatchCalculateServiceCoCHelper()
             {
-                processList = new List<ct>(4);
+                processList = new List<ProcessDelegate>(4);
                 processTypeList = new List<Type>(4);
             }
 
@@ -309,7 +309,7 @@ namespace Dynamics.AX.Application
             public static void callNext(GallalinMatchCalculateService instance, GallalinMatchCalculateContract arg0)
             {
                 Stack<int> stack2 = instance.getCallStack("process");
-                GallalinMatchCalculateService.ct process;
+                GallalinMatchCalculateService.ProcessDelegate process;
                 if ((stack2 != null) && (processList != null) && (stack2.Count != 0))
                 {
                     int i = stack2.Peek();
@@ -335,7 +335,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        private sealed partial class pp
+        private sealed partial class PrepareWriteNewClosure
         {
             public GallalinProcessEntityMatch _entityMatch;
 
@@ -343,11 +343,11 @@ namespace Dynamics.AX.Application
 
             public bool isPrepared;
 
-            public GallalinMatchCalculateService cgq;
+            public GallalinMatchCalculateService service;
 
-            public pp(GallalinMatchCalculateService c)
+            public PrepareWriteNewClosure(GallalinMatchCalculateService c)
             {
-                this.cgq = c;
+                this.service = c;
             }
 
             public bool linkExistingMatch([In] long _objectId, [In] GallalinProcessEntity _cEntity, [In] string _keyValue)
