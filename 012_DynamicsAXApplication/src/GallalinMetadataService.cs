@@ -13,12 +13,12 @@ namespace Dynamics.AX.Application
     {
         public static int __k_GallalinMetadataServiceId;
 
-        public XppPrePostDelegate agq;
-        public XppPrePostDelegate agr;
+        public XppPrePostDelegate getMetadataPreHandler;
+        public XppPrePostDelegate getMetadataPostHandler;
 
-        private Dictionary<string, Stack<int>> ags;
+        private Dictionary<string, Stack<int>> callStacks;
 
-        public delegate GallalinRequestResultContract cz(GallalinMetadataService _this, GallalinMetadataContract _request);
+        public delegate GallalinRequestResultContract GetMetadataDelegate(GallalinMetadataService _this, GallalinMetadataContract _request);
 
         [DebuggerHidden]
         public GallalinMetadataService()
@@ -39,25 +39,25 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio Integrator\AxClass_GallalinMetadataService.xpp", "Dynamics.AX.Application.GallalinMetadataService::getMetadata", 18U);
                 __xpp_generated_mpd_cntx_scope = ManagedSessionState.EnterPublisherScope("class:GallalinMetadataService.getMetadata", 5, "Renlerio");
-                if ((this.agq != null) || (this.agr != null))
+                if ((this.getMetadataPreHandler != null) || (this.getMetadataPostHandler != null))
                 {
                     __xpp_pre_post_args = new XppPrePostArgs(this);
-                    if ((this.agq != null))
+                    if ((this.getMetadataPreHandler != null))
                     {
                         __xpp_pre_post_args.addArg("_request", _request);
-                        this.agq(__xpp_pre_post_args);
+                        this.getMetadataPreHandler(__xpp_pre_post_args);
                         _request = ((GallalinMetadataContract)__xpp_pre_post_args.getArg("_request"));
                     }
                 }
                 GallalinRequestResultContract result = new GallalinRequestResultContract();
                 result = GallalinHostQueryProcessor.processAction(_request.content());
                 returnValue = result;
-                if (this.agr != null)
+                if (this.getMetadataPostHandler != null)
                 {
                     __xpp_pre_post_args.setArg("_request", _request);
                     __xpp_pre_post_args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     __xpp_pre_post_args.setReturnValue(returnValue);
-                    this.agr(__xpp_pre_post_args);
+                    this.getMetadataPostHandler(__xpp_pre_post_args);
                     returnValue = ((GallalinRequestResultContract)__xpp_pre_post_args.getReturnValue());
                 }
             }
@@ -107,23 +107,23 @@ namespace Dynamics.AX.Application
         
         private Stack<int> getHandlerStack(string _methodName)
         {
-            if (this.ags == null)
+            if (this.callStacks == null)
             {
-                this.ags = new Dictionary<string, Stack<int>>();
+                this.callStacks = new Dictionary<string, Stack<int>>();
             }
             Stack<int> handlerStack;
-            if (this.ags.TryGetValue(_methodName, out handlerStack))
+            if (this.callStacks.TryGetValue(_methodName, out handlerStack))
             {
                 return handlerStack;
             }
             handlerStack = new Stack<int>();
-            this.ags.Add(_methodName, handlerStack);
+            this.callStacks.Add(_methodName, handlerStack);
             return handlerStack;
         }
         
         private void removeHandlerStack(string _methodName)
         {
-            this.ags.Remove(_methodName);
+            this.callStacks.Remove(_methodName);
         }
         
         [GeneratedCodeAttribute("xppc", "7.0.0.0")]
@@ -142,12 +142,12 @@ namespace Dynamics.AX.Application
         
         public partial class GallalinMetadataServiceCoCHelper
         {
-            public static readonly List<GallalinMetadataService.cz> getMetadataList;
+            public static readonly List<GallalinMetadataService.GetMetadataDelegate> getMetadataList;
             public static readonly List<Type> getMetadataTypeList;
 
             static GallalinMetadataServiceCoCHelper()
             {
-                GallalinMetadataService.GallalinMetadataServiceCoCHelper.getMetadataList = new List<GallalinMetadataService.cz>(4);
+                GallalinMetadataService.GallalinMetadataServiceCoCHelper.getMetadataList = new List<GallalinMetadataService.GetMetadataDelegate>(4);
                 GallalinMetadataService.GallalinMetadataServiceCoCHelper.getMetadataTypeList = new List<Type>(4);
             }
             
@@ -169,7 +169,7 @@ namespace Dynamics.AX.Application
                     }
                     if ((level < GallalinMetadataService.GallalinMetadataServiceCoCHelper.getMetadataList.Count))
                     {
-                        GallalinMetadataService.cz nextDeleg = GallalinMetadataService.GallalinMetadataServiceCoCHelper.getMetadataList[level];
+                        GallalinMetadataService.GetMetadataDelegate nextDeleg = GallalinMetadataService.GallalinMetadataServiceCoCHelper.getMetadataList[level];
                         GallalinMetadataService __this_copy = instance;
                         GallalinMetadataContract __dummy_param_0 = arg0;
                         Stack<int> __countStackCopy = stackCopy;
