@@ -15,10 +15,10 @@ namespace Dynamics.AX.Application
 
         public static int __k_GallalinWebFunctionSelectId;
 
-        private global::System.Collections.Generic.Dictionary<string, global::System.Collections.Generic.Stack<int>> bla;
+        private global::System.Collections.Generic.Dictionary<string, global::System.Collections.Generic.Stack<int>> callStacks;
 
-        public delegate void ne(GallalinWebFunctionSelect _this);
-        public delegate global::Dynamics.AX.Application.GallalinRequest nf(GallalinWebFunctionSelect _this);
+        public delegate void ProcessDelegate(GallalinWebFunctionSelect _this);
+        public delegate global::Dynamics.AX.Application.GallalinRequest GetRequestTypeDelegate(GallalinWebFunctionSelect _this);
 
         [DebuggerHidden]
         public GallalinWebFunctionSelect()
@@ -808,37 +808,37 @@ namespace Dynamics.AX.Application
 
         private global::System.Collections.Generic.Stack<int> getCallStack(string n)
         {
-            if (bla == null)
+            if (callStacks == null)
             {
-                bla = new global::System.Collections.Generic.Dictionary<string, global::System.Collections.Generic.Stack<int>>();
+                callStacks = new global::System.Collections.Generic.Dictionary<string, global::System.Collections.Generic.Stack<int>>();
             }
             global::System.Collections.Generic.Stack<int> value;
-            if (bla.TryGetValue(n, out value))
+            if (callStacks.TryGetValue(n, out value))
             {
                 return value;
             }
             value = new global::System.Collections.Generic.Stack<int>();
-            bla.Add(n, value);
+            callStacks.Add(n, value);
             return value;
         }
 
         private void releaseCallStack(string n)
         {
-            bla.Remove(n);
+            callStacks.Remove(n);
         }
 
         public partial class GallalinWebFunctionSelectCoCHelper
         {
-            public static readonly List<ne> processList;
+            public static readonly List<ProcessDelegate> processList;
             public static readonly List<global::System.Type> processTypeList;
-            public static readonly List<nf> getRequestTypeList;
+            public static readonly List<GetRequestTypeDelegate> getRequestTypeList;
             public static readonly List<global::System.Type> getRequestTypeTypeList;
 
             static GallalinWebFunctionSelectCoCHelper()
             {
-                processList = new List<ne>(4);
+                processList = new List<ProcessDelegate>(4);
                 processTypeList = new List<global::System.Type>(4);
-                getRequestTypeList = new List<nf>(4);
+                getRequestTypeList = new List<GetRequestTypeDelegate>(4);
                 getRequestTypeTypeList = new List<global::System.Type>(4);
             }
             [DebuggerHidden]
@@ -865,7 +865,7 @@ namespace Dynamics.AX.Application
                             }
                             else
                             {
-                                ne cco = processList[s_i];
+                                ProcessDelegate cco = processList[s_i];
                                 global::Dynamics.AX.Application.GallalinWebFunctionSelect cci = instance;
                                 Stack<int> s_2 = s;
                                 s_2.Pop();
@@ -903,7 +903,7 @@ namespace Dynamics.AX.Application
                             }
                             else
                             {
-                                nf ccn = getRequestTypeList[s_i];
+                                GetRequestTypeDelegate ccn = getRequestTypeList[s_i];
                                 global::Dynamics.AX.Application.GallalinWebFunctionSelect cci = instance;
                                 Stack<int> s_2 = s;
                                 s_2.Pop();
@@ -927,38 +927,38 @@ namespace Dynamics.AX.Application
 
         private sealed partial class SalesLineFieldSetter
         {
-            private readonly GallalinWebFunctionSelect civ;
+            private readonly GallalinWebFunctionSelect webFunction;
             public global::Microsoft.Dynamics.Ax.Xpp.Common salesLineEntity;
             public System.String entity;
 
             public SalesLineFieldSetter(GallalinWebFunctionSelect cc)
             {
-                this.civ = cc;
+                this.webFunction = cc;
             }
             public void setFieldValue([In]string _name, [In]string _value)
             {
-                System.Int32 tmpFieldId = this.civ.entityMDCache.getFieldId(this.entity, _name);
+                System.Int32 tmpFieldId = this.webFunction.entityMDCache.getFieldId(this.entity, _name);
                 _name = global::Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_name, @"FieldName");
                 if
                 (global::Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(tmpFieldId))
                 {
-                    this.salesLineEntity.FieldSetNum(tmpFieldId, global::Dynamics.AX.Application.GallalinConversionHelper.stringToValue(_value, this.civ.entityMDCache.getFieldType(this.entity, _name)));
+                    this.salesLineEntity.FieldSetNum(tmpFieldId, global::Dynamics.AX.Application.GallalinConversionHelper.stringToValue(_value, this.webFunction.entityMDCache.getFieldType(this.entity, _name)));
                 }
             }
         }
         private sealed partial class InventDimFieldSetter
         {
-            private readonly GallalinWebFunctionSelect cix;
+            private readonly GallalinWebFunctionSelect webFunction;
             public global::Microsoft.Dynamics.Ax.Xpp.Common salesLineEntity;
             public System.String entity;
 
             public InventDimFieldSetter(GallalinWebFunctionSelect cc)
             {
-                this.cix = cc;
+                this.webFunction = cc;
             }
             public void setDimensionField([In]string _dimvalue, [In]string _salesName)
             {
-                System.Int32 tmpFieldId = this.cix.entityMDCache.getFieldId(this.entity, _salesName);
+                System.Int32 tmpFieldId = this.webFunction.entityMDCache.getFieldId(this.entity, _salesName);
                 _salesName = global::Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_salesName, @"FieldName");
                 if
                 (global::Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(tmpFieldId))
