@@ -11,16 +11,16 @@ namespace Dynamics.AX.Application
     {
         public static int __k_GallalinWebQuerySelectId;
 
-        public static XppPrePostDelegate bon;
-        public static XppPrePostDelegate boo;
+        public static XppPrePostDelegate constructPreHandler;
+        public static XppPrePostDelegate constructPostHandler;
 
-        private Dictionary<string, Stack<int>> bop;
+        private Dictionary<string, Stack<int>> callStacks;
 
-        public delegate void ol(GallalinWebQuerySelect _this, QueryRun _queryRun);
-        public delegate void om(GallalinWebQuerySelect _this);
-        public delegate void oo(GallalinWebQuerySelect _this);
-        public delegate GallalinRequest op(GallalinWebQuerySelect _this);
-        public delegate GallalinWebQuerySelect oq();
+        public delegate void GetQueryDataDelegate(GallalinWebQuerySelect _this, QueryRun _queryRun);
+        public delegate void InitWriterDelegate(GallalinWebQuerySelect _this);
+        public delegate void EndWriterDelegate(GallalinWebQuerySelect _this);
+        public delegate GallalinRequest GetRequestTypeDelegate(GallalinWebQuerySelect _this);
+        public delegate GallalinWebQuerySelect ConstructDelegate();
 
         [DebuggerHidden]
         public GallalinWebQuerySelect()
@@ -309,20 +309,20 @@ namespace Dynamics.AX.Application
                 __traceEnabled = ManagedSessionState
                     .EnterPublisherScope(@"class:GallalinWebQuerySelect.construct", 5,
                         "Renlerio");
-                if (bon != null || boo != null)
+                if (constructPreHandler != null || constructPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs((object)null);
-                    if (bon != null)
-                        bon(prePostArgs);
+                    if (constructPreHandler != null)
+                        constructPreHandler(prePostArgs);
                 }
 
                 result = new GallalinWebQuerySelect();
 
-                if (boo != null)
+                if (constructPostHandler != null)
                 {
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    boo(prePostArgs);
+                    constructPostHandler(prePostArgs);
                     result = (GallalinWebQuerySelect)prePostArgs.getReturnValue();
                 }
             }
@@ -343,23 +343,23 @@ namespace Dynamics.AX.Application
 
         private Stack<int> getCoCIndexCounter(string __methodIdentifier)
         {
-            if (this.bop == null)
+            if (this.callStacks == null)
             {
-                this.bop = new Dictionary<string, Stack<int>>();
+                this.callStacks = new Dictionary<string, Stack<int>>();
             }
             Stack<int> ___CoCIndexCounter;
-            if (this.bop.TryGetValue(__methodIdentifier, out ___CoCIndexCounter))
+            if (this.callStacks.TryGetValue(__methodIdentifier, out ___CoCIndexCounter))
             {
                 return ___CoCIndexCounter;
             }
             ___CoCIndexCounter = new Stack<int>();
-            this.bop.Add(__methodIdentifier, ___CoCIndexCounter);
+            this.callStacks.Add(__methodIdentifier, ___CoCIndexCounter);
             return ___CoCIndexCounter;
         }
 
         private void releaseCoCIndexCounter(string __methodIdentifier)
         {
-            this.bop.Remove(__methodIdentifier);
+            this.callStacks.Remove(__methodIdentifier);
         }
 
         [SpecialName]
@@ -391,27 +391,27 @@ namespace Dynamics.AX.Application
 
         public partial class GallalinWebQuerySelectCoCHelper
         {
-            public static readonly List<ol> getQueryDataList;
+            public static readonly List<GetQueryDataDelegate> getQueryDataList;
             public static readonly List<Type> getQueryDataTypeList;
-            public static readonly List<om> initWriterList;
+            public static readonly List<InitWriterDelegate> initWriterList;
             public static readonly List<Type> initWriterTypeList;
-            public static readonly List<oo> endWriterList;
+            public static readonly List<EndWriterDelegate> endWriterList;
             public static readonly List<Type> endWriterTypeList;
-            public static readonly List<op> getRequestTypeList;
+            public static readonly List<GetRequestTypeDelegate> getRequestTypeList;
             public static readonly List<Type> getRequestTypeTypeList;
-            public static readonly List<oq> constructList;
+            public static readonly List<ConstructDelegate> constructList;
 
             static GallalinWebQuerySelectCoCHelper()
             {
-                getQueryDataList = new List<ol>(4);
+                getQueryDataList = new List<GetQueryDataDelegate>(4);
                 getQueryDataTypeList = new List<Type>(4);
-                initWriterList = new List<om>(4);
+                initWriterList = new List<InitWriterDelegate>(4);
                 initWriterTypeList = new List<Type>(4);
-                endWriterList = new List<oo>(4);
+                endWriterList = new List<EndWriterDelegate>(4);
                 endWriterTypeList = new List<Type>(4);
-                getRequestTypeList = new List<op>(4);
+                getRequestTypeList = new List<GetRequestTypeDelegate>(4);
                 getRequestTypeTypeList = new List<Type>(4);
-                constructList = new List<oq>(4);
+                constructList = new List<ConstructDelegate>(4);
             }
 
             [DebuggerHidden]
@@ -444,7 +444,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            ol __partialInvokeDelegate = getQueryDataList[__index];
+                            GetQueryDataDelegate __partialInvokeDelegate = getQueryDataList[__index];
                             GallalinWebQuerySelect ___InstancePassed = instance;
                             QueryRun __argPassed0 = arg0;
                             Stack<int> __cocIndexCouterPassed =
@@ -492,7 +492,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            om __partialInvokeDelegate = initWriterList[__index];
+                            InitWriterDelegate __partialInvokeDelegate = initWriterList[__index];
                             GallalinWebQuerySelect ___InstancePassed = instance;
                             Stack<int> __cocIndexCouterPassed = __cocIndexCounter;
                             __cocIndexCouterPassed.Pop();
@@ -537,7 +537,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            oo __partialInvokeDelegate = endWriterList[__index];
+                            EndWriterDelegate __partialInvokeDelegate = endWriterList[__index];
                             GallalinWebQuerySelect ___InstancePassed = instance;
                             Stack<int> __cocIndexCouterPassed = __cocIndexCounter;
                             __cocIndexCouterPassed.Pop();
@@ -582,7 +582,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            op __partialInvokeDelegate = getRequestTypeList[
+                            GetRequestTypeDelegate __partialInvokeDelegate = getRequestTypeList[
                                 __index];
                             GallalinWebQuerySelect ___InstancePassed = instance;
                             Stack<int> __cocIndexCouterPassed = __cocIndexCounter;
@@ -607,7 +607,7 @@ namespace Dynamics.AX.Application
                     var __index = __cocIndexCounter.Peek();
                     if (__index < constructList.Count)
                     {
-                        oq __partialInvokeDelegate = constructList[__index];
+                        ConstructDelegate __partialInvokeDelegate = constructList[__index];
                         Stack<int> __cocIndexCouterPassed = __cocIndexCounter;
                         __cocIndexCouterPassed.Pop();
                         __cocIndexCouterPassed.Push(__index + 1);
