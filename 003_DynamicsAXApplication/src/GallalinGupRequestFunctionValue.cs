@@ -13,17 +13,17 @@ namespace Dynamics.AX.Application
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public readonly static int __k_GallalinGupRequestFunctionValueId;
 
-        public static XppPrePostDelegate f;
+        public static XppPrePostDelegate salesPriceGUPPreHandler;
 
-        public static XppPrePostDelegate g;
+        public static XppPrePostDelegate salesPriceGUPPostHandler;
 
-        public static XppPrePostDelegate h;
+        public static XppPrePostDelegate salesDiscountGUPPreHandler;
 
-        public static XppPrePostDelegate i;
+        public static XppPrePostDelegate salesDiscountGUPPostHandler;
 
-        public static XppPrePostDelegate j;
+        public static XppPrePostDelegate salesPriceAndDiscountGUPPreHandler;
 
-        public static XppPrePostDelegate k;
+        public static XppPrePostDelegate salesPriceAndDiscountGUPPostHandler;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> chainDepthStacks;
@@ -72,26 +72,26 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (((System.Collections.Generic.Stack<int>)GallalinGupRequestFunctionValue.r()) == null)
+                    if (((System.Collections.Generic.Stack<int>)GallalinGupRequestFunctionValue.getSalesPriceGUPCallStack()) == null)
                     {
-                        GallalinGupRequestFunctionValue.s(new System.Collections.Generic.Stack<int>());
+                        GallalinGupRequestFunctionValue.setSalesPriceGUPCallStack(new System.Collections.Generic.Stack<int>());
                     }
-                    GallalinGupRequestFunctionValue.r().Push(0);
-                    return GallalinGupRequestFunctionValue.GallalinGupRequestFunctionValueCoCHelper.x(null, callArgs);
+                    GallalinGupRequestFunctionValue.getSalesPriceGUPCallStack().Push(0);
+                    return GallalinGupRequestFunctionValue.GallalinGupRequestFunctionValueCoCHelper.callSalesPriceGUP(null, callArgs);
                 }
                 finally
                 {
-                    GallalinGupRequestFunctionValue.r().Pop();
-                    if (GallalinGupRequestFunctionValue.r().Count <= 0)
+                    GallalinGupRequestFunctionValue.getSalesPriceGUPCallStack().Pop();
+                    if (GallalinGupRequestFunctionValue.getSalesPriceGUPCallStack().Count <= 0)
                     {
-                        GallalinGupRequestFunctionValue.s(null);
+                        GallalinGupRequestFunctionValue.setSalesPriceGUPCallStack(null);
                     }
                 }
             }
-            return GallalinGupRequestFunctionValue.m(callArgs);
+            return GallalinGupRequestFunctionValue.salesPriceGUPImpl(callArgs);
         }
 
-        public static decimal m([In]object[] callArgs)
+        public static decimal salesPriceGUPImpl([In]object[] callArgs)
         {
             XppPrePostArgs parm_args = default(XppPrePostArgs);
             decimal result = default(decimal);
@@ -101,13 +101,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio Global Unified Pricing\AxClass_GallalinGupRequestFunctionValue.xpp", @"Dynamics.AX.Application.GallalinGupRequestFunctionValue::salesPriceGUP", 190U);
                 XppEventTraceScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:GallalinGupRequestFunctionValue.salesPriceGUP", 4, @"Renlerio");
-                if (GallalinGupRequestFunctionValue.f != null || GallalinGupRequestFunctionValue.g != null)
+                if (GallalinGupRequestFunctionValue.salesPriceGUPPreHandler != null || GallalinGupRequestFunctionValue.salesPriceGUPPostHandler != null)
                 {
                     parm_args = new XppPrePostArgs(null);
-                    if (GallalinGupRequestFunctionValue.f != null)
+                    if (GallalinGupRequestFunctionValue.salesPriceGUPPreHandler != null)
                     {
                         parm_args.addArg("callArgs", callArgs);
-                        GallalinGupRequestFunctionValue.f(parm_args);
+                        GallalinGupRequestFunctionValue.salesPriceGUPPreHandler(parm_args);
                         callArgs = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToContainer(parm_args.getArg("callArgs"));
                     }
                 }
@@ -282,12 +282,12 @@ namespace Dynamics.AX.Application
                 priceAmount = _retailPricingSimulatorSalesLine.SalesPrice;
                 Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttsabort();
                 result = priceAmount;
-                if (GallalinGupRequestFunctionValue.g != null)
+                if (GallalinGupRequestFunctionValue.salesPriceGUPPostHandler != null)
                 {
                     parm_args.setArg("callArgs", callArgs);
                     parm_args.setCalledWhen(XppEventHandlerCalledWhen.POST);
                     parm_args.setReturnValue(result);
-                    GallalinGupRequestFunctionValue.g(parm_args);
+                    GallalinGupRequestFunctionValue.salesPriceGUPPostHandler(parm_args);
                     result = (decimal)(CastHelper.ObjectToReal(parm_args.getReturnValue()));
                 }
             }
@@ -321,26 +321,26 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (((System.Collections.Generic.Stack<int>)GallalinGupRequestFunctionValue.t()) == null)
+                    if (((System.Collections.Generic.Stack<int>)GallalinGupRequestFunctionValue.getSalesDiscountGUPCallStack()) == null)
                     {
-                        GallalinGupRequestFunctionValue.u(new System.Collections.Generic.Stack<int>());
+                        GallalinGupRequestFunctionValue.setSalesDiscountGUPCallStack(new System.Collections.Generic.Stack<int>());
                     }
-                    GallalinGupRequestFunctionValue.t().Push(0);
-                    return GallalinGupRequestFunctionValue.GallalinGupRequestFunctionValueCoCHelper.y(null, callArgs);
+                    GallalinGupRequestFunctionValue.getSalesDiscountGUPCallStack().Push(0);
+                    return GallalinGupRequestFunctionValue.GallalinGupRequestFunctionValueCoCHelper.callSalesDiscountGUP(null, callArgs);
                 }
                 finally
                 {
-                    GallalinGupRequestFunctionValue.t().Pop();
-                    if (GallalinGupRequestFunctionValue.t().Count <= 0)
+                    GallalinGupRequestFunctionValue.getSalesDiscountGUPCallStack().Pop();
+                    if (GallalinGupRequestFunctionValue.getSalesDiscountGUPCallStack().Count <= 0)
                     {
-                        GallalinGupRequestFunctionValue.u(null);
+                        GallalinGupRequestFunctionValue.setSalesDiscountGUPCallStack(null);
                     }
                 }
             }
-            return GallalinGupRequestFunctionValue.n(callArgs);
+            return GallalinGupRequestFunctionValue.salesDiscountGUPImpl(callArgs);
         }
 
-        public static decimal n([In]object[] callArgs)
+        public static decimal salesDiscountGUPImpl([In]object[] callArgs)
         {
             XppPrePostArgs parm_args = default(XppPrePostArgs);
             decimal result = default(decimal);
@@ -350,13 +350,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio Global Unified Pricing\AxClass_GallalinGupRequestFunctionValue.xpp", @"Dynamics.AX.Application.GallalinGupRequestFunctionValue::salesDiscountGUP", 380U);
                 XppEventTraceScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:GallalinGupRequestFunctionValue.salesDiscountGUP", 4, @"Renlerio");
-                if (GallalinGupRequestFunctionValue.h != null || GallalinGupRequestFunctionValue.i != null)
+                if (GallalinGupRequestFunctionValue.salesDiscountGUPPreHandler != null || GallalinGupRequestFunctionValue.salesDiscountGUPPostHandler != null)
                 {
                     parm_args = new XppPrePostArgs(null);
-                    if (GallalinGupRequestFunctionValue.h != null)
+                    if (GallalinGupRequestFunctionValue.salesDiscountGUPPreHandler != null)
                     {
                         parm_args.addArg("callArgs", callArgs);
-                        GallalinGupRequestFunctionValue.h(parm_args);
+                        GallalinGupRequestFunctionValue.salesDiscountGUPPreHandler(parm_args);
                         callArgs = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToContainer(parm_args.getArg("callArgs"));
                     }
                 }
@@ -544,12 +544,12 @@ namespace Dynamics.AX.Application
                 }
                 Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttsabort();
                 result = DiscountAmount;
-                if (GallalinGupRequestFunctionValue.i != null)
+                if (GallalinGupRequestFunctionValue.salesDiscountGUPPostHandler != null)
                 {
                     parm_args.setArg("callArgs", callArgs);
                     parm_args.setCalledWhen(XppEventHandlerCalledWhen.POST);
                     parm_args.setReturnValue(result);
-                    GallalinGupRequestFunctionValue.i(parm_args);
+                    GallalinGupRequestFunctionValue.salesDiscountGUPPostHandler(parm_args);
                     result = (decimal)(CastHelper.ObjectToReal(parm_args.getReturnValue()));
                 }
             }
@@ -583,26 +583,26 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (((System.Collections.Generic.Stack<int>)GallalinGupRequestFunctionValue.v()) == null)
+                    if (((System.Collections.Generic.Stack<int>)GallalinGupRequestFunctionValue.getSalesPriceAndDiscountGUPCallStack()) == null)
                     {
-                        GallalinGupRequestFunctionValue.w(new System.Collections.Generic.Stack<int>());
+                        GallalinGupRequestFunctionValue.setSalesPriceAndDiscountGUPCallStack(new System.Collections.Generic.Stack<int>());
                     }
-                    GallalinGupRequestFunctionValue.v().Push(0);
-                    return GallalinGupRequestFunctionValue.GallalinGupRequestFunctionValueCoCHelper.z(null, callArgs);
+                    GallalinGupRequestFunctionValue.getSalesPriceAndDiscountGUPCallStack().Push(0);
+                    return GallalinGupRequestFunctionValue.GallalinGupRequestFunctionValueCoCHelper.callSalesPriceAndDiscountGUP(null, callArgs);
                 }
                 finally
                 {
-                    GallalinGupRequestFunctionValue.v().Pop();
-                    if (GallalinGupRequestFunctionValue.v().Count <= 0)
+                    GallalinGupRequestFunctionValue.getSalesPriceAndDiscountGUPCallStack().Pop();
+                    if (GallalinGupRequestFunctionValue.getSalesPriceAndDiscountGUPCallStack().Count <= 0)
                     {
-                        GallalinGupRequestFunctionValue.w(null);
+                        GallalinGupRequestFunctionValue.setSalesPriceAndDiscountGUPCallStack(null);
                     }
                 }
             }
-            return GallalinGupRequestFunctionValue.o(callArgs);
+            return GallalinGupRequestFunctionValue.salesPriceAndDiscountGUPImpl(callArgs);
         }
 
-        public static string o([In]object[] callArgs)
+        public static string salesPriceAndDiscountGUPImpl([In]object[] callArgs)
         {
             XppPrePostArgs parm_args = default(XppPrePostArgs);
             string result = default(string);
@@ -612,13 +612,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio Global Unified Pricing\AxClass_GallalinGupRequestFunctionValue.xpp", @"Dynamics.AX.Application.GallalinGupRequestFunctionValue::salesPriceAndDiscountGUP", 575U);
                 XppEventTraceScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:GallalinGupRequestFunctionValue.salesPriceAndDiscountGUP", 4, @"Renlerio");
-                if (GallalinGupRequestFunctionValue.j != null || GallalinGupRequestFunctionValue.k != null)
+                if (GallalinGupRequestFunctionValue.salesPriceAndDiscountGUPPreHandler != null || GallalinGupRequestFunctionValue.salesPriceAndDiscountGUPPostHandler != null)
                 {
                     parm_args = new XppPrePostArgs(null);
-                    if (GallalinGupRequestFunctionValue.j != null)
+                    if (GallalinGupRequestFunctionValue.salesPriceAndDiscountGUPPreHandler != null)
                     {
                         parm_args.addArg("callArgs", callArgs);
-                        GallalinGupRequestFunctionValue.j(parm_args);
+                        GallalinGupRequestFunctionValue.salesPriceAndDiscountGUPPreHandler(parm_args);
                         callArgs = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToContainer(parm_args.getArg("callArgs"));
                     }
                 }
@@ -812,12 +812,12 @@ namespace Dynamics.AX.Application
                 GupReturnParmString = (string)(PlusHelper.Plus(PlusHelper.Plus(PredefinedFunctions.Num2Str(priceAmount, 0, 2, 1, 0), @";"), PredefinedFunctions.Num2Str(DiscountAmount, 0, 2, 1, 0)));
                 Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttsabort();
                 result = (string)(GupReturnParmString);
-                if (GallalinGupRequestFunctionValue.k != null)
+                if (GallalinGupRequestFunctionValue.salesPriceAndDiscountGUPPostHandler != null)
                 {
                     parm_args.setArg("callArgs", callArgs);
                     parm_args.setCalledWhen(XppEventHandlerCalledWhen.POST);
                     parm_args.setReturnValue(result);
-                    GallalinGupRequestFunctionValue.k(parm_args);
+                    GallalinGupRequestFunctionValue.salesPriceAndDiscountGUPPostHandler(parm_args);
                     result = (string)(CastHelper.ObjectToString(parm_args.getReturnValue()));
                 }
             }
@@ -1058,45 +1058,45 @@ namespace Dynamics.AX.Application
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static System.Collections.Generic.Stack<int> r() { return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(Dynamics.AX.Application.GallalinGupRequestFunctionValue).TypeHandle.Value, 1)); }
+        public static System.Collections.Generic.Stack<int> getSalesPriceGUPCallStack() { return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(Dynamics.AX.Application.GallalinGupRequestFunctionValue).TypeHandle.Value, 1)); }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void s(System.Collections.Generic.Stack<int> v) { Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(Dynamics.AX.Application.GallalinGupRequestFunctionValue).TypeHandle.Value, 1), v); }
+        public static void setSalesPriceGUPCallStack(System.Collections.Generic.Stack<int> v) { Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(Dynamics.AX.Application.GallalinGupRequestFunctionValue).TypeHandle.Value, 1), v); }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static System.Collections.Generic.Stack<int> t() { return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(Dynamics.AX.Application.GallalinGupRequestFunctionValue).TypeHandle.Value, 2)); }
+        public static System.Collections.Generic.Stack<int> getSalesDiscountGUPCallStack() { return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(Dynamics.AX.Application.GallalinGupRequestFunctionValue).TypeHandle.Value, 2)); }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void u(System.Collections.Generic.Stack<int> v) { Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(Dynamics.AX.Application.GallalinGupRequestFunctionValue).TypeHandle.Value, 2), v); }
+        public static void setSalesDiscountGUPCallStack(System.Collections.Generic.Stack<int> v) { Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(Dynamics.AX.Application.GallalinGupRequestFunctionValue).TypeHandle.Value, 2), v); }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static System.Collections.Generic.Stack<int> v() { return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(Dynamics.AX.Application.GallalinGupRequestFunctionValue).TypeHandle.Value, 3)); }
+        public static System.Collections.Generic.Stack<int> getSalesPriceAndDiscountGUPCallStack() { return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(Dynamics.AX.Application.GallalinGupRequestFunctionValue).TypeHandle.Value, 3)); }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void w(System.Collections.Generic.Stack<int> v) { Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(Dynamics.AX.Application.GallalinGupRequestFunctionValue).TypeHandle.Value, 3), v); }
+        public static void setSalesPriceAndDiscountGUPCallStack(System.Collections.Generic.Stack<int> v) { Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(Dynamics.AX.Application.GallalinGupRequestFunctionValue).TypeHandle.Value, 3), v); }
 
         [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
         internal object __Extensions => ExtensionClassDebugSupport.GetExtensionsOnObject(typeof (GallalinGupRequestFunctionValue), this);
 
         public class GallalinGupRequestFunctionValueCoCHelper
         {
-            public static List<GallalinGupRequestFunctionValue.a> salesPriceGUPList = new List<GallalinGupRequestFunctionValue.a>(4);
+            public static List<GallalinGupRequestFunctionValue.SalesPriceGUPDelegate> salesPriceGUPList = new List<GallalinGupRequestFunctionValue.SalesPriceGUPDelegate>(4);
 
-            public static List<GallalinGupRequestFunctionValue.b> salesDiscountGUPList = new List<GallalinGupRequestFunctionValue.b>(4);
+            public static List<GallalinGupRequestFunctionValue.SalesDiscountGUPDelegate> salesDiscountGUPList = new List<GallalinGupRequestFunctionValue.SalesDiscountGUPDelegate>(4);
 
-            public static List<GallalinGupRequestFunctionValue.c> salesPriceAndDiscountGUPList = new List<GallalinGupRequestFunctionValue.c>(4);
+            public static List<GallalinGupRequestFunctionValue.SalesPriceAndDiscountGUPDelegate> salesPriceAndDiscountGUPList = new List<GallalinGupRequestFunctionValue.SalesPriceAndDiscountGUPDelegate>(4);
 
             [System.Diagnostics.DebuggerHidden]
-            public static decimal x(GallalinGupRequestFunctionValue instance, object[] arg0)
+            public static decimal callSalesPriceGUP(GallalinGupRequestFunctionValue instance, object[] arg0)
             {
-                System.Collections.Generic.Stack<int> chainDepthStack = GallalinGupRequestFunctionValue.r();
+                System.Collections.Generic.Stack<int> chainDepthStack = GallalinGupRequestFunctionValue.getSalesPriceGUPCallStack();
                 System.Collections.Generic.Stack<int> currentChainStack = chainDepthStack;
                 if (chainDepthStack != null && GallalinGupRequestFunctionValue.GallalinGupRequestFunctionValueCoCHelper.salesPriceGUPList != null && currentChainStack.Count != 0)
                 {
                     int chainDepth;
                     if ((chainDepth = currentChainStack.Peek()) < GallalinGupRequestFunctionValue.GallalinGupRequestFunctionValueCoCHelper.salesPriceGUPList.Count)
                     {
-                        GallalinGupRequestFunctionValue.a chainInvoker = GallalinGupRequestFunctionValue.GallalinGupRequestFunctionValueCoCHelper.salesPriceGUPList[chainDepth];
+                        GallalinGupRequestFunctionValue.SalesPriceGUPDelegate chainInvoker = GallalinGupRequestFunctionValue.GallalinGupRequestFunctionValueCoCHelper.salesPriceGUPList[chainDepth];
                         object[] chainInvokerArg0 = arg0;
                         System.Collections.Generic.Stack<int> chainDepthStackHardRef = currentChainStack;
                         chainDepthStackHardRef.Pop();
@@ -1104,20 +1104,20 @@ namespace Dynamics.AX.Application
                         return chainInvoker(chainInvokerArg0);
                     }
                 }
-                return GallalinGupRequestFunctionValue.m(arg0);
+                return GallalinGupRequestFunctionValue.salesPriceGUPImpl(arg0);
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static decimal y(GallalinGupRequestFunctionValue instance, object[] arg0)
+            public static decimal callSalesDiscountGUP(GallalinGupRequestFunctionValue instance, object[] arg0)
             {
-                System.Collections.Generic.Stack<int> chainDepthStack = GallalinGupRequestFunctionValue.t();
+                System.Collections.Generic.Stack<int> chainDepthStack = GallalinGupRequestFunctionValue.getSalesDiscountGUPCallStack();
                 System.Collections.Generic.Stack<int> currentChainStack = chainDepthStack;
                 if (chainDepthStack != null && GallalinGupRequestFunctionValue.GallalinGupRequestFunctionValueCoCHelper.salesDiscountGUPList != null && currentChainStack.Count != 0)
                 {
                     int chainDepth;
                     if ((chainDepth = currentChainStack.Peek()) < GallalinGupRequestFunctionValue.GallalinGupRequestFunctionValueCoCHelper.salesDiscountGUPList.Count)
                     {
-                        GallalinGupRequestFunctionValue.b chainInvoker = GallalinGupRequestFunctionValue.GallalinGupRequestFunctionValueCoCHelper.salesDiscountGUPList[chainDepth];
+                        GallalinGupRequestFunctionValue.SalesDiscountGUPDelegate chainInvoker = GallalinGupRequestFunctionValue.GallalinGupRequestFunctionValueCoCHelper.salesDiscountGUPList[chainDepth];
                         object[] chainInvokerArg0 = arg0;
                         System.Collections.Generic.Stack<int> chainDepthStackHardRef = currentChainStack;
                         chainDepthStackHardRef.Pop();
@@ -1125,20 +1125,20 @@ namespace Dynamics.AX.Application
                         return chainInvoker(chainInvokerArg0);
                     }
                 }
-                return GallalinGupRequestFunctionValue.n(arg0);
+                return GallalinGupRequestFunctionValue.salesDiscountGUPImpl(arg0);
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static string z(GallalinGupRequestFunctionValue instance, object[] arg0)
+            public static string callSalesPriceAndDiscountGUP(GallalinGupRequestFunctionValue instance, object[] arg0)
             {
-                System.Collections.Generic.Stack<int> chainDepthStack = GallalinGupRequestFunctionValue.v();
+                System.Collections.Generic.Stack<int> chainDepthStack = GallalinGupRequestFunctionValue.getSalesPriceAndDiscountGUPCallStack();
                 System.Collections.Generic.Stack<int> currentChainStack = chainDepthStack;
                 if (chainDepthStack != null && GallalinGupRequestFunctionValue.GallalinGupRequestFunctionValueCoCHelper.salesPriceAndDiscountGUPList != null && currentChainStack.Count != 0)
                 {
                     int chainDepth;
                     if ((chainDepth = currentChainStack.Peek()) < GallalinGupRequestFunctionValue.GallalinGupRequestFunctionValueCoCHelper.salesPriceAndDiscountGUPList.Count)
                     {
-                        GallalinGupRequestFunctionValue.c chainInvoker = GallalinGupRequestFunctionValue.GallalinGupRequestFunctionValueCoCHelper.salesPriceAndDiscountGUPList[chainDepth];
+                        GallalinGupRequestFunctionValue.SalesPriceAndDiscountGUPDelegate chainInvoker = GallalinGupRequestFunctionValue.GallalinGupRequestFunctionValueCoCHelper.salesPriceAndDiscountGUPList[chainDepth];
                         object[] chainInvokerArg0 = arg0;
                         System.Collections.Generic.Stack<int> chainDepthStackHardRef = currentChainStack;
                         chainDepthStackHardRef.Pop();
@@ -1146,14 +1146,14 @@ namespace Dynamics.AX.Application
                         return chainInvoker(chainInvokerArg0);
                     }
                 }
-                return GallalinGupRequestFunctionValue.o(arg0);
+                return GallalinGupRequestFunctionValue.salesPriceAndDiscountGUPImpl(arg0);
             }
         }
 
-        public delegate decimal b(object[] p0);
+        public delegate decimal SalesDiscountGUPDelegate(object[] p0);
 
-        public delegate string c(object[] p0);
+        public delegate string SalesPriceAndDiscountGUPDelegate(object[] p0);
 
-        public delegate decimal a(object[] p0);
+        public delegate decimal SalesPriceGUPDelegate(object[] p0);
     }
 }
