@@ -15,9 +15,9 @@ namespace Dynamics.AX.Application
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private static System.Runtime.CompilerServices.ConditionalWeakTable<Dynamics.AX.Application.GallalinProcedureManifest, Dynamics.AX.Application.GallalinProcedureManifest_RenlerioGlobalUnifiedPricing_Extension> __HostToExtensionMap__;
 
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate d;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate initializePreHandler;
 
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate e;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate initializePostHandler;
 
         [DebuggerHidden()]
         public GallalinProcedureManifest_RenlerioGlobalUnifiedPricing_Extension()
@@ -65,12 +65,12 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio Global Unified Pricing\AxClass_GallalinProcedureManifest_RenlerioGlobalUnifiedPricing_Extension.xpp", "Dynamics.AX.Application.GallalinProcedureManifest_RenlerioGlobalUnifiedPricing_Extension::initialize", 24u);
                 flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:GallalinProcedureManifest_RenlerioGlobalUnifiedPricing_Extension.initialize", 4, "Renlerio");
-                if (Dynamics.AX.Application.GallalinProcedureManifest_RenlerioGlobalUnifiedPricing_Extension.d != null || Dynamics.AX.Application.GallalinProcedureManifest_RenlerioGlobalUnifiedPricing_Extension.e != null)
+                if (Dynamics.AX.Application.GallalinProcedureManifest_RenlerioGlobalUnifiedPricing_Extension.initializePreHandler != null || Dynamics.AX.Application.GallalinProcedureManifest_RenlerioGlobalUnifiedPricing_Extension.initializePostHandler != null)
                 {
                     prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(_this);
-                    if (Dynamics.AX.Application.GallalinProcedureManifest_RenlerioGlobalUnifiedPricing_Extension.d != null)
+                    if (Dynamics.AX.Application.GallalinProcedureManifest_RenlerioGlobalUnifiedPricing_Extension.initializePreHandler != null)
                     {
-                        Dynamics.AX.Application.GallalinProcedureManifest_RenlerioGlobalUnifiedPricing_Extension.d(prePostArgs);
+                        Dynamics.AX.Application.GallalinProcedureManifest_RenlerioGlobalUnifiedPricing_Extension.initializePreHandler(prePostArgs);
                     }
                 }
 
@@ -85,10 +85,10 @@ namespace Dynamics.AX.Application
                                 doc.documentElement()});
                 }
 
-                if (Dynamics.AX.Application.GallalinProcedureManifest_RenlerioGlobalUnifiedPricing_Extension.e != null)
+                if (Dynamics.AX.Application.GallalinProcedureManifest_RenlerioGlobalUnifiedPricing_Extension.initializePostHandler != null)
                 {
                     prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    Dynamics.AX.Application.GallalinProcedureManifest_RenlerioGlobalUnifiedPricing_Extension.e(prePostArgs);
+                    Dynamics.AX.Application.GallalinProcedureManifest_RenlerioGlobalUnifiedPricing_Extension.initializePostHandler(prePostArgs);
                 }
             }
             finally
