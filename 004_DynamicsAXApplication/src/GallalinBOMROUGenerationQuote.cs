@@ -10,17 +10,17 @@ namespace Dynamics.AX.Application
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static readonly int __k_GallalinBOMROUGenerationQuoteId;
         
-        public static XppPrePostDelegate hs;
+        public static XppPrePostDelegate runPreHandler;
         
-        public static XppPrePostDelegate ht;
+        public static XppPrePostDelegate runPostHandler;
         
-        public static XppPrePostDelegate hu;
+        public static XppPrePostDelegate processCompletedPreHandler;
         
-        public static XppPrePostDelegate hv;
+        public static XppPrePostDelegate processCompletedPostHandler;
         
-        public static XppPrePostDelegate hw;
+        public static XppPrePostDelegate processFailedPreHandler;
         
-        public static XppPrePostDelegate hx;
+        public static XppPrePostDelegate processFailedPostHandler;
         
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> chainStacks;
@@ -64,7 +64,7 @@ namespace Dynamics.AX.Application
         {
             if ((GallalinBOMROUGenerationQuote.GallalinBOMROUGenerationQuoteCoCHelper.runList.Count <= 0))
             {
-                this.hz();
+                this.runImpl();
                 return;
             }
             System.Collections.Generic.Stack<int> @__chainList = default(System.Collections.Generic.Stack<int>);
@@ -72,7 +72,7 @@ namespace Dynamics.AX.Application
             {
                 @__chainList = this.getChainStack("run");
                 @__chainList.Push(0);
-                GallalinBOMROUGenerationQuote.GallalinBOMROUGenerationQuoteCoCHelper.sc(this);
+                GallalinBOMROUGenerationQuote.GallalinBOMROUGenerationQuoteCoCHelper.callRun(this);
             }
             finally
             {
@@ -84,7 +84,7 @@ namespace Dynamics.AX.Application
             }
         }
         
-        public void hz()
+        public void runImpl()
         {
             XppPrePostArgs @__handlerArgs = default(XppPrePostArgs);
             bool @__calledPre = false;
@@ -93,13 +93,13 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio BomRoute Generator\\AxClass_GallalinBOMROUGenerationQuote.xpp" +
                     "", "Dynamics.AX.Application.GallalinBOMROUGenerationQuote::run", ((uint)(44)));
                 @__calledPre = ManagedSessionState.EnterPublisherScope("class:GallalinBOMROUGenerationQuote.run", 1, "Renlerio");
-                if (((GallalinBOMROUGenerationQuote.hs != null) 
-                            || (GallalinBOMROUGenerationQuote.ht != null)))
+                if (((GallalinBOMROUGenerationQuote.runPreHandler != null) 
+                            || (GallalinBOMROUGenerationQuote.runPostHandler != null)))
                 {
                     @__handlerArgs = new XppPrePostArgs(this);
-                    if ((GallalinBOMROUGenerationQuote.hs != null))
+                    if ((GallalinBOMROUGenerationQuote.runPreHandler != null))
                     {
-                        GallalinBOMROUGenerationQuote.hs(@__handlerArgs);
+                        GallalinBOMROUGenerationQuote.runPreHandler(@__handlerArgs);
                     }
                 }
                 Common @line;
@@ -150,10 +150,10 @@ namespace Dynamics.AX.Application
                         throw XppExceptions.Throw(((int)(Global.error(PredefinedFunctions.strfmt(LabelHelper.GetLabel("GallalinBrg", "GallalinNotProcessed"), ((Common)(salesQuotationLine)).Caption())))));
                     }
                 }
-                if ((GallalinBOMROUGenerationQuote.ht != null))
+                if ((GallalinBOMROUGenerationQuote.runPostHandler != null))
                 {
                     @__handlerArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    GallalinBOMROUGenerationQuote.ht(@__handlerArgs);
+                    GallalinBOMROUGenerationQuote.runPostHandler(@__handlerArgs);
                 }
             }
             finally
@@ -172,7 +172,7 @@ namespace Dynamics.AX.Application
         {
             if ((GallalinBOMROUGenerationQuote.GallalinBOMROUGenerationQuoteCoCHelper.processCompletedList.Count <= 0))
             {
-                this.ia();
+                this.processCompletedImpl();
                 return;
             }
             System.Collections.Generic.Stack<int> @__chainList = default(System.Collections.Generic.Stack<int>);
@@ -180,7 +180,7 @@ namespace Dynamics.AX.Application
             {
                 @__chainList = this.getChainStack("processCompleted");
                 @__chainList.Push(0);
-                GallalinBOMROUGenerationQuote.GallalinBOMROUGenerationQuoteCoCHelper.sd(this);
+                GallalinBOMROUGenerationQuote.GallalinBOMROUGenerationQuoteCoCHelper.callProcessCompleted(this);
             }
             finally
             {
@@ -192,7 +192,7 @@ namespace Dynamics.AX.Application
             }
         }
         
-        public void ia()
+        public void processCompletedImpl()
         {
             bool @__calledPre = false;
             XppPrePostArgs @__handlerArgs = default(XppPrePostArgs);
@@ -201,19 +201,19 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio BomRoute Generator\\AxClass_GallalinBOMROUGenerationQuote.xpp" +
                     "", "Dynamics.AX.Application.GallalinBOMROUGenerationQuote::processCompleted", ((uint)(52)));
                 @__calledPre = ManagedSessionState.EnterPublisherScope("class:GallalinBOMROUGenerationQuote.processCompleted", 1, "Renlerio");
-                if (((GallalinBOMROUGenerationQuote.hu != null) 
-                            || (GallalinBOMROUGenerationQuote.hv != null)))
+                if (((GallalinBOMROUGenerationQuote.processCompletedPreHandler != null) 
+                            || (GallalinBOMROUGenerationQuote.processCompletedPostHandler != null)))
                 {
                     @__handlerArgs = new XppPrePostArgs(this);
-                    if ((GallalinBOMROUGenerationQuote.hu != null))
+                    if ((GallalinBOMROUGenerationQuote.processCompletedPreHandler != null))
                     {
-                        GallalinBOMROUGenerationQuote.hu(@__handlerArgs);
+                        GallalinBOMROUGenerationQuote.processCompletedPreHandler(@__handlerArgs);
                     }
                 }
-                if ((GallalinBOMROUGenerationQuote.hv != null))
+                if ((GallalinBOMROUGenerationQuote.processCompletedPostHandler != null))
                 {
                     @__handlerArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    GallalinBOMROUGenerationQuote.hv(@__handlerArgs);
+                    GallalinBOMROUGenerationQuote.processCompletedPostHandler(@__handlerArgs);
                 }
             }
             finally
@@ -232,7 +232,7 @@ namespace Dynamics.AX.Application
         {
             if ((GallalinBOMROUGenerationQuote.GallalinBOMROUGenerationQuoteCoCHelper.processFailedList.Count <= 0))
             {
-                this.ib();
+                this.processFailedImpl();
                 return;
             }
             System.Collections.Generic.Stack<int> @__chainList = default(System.Collections.Generic.Stack<int>);
@@ -240,7 +240,7 @@ namespace Dynamics.AX.Application
             {
                 @__chainList = this.getChainStack("processFailed");
                 @__chainList.Push(0);
-                GallalinBOMROUGenerationQuote.GallalinBOMROUGenerationQuoteCoCHelper.se(this);
+                GallalinBOMROUGenerationQuote.GallalinBOMROUGenerationQuoteCoCHelper.callProcessFailed(this);
             }
             finally
             {
@@ -252,7 +252,7 @@ namespace Dynamics.AX.Application
             }
         }
         
-        public void ib()
+        public void processFailedImpl()
         {
             bool @__calledPre = false;
             XppPrePostArgs @__handlerArgs = default(XppPrePostArgs);
@@ -261,19 +261,19 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio BomRoute Generator\\AxClass_GallalinBOMROUGenerationQuote.xpp" +
                     "", "Dynamics.AX.Application.GallalinBOMROUGenerationQuote::processFailed", ((uint)(60)));
                 @__calledPre = ManagedSessionState.EnterPublisherScope("class:GallalinBOMROUGenerationQuote.processFailed", 1, "Renlerio");
-                if (((GallalinBOMROUGenerationQuote.hw != null) 
-                            || (GallalinBOMROUGenerationQuote.hx != null)))
+                if (((GallalinBOMROUGenerationQuote.processFailedPreHandler != null) 
+                            || (GallalinBOMROUGenerationQuote.processFailedPostHandler != null)))
                 {
                     @__handlerArgs = new XppPrePostArgs(this);
-                    if ((GallalinBOMROUGenerationQuote.hw != null))
+                    if ((GallalinBOMROUGenerationQuote.processFailedPreHandler != null))
                     {
-                        GallalinBOMROUGenerationQuote.hw(@__handlerArgs);
+                        GallalinBOMROUGenerationQuote.processFailedPreHandler(@__handlerArgs);
                     }
                 }
-                if ((GallalinBOMROUGenerationQuote.hx != null))
+                if ((GallalinBOMROUGenerationQuote.processFailedPostHandler != null))
                 {
                     @__handlerArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    GallalinBOMROUGenerationQuote.hx(@__handlerArgs);
+                    GallalinBOMROUGenerationQuote.processFailedPostHandler(@__handlerArgs);
                 }
             }
             finally
@@ -320,15 +320,15 @@ namespace Dynamics.AX.Application
         public class GallalinBOMROUGenerationQuoteCoCHelper
         {
             
-            public static System.Collections.Generic.List<GallalinBOMROUGenerationQuote.ak> runList = new System.Collections.Generic.List<GallalinBOMROUGenerationQuote.ak>(4);
+            public static System.Collections.Generic.List<GallalinBOMROUGenerationQuote.RunDelegate> runList = new System.Collections.Generic.List<GallalinBOMROUGenerationQuote.RunDelegate>(4);
             public static System.Collections.Generic.List<System.Type> runTypeList = new System.Collections.Generic.List<System.Type>(4);
-            public static System.Collections.Generic.List<GallalinBOMROUGenerationQuote.al> processCompletedList = new System.Collections.Generic.List<GallalinBOMROUGenerationQuote.al>(4);
+            public static System.Collections.Generic.List<GallalinBOMROUGenerationQuote.ProcessCompletedDelegate> processCompletedList = new System.Collections.Generic.List<GallalinBOMROUGenerationQuote.ProcessCompletedDelegate>(4);
             public static System.Collections.Generic.List<System.Type> processCompletedTypeList = new System.Collections.Generic.List<System.Type>(4);
-            public static System.Collections.Generic.List<GallalinBOMROUGenerationQuote.am> processFailedList = new System.Collections.Generic.List<GallalinBOMROUGenerationQuote.am>(4);
+            public static System.Collections.Generic.List<GallalinBOMROUGenerationQuote.ProcessFailedDelegate> processFailedList = new System.Collections.Generic.List<GallalinBOMROUGenerationQuote.ProcessFailedDelegate>(4);
             public static System.Collections.Generic.List<System.Type> processFailedTypeList = new System.Collections.Generic.List<System.Type>(4);
             
             [System.Diagnostics.DebuggerHidden()]
-            public static void sc(GallalinBOMROUGenerationQuote instance)
+            public static void callRun(GallalinBOMROUGenerationQuote instance)
             {
                 System.Collections.Generic.Stack<int> @__chainList;
                 int @__funcListPtr;
@@ -349,7 +349,7 @@ namespace Dynamics.AX.Application
                         }
                         if ((@__funcListPtr < runList.Count))
                         {
-                            GallalinBOMROUGenerationQuote.ak next = runList[@__funcListPtr];
+                            GallalinBOMROUGenerationQuote.RunDelegate next = runList[@__funcListPtr];
                             @__chainList.Pop();
                             @__chainList.Push((@__funcListPtr + 1));
                             next(instance);
@@ -359,11 +359,11 @@ namespace Dynamics.AX.Application
                         @__chainList.Push(@__funcListPtr);
                     }
                 }
-                instance.hz();
+                instance.runImpl();
             }
             
             [System.Diagnostics.DebuggerHidden()]
-            public static void sd(GallalinBOMROUGenerationQuote instance)
+            public static void callProcessCompleted(GallalinBOMROUGenerationQuote instance)
             {
                 System.Collections.Generic.Stack<int> @__chainList;
                 int @__funcListPtr;
@@ -384,7 +384,7 @@ namespace Dynamics.AX.Application
                         }
                         if ((@__funcListPtr < processCompletedList.Count))
                         {
-                            GallalinBOMROUGenerationQuote.al next = processCompletedList[@__funcListPtr];
+                            GallalinBOMROUGenerationQuote.ProcessCompletedDelegate next = processCompletedList[@__funcListPtr];
                             @__chainList.Pop();
                             @__chainList.Push((@__funcListPtr + 1));
                             next(instance);
@@ -394,11 +394,11 @@ namespace Dynamics.AX.Application
                         @__chainList.Push(@__funcListPtr);
                     }
                 }
-                instance.ia();
+                instance.processCompletedImpl();
             }
             
             [System.Diagnostics.DebuggerHidden()]
-            public static void se(GallalinBOMROUGenerationQuote instance)
+            public static void callProcessFailed(GallalinBOMROUGenerationQuote instance)
             {
                 System.Collections.Generic.Stack<int> @__chainList;
                 int @__funcListPtr;
@@ -419,7 +419,7 @@ namespace Dynamics.AX.Application
                         }
                         if ((@__funcListPtr < processFailedList.Count))
                         {
-                            GallalinBOMROUGenerationQuote.am next = processFailedList[@__funcListPtr];
+                            GallalinBOMROUGenerationQuote.ProcessFailedDelegate next = processFailedList[@__funcListPtr];
                             @__chainList.Pop();
                             @__chainList.Push((@__funcListPtr + 1));
                             next(instance);
@@ -429,11 +429,11 @@ namespace Dynamics.AX.Application
                         @__chainList.Push(@__funcListPtr);
                     }
                 }
-                instance.ib();
+                instance.processFailedImpl();
             }
         }
-        public delegate void al(GallalinBOMROUGenerationQuote p0);
-        public delegate void am(GallalinBOMROUGenerationQuote p0);
-        public delegate void ak(GallalinBOMROUGenerationQuote p0);
+        public delegate void ProcessCompletedDelegate(GallalinBOMROUGenerationQuote p0);
+        public delegate void ProcessFailedDelegate(GallalinBOMROUGenerationQuote p0);
+        public delegate void RunDelegate(GallalinBOMROUGenerationQuote p0);
     }
 }
