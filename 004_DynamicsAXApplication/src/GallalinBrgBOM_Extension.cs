@@ -19,9 +19,9 @@ public sealed class GallalinBrgBOM_Extension : XppObjectBase
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 	private static ConditionalWeakTable<BOM, GallalinBrgBOM_Extension> __HostToExtensionMap__;
 
-	public static XppPrePostDelegate dm;
+	public static XppPrePostDelegate GallalinBrgHasBomValuesPreHandler;
 
-	public static XppPrePostDelegate dn;
+	public static XppPrePostDelegate GallalinBrgHasBomValuesPostHandler;
 
 	[DebuggerHidden]
 	public GallalinBrgBOM_Extension()
@@ -63,12 +63,12 @@ public sealed class GallalinBrgBOM_Extension : XppObjectBase
 		{
 			Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio BomRoute Generator\\AxClass_GallalinBrgBOM_Extension.xpp", "Dynamics.AX.Application.GallalinBrgBOM_Extension::GallalinBrgHasBomValues", 29u);
 			managedSessionScope = ManagedSessionState.EnterPublisherScope("class:GallalinBrgBOM_Extension.GallalinBrgHasBomValues", 1, "Renlerio");
-			if (GallalinBrgBOM_Extension.dm != null || GallalinBrgBOM_Extension.dn != null)
+			if (GallalinBrgBOM_Extension.GallalinBrgHasBomValuesPreHandler != null || GallalinBrgBOM_Extension.GallalinBrgHasBomValuesPostHandler != null)
 			{
 				prePostArgs = new XppPrePostArgs(_this);
-				if (GallalinBrgBOM_Extension.dm != null)
+				if (GallalinBrgBOM_Extension.GallalinBrgHasBomValuesPreHandler != null)
 				{
-					GallalinBrgBOM_Extension.dm(prePostArgs);
+					GallalinBrgBOM_Extension.GallalinBrgHasBomValuesPreHandler(prePostArgs);
 				}
 			}
 			bomValue = new GallalinBrgBomValue();
@@ -88,11 +88,11 @@ public sealed class GallalinBrgBOM_Extension : XppObjectBase
 				result = NoYes.Yes;
 			}
 			NoYes returnValue = result;
-			if (GallalinBrgBOM_Extension.dn != null)
+			if (GallalinBrgBOM_Extension.GallalinBrgHasBomValuesPostHandler != null)
 			{
 				prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 				prePostArgs.setReturnValue((object)returnValue);
-				GallalinBrgBOM_Extension.dn(prePostArgs);
+				GallalinBrgBOM_Extension.GallalinBrgHasBomValuesPostHandler(prePostArgs);
 				returnValue = (NoYes)CastHelper.ObjectToInt(prePostArgs.getReturnValue());
 			}
 			return returnValue;
