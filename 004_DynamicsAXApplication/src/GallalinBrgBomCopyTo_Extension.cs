@@ -29,12 +29,12 @@ namespace Dynamics.AX.Application
         /// <summary>
         /// The event handler of pre-event name: copyTo
         /// </summary>
-        public static XppPrePostDelegate fl;
+        public static XppPrePostDelegate copyToPreHandler;
         
         /// <summary>
         /// The event handler of post-event name: copyTo
         /// </summary>
-        public static XppPrePostDelegate fm;
+        public static XppPrePostDelegate copyToPostHandler;
         
         [DebuggerHidden()]
         public GallalinBrgBomCopyTo_Extension()
@@ -98,10 +98,10 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio BomRoute Generator\AxClass_GallalinBrgBomCopyTo_Extension.xpp", @"Dynamics.AX.Application.GallalinBrgBomCopyTo_Extension::copyTo", 35);
                 __publisherScopeValue = ManagedSessionState.EnterPublisherScope(@"class:GallalinBrgBomCopyTo_Extension.copyTo", 1, "Renlerio");
-                if (((object)GallalinBrgBomCopyTo_Extension.fl != null || (object)GallalinBrgBomCopyTo_Extension.fm != null))
+                if (((object)GallalinBrgBomCopyTo_Extension.copyToPreHandler != null || (object)GallalinBrgBomCopyTo_Extension.copyToPostHandler != null))
                 {
                     eventArg = new XppPrePostArgs(@this);
-                    if ((object)GallalinBrgBomCopyTo_Extension.fl != null)
+                    if ((object)GallalinBrgBomCopyTo_Extension.copyToPreHandler != null)
                     {
                         eventArg.addArg(@"copyFrom", copyFrom);
                         eventArg.addArg(@"search", search);
@@ -109,7 +109,7 @@ namespace Dynamics.AX.Application
                         eventArg.addArg(@"copyRef", copyRef);
                         
                         // Invokes event handlers.
-                        GallalinBrgBomCopyTo_Extension.fl(eventArg);
+                        GallalinBrgBomCopyTo_Extension.copyToPreHandler(eventArg);
                         copyFrom = ((BomCopyFrom)(eventArg.getArg(@"copyFrom")));
                         search = ((BOMSearchBase)(eventArg.getArg(@"search")));
                         toBOMMap = CastHelper.CastCommon<BOMMap>(CastHelper.ObjectToCommon(eventArg.getArg(@"toBOMMap")), CommonCastMode.ClrInterfaceCheck, CommonCastContext.CastCutoffContextForExplicitCast);
@@ -128,7 +128,7 @@ namespace Dynamics.AX.Application
                         ((Common)(bOM)).doUpdate();
                     }
                 }
-                if ((object)GallalinBrgBomCopyTo_Extension.fm != null)
+                if ((object)GallalinBrgBomCopyTo_Extension.copyToPostHandler != null)
                 {
                     eventArg.setArg(@"copyFrom", copyFrom);
                     eventArg.setArg(@"search", search);
@@ -137,7 +137,7 @@ namespace Dynamics.AX.Application
                     eventArg.setCalledWhen(XppEventHandlerCalledWhen.XppCalledAfterMethodCall);
                     
                     // Invokes event handlers.
-                    GallalinBrgBomCopyTo_Extension.fm(eventArg);
+                    GallalinBrgBomCopyTo_Extension.copyToPostHandler(eventArg);
                 }
             }
             finally
