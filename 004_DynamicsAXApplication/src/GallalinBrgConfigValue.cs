@@ -22,10 +22,10 @@ namespace Dynamics.AX.Application
         public static readonly int __k_ValueBln_ID;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static readonly int __k_ItemConfigVarIdx_Idx_ID;
-        public static XppPrePostDelegate kl;
-        public static XppPrePostDelegate km;
-        public static XppPrePostDelegate kn;
-        public static XppPrePostDelegate ko;
+        public static XppPrePostDelegate validateFieldPreHandler;
+        public static XppPrePostDelegate validateFieldPostHandler;
+        public static XppPrePostDelegate getVariablePreHandler;
+        public static XppPrePostDelegate getVariablePostHandler;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> callStacks;
 
@@ -300,7 +300,7 @@ namespace Dynamics.AX.Application
                 {
                     localStack0 = this.getCallStack("validateField");
                     localStack0.Push(0);
-                    return GallalinBrgConfigValue.GallalinBrgConfigValueCoCHelper.sq(this, _fieldIdToCheck);
+                    return GallalinBrgConfigValue.GallalinBrgConfigValueCoCHelper.callValidateField(this, _fieldIdToCheck);
                 }
                 finally
                 {
@@ -311,10 +311,10 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
-            return (bool) this.kq(_fieldIdToCheck);
+            return (bool) this.validateFieldImpl(_fieldIdToCheck);
         }
 
-        public bool kq([In] int _fieldIdToCheck)
+        public bool validateFieldImpl([In] int _fieldIdToCheck)
         {
             XppPrePostArgs xppPrePostArgs0 = (XppPrePostArgs) null;
             bool enterPublisherScope0 = false;
@@ -323,13 +323,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio BomRoute Generator\\AxTable_GallalinBrgConfigValue.xpp", "Dynamics.AX.Application.GallalinBrgConfigValue::validateField", 104);
                 enterPublisherScope0 = ManagedSessionState.EnterPublisherScope("table:GallalinBrgConfigValue.validateField", 1, "Renlerio");
-                if (kl != null || km != null)
+                if (validateFieldPreHandler != null || validateFieldPostHandler != null)
                 {
                     xppPrePostArgs0 = new XppPrePostArgs((object) this);
-                    if (kl != null)
+                    if (validateFieldPreHandler != null)
                     {
                         xppPrePostArgs0.addArg("_fieldIdToCheck", (object) _fieldIdToCheck);
-                        kl(xppPrePostArgs0);
+                        validateFieldPreHandler(xppPrePostArgs0);
                         _fieldIdToCheck = CastHelper.ObjectToInt(xppPrePostArgs0.getArg("_fieldIdToCheck"));
                     }
                 }
@@ -376,12 +376,12 @@ namespace Dynamics.AX.Application
                     }
                 }
                 ret0 = boo0;
-                if (km != null)
+                if (validateFieldPostHandler != null)
                 {
                     xppPrePostArgs0.setArg("_fieldIdToCheck", (object) _fieldIdToCheck);
                     xppPrePostArgs0.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs0.setReturnValue((object) ret0);
-                    km(xppPrePostArgs0);
+                    validateFieldPostHandler(xppPrePostArgs0);
                     ret0 = CastHelper.ToBoolean(xppPrePostArgs0.getReturnValue());
                 }
             }
@@ -411,7 +411,7 @@ namespace Dynamics.AX.Application
                 {
                     localStack0 = this.getCallStack("getVariable");
                     localStack0.Push(0);
-                    return GallalinBrgConfigValue.GallalinBrgConfigValueCoCHelper.sr(this, _update, _optimisticLock);
+                    return GallalinBrgConfigValue.GallalinBrgConfigValueCoCHelper.callGetVariable(this, _update, _optimisticLock);
                 }
                 finally
                 {
@@ -422,10 +422,10 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
-            return (GallalinBrgVariable) this.kr(_update, _optimisticLock);
+            return (GallalinBrgVariable) this.getVariableImpl(_update, _optimisticLock);
         }
 
-        public GallalinBrgVariable kr([In] bool _update, [In, DefaultParameterValue(true)] bool _optimisticLock)
+        public GallalinBrgVariable getVariableImpl([In] bool _update, [In, DefaultParameterValue(true)] bool _optimisticLock)
         {
             XppPrePostArgs xppPrePostArgs0 = (XppPrePostArgs) null;
             bool enterPublisherScope0 = false;
@@ -434,23 +434,23 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio BomRoute Generator\\AxTable_GallalinBrgConfigValue.xpp", "Dynamics.AX.Application.GallalinBrgConfigValue::getVariable", 109);
                 enterPublisherScope0 = ManagedSessionState.EnterPublisherScope("table:GallalinBrgConfigValue.getVariable", 1, "Renlerio");
-                if (kn != null || ko != null)
+                if (getVariablePreHandler != null || getVariablePostHandler != null)
                 {
                     xppPrePostArgs0 = new XppPrePostArgs((object) this);
-                    if (kn != null)
+                    if (getVariablePreHandler != null)
                     {
                         xppPrePostArgs0.addArg("_update", (object) _update);
-                        kn(xppPrePostArgs0);
+                        getVariablePreHandler(xppPrePostArgs0);
                         _update = CastHelper.ToBoolean(xppPrePostArgs0.getArg("_update"));
                     }
                 }
                 ret0 = GallalinBrgVariable.find(this.Variable, _update);
-                if (ko != null)
+                if (getVariablePostHandler != null)
                 {
                     xppPrePostArgs0.setArg("_update", (object) _update);
                     xppPrePostArgs0.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs0.setReturnValue((object) ret0);
-                    ko(xppPrePostArgs0);
+                    getVariablePostHandler(xppPrePostArgs0);
                     Common local0 = CastHelper.ObjectToCommon(xppPrePostArgs0.getReturnValue());
                     GallalinBrgVariable res0;
                     if (local0 != null && local0.GetType() != typeof(Common))
@@ -508,13 +508,13 @@ namespace Dynamics.AX.Application
 
         public class GallalinBrgConfigValueCoCHelper
         {
-            public static System.Collections.Generic.List<az> validateFieldList = new System.Collections.Generic.List<az>(4);
+            public static System.Collections.Generic.List<ValidateFieldDelegate> validateFieldList = new System.Collections.Generic.List<ValidateFieldDelegate>(4);
             public static System.Collections.Generic.List<System.Type> validateFieldTypeList = new System.Collections.Generic.List<System.Type>(4);
-            public static System.Collections.Generic.List<ba> getVariableList = new System.Collections.Generic.List<ba>(4);
+            public static System.Collections.Generic.List<GetVariableDelegate> getVariableList = new System.Collections.Generic.List<GetVariableDelegate>(4);
             public static System.Collections.Generic.List<System.Type> getVariableTypeList = new System.Collections.Generic.List<System.Type>(4);
 
             [System.Diagnostics.DebuggerHidden]
-            public static bool sq(GallalinBrgConfigValue _instance, int _fieldIdToCheck)
+            public static bool callValidateField(GallalinBrgConfigValue _instance, int _fieldIdToCheck)
             {
                 System.Collections.Generic.Stack<int> localStack0 = _instance.getCallStack("validateField");
                 System.Collections.Generic.Stack<int> localStack1 = localStack0;
@@ -534,7 +534,7 @@ namespace Dynamics.AX.Application
                         }
                         if (num0 < GallalinBrgConfigValue.GallalinBrgConfigValueCoCHelper.validateFieldList.Count)
                         {
-                            az del0 = GallalinBrgConfigValue.GallalinBrgConfigValueCoCHelper.validateFieldList[num0];
+                            ValidateFieldDelegate del0 = GallalinBrgConfigValue.GallalinBrgConfigValueCoCHelper.validateFieldList[num0];
                             GallalinBrgConfigValue arg0 = _instance;
                             int arg1 = _fieldIdToCheck;
                             System.Collections.Generic.Stack<int> localStack2 = localStack1;
@@ -546,11 +546,11 @@ namespace Dynamics.AX.Application
                         localStack1.Push(num0);
                     }
                 }
-                return _instance.kq(_fieldIdToCheck);
+                return _instance.validateFieldImpl(_fieldIdToCheck);
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static GallalinBrgVariable sr(GallalinBrgConfigValue _instance, bool _update, bool _optimisticLock)
+            public static GallalinBrgVariable callGetVariable(GallalinBrgConfigValue _instance, bool _update, bool _optimisticLock)
             {
                 System.Collections.Generic.Stack<int> localStack0 = _instance.getCallStack("getVariable");
                 System.Collections.Generic.Stack<int> localStack1 = localStack0;
@@ -570,7 +570,7 @@ namespace Dynamics.AX.Application
                         }
                         if (num1 < GallalinBrgConfigValue.GallalinBrgConfigValueCoCHelper.getVariableList.Count)
                         {
-                            ba del1 = GallalinBrgConfigValue.GallalinBrgConfigValueCoCHelper.getVariableList[num1];
+                            GetVariableDelegate del1 = GallalinBrgConfigValue.GallalinBrgConfigValueCoCHelper.getVariableList[num1];
                             GallalinBrgConfigValue arg2 = _instance;
                             bool arg3 = _update;
                             System.Collections.Generic.Stack<int> localStack3 = localStack1;
@@ -582,7 +582,7 @@ namespace Dynamics.AX.Application
                         localStack1.Push(num1);
                     }
                 }
-                return _instance.kr(_update, _optimisticLock);
+                return _instance.getVariableImpl(_update, _optimisticLock);
             }
         }
 
@@ -687,8 +687,8 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public delegate bool az(GallalinBrgConfigValue _instance, int _fieldIdToCheck);
+        public delegate bool ValidateFieldDelegate(GallalinBrgConfigValue _instance, int _fieldIdToCheck);
 
-        public delegate GallalinBrgVariable ba(GallalinBrgConfigValue _instance, bool _update);
+        public delegate GallalinBrgVariable GetVariableDelegate(GallalinBrgConfigValue _instance, bool _update);
     }
 }
