@@ -15,10 +15,10 @@ namespace Dynamics.AX.Application
     public class GallalinBrgConnectorHandler : XppObjectBase, GallalinConnectorHandlerInterface
     {
         public class GallalinBrgConnectorHandlerCoCHelper {
-            public static List<GallalinBrgConnectorHandler.v> OnBeforeProcessCompositionList = new List<GallalinBrgConnectorHandler.v>(4);
+            public static List<GallalinBrgConnectorHandler.OnBeforeProcessCompositionDelegate> OnBeforeProcessCompositionList = new List<GallalinBrgConnectorHandler.OnBeforeProcessCompositionDelegate>(4);
             public static List<System.Type> OnBeforeProcessCompositionTypeList = new List<System.Type>(4);
             [DebuggerHidden]
-            public static void rn(GallalinBrgConnectorHandler instance, Common arg0) {
+            public static void callOnBeforeProcessComposition(GallalinBrgConnectorHandler instance, Common arg0) {
                 Stack<int> stack = instance.getCocStack("OnBeforeProcessComposition");
                 if (stack != null && OnBeforeProcessCompositionList != null && 
                     stack.Count != 0) {
@@ -38,12 +38,12 @@ namespace Dynamics.AX.Application
                         stack.Push(i);
                     }
                 }
-                instance.go(arg0);
+                instance.OnBeforeProcessCompositionImpl(arg0);
             }
-            public static List<GallalinBrgConnectorHandler.w> OnBeforeInsertList = new List<GallalinBrgConnectorHandler.w>(4);
+            public static List<GallalinBrgConnectorHandler.OnBeforeInsertDelegate> OnBeforeInsertList = new List<GallalinBrgConnectorHandler.OnBeforeInsertDelegate>(4);
             public static List<System.Type> OnBeforeInsertTypeList = new List<System.Type>(4);
             [DebuggerHidden]
-            public static bool ro(GallalinBrgConnectorHandler instance, Common arg0, 
+            public static bool callOnBeforeInsert(GallalinBrgConnectorHandler instance, Common arg0, 
                 object[] arg1) {
                 Stack<int> stack = instance.getCocStack("OnBeforeInsert");
                 if (stack != null && OnBeforeInsertList != null && stack.Count != 0) {
@@ -62,12 +62,12 @@ namespace Dynamics.AX.Application
                         stack.Push(i);
                     }
                 }
-                return instance.gp(arg0, arg1);
+                return instance.OnBeforeInsertImpl(arg0, arg1);
             }
-            public static List<GallalinBrgConnectorHandler.x> OnAfterInsertList = new List<GallalinBrgConnectorHandler.x>(4);
+            public static List<GallalinBrgConnectorHandler.OnAfterInsertDelegate> OnAfterInsertList = new List<GallalinBrgConnectorHandler.OnAfterInsertDelegate>(4);
             public static List<System.Type> OnAfterInsertTypeList = new List<System.Type>(4);
             [DebuggerHidden]
-            public static void rp(GallalinBrgConnectorHandler instance, Common arg0, 
+            public static void callOnAfterInsert(GallalinBrgConnectorHandler instance, Common arg0, 
                 object[] arg1) {
                 Stack<int> stack = instance.getCocStack("OnAfterInsert");
                 if (stack != null && OnAfterInsertList != null && stack.Count != 0) {
@@ -87,12 +87,12 @@ namespace Dynamics.AX.Application
                         stack.Push(i);
                     }
                 }
-                instance.gq(arg0, arg1);
+                instance.OnAfterInsertImpl(arg0, arg1);
             }
-            public static List<GallalinBrgConnectorHandler.y> OnBeforeUpdateList = new List<GallalinBrgConnectorHandler.y>(4);
+            public static List<GallalinBrgConnectorHandler.OnBeforeUpdateDelegate> OnBeforeUpdateList = new List<GallalinBrgConnectorHandler.OnBeforeUpdateDelegate>(4);
             public static List<System.Type> OnBeforeUpdateTypeList = new List<System.Type>(4);
             [DebuggerHidden]
-            public static bool rq(GallalinBrgConnectorHandler instance, Common arg0, 
+            public static bool callOnBeforeUpdate(GallalinBrgConnectorHandler instance, Common arg0, 
                 object[] arg1) {
                 Stack<int> stack = instance.getCocStack("OnBeforeUpdate");
                 if (stack != null && OnBeforeUpdateList != null && stack.Count != 0) {
@@ -111,12 +111,12 @@ namespace Dynamics.AX.Application
                         stack.Push(i);
                     }
                 }
-                return instance.gr(arg0, arg1);
+                return instance.OnBeforeUpdateImpl(arg0, arg1);
             }
-            public static List<GallalinBrgConnectorHandler.z> OnAfterUpdateList = new List<GallalinBrgConnectorHandler.z>(4);
+            public static List<GallalinBrgConnectorHandler.OnAfterUpdateDelegate> OnAfterUpdateList = new List<GallalinBrgConnectorHandler.OnAfterUpdateDelegate>(4);
             public static List<System.Type> OnAfterUpdateTypeList = new List<System.Type>(4);
             [DebuggerHidden]
-            public static void rr(GallalinBrgConnectorHandler instance, Common arg0, 
+            public static void callOnAfterUpdate(GallalinBrgConnectorHandler instance, Common arg0, 
                 object[] arg1) {
                 Stack<int> stack = instance.getCocStack("OnAfterUpdate");
                 if (stack != null && OnAfterUpdateList != null && stack.Count != 0) {
@@ -136,12 +136,12 @@ namespace Dynamics.AX.Application
                         stack.Push(i);
                     }
                 }
-                instance.gs(arg0, arg1);
+                instance.OnAfterUpdateImpl(arg0, arg1);
             }
-            public static List<GallalinBrgConnectorHandler.aa> OnBeforeWriteList = new List<GallalinBrgConnectorHandler.aa>(4);
+            public static List<GallalinBrgConnectorHandler.OnBeforeWriteDelegate> OnBeforeWriteList = new List<GallalinBrgConnectorHandler.OnBeforeWriteDelegate>(4);
             public static List<System.Type> OnBeforeWriteTypeList = new List<System.Type>(4);
             [DebuggerHidden]
-            public static bool rs(GallalinBrgConnectorHandler instance, Common arg0, 
+            public static bool callOnBeforeWrite(GallalinBrgConnectorHandler instance, Common arg0, 
                 object[] arg1) {
                 Stack<int> stack = instance.getCocStack("OnBeforeWrite");
                 if (stack != null && OnBeforeWriteList != null && stack.Count != 0) {
@@ -160,12 +160,12 @@ namespace Dynamics.AX.Application
                         stack.Push(i);
                     }
                 }
-                return instance.gt(arg0, arg1);
+                return instance.OnBeforeWriteImpl(arg0, arg1);
             }
-            public static List<GallalinBrgConnectorHandler.ab> OnAfterWriteList = new List<GallalinBrgConnectorHandler.ab>(4);
+            public static List<GallalinBrgConnectorHandler.OnAfterWriteDelegate> OnAfterWriteList = new List<GallalinBrgConnectorHandler.OnAfterWriteDelegate>(4);
             public static List<System.Type> OnAfterWriteTypeList = new List<System.Type>(4);
             [DebuggerHidden]
-            public static void rt(GallalinBrgConnectorHandler instance, Common arg0, 
+            public static void callOnAfterWrite(GallalinBrgConnectorHandler instance, Common arg0, 
                 object[] arg1) {
                 Stack<int> stack = instance.getCocStack("OnAfterWrite");
                 if (stack != null && OnAfterWriteList != null && stack.Count != 0) {
@@ -185,12 +185,12 @@ namespace Dynamics.AX.Application
                         stack.Push(i);
                     }
                 }
-                instance.gu(arg0, arg1);
+                instance.OnAfterWriteImpl(arg0, arg1);
             }
-            public static List<GallalinBrgConnectorHandler.ac> OnBeforeDeleteList = new List<GallalinBrgConnectorHandler.ac>(4);
+            public static List<GallalinBrgConnectorHandler.OnBeforeDeleteDelegate> OnBeforeDeleteList = new List<GallalinBrgConnectorHandler.OnBeforeDeleteDelegate>(4);
             public static List<System.Type> OnBeforeDeleteTypeList = new List<System.Type>(4);
             [DebuggerHidden]
-            public static bool ru(GallalinBrgConnectorHandler instance, Common arg0, 
+            public static bool callOnBeforeDelete(GallalinBrgConnectorHandler instance, Common arg0, 
                 object[] arg1) {
                 Stack<int> stack = instance.getCocStack("OnBeforeDelete");
                 if (stack != null && OnBeforeDeleteList != null && stack.Count != 0) {
@@ -209,12 +209,12 @@ namespace Dynamics.AX.Application
                         stack.Push(i);
                     }
                 }
-                return instance.gv(arg0, arg1);
+                return instance.OnBeforeDeleteImpl(arg0, arg1);
             }
-            public static List<GallalinBrgConnectorHandler.ad> OnAfterDeleteList = new List<GallalinBrgConnectorHandler.ad>(4);
+            public static List<GallalinBrgConnectorHandler.OnAfterDeleteDelegate> OnAfterDeleteList = new List<GallalinBrgConnectorHandler.OnAfterDeleteDelegate>(4);
             public static List<System.Type> OnAfterDeleteTypeList = new List<System.Type>(4);
             [DebuggerHidden]
-            public static void rv(GallalinBrgConnectorHandler instance, Common arg0, 
+            public static void callOnAfterDelete(GallalinBrgConnectorHandler instance, Common arg0, 
                 object[] arg1) {
                 Stack<int> stack = instance.getCocStack("OnAfterDelete");
                 if (stack != null && OnAfterDeleteList != null && stack.Count != 0) {
@@ -234,12 +234,12 @@ namespace Dynamics.AX.Application
                         stack.Push(i);
                     }
                 }
-                instance.gw(arg0, arg1);
+                instance.OnAfterDeleteImpl(arg0, arg1);
             }
-            public static List<GallalinBrgConnectorHandler.ae> OnBeforeProcessEntityList = new List<GallalinBrgConnectorHandler.ae>(4);
+            public static List<GallalinBrgConnectorHandler.OnBeforeProcessEntityDelegate> OnBeforeProcessEntityList = new List<GallalinBrgConnectorHandler.OnBeforeProcessEntityDelegate>(4);
             public static List<System.Type> OnBeforeProcessEntityTypeList = new List<System.Type>(4);
             [DebuggerHidden]
-            public static GallalinRecordActions rw(GallalinBrgConnectorHandler instance, 
+            public static GallalinRecordActions callOnBeforeProcessEntity(GallalinBrgConnectorHandler instance, 
                 Common arg0, GallalinRecordActions arg1) {
                 Stack<int> stack = instance.getCocStack("OnBeforeProcessEntity");
                 if (stack != null && OnBeforeProcessEntityList != null && 
@@ -259,12 +259,12 @@ namespace Dynamics.AX.Application
                         stack.Push(i);
                     }
                 }
-                return instance.gx(arg0, arg1);
+                return instance.OnBeforeProcessEntityImpl(arg0, arg1);
             }
-            public static List<GallalinBrgConnectorHandler.af> OnAfterProcessEntityList = new List<GallalinBrgConnectorHandler.af>(4);
+            public static List<GallalinBrgConnectorHandler.OnAfterProcessEntityDelegate> OnAfterProcessEntityList = new List<GallalinBrgConnectorHandler.OnAfterProcessEntityDelegate>(4);
             public static List<System.Type> OnAfterProcessEntityTypeList = new List<System.Type>(4);
             [DebuggerHidden]
-            public static void rx(GallalinBrgConnectorHandler instance, Common arg0, 
+            public static void callOnAfterProcessEntity(GallalinBrgConnectorHandler instance, Common arg0, 
                 GallalinRecordActions arg1) {
                 Stack<int> stack = instance.getCocStack("OnAfterProcessEntity");
                 if (stack != null && OnAfterProcessEntityList != null && 
@@ -285,12 +285,12 @@ namespace Dynamics.AX.Application
                         stack.Push(i);
                     }
                 }
-                instance.gy(arg0, arg1);
+                instance.OnAfterProcessEntityImpl(arg0, arg1);
             }
-            public static List<GallalinBrgConnectorHandler.ag> addProcessEntityFieldsList = new List<GallalinBrgConnectorHandler.ag>(4);
+            public static List<GallalinBrgConnectorHandler.AddProcessEntityFieldsDelegate> addProcessEntityFieldsList = new List<GallalinBrgConnectorHandler.AddProcessEntityFieldsDelegate>(4);
             public static List<System.Type> addProcessEntityFieldsTypeList = new List<System.Type>(4);
             [DebuggerHidden]
-            public static void ry(GallalinBrgConnectorHandler instance, 
+            public static void callAddProcessEntityFields(GallalinBrgConnectorHandler instance, 
                 GallalinProcessEntity arg0) {
                 Stack<int> stack = instance.getCocStack("addProcessEntityFields");
                 if (stack != null && addProcessEntityFieldsList != null && 
@@ -311,12 +311,12 @@ namespace Dynamics.AX.Application
                         stack.Push(i);
                     }
                 }
-                instance.gz(arg0);
+                instance.addProcessEntityFieldsImpl(arg0);
             }
-            public static List<GallalinBrgConnectorHandler.ah> linkToEntityNameList = new List<GallalinBrgConnectorHandler.ah>(4);
+            public static List<GallalinBrgConnectorHandler.LinkToEntityNameDelegate> linkToEntityNameList = new List<GallalinBrgConnectorHandler.LinkToEntityNameDelegate>(4);
             public static List<System.Type> linkToEntityNameTypeList = new List<System.Type>(4);
             [DebuggerHidden]
-            public static string rz(GallalinBrgConnectorHandler instance, string arg0) {
+            public static string callLinkToEntityName(GallalinBrgConnectorHandler instance, string arg0) {
                 Stack<int> stack = instance.getCocStack("linkToEntityName");
                 if (stack != null && linkToEntityNameList != null && stack.Count != 0) {
                     int i = stack.Peek();
@@ -334,7 +334,7 @@ namespace Dynamics.AX.Application
                         stack.Push(i);
                     }
                 }
-                return instance.ha(arg0);
+                return instance.linkToEntityNameImpl(arg0);
             }
             
         }
@@ -351,45 +351,45 @@ namespace Dynamics.AX.Application
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int __k_GallalinBrgConnectorHandlerId;
-        public delegate void v(GallalinBrgConnectorHandler p0, Common p1);
-        public static XppPrePostDelegate fn;
-        public static XppPrePostDelegate fo;
-        public delegate bool w(GallalinBrgConnectorHandler p0, Common p1, object[] p2);
-        public static XppPrePostDelegate fp;
-        public static XppPrePostDelegate fq;
-        public delegate void x(GallalinBrgConnectorHandler p0, Common p1, object[] p2);
-        public static XppPrePostDelegate fr;
-        public static XppPrePostDelegate fs;
-        public delegate bool y(GallalinBrgConnectorHandler p0, Common p1, object[] p2);
-        public static XppPrePostDelegate ft;
-        public static XppPrePostDelegate fu;
-        public delegate void z(GallalinBrgConnectorHandler p0, Common p1, object[] p2);
-        public static XppPrePostDelegate fv;
-        public static XppPrePostDelegate fw;
-        public delegate bool aa(GallalinBrgConnectorHandler p0, Common p1, object[] p2);
-        public static XppPrePostDelegate fx;
-        public static XppPrePostDelegate fy;
-        public delegate void ab(GallalinBrgConnectorHandler p0, Common p1, object[] p2);
-        public static XppPrePostDelegate fz;
-        public static XppPrePostDelegate ga;
-        public delegate bool ac(GallalinBrgConnectorHandler p0, Common p1, object[] p2);
-        public static XppPrePostDelegate gb;
-        public static XppPrePostDelegate gc;
-        public delegate void ad(GallalinBrgConnectorHandler p0, Common p1, object[] p2);
-        public static XppPrePostDelegate gd;
-        public static XppPrePostDelegate ge;
-        public delegate GallalinRecordActions ae(GallalinBrgConnectorHandler p0, Common p1, GallalinRecordActions p2);
-        public static XppPrePostDelegate gf;
-        public static XppPrePostDelegate gg;
-        public delegate void af(GallalinBrgConnectorHandler p0, Common p1, GallalinRecordActions p2);
-        public static XppPrePostDelegate gh;
-        public static XppPrePostDelegate gi;
-        public delegate void ag(GallalinBrgConnectorHandler p0, GallalinProcessEntity p1);
-        public static XppPrePostDelegate gj;
-        public static XppPrePostDelegate gk;
-        public delegate string ah(GallalinBrgConnectorHandler p0, string p1);
-        public static XppPrePostDelegate gl;
-        public static XppPrePostDelegate gm;
+        public delegate void OnBeforeProcessCompositionDelegate(GallalinBrgConnectorHandler p0, Common p1);
+        public static XppPrePostDelegate OnBeforeProcessCompositionPreHandler;
+        public static XppPrePostDelegate OnBeforeProcessCompositionPostHandler;
+        public delegate bool OnBeforeInsertDelegate(GallalinBrgConnectorHandler p0, Common p1, object[] p2);
+        public static XppPrePostDelegate OnBeforeInsertPreHandler;
+        public static XppPrePostDelegate OnBeforeInsertPostHandler;
+        public delegate void OnAfterInsertDelegate(GallalinBrgConnectorHandler p0, Common p1, object[] p2);
+        public static XppPrePostDelegate OnAfterInsertPreHandler;
+        public static XppPrePostDelegate OnAfterInsertPostHandler;
+        public delegate bool OnBeforeUpdateDelegate(GallalinBrgConnectorHandler p0, Common p1, object[] p2);
+        public static XppPrePostDelegate OnBeforeUpdatePreHandler;
+        public static XppPrePostDelegate OnBeforeUpdatePostHandler;
+        public delegate void OnAfterUpdateDelegate(GallalinBrgConnectorHandler p0, Common p1, object[] p2);
+        public static XppPrePostDelegate OnAfterUpdatePreHandler;
+        public static XppPrePostDelegate OnAfterUpdatePostHandler;
+        public delegate bool OnBeforeWriteDelegate(GallalinBrgConnectorHandler p0, Common p1, object[] p2);
+        public static XppPrePostDelegate OnBeforeWritePreHandler;
+        public static XppPrePostDelegate OnBeforeWritePostHandler;
+        public delegate void OnAfterWriteDelegate(GallalinBrgConnectorHandler p0, Common p1, object[] p2);
+        public static XppPrePostDelegate OnAfterWritePreHandler;
+        public static XppPrePostDelegate OnAfterWritePostHandler;
+        public delegate bool OnBeforeDeleteDelegate(GallalinBrgConnectorHandler p0, Common p1, object[] p2);
+        public static XppPrePostDelegate OnBeforeDeletePreHandler;
+        public static XppPrePostDelegate OnBeforeDeletePostHandler;
+        public delegate void OnAfterDeleteDelegate(GallalinBrgConnectorHandler p0, Common p1, object[] p2);
+        public static XppPrePostDelegate OnAfterDeletePreHandler;
+        public static XppPrePostDelegate OnAfterDeletePostHandler;
+        public delegate GallalinRecordActions OnBeforeProcessEntityDelegate(GallalinBrgConnectorHandler p0, Common p1, GallalinRecordActions p2);
+        public static XppPrePostDelegate OnBeforeProcessEntityPreHandler;
+        public static XppPrePostDelegate OnBeforeProcessEntityPostHandler;
+        public delegate void OnAfterProcessEntityDelegate(GallalinBrgConnectorHandler p0, Common p1, GallalinRecordActions p2);
+        public static XppPrePostDelegate OnAfterProcessEntityPreHandler;
+        public static XppPrePostDelegate OnAfterProcessEntityPostHandler;
+        public delegate void AddProcessEntityFieldsDelegate(GallalinBrgConnectorHandler p0, GallalinProcessEntity p1);
+        public static XppPrePostDelegate addProcessEntityFieldsPreHandler;
+        public static XppPrePostDelegate addProcessEntityFieldsPostHandler;
+        public delegate string LinkToEntityNameDelegate(GallalinBrgConnectorHandler p0, string p1);
+        public static XppPrePostDelegate linkToEntityNamePreHandler;
+        public static XppPrePostDelegate linkToEntityNamePostHandler;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> cocStacks;
         [DebuggerHidden]
@@ -417,14 +417,14 @@ namespace Dynamics.AX.Application
         public virtual void OnBeforeProcessComposition([In] Common record) {
             if (GallalinBrgConnectorHandlerCoCHelper.OnBeforeProcessCompositionList
                 .Count <= 0) {
-                this.go(record);
+                this.OnBeforeProcessCompositionImpl(record);
                 return;
             }
             Stack<int> cocStack0 = default (Stack<int>);
             try {
                 cocStack0 = this.getCocStack("OnBeforeProcessComposition");
                 cocStack0.Push(0);
-                GallalinBrgConnectorHandler.GallalinBrgConnectorHandlerCoCHelper.rn(this, 
+                GallalinBrgConnectorHandler.GallalinBrgConnectorHandlerCoCHelper.callOnBeforeProcessComposition(this, 
                     record);
             }
             finally {
@@ -435,7 +435,7 @@ namespace Dynamics.AX.Application
             }
         }
         
-        public void go([In] Common record) {
+        public void OnBeforeProcessCompositionImpl([In] Common record) {
             bool cocCPD20Initialized = false;
             XppPrePostArgs cocArgs20 = default (XppPrePostArgs);
             try {
@@ -446,13 +446,13 @@ namespace Dynamics.AX.Application
                 cocCPD20Initialized = ManagedSessionState.EnterPublisherScope(
                     "class:GallalinBrgConnectorHandler.OnBeforeProcessComposition", 
                     1, "Renlerio");
-                if (GallalinBrgConnectorHandler.fn != null || GallalinBrgConnectorHandler
-                    .fo != null) {
+                if (GallalinBrgConnectorHandler.OnBeforeProcessCompositionPreHandler != null || GallalinBrgConnectorHandler
+                    .OnBeforeProcessCompositionPostHandler != null) {
                     cocArgs20 = new XppPrePostArgs(this);
-                    if (GallalinBrgConnectorHandler.fn != 
+                    if (GallalinBrgConnectorHandler.OnBeforeProcessCompositionPreHandler != 
                         null) {
                         cocArgs20.addArg("record", record);
-                        GallalinBrgConnectorHandler.fn(cocArgs20);
+                        GallalinBrgConnectorHandler.OnBeforeProcessCompositionPreHandler(cocArgs20);
                         object recordArg = CastHelper.ObjectToCommon(cocArgs20.getArg(
                             "record"));
                         Common recordValue;
@@ -465,10 +465,10 @@ namespace Dynamics.AX.Application
                         record = recordValue;
                     }
                 }
-                if (GallalinBrgConnectorHandler.fo != null) {
+                if (GallalinBrgConnectorHandler.OnBeforeProcessCompositionPostHandler != null) {
                     cocArgs20.setArg("record", record);
                     cocArgs20.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    GallalinBrgConnectorHandler.fo(cocArgs20);
+                    GallalinBrgConnectorHandler.OnBeforeProcessCompositionPostHandler(cocArgs20);
                 }
             }
             finally {
@@ -489,13 +489,13 @@ namespace Dynamics.AX.Application
             fieldsValuesMap) {
             if (GallalinBrgConnectorHandler.GallalinBrgConnectorHandlerCoCHelper.OnBeforeInsertList
                 .Count <= 0) {
-                return this.gp(record, fieldsValuesMap);
+                return this.OnBeforeInsertImpl(record, fieldsValuesMap);
             }
             Stack<int> cocStack1 = default (Stack<int>);
             try {
                 cocStack1 = this.getCocStack("OnBeforeInsert");
                 cocStack1.Push(0);
-                return GallalinBrgConnectorHandler.GallalinBrgConnectorHandlerCoCHelper.ro(this, 
+                return GallalinBrgConnectorHandler.GallalinBrgConnectorHandlerCoCHelper.callOnBeforeInsert(this, 
                     record, fieldsValuesMap);
             }
             finally {
@@ -506,7 +506,7 @@ namespace Dynamics.AX.Application
             }
         }
         
-        public bool gp([In] Common record, [In] object[] fieldsValuesMap) {
+        public bool OnBeforeInsertImpl([In] Common record, [In] object[] fieldsValuesMap) {
             XppPrePostArgs cocArgs21 = default (XppPrePostArgs);
             bool cocCPD21Initialized = false;
             bool ret;
@@ -518,15 +518,15 @@ namespace Dynamics.AX.Application
                 cocCPD21Initialized = ManagedSessionState.EnterPublisherScope(
                     "class:GallalinBrgConnectorHandler.OnBeforeInsert", 1, 
                     "Renlerio");
-                if (GallalinBrgConnectorHandler.fp != null || GallalinBrgConnectorHandler
-                    .fq != null) {
+                if (GallalinBrgConnectorHandler.OnBeforeInsertPreHandler != null || GallalinBrgConnectorHandler
+                    .OnBeforeInsertPostHandler != null) {
                     cocArgs21 = new XppPrePostArgs(this);
-                    if (GallalinBrgConnectorHandler.fp != 
+                    if (GallalinBrgConnectorHandler.OnBeforeInsertPreHandler != 
                         null) {
                         cocArgs21.addArg("record", record);
                         cocArgs21.addArg("fieldsValuesMap", 
                             fieldsValuesMap);
-                        GallalinBrgConnectorHandler.fp(cocArgs21);
+                        GallalinBrgConnectorHandler.OnBeforeInsertPreHandler(cocArgs21);
                         object recordArg = CastHelper.ObjectToCommon(cocArgs21.getArg(
                             "record"));
                         Common recordValue;
@@ -542,13 +542,13 @@ namespace Dynamics.AX.Application
                     }
                 }
                 ret = true;
-                if (GallalinBrgConnectorHandler.fq != null) {
+                if (GallalinBrgConnectorHandler.OnBeforeInsertPostHandler != null) {
                     cocArgs21.setArg("record", record);
                     cocArgs21.setArg("fieldsValuesMap", 
                         fieldsValuesMap);
                     cocArgs21.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     cocArgs21.setReturnValue(ret);
-                    GallalinBrgConnectorHandler.fq(cocArgs21);
+                    GallalinBrgConnectorHandler.OnBeforeInsertPostHandler(cocArgs21);
                     ret = CastHelper.ToBoolean(cocArgs21.getReturnValue());
                 }
             }
@@ -571,14 +571,14 @@ namespace Dynamics.AX.Application
             fieldsValuesMap) {
             if (GallalinBrgConnectorHandler.GallalinBrgConnectorHandlerCoCHelper.OnAfterInsertList
                 .Count <= 0) {
-                this.gq(record, fieldsValuesMap);
+                this.OnAfterInsertImpl(record, fieldsValuesMap);
                 return;
             }
             Stack<int> cocStack2 = default (Stack<int>);
             try {
                 cocStack2 = this.getCocStack("OnAfterInsert");
                 cocStack2.Push(0);
-                GallalinBrgConnectorHandler.GallalinBrgConnectorHandlerCoCHelper.rp(this, 
+                GallalinBrgConnectorHandler.GallalinBrgConnectorHandlerCoCHelper.callOnAfterInsert(this, 
                     record, fieldsValuesMap);
             }
             finally {
@@ -589,7 +589,7 @@ namespace Dynamics.AX.Application
             }
         }
         
-        public void gq([In] Common record, [In] object[] fieldsValuesMap) {
+        public void OnAfterInsertImpl([In] Common record, [In] object[] fieldsValuesMap) {
             bool cocCPD22Initialized = false;
             XppPrePostArgs cocArgs22 = default (XppPrePostArgs);
             try {
@@ -600,15 +600,15 @@ namespace Dynamics.AX.Application
                 cocCPD22Initialized = ManagedSessionState.EnterPublisherScope(
                     "class:GallalinBrgConnectorHandler.OnAfterInsert", 1, 
                     "Renlerio");
-                if (GallalinBrgConnectorHandler.fr != null || GallalinBrgConnectorHandler
-                    .fs != null) {
+                if (GallalinBrgConnectorHandler.OnAfterInsertPreHandler != null || GallalinBrgConnectorHandler
+                    .OnAfterInsertPostHandler != null) {
                     cocArgs22 = new XppPrePostArgs(this);
-                    if (GallalinBrgConnectorHandler.fr != 
+                    if (GallalinBrgConnectorHandler.OnAfterInsertPreHandler != 
                         null) {
                         cocArgs22.addArg("record", record);
                         cocArgs22.addArg("fieldsValuesMap", 
                             fieldsValuesMap);
-                        GallalinBrgConnectorHandler.fr(cocArgs22);
+                        GallalinBrgConnectorHandler.OnAfterInsertPreHandler(cocArgs22);
                         object recordArg = CastHelper.ObjectToCommon(cocArgs22.getArg(
                             "record"));
                         Common recordValue;
@@ -623,12 +623,12 @@ namespace Dynamics.AX.Application
                             cocArgs22.getArg("fieldsValuesMap"));
                     }
                 }
-                if (GallalinBrgConnectorHandler.fs != null) {
+                if (GallalinBrgConnectorHandler.OnAfterInsertPostHandler != null) {
                     cocArgs22.setArg("record", record);
                     cocArgs22.setArg("fieldsValuesMap", 
                         fieldsValuesMap);
                     cocArgs22.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    GallalinBrgConnectorHandler.fs(cocArgs22);
+                    GallalinBrgConnectorHandler.OnAfterInsertPostHandler(cocArgs22);
                 }
             }
             finally {
@@ -649,13 +649,13 @@ namespace Dynamics.AX.Application
             fieldsValuesMap) {
             if (GallalinBrgConnectorHandler.GallalinBrgConnectorHandlerCoCHelper.OnBeforeUpdateList
                 .Count <= 0) {
-                return this.gr(record, fieldsValuesMap);
+                return this.OnBeforeUpdateImpl(record, fieldsValuesMap);
             }
             Stack<int> cocStack3 = default (Stack<int>);
             try {
                 cocStack3 = this.getCocStack("OnBeforeUpdate");
                 cocStack3.Push(0);
-                return GallalinBrgConnectorHandler.GallalinBrgConnectorHandlerCoCHelper.rq(this, 
+                return GallalinBrgConnectorHandler.GallalinBrgConnectorHandlerCoCHelper.callOnBeforeUpdate(this, 
                     record, fieldsValuesMap);
             }
             finally {
@@ -666,7 +666,7 @@ namespace Dynamics.AX.Application
             }
         }
         
-        public bool gr([In] Common record, [In] object[] fieldsValuesMap) {
+        public bool OnBeforeUpdateImpl([In] Common record, [In] object[] fieldsValuesMap) {
             XppPrePostArgs cocArgs23 = default (XppPrePostArgs);
             bool cocCPD23Initialized = false;
             bool ret;
@@ -678,15 +678,15 @@ namespace Dynamics.AX.Application
                 cocCPD23Initialized = ManagedSessionState.EnterPublisherScope(
                     "class:GallalinBrgConnectorHandler.OnBeforeUpdate", 1, 
                     "Renlerio");
-                if (GallalinBrgConnectorHandler.ft != null || GallalinBrgConnectorHandler
-                    .fu != null) {
+                if (GallalinBrgConnectorHandler.OnBeforeUpdatePreHandler != null || GallalinBrgConnectorHandler
+                    .OnBeforeUpdatePostHandler != null) {
                     cocArgs23 = new XppPrePostArgs(this);
-                    if (GallalinBrgConnectorHandler.ft != 
+                    if (GallalinBrgConnectorHandler.OnBeforeUpdatePreHandler != 
                         null) {
                         cocArgs23.addArg("record", record);
                         cocArgs23.addArg("fieldsValuesMap", 
                             fieldsValuesMap);
-                        GallalinBrgConnectorHandler.ft(cocArgs23);
+                        GallalinBrgConnectorHandler.OnBeforeUpdatePreHandler(cocArgs23);
                         object recordArg = CastHelper.ObjectToCommon(cocArgs23.getArg(
                             "record"));
                         Common recordValue;
@@ -702,13 +702,13 @@ namespace Dynamics.AX.Application
                     }
                 }
                 ret = true;
-                if (GallalinBrgConnectorHandler.fu != null) {
+                if (GallalinBrgConnectorHandler.OnBeforeUpdatePostHandler != null) {
                     cocArgs23.setArg("record", record);
                     cocArgs23.setArg("fieldsValuesMap", 
                         fieldsValuesMap);
                     cocArgs23.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     cocArgs23.setReturnValue(ret);
-                    GallalinBrgConnectorHandler.fu(cocArgs23);
+                    GallalinBrgConnectorHandler.OnBeforeUpdatePostHandler(cocArgs23);
                     ret = CastHelper.ToBoolean(cocArgs23.getReturnValue());
                 }
             }
@@ -731,14 +731,14 @@ namespace Dynamics.AX.Application
             fieldsValuesMap) {
             if (GallalinBrgConnectorHandler.GallalinBrgConnectorHandlerCoCHelper.OnAfterUpdateList
                 .Count <= 0) {
-                this.gs(record, fieldsValuesMap);
+                this.OnAfterUpdateImpl(record, fieldsValuesMap);
                 return;
             }
             Stack<int> cocStack4 = default (Stack<int>);
             try {
                 cocStack4 = this.getCocStack("OnAfterUpdate");
                 cocStack4.Push(0);
-                GallalinBrgConnectorHandler.GallalinBrgConnectorHandlerCoCHelper.rr(this, 
+                GallalinBrgConnectorHandler.GallalinBrgConnectorHandlerCoCHelper.callOnAfterUpdate(this, 
                     record, fieldsValuesMap);
             }
             finally {
@@ -749,7 +749,7 @@ namespace Dynamics.AX.Application
             }
         }
         
-        public void gs([In] Common record, [In] object[] fieldsValuesMap) {
+        public void OnAfterUpdateImpl([In] Common record, [In] object[] fieldsValuesMap) {
             bool cocCPD24Initialized = false;
             XppPrePostArgs cocArgs24 = default (XppPrePostArgs);
             try {
@@ -760,15 +760,15 @@ namespace Dynamics.AX.Application
                 cocCPD24Initialized = ManagedSessionState.EnterPublisherScope(
                     "class:GallalinBrgConnectorHandler.OnAfterUpdate", 1, 
                     "Renlerio");
-                if (GallalinBrgConnectorHandler.fv != null || GallalinBrgConnectorHandler
-                    .fw != null) {
+                if (GallalinBrgConnectorHandler.OnAfterUpdatePreHandler != null || GallalinBrgConnectorHandler
+                    .OnAfterUpdatePostHandler != null) {
                     cocArgs24 = new XppPrePostArgs(this);
-                    if (GallalinBrgConnectorHandler.fv != 
+                    if (GallalinBrgConnectorHandler.OnAfterUpdatePreHandler != 
                         null) {
                         cocArgs24.addArg("record", record);
                         cocArgs24.addArg("fieldsValuesMap", 
                             fieldsValuesMap);
-                        GallalinBrgConnectorHandler.fv(cocArgs24);
+                        GallalinBrgConnectorHandler.OnAfterUpdatePreHandler(cocArgs24);
                         object recordArg = CastHelper.ObjectToCommon(cocArgs24.getArg(
                             "record"));
                         Common recordValue;
@@ -783,12 +783,12 @@ namespace Dynamics.AX.Application
                             cocArgs24.getArg("fieldsValuesMap"));
                     }
                 }
-                if (GallalinBrgConnectorHandler.fw != null) {
+                if (GallalinBrgConnectorHandler.OnAfterUpdatePostHandler != null) {
                     cocArgs24.setArg("record", record);
                     cocArgs24.setArg("fieldsValuesMap", 
                         fieldsValuesMap);
                     cocArgs24.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    GallalinBrgConnectorHandler.fw(cocArgs24);
+                    GallalinBrgConnectorHandler.OnAfterUpdatePostHandler(cocArgs24);
                 }
             }
             finally {
@@ -809,13 +809,13 @@ namespace Dynamics.AX.Application
             fieldsValuesMap) {
             if (GallalinBrgConnectorHandler.GallalinBrgConnectorHandlerCoCHelper.OnBeforeWriteList
                 .Count <= 0) {
-                return this.gt(record, fieldsValuesMap);
+                return this.OnBeforeWriteImpl(record, fieldsValuesMap);
             }
             Stack<int> cocStack5 = default (Stack<int>);
             try {
                 cocStack5 = this.getCocStack("OnBeforeWrite");
                 cocStack5.Push(0);
-                return GallalinBrgConnectorHandler.GallalinBrgConnectorHandlerCoCHelper.rs(this, 
+                return GallalinBrgConnectorHandler.GallalinBrgConnectorHandlerCoCHelper.callOnBeforeWrite(this, 
                     record, fieldsValuesMap);
             }
             finally {
@@ -826,7 +826,7 @@ namespace Dynamics.AX.Application
             }
         }
         
-        public bool gt([In] Common record, [In] object[] fieldsValuesMap) {
+        public bool OnBeforeWriteImpl([In] Common record, [In] object[] fieldsValuesMap) {
             XppPrePostArgs cocArgs25 = default (XppPrePostArgs);
             bool cocCPD25Initialized = false;
             bool ret;
@@ -838,15 +838,15 @@ namespace Dynamics.AX.Application
                 cocCPD25Initialized = ManagedSessionState.EnterPublisherScope(
                     "class:GallalinBrgConnectorHandler.OnBeforeWrite", 1, 
                     "Renlerio");
-                if (GallalinBrgConnectorHandler.fx != null || GallalinBrgConnectorHandler
-                    .fy != null) {
+                if (GallalinBrgConnectorHandler.OnBeforeWritePreHandler != null || GallalinBrgConnectorHandler
+                    .OnBeforeWritePostHandler != null) {
                     cocArgs25 = new XppPrePostArgs(this);
-                    if (GallalinBrgConnectorHandler.fx != 
+                    if (GallalinBrgConnectorHandler.OnBeforeWritePreHandler != 
                         null) {
                         cocArgs25.addArg("record", record);
                         cocArgs25.addArg("fieldsValuesMap", 
                             fieldsValuesMap);
-                        GallalinBrgConnectorHandler.fx(cocArgs25);
+                        GallalinBrgConnectorHandler.OnBeforeWritePreHandler(cocArgs25);
                         object recordArg = CastHelper.ObjectToCommon(cocArgs25.getArg(
                             "record"));
                         Common recordValue;
@@ -862,13 +862,13 @@ namespace Dynamics.AX.Application
                     }
                 }
                 ret = true;
-                if (GallalinBrgConnectorHandler.fy != null) {
+                if (GallalinBrgConnectorHandler.OnBeforeWritePostHandler != null) {
                     cocArgs25.setArg("record", record);
                     cocArgs25.setArg("fieldsValuesMap", 
                         fieldsValuesMap);
                     cocArgs25.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     cocArgs25.setReturnValue(ret);
-                    GallalinBrgConnectorHandler.fy(cocArgs25);
+                    GallalinBrgConnectorHandler.OnBeforeWritePostHandler(cocArgs25);
                     ret = CastHelper.ToBoolean(cocArgs25.getReturnValue());
                 }
             }
@@ -891,14 +891,14 @@ namespace Dynamics.AX.Application
             fieldsValuesMap) {
             if (GallalinBrgConnectorHandler.GallalinBrgConnectorHandlerCoCHelper.OnAfterWriteList
                 .Count <= 0) {
-                this.gu(record, fieldsValuesMap);
+                this.OnAfterWriteImpl(record, fieldsValuesMap);
                 return;
             }
             Stack<int> cocStack6 = default (Stack<int>);
             try {
                 cocStack6 = this.getCocStack("OnAfterWrite");
                 cocStack6.Push(0);
-                GallalinBrgConnectorHandler.GallalinBrgConnectorHandlerCoCHelper.rt(this, 
+                GallalinBrgConnectorHandler.GallalinBrgConnectorHandlerCoCHelper.callOnAfterWrite(this, 
                     record, fieldsValuesMap);
             }
             finally {
@@ -909,7 +909,7 @@ namespace Dynamics.AX.Application
             }
         }
         
-        public void gu([In] Common record, [In] object[] fieldsValuesMap) {
+        public void OnAfterWriteImpl([In] Common record, [In] object[] fieldsValuesMap) {
             bool cocCPD26Initialized = false;
             XppPrePostArgs cocArgs26 = default (XppPrePostArgs);
             try {
@@ -920,15 +920,15 @@ namespace Dynamics.AX.Application
                 cocCPD26Initialized = ManagedSessionState.EnterPublisherScope(
                     "class:GallalinBrgConnectorHandler.OnAfterWrite", 1, 
                     "Renlerio");
-                if (GallalinBrgConnectorHandler.fz != null || GallalinBrgConnectorHandler
-                    .ga != null) {
+                if (GallalinBrgConnectorHandler.OnAfterWritePreHandler != null || GallalinBrgConnectorHandler
+                    .OnAfterWritePostHandler != null) {
                     cocArgs26 = new XppPrePostArgs(this);
-                    if (GallalinBrgConnectorHandler.fz != 
+                    if (GallalinBrgConnectorHandler.OnAfterWritePreHandler != 
                         null) {
                         cocArgs26.addArg("record", record);
                         cocArgs26.addArg("fieldsValuesMap", 
                             fieldsValuesMap);
-                        GallalinBrgConnectorHandler.fz(cocArgs26);
+                        GallalinBrgConnectorHandler.OnAfterWritePreHandler(cocArgs26);
                         object recordArg = CastHelper.ObjectToCommon(cocArgs26.getArg(
                             "record"));
                         Common recordValue;
@@ -943,12 +943,12 @@ namespace Dynamics.AX.Application
                             cocArgs26.getArg("fieldsValuesMap"));
                     }
                 }
-                if (GallalinBrgConnectorHandler.ga != null) {
+                if (GallalinBrgConnectorHandler.OnAfterWritePostHandler != null) {
                     cocArgs26.setArg("record", record);
                     cocArgs26.setArg("fieldsValuesMap", 
                         fieldsValuesMap);
                     cocArgs26.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    GallalinBrgConnectorHandler.ga(cocArgs26);
+                    GallalinBrgConnectorHandler.OnAfterWritePostHandler(cocArgs26);
                 }
             }
             finally {
@@ -969,13 +969,13 @@ namespace Dynamics.AX.Application
             fieldsValuesMap) {
             if (GallalinBrgConnectorHandler.GallalinBrgConnectorHandlerCoCHelper.OnBeforeDeleteList
                 .Count <= 0) {
-                return this.gv(record, fieldsValuesMap);
+                return this.OnBeforeDeleteImpl(record, fieldsValuesMap);
             }
             Stack<int> cocStack7 = default (Stack<int>);
             try {
                 cocStack7 = this.getCocStack("OnBeforeDelete");
                 cocStack7.Push(0);
-                return GallalinBrgConnectorHandler.GallalinBrgConnectorHandlerCoCHelper.ru(this, 
+                return GallalinBrgConnectorHandler.GallalinBrgConnectorHandlerCoCHelper.callOnBeforeDelete(this, 
                     record, fieldsValuesMap);
             }
             finally {
@@ -986,7 +986,7 @@ namespace Dynamics.AX.Application
             }
         }
         
-        public bool gv([In] Common record, [In] object[] fieldsValuesMap) {
+        public bool OnBeforeDeleteImpl([In] Common record, [In] object[] fieldsValuesMap) {
             XppPrePostArgs cocArgs27 = default (XppPrePostArgs);
             bool cocCPD27Initialized = false;
             bool ret;
@@ -998,15 +998,15 @@ namespace Dynamics.AX.Application
                 cocCPD27Initialized = ManagedSessionState.EnterPublisherScope(
                     "class:GallalinBrgConnectorHandler.OnBeforeDelete", 1, 
                     "Renlerio");
-                if (GallalinBrgConnectorHandler.gb != null || GallalinBrgConnectorHandler
-                    .gc != null) {
+                if (GallalinBrgConnectorHandler.OnBeforeDeletePreHandler != null || GallalinBrgConnectorHandler
+                    .OnBeforeDeletePostHandler != null) {
                     cocArgs27 = new XppPrePostArgs(this);
-                    if (GallalinBrgConnectorHandler.gb != 
+                    if (GallalinBrgConnectorHandler.OnBeforeDeletePreHandler != 
                         null) {
                         cocArgs27.addArg("record", record);
                         cocArgs27.addArg("fieldsValuesMap", 
                             fieldsValuesMap);
-                        GallalinBrgConnectorHandler.gb(cocArgs27);
+                        GallalinBrgConnectorHandler.OnBeforeDeletePreHandler(cocArgs27);
                         object recordArg = CastHelper.ObjectToCommon(cocArgs27.getArg(
                             "record"));
                         Common recordValue;
@@ -1022,13 +1022,13 @@ namespace Dynamics.AX.Application
                     }
                 }
                 ret = true;
-                if (GallalinBrgConnectorHandler.gc != null) {
+                if (GallalinBrgConnectorHandler.OnBeforeDeletePostHandler != null) {
                     cocArgs27.setArg("record", record);
                     cocArgs27.setArg("fieldsValuesMap", 
                         fieldsValuesMap);
                     cocArgs27.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     cocArgs27.setReturnValue(ret);
-                    GallalinBrgConnectorHandler.gc(cocArgs27);
+                    GallalinBrgConnectorHandler.OnBeforeDeletePostHandler(cocArgs27);
                     ret = CastHelper.ToBoolean(cocArgs27.getReturnValue());
                 }
             }
@@ -1051,14 +1051,14 @@ namespace Dynamics.AX.Application
             fieldsValuesMap) {
             if (GallalinBrgConnectorHandler.GallalinBrgConnectorHandlerCoCHelper.OnAfterDeleteList
                 .Count <= 0) {
-                this.gw(record, fieldsValuesMap);
+                this.OnAfterDeleteImpl(record, fieldsValuesMap);
                 return;
             }
             Stack<int> cocStack8 = default (Stack<int>);
             try {
                 cocStack8 = this.getCocStack("OnAfterDelete");
                 cocStack8.Push(0);
-                GallalinBrgConnectorHandler.GallalinBrgConnectorHandlerCoCHelper.rv(this, 
+                GallalinBrgConnectorHandler.GallalinBrgConnectorHandlerCoCHelper.callOnAfterDelete(this, 
                     record, fieldsValuesMap);
             }
             finally {
@@ -1069,7 +1069,7 @@ namespace Dynamics.AX.Application
             }
         }
         
-        public void gw([In] Common record, [In] object[] fieldsValuesMap) {
+        public void OnAfterDeleteImpl([In] Common record, [In] object[] fieldsValuesMap) {
             bool cocCPD28Initialized = false;
             XppPrePostArgs cocArgs28 = default (XppPrePostArgs);
             try {
@@ -1080,15 +1080,15 @@ namespace Dynamics.AX.Application
                 cocCPD28Initialized = ManagedSessionState.EnterPublisherScope(
                     "class:GallalinBrgConnectorHandler.OnAfterDelete", 1, 
                     "Renlerio");
-                if (GallalinBrgConnectorHandler.gd != null || GallalinBrgConnectorHandler
-                    .ge != null) {
+                if (GallalinBrgConnectorHandler.OnAfterDeletePreHandler != null || GallalinBrgConnectorHandler
+                    .OnAfterDeletePostHandler != null) {
                     cocArgs28 = new XppPrePostArgs(this);
-                    if (GallalinBrgConnectorHandler.gd != 
+                    if (GallalinBrgConnectorHandler.OnAfterDeletePreHandler != 
                         null) {
                         cocArgs28.addArg("record", record);
                         cocArgs28.addArg("fieldsValuesMap", 
                             fieldsValuesMap);
-                        GallalinBrgConnectorHandler.gd(cocArgs28);
+                        GallalinBrgConnectorHandler.OnAfterDeletePreHandler(cocArgs28);
                         object recordArg = CastHelper.ObjectToCommon(cocArgs28.getArg(
                             "record"));
                         Common recordValue;
@@ -1103,12 +1103,12 @@ namespace Dynamics.AX.Application
                             cocArgs28.getArg("fieldsValuesMap"));
                     }
                 }
-                if (GallalinBrgConnectorHandler.ge != null) {
+                if (GallalinBrgConnectorHandler.OnAfterDeletePostHandler != null) {
                     cocArgs28.setArg("record", record);
                     cocArgs28.setArg("fieldsValuesMap", 
                         fieldsValuesMap);
                     cocArgs28.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    GallalinBrgConnectorHandler.ge(cocArgs28);
+                    GallalinBrgConnectorHandler.OnAfterDeletePostHandler(cocArgs28);
                 }
             }
             finally {
@@ -1129,13 +1129,13 @@ namespace Dynamics.AX.Application
             valueRecord, [In] GallalinRecordActions action) {
             if (GallalinBrgConnectorHandler.GallalinBrgConnectorHandlerCoCHelper.OnBeforeProcessEntityList
                 .Count <= 0) {
-                return this.gx(valueRecord, action);
+                return this.OnBeforeProcessEntityImpl(valueRecord, action);
             }
             Stack<int> cocStack9 = default (Stack<int>);
             try {
                 cocStack9 = this.getCocStack("OnBeforeProcessEntity");
                 cocStack9.Push(0);
-                return GallalinBrgConnectorHandler.GallalinBrgConnectorHandlerCoCHelper.rw(this, 
+                return GallalinBrgConnectorHandler.GallalinBrgConnectorHandlerCoCHelper.callOnBeforeProcessEntity(this, 
                     valueRecord, action);
             }
             finally {
@@ -1146,7 +1146,7 @@ namespace Dynamics.AX.Application
             }
         }
         
-        public GallalinRecordActions gx([In] Common valueRecord, [In] 
+        public GallalinRecordActions OnBeforeProcessEntityImpl([In] Common valueRecord, [In] 
             GallalinRecordActions action) {
             XppPrePostArgs cocArgs29 = default (XppPrePostArgs);
             bool cocCPD29Initialized = false;
@@ -1159,14 +1159,14 @@ namespace Dynamics.AX.Application
                 cocCPD29Initialized = ManagedSessionState.EnterPublisherScope(
                     "class:GallalinBrgConnectorHandler.OnBeforeProcessEntity", 1, 
                     "Renlerio");
-                if (GallalinBrgConnectorHandler.gf != null || GallalinBrgConnectorHandler
-                    .gg != null) {
+                if (GallalinBrgConnectorHandler.OnBeforeProcessEntityPreHandler != null || GallalinBrgConnectorHandler
+                    .OnBeforeProcessEntityPostHandler != null) {
                     cocArgs29 = new XppPrePostArgs(this);
-                    if (GallalinBrgConnectorHandler.gf != 
+                    if (GallalinBrgConnectorHandler.OnBeforeProcessEntityPreHandler != 
                         null) {
                         cocArgs29.addArg("valueRecord", valueRecord);
                         cocArgs29.addArg("action", action);
-                        GallalinBrgConnectorHandler.gf(cocArgs29);
+                        GallalinBrgConnectorHandler.OnBeforeProcessEntityPreHandler(cocArgs29);
                         object recordArg = CastHelper.ObjectToCommon(cocArgs29.getArg(
                             "valueRecord"));
                         Common recordValue;
@@ -1182,12 +1182,12 @@ namespace Dynamics.AX.Application
                     }
                 }
                 ret = action;
-                if (GallalinBrgConnectorHandler.gg != null) {
+                if (GallalinBrgConnectorHandler.OnBeforeProcessEntityPostHandler != null) {
                     cocArgs29.setArg("valueRecord", valueRecord);
                     cocArgs29.setArg("action", action);
                     cocArgs29.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     cocArgs29.setReturnValue(ret);
-                    GallalinBrgConnectorHandler.gg(cocArgs29);
+                    GallalinBrgConnectorHandler.OnBeforeProcessEntityPostHandler(cocArgs29);
                     ret = (GallalinRecordActions)CastHelper.ObjectToInt(cocArgs29.getReturnValue(
                         ));
                 }
@@ -1211,14 +1211,14 @@ namespace Dynamics.AX.Application
             GallalinRecordActions action) {
             if (GallalinBrgConnectorHandler.GallalinBrgConnectorHandlerCoCHelper.OnAfterProcessEntityList
                 .Count <= 0) {
-                this.gy(record, action);
+                this.OnAfterProcessEntityImpl(record, action);
                 return;
             }
             Stack<int> cocStack10 = default (Stack<int>);
             try {
                 cocStack10 = this.getCocStack("OnAfterProcessEntity");
                 cocStack10.Push(0);
-                GallalinBrgConnectorHandler.GallalinBrgConnectorHandlerCoCHelper.rx(this, 
+                GallalinBrgConnectorHandler.GallalinBrgConnectorHandlerCoCHelper.callOnAfterProcessEntity(this, 
                     record, action);
             }
             finally {
@@ -1229,7 +1229,7 @@ namespace Dynamics.AX.Application
             }
         }
         
-        public void gy([In] Common record, [In] GallalinRecordActions action) {
+        public void OnAfterProcessEntityImpl([In] Common record, [In] GallalinRecordActions action) {
             bool cocCPD30Initialized = false;
             XppPrePostArgs cocArgs30 = default (XppPrePostArgs);
             try {
@@ -1240,14 +1240,14 @@ namespace Dynamics.AX.Application
                 cocCPD30Initialized = ManagedSessionState.EnterPublisherScope(
                     "class:GallalinBrgConnectorHandler.OnAfterProcessEntity", 1, 
                     "Renlerio");
-                if (GallalinBrgConnectorHandler.gh != null || GallalinBrgConnectorHandler
-                    .gi != null) {
+                if (GallalinBrgConnectorHandler.OnAfterProcessEntityPreHandler != null || GallalinBrgConnectorHandler
+                    .OnAfterProcessEntityPostHandler != null) {
                     cocArgs30 = new XppPrePostArgs(this);
-                    if (GallalinBrgConnectorHandler.gh != 
+                    if (GallalinBrgConnectorHandler.OnAfterProcessEntityPreHandler != 
                         null) {
                         cocArgs30.addArg("record", record);
                         cocArgs30.addArg("action", action);
-                        GallalinBrgConnectorHandler.gh(cocArgs30);
+                        GallalinBrgConnectorHandler.OnAfterProcessEntityPreHandler(cocArgs30);
                         object recordArg = CastHelper.ObjectToCommon(cocArgs30.getArg(
                             "record"));
                         Common recordValue;
@@ -1262,11 +1262,11 @@ namespace Dynamics.AX.Application
                             cocArgs30.getArg("action"));
                     }
                 }
-                if (GallalinBrgConnectorHandler.gi != null) {
+                if (GallalinBrgConnectorHandler.OnAfterProcessEntityPostHandler != null) {
                     cocArgs30.setArg("record", record);
                     cocArgs30.setArg("action", action);
                     cocArgs30.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    GallalinBrgConnectorHandler.gi(cocArgs30);
+                    GallalinBrgConnectorHandler.OnAfterProcessEntityPostHandler(cocArgs30);
                 }
             }
             finally {
@@ -1287,14 +1287,14 @@ namespace Dynamics.AX.Application
             processEentity) {
             if (GallalinBrgConnectorHandler.GallalinBrgConnectorHandlerCoCHelper.addProcessEntityFieldsList
                 .Count <= 0) {
-                this.gz(processEentity);
+                this.addProcessEntityFieldsImpl(processEentity);
                 return;
             }
             Stack<int> cocStack11 = default (Stack<int>);
             try {
                 cocStack11 = this.getCocStack("addProcessEntityFields");
                 cocStack11.Push(0);
-                GallalinBrgConnectorHandler.GallalinBrgConnectorHandlerCoCHelper.ry(this, 
+                GallalinBrgConnectorHandler.GallalinBrgConnectorHandlerCoCHelper.callAddProcessEntityFields(this, 
                     processEentity);
             }
             finally {
@@ -1305,7 +1305,7 @@ namespace Dynamics.AX.Application
             }
         }
         
-        public void gz([In] GallalinProcessEntity processEentity) {
+        public void addProcessEntityFieldsImpl([In] GallalinProcessEntity processEentity) {
             bool cocCPD31Initialized = false;
             XppPrePostArgs cocArgs31 = default (XppPrePostArgs);
             try {
@@ -1316,14 +1316,14 @@ namespace Dynamics.AX.Application
                 cocCPD31Initialized = ManagedSessionState.EnterPublisherScope(
                     "class:GallalinBrgConnectorHandler.addProcessEntityFields", 1, 
                     "Renlerio");
-                if (GallalinBrgConnectorHandler.gj != null || GallalinBrgConnectorHandler
-                    .gk != null) {
+                if (GallalinBrgConnectorHandler.addProcessEntityFieldsPreHandler != null || GallalinBrgConnectorHandler
+                    .addProcessEntityFieldsPostHandler != null) {
                     cocArgs31 = new XppPrePostArgs(this);
-                    if (GallalinBrgConnectorHandler.gj != 
+                    if (GallalinBrgConnectorHandler.addProcessEntityFieldsPreHandler != 
                         null) {
                         cocArgs31.addArg("processEentity", 
                             processEentity);
-                        GallalinBrgConnectorHandler.gj(cocArgs31);
+                        GallalinBrgConnectorHandler.addProcessEntityFieldsPreHandler(cocArgs31);
                         object entityArg = CastHelper.ObjectToCommon(cocArgs31.getArg(
                             "processEentity"));
                         Common entityCommon = null;
@@ -1340,11 +1340,11 @@ namespace Dynamics.AX.Application
                         processEentity = entityValue;
                     }
                 }
-                if (GallalinBrgConnectorHandler.gk != null) {
+                if (GallalinBrgConnectorHandler.addProcessEntityFieldsPostHandler != null) {
                     cocArgs31.setArg("processEentity", 
                         processEentity);
                     cocArgs31.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    GallalinBrgConnectorHandler.gk(cocArgs31);
+                    GallalinBrgConnectorHandler.addProcessEntityFieldsPostHandler(cocArgs31);
                 }
             }
             finally {
@@ -1364,13 +1364,13 @@ namespace Dynamics.AX.Application
         public virtual string linkToEntityName([In] string rootTableName) {
             if (GallalinBrgConnectorHandler.GallalinBrgConnectorHandlerCoCHelper.linkToEntityNameList
                 .Count <= 0) {
-                return this.ha(rootTableName);
+                return this.linkToEntityNameImpl(rootTableName);
             }
             Stack<int> cocStack12 = default (Stack<int>);
             try {
                 cocStack12 = this.getCocStack("linkToEntityName");
                 cocStack12.Push(0);
-                return GallalinBrgConnectorHandler.GallalinBrgConnectorHandlerCoCHelper.rz(this, 
+                return GallalinBrgConnectorHandler.GallalinBrgConnectorHandlerCoCHelper.callLinkToEntityName(this, 
                     rootTableName);
             }
             finally {
@@ -1381,7 +1381,7 @@ namespace Dynamics.AX.Application
             }
         }
         
-        public string ha([In] string rootTableName) {
+        public string linkToEntityNameImpl([In] string rootTableName) {
             XppPrePostArgs cocArgs32 = default (XppPrePostArgs);
             bool cocCPD32Initialized = false;
             string ret;
@@ -1393,15 +1393,15 @@ namespace Dynamics.AX.Application
                 cocCPD32Initialized = ManagedSessionState.EnterPublisherScope(
                     "class:GallalinBrgConnectorHandler.linkToEntityName", 1, 
                     "Renlerio");
-                if (GallalinBrgConnectorHandler.gl != null || GallalinBrgConnectorHandler
-                    .gm != null) {
+                if (GallalinBrgConnectorHandler.linkToEntityNamePreHandler != null || GallalinBrgConnectorHandler
+                    .linkToEntityNamePostHandler != null) {
                     cocArgs32 = new XppPrePostArgs(this);
-                    if (GallalinBrgConnectorHandler.gl != 
+                    if (GallalinBrgConnectorHandler.linkToEntityNamePreHandler != 
                         null) {
                         cocArgs32.addArg("rootTableName", 
                             EdtHelper.GetEdtStringTruncated(rootTableName, 
                             "TableName"));
-                        GallalinBrgConnectorHandler.gl(cocArgs32);
+                        GallalinBrgConnectorHandler.linkToEntityNamePreHandler(cocArgs32);
                         rootTableName = CastHelper.ObjectToString(cocArgs32.getArg(
                             "rootTableName"));
                     }
@@ -1413,11 +1413,11 @@ namespace Dynamics.AX.Application
                     ret = EdtHelper.GetEdtStringTruncated("SalesLine" + ",SalesQuotationLine", 
                         "TableName");
                 }
-                if (GallalinBrgConnectorHandler.gm != null) {
+                if (GallalinBrgConnectorHandler.linkToEntityNamePostHandler != null) {
                     cocArgs32.setArg("rootTableName", rootTableName);
                     cocArgs32.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     cocArgs32.setReturnValue(ret);
-                    GallalinBrgConnectorHandler.gm(cocArgs32);
+                    GallalinBrgConnectorHandler.linkToEntityNamePostHandler(cocArgs32);
                     ret = CastHelper.ObjectToString(cocArgs32.getReturnValue());
                 }
             }
