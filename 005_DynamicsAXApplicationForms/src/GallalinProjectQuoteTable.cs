@@ -4,7 +4,7 @@ namespace Dynamics.AX.Application.Forms
     public partial class GallalinProjectQuoteTable : Microsoft.Dynamics.Ax.Xpp.FormRun
     {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        public static readonly int m;
+        public static readonly int formRunClassId;
         public global::Microsoft.Dynamics.Ax.Xpp.QueryBuildRange queryRangeId;
         public global::Microsoft.Dynamics.Ax.Xpp.QueryBuildRange queryRangeType;
         public string quoteId;
@@ -51,12 +51,12 @@ namespace Dynamics.AX.Application.Forms
 
         public override int handle()
         {
-            return global::Dynamics.AX.Application.Forms.GallalinProjectQuoteTable.m;
+            return global::Dynamics.AX.Application.Forms.GallalinProjectQuoteTable.formRunClassId;
         }
 
         public override int kernelhandle()
         {
-            return global::Dynamics.AX.Application.Forms.GallalinProjectQuoteTable.m;
+            return global::Dynamics.AX.Application.Forms.GallalinProjectQuoteTable.formRunClassId;
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
@@ -64,7 +64,7 @@ namespace Dynamics.AX.Application.Forms
         {
             try
             {
-                global::Dynamics.AX.Application.Forms.GallalinProjectQuoteTable.m = global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ClassName2Id("FormRun");
+                global::Dynamics.AX.Application.Forms.GallalinProjectQuoteTable.formRunClassId = global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ClassName2Id("FormRun");
                 global::Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.InitializeXppType("Form.GallalinProjectQuoteTable");
             }
             catch (System.Exception ex)

@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application.Forms
 	public partial class GallalinProjectTable : FormRun
 	{
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-		public static readonly int n;
+		public static readonly int formRunClassId;
 	
 		public QueryBuildRange queryRangeId;
 		public QueryBuildRange queryRangeType;
@@ -112,12 +112,12 @@ namespace Dynamics.AX.Application.Forms
 
 		public override int handle()
 		{
-			return n;
+			return formRunClassId;
 		}
 
 		public override int kernelhandle()
 		{
-			return n;
+			return formRunClassId;
 		}
 
 		[System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
@@ -125,7 +125,7 @@ namespace Dynamics.AX.Application.Forms
 		{
 			try
 			{
-				n = PredefinedFunctions.ClassName2Id("FormRun");
+				formRunClassId = PredefinedFunctions.ClassName2Id("FormRun");
 				Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.InitializeXppType("Form.GallalinProjectTable");
 			}
 			catch (System.Exception exception)

@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application.Forms
     public partial class GallalinQuoteTable : FormRun
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public static readonly int p;
+        public static readonly int formRunClassId;
 
         public QueryBuildRange queryRangeId;
 
@@ -254,12 +254,12 @@ namespace Dynamics.AX.Application.Forms
 
         public override int handle()
         {
-            return p;
+            return formRunClassId;
         }
 
         public override int kernelhandle()
         {
-            return p;
+            return formRunClassId;
         }
 
         [GeneratedCode("xppc", "7.0.0.0")]
@@ -267,7 +267,7 @@ namespace Dynamics.AX.Application.Forms
         {
             try
             {
-                p = PredefinedFunctions.ClassName2Id("FormRun");
+                formRunClassId = PredefinedFunctions.ClassName2Id("FormRun");
                 ReflectionCallHelper.InitializeXppType("Form.GallalinQuoteTable");
             }
             catch (Exception exception)

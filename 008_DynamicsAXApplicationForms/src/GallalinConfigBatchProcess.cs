@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application.Forms
     public class GallalinConfigBatchProcess : FormRun
     {
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-public static readonly int dk;
+public static readonly int formRunClassId;
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
 private Dynamics.AX.Application.GallalinConfigBatchProcess _GallalinConfigBatchProcess;
       public FormDataSource GallalinConfigBatchProcess_ds;
@@ -43,12 +43,12 @@ private xArgs xArgs;
       }
 	  public override int handle()
       {
-      return dk;
+      return formRunClassId;
       }
 
       public override int kernelhandle()
       {
-      return dk;
+      return formRunClassId;
       }
 
       [GeneratedCode("xppc", "7.0.0.0")]
@@ -56,7 +56,7 @@ private xArgs xArgs;
       {
 				try
          {
-      	dk = PredefinedFunctions.ClassName2Id("FormRun");
+      	formRunClassId = PredefinedFunctions.ClassName2Id("FormRun");
          ReflectionCallHelper.InitializeXppType("Form.GallalinConfigBatchProcess");
 
 				}

@@ -179,7 +179,7 @@ namespace Dynamics.AX.Application.Forms
         #region Configuration
 
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-		public static readonly int cc;
+		public static readonly int formRunClassId;
 
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 		private Dynamics.AX.Application.GallalinConfigurationVersion _GallalinConfigurationVersion;
@@ -223,7 +223,7 @@ namespace Dynamics.AX.Application.Forms
 		{
 			try
 			{
-				GallalinConfigurationVersion.cc = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ClassName2Id("FormRun");
+				GallalinConfigurationVersion.formRunClassId = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ClassName2Id("FormRun");
 				Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.InitializeXppType("Form.GallalinConfigurationVersion");
 			}
 			catch (System.Exception ex)
@@ -246,12 +246,12 @@ namespace Dynamics.AX.Application.Forms
 
 		public override int handle()
 		{
-			return cc;
+			return formRunClassId;
 		}
 
 		public override int kernelhandle()
 		{
-			return cc;
+			return formRunClassId;
 		}
 
 		[System.Diagnostics.DebuggerHidden]

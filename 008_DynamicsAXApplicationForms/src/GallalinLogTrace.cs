@@ -860,7 +860,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        public static readonly int dh;
+        public static readonly int formRunClassId;
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private GallalinLogInstance _GallalinLogInstance;
@@ -915,12 +915,12 @@ namespace Dynamics.AX.Application.Forms
 
         public override int handle()
         {
-            return dh;
+            return formRunClassId;
         }
 
         public override int kernelhandle()
         {
-            return dh;
+            return formRunClassId;
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
@@ -928,7 +928,7 @@ namespace Dynamics.AX.Application.Forms
         {
             try
             {
-                dh = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ClassName2Id(@"FormRun");
+                formRunClassId = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ClassName2Id(@"FormRun");
                 Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.InitializeXppType(@"Form.GallalinLogTrace");
             }
             catch (System.Exception exception)

@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application.Forms
     public class GallalinParametersUserSpec : FormRun
     {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        public static readonly int bt;
+        public static readonly int formRunClassId;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private GallalinSetupUserSpec _GallalinSetupUserSpec;
         public FormDataSource GallalinSetupUserSpec_ds;
@@ -36,8 +36,8 @@ namespace Dynamics.AX.Application.Forms
         private void __InitFields()
         {
         }
-        public override int handle() => bt;
-        public override int kernelhandle() => bt;
+        public override int handle() => formRunClassId;
+        public override int kernelhandle() => formRunClassId;
         [global::System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
         static GallalinParametersUserSpec()
         {
@@ -46,7 +46,7 @@ namespace Dynamics.AX.Application.Forms
             // initialization failure and leaves the type unusable for the rest of the process.
             try
             {
-                bt = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ClassName2Id("FormRun");
+                formRunClassId = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ClassName2Id("FormRun");
                 Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.InitializeXppType("Form.GallalinParametersUserSpec");
             }
             catch (Exception ex)

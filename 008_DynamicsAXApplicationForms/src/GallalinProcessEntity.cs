@@ -377,7 +377,7 @@ namespace Dynamics.AX.Application.Forms {
             }
         }
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        public static readonly int dj;
+        public static readonly int formRunClassId;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Dynamics.AX.Application.GallalinProcessEntity _GallalinProcessEntity;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -435,15 +435,15 @@ namespace Dynamics.AX.Application.Forms {
             GallalinProcessEntity.__InitStaticFields();
         }
         public override int handle() {
-            return dj;
+            return formRunClassId;
         }
         public override int kernelhandle() {
-            return dj;
+            return formRunClassId;
         }
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
         static GallalinProcessEntity() {
             try {
-                dj = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ClassName2Id("FormRun");
+                formRunClassId = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ClassName2Id("FormRun");
                 Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.InitializeXppType("Form.GallalinProcessEntity");
             }
             catch (System.Exception xpp__compiler_exception) {

@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application.Forms
     public class GallalinReleaseProductCompany : FormRun
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public static readonly int bi;
+        public static readonly int formRunClassId;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private global::Dynamics.AX.Application.GallalinReleaseProductCompany _GallalinReleaseProductCompany;
         public FormDataSource GallalinReleaseProductCompany_ds;
@@ -38,12 +38,12 @@ namespace Dynamics.AX.Application.Forms
 
         public override int handle()
         {
-            return bi;
+            return formRunClassId;
         }
 
         public override int kernelhandle()
         {
-            return bi;
+            return formRunClassId;
         }
 
         [GeneratedCode("xppc", "7.0.0.0")]
@@ -51,7 +51,7 @@ namespace Dynamics.AX.Application.Forms
         {
             try
             {
-                bi = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ClassName2Id("FormRun");
+                formRunClassId = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ClassName2Id("FormRun");
                 ReflectionCallHelper.InitializeXppType("Form.GallalinReleaseProductCompany");
             }
             catch (Exception exception)

@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application.Forms
     public partial class GallalinBrgBomTableValues : FormRun
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public static readonly int bz;
+        public static readonly int formRunClassId;
         public static XppPrePostDelegate ca;
         public static XppPrePostDelegate cb;
         public string filterBOMId;
@@ -50,12 +50,12 @@ namespace Dynamics.AX.Application.Forms
         
         public override int handle()
         {
-            return GallalinBrgBomTableValues.bz;
+            return GallalinBrgBomTableValues.formRunClassId;
         }
         
         public override int kernelhandle()
         {
-            return GallalinBrgBomTableValues.bz;
+            return GallalinBrgBomTableValues.formRunClassId;
         }
         
         [GeneratedCode("xppc", "7.0.0.0")]
@@ -63,7 +63,7 @@ namespace Dynamics.AX.Application.Forms
         {
             try
             {
-                GallalinBrgBomTableValues.bz = PredefinedFunctions.ClassName2Id("FormRun");
+                GallalinBrgBomTableValues.formRunClassId = PredefinedFunctions.ClassName2Id("FormRun");
                 ReflectionCallHelper.InitializeXppType("Form.GallalinBrgBomTableValues");
             }
             catch (Exception sys_error)

@@ -31,7 +31,7 @@ namespace Dynamics.AX.Application.Forms
         public GallalinBrgVarEnumValues element;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public static readonly int r;
+        public static readonly int formRunClassId;
         private xArgs xArgs;
     
         private static Action<xFormRun> CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions;
@@ -48,18 +48,18 @@ namespace Dynamics.AX.Application.Forms
         }
         public override int handle()
         {
-            return GallalinBrgVarEnumValues.r;
+            return GallalinBrgVarEnumValues.formRunClassId;
         }
         public override int kernelhandle()
         {
-            return GallalinBrgVarEnumValues.r;
+            return GallalinBrgVarEnumValues.formRunClassId;
         }
         [GeneratedCode("xppc", "7.0.0.0")]
         static GallalinBrgVarEnumValues()
         {
             try
             {
-                GallalinBrgVarEnumValues.r = PredefinedFunctions.ClassName2Id("FormRun");
+                GallalinBrgVarEnumValues.formRunClassId = PredefinedFunctions.ClassName2Id("FormRun");
                 ReflectionCallHelper.InitializeXppType("Form.GallalinBrgVarEnumValues");
             }
             catch (Exception exception)
