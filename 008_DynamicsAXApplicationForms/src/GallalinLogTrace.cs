@@ -4,7 +4,7 @@ namespace Dynamics.AX.Application.Forms
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(((Microsoft.Dynamics.Ax.Xpp.CompilerElementType)(1)))]
     public partial class GallalinLogTrace : FormRun
     {
-        private class v : FormDataSource
+        private class GallalinLogInstanceDataSource : FormDataSource
         {
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             private GallalinLogTrace _form;
@@ -36,18 +36,18 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
 
-            public v(System.IntPtr _sourcePointer, object calledFrom) :
+            public GallalinLogInstanceDataSource(System.IntPtr _sourcePointer, object calledFrom) :
                     base(_sourcePointer)
             {
                 form = ((GallalinLogTrace)(calledFrom));
                 element = form;
             }
 
-            public v()
+            public GallalinLogInstanceDataSource()
             {
             }
 
-            public v(System.IntPtr _sourcePointer) :
+            public GallalinLogInstanceDataSource(System.IntPtr _sourcePointer) :
                     base(_sourcePointer)
             {
             }
@@ -870,7 +870,7 @@ namespace Dynamics.AX.Application.Forms
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private QueryRun _GallalinLogInstance_qr;
-        private v GallalinLogInstance_ds;
+        private GallalinLogInstanceDataSource GallalinLogInstance_ds;
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private GallalinLogEntry _GallalinLogEntry;
@@ -945,7 +945,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Renlerio Integrator\AxForm_GallalinLogTrace.xpp", @"Dynamics.AX.Application.Forms.GallalinLogTrace::__InitMember", 0);
                 ___TRACING___ = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"form:GallalinLogTrace.__InitMember", 5, "Renlerio");
-                v _GallalinLogInstance_ds_d = ((v)(base.dataSource(@"GallalinLogInstance")));
+                GallalinLogInstanceDataSource _GallalinLogInstance_ds_d = ((GallalinLogInstanceDataSource)(base.dataSource(@"GallalinLogInstance")));
                 GallalinLogInstance_ds = _GallalinLogInstance_ds_d;
                 FormDataSource _GallalinLogEntry_ds_d = ((FormDataSource)(base.dataSource(@"GallalinLogEntry")));
                 GallalinLogEntry_ds = _GallalinLogEntry_ds_d;

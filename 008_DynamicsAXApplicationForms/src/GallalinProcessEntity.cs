@@ -2,7 +2,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 namespace Dynamics.AX.Application.Forms {
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute((Microsoft.Dynamics.Ax.Xpp.CompilerElementType)1)]
     public partial class GallalinProcessEntity : FormRun {
-        private class w : FormDataSource {
+        private class GallalinProcessEntityDataSource : FormDataSource {
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             private GallalinProcessEntity _form;
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -23,13 +23,13 @@ namespace Dynamics.AX.Application.Forms {
                     this._element = value;
                 }
             }
-            public w(nint d, object e) : base(d) {
+            public GallalinProcessEntityDataSource(nint d, object e) : base(d) {
                 this.form = ((GallalinProcessEntity)(e));
                 this.element = this.form;
             }
-            public w() {
+            public GallalinProcessEntityDataSource() {
             }
-            public w(nint d) : base(d) {
+            public GallalinProcessEntityDataSource(nint d) : base(d) {
             }
             [System.Diagnostics.DebuggerHidden]
             public override void selectionChanged() {
@@ -384,7 +384,7 @@ namespace Dynamics.AX.Application.Forms {
         private Query _GallalinProcessEntity_q;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private QueryRun _GallalinProcessEntity_qr;
-        private GallalinProcessEntity.w GallalinProcessEntity_ds;
+        private GallalinProcessEntity.GallalinProcessEntityDataSource GallalinProcessEntity_ds;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private GallalinProcessEntityField _GallalinProcessEntityField;
         public FormDataSource GallalinProcessEntityField_ds;
@@ -456,7 +456,7 @@ namespace Dynamics.AX.Application.Forms {
             try {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxForm_GallalinProcessEntity.xpp", "Dynamics.AX.Application.Forms.GallalinProcessEntity::__InitMember", 0u);
                 flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:GallalinProcessEntity.__InitMember", 5, "Renlerio");
-                GallalinProcessEntity.w xplprocessentity_ds_ = ((GallalinProcessEntity.w)(this.dataSource("GallalinProcessEntity")));
+                GallalinProcessEntity.GallalinProcessEntityDataSource xplprocessentity_ds_ = ((GallalinProcessEntity.GallalinProcessEntityDataSource)(this.dataSource("GallalinProcessEntity")));
                 this.GallalinProcessEntity_ds = xplprocessentity_ds_;
                 if ((null != ((object)(xplprocessentity_ds_)))) {
                     FormDataObject fdo_1 = ((FormDataObject)(this.GallalinProcessEntity_ds.@object(Dynamics.AX.Application.GallalinProcessEntity.__k_AddFinDimensions_ID)));

@@ -190,7 +190,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio BomRoute Generator\\AxForm_GallalinBrgBomTableValues.xpp", "Dynamics.AX.Application.Forms.GallalinBrgBomTableValues::__InitMember", 0U);
                 isExecutionPublished = ManagedSessionState.EnterPublisherScope("form:GallalinBrgBomTableValues.__InitMember", 1, "Renlerio");
-                GallalinBrgBomTableValues.p dataSource = (GallalinBrgBomTableValues.p) base.dataSource((object) "GallalinBrgBomTableValue");
+                GallalinBrgBomTableValues.GallalinBrgBomTableValueDataSource dataSource = (GallalinBrgBomTableValues.GallalinBrgBomTableValueDataSource) base.dataSource((object) "GallalinBrgBomTableValue");
                 this.GallalinBrgBomTableValue_ds = dataSource;
                 if (null != dataSource)
                 {
@@ -263,7 +263,7 @@ namespace Dynamics.AX.Application.Forms
         private Query _GallalinBrgBomTableValue_q;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private QueryRun _GallalinBrgBomTableValue_qr;
-        private p GallalinBrgBomTableValue_ds;
+        private GallalinBrgBomTableValueDataSource GallalinBrgBomTableValue_ds;
         private GallalinBrgBomTableValue GallalinBrgBomTableValue
         {
             get
@@ -409,7 +409,7 @@ namespace Dynamics.AX.Application.Forms
             return form;
         }
         
-        private class p : FormDataSource
+        private class GallalinBrgBomTableValueDataSource : FormDataSource
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             private GallalinBrgBomTableValues _form;
@@ -428,7 +428,7 @@ namespace Dynamics.AX.Application.Forms
                 set { this._element = value; }
             }
             
-            public p(IntPtr _xppHandle, object _form) : 
+            public GallalinBrgBomTableValueDataSource(IntPtr _xppHandle, object _form) : 
                     
                     base(_xppHandle)
             {
@@ -436,11 +436,11 @@ namespace Dynamics.AX.Application.Forms
                 this.element = this.form;
             }
             
-            public p()
+            public GallalinBrgBomTableValueDataSource()
             {
             }
             
-            public p(IntPtr _xppHandle) : 
+            public GallalinBrgBomTableValueDataSource(IntPtr _xppHandle) : 
                     
                     base(_xppHandle)
             {
