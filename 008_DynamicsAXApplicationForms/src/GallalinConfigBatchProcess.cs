@@ -163,7 +163,7 @@ internal object __Extensions
     }
 }
 
-      private Dynamics.AX.Application.GallalinConfigBatchProcess em
+      private Dynamics.AX.Application.GallalinConfigBatchProcess GallalinConfigBatchProcessCursor
       {
          get
          {
@@ -394,9 +394,9 @@ GallalinConfigBatchProcess _element;
                ((Info)XppObjectBase.GetInfologVar()).cut(0);
 
 
-            if (!string.IsNullOrEmpty(form.em.ReturnNotes))
+            if (!string.IsNullOrEmpty(form.GallalinConfigBatchProcessCursor.ReturnNotes))
             {
-                  object[] _returnNotesConArrayList = GallalinGlobalHelper.str2con(form.em.ReturnNotes, " | ");
+                  object[] _returnNotesConArrayList = GallalinGlobalHelper.str2con(form.GallalinConfigBatchProcessCursor.ReturnNotes, " | ");
 
                int _returnNotesIdx = 0;
                 _returnNotesIdx = 1;
@@ -489,7 +489,7 @@ GallalinConfigBatchProcess _element;
 
                Dynamics.AX.Application.GallalinConfigBatchProcess gallalinConfigBatchProcessLocal = new Dynamics.AX.Application.GallalinConfigBatchProcess();
 
-            if (form.em.ApiFailure == NoYes.No)
+            if (form.GallalinConfigBatchProcessCursor.ApiFailure == NoYes.No)
             {
                Global.warning(LabelHelper.GetLabel("GALLALIN", "GallalinApiButtonFailure"));
                return;
@@ -497,10 +497,10 @@ GallalinConfigBatchProcess _element;
 
             if (Box.yesNo(LabelHelper.GetLabel("GALLALIN", "GallalinSaveStateConfirm"), DialogButton.Yes) != DialogButton.No)
             {
-               if (GallalinBatchProcessor.saveProcessState(form.em))
+               if (GallalinBatchProcessor.saveProcessState(form.GallalinConfigBatchProcessCursor))
                {
                PredefinedFunctions.ttsbegin();
-               gallalinConfigBatchProcessLocal = Dynamics.AX.Application.GallalinConfigBatchProcess.find(form.em.RecId, true);
+               gallalinConfigBatchProcessLocal = Dynamics.AX.Application.GallalinConfigBatchProcess.find(form.GallalinConfigBatchProcessCursor.RecId, true);
                if (TrueFalseHelper.TrueFalse(gallalinConfigBatchProcessLocal))
                {
                   gallalinConfigBatchProcessLocal.Delete();
@@ -590,29 +590,29 @@ GallalinConfigBatchProcess _element;
                Dynamics.AX.Application.GallalinConfigBatchProcess gallalinConfigBatchProcessLocal = new Dynamics.AX.Application.GallalinConfigBatchProcess();
 
             //Guard Clause if existing batch compliant with state exists: do not allow to prepare batch
-            if (form.em.ProcessStatus == Dynamics.AX.Application.ExtensibleEnumValues.GallalinProcessStatuses_Values.PartlyProcessed)
+            if (form.GallalinConfigBatchProcessCursor.ProcessStatus == Dynamics.AX.Application.ExtensibleEnumValues.GallalinProcessStatuses_Values.PartlyProcessed)
             {
                Global.warning(LabelHelper.GetLabel("GALLALIN", "GallalinPartlyProcessedMsg"));
                return;
             }
 
             //Guard Clause if existing configuration state save error: saving state might not be possible
-            if (Dynamics.AX.Application.GallalinConfigBatchProcess.hasSaveStateError(form.em.ConfigName,
-                                                        form.em.ConfigVersion))
+            if (Dynamics.AX.Application.GallalinConfigBatchProcess.hasSaveStateError(form.GallalinConfigBatchProcessCursor.ConfigName,
+                                                        form.GallalinConfigBatchProcessCursor.ConfigVersion))
             {
                Global.warning(LabelHelper.GetLabel("GALLALIN", "GallalinSaveStateInitError"));
                return;
             }
 
-            bool batchJobAlreadyExists = Dynamics.AX.Application.GallalinConfigBatchProcess.activeBatchForConfig(form.em.ConfigName, form.em.ConfigVersion);
-            if (batchJobAlreadyExists && form.em.ProcessStatus != Dynamics.AX.Application.ExtensibleEnumValues.GallalinProcessStatuses_Values.Error)
+            bool batchJobAlreadyExists = Dynamics.AX.Application.GallalinConfigBatchProcess.activeBatchForConfig(form.GallalinConfigBatchProcessCursor.ConfigName, form.GallalinConfigBatchProcessCursor.ConfigVersion);
+            if (batchJobAlreadyExists && form.GallalinConfigBatchProcessCursor.ProcessStatus != Dynamics.AX.Application.ExtensibleEnumValues.GallalinProcessStatuses_Values.Error)
             {
                Global.warning(LabelHelper.GetLabel("GALLALIN", "GallalinCreateBatchJobExists"));
                return;
             }
 
             PredefinedFunctions.ttsbegin();
-            gallalinConfigBatchProcessLocal = Dynamics.AX.Application.GallalinConfigBatchProcess.find(form.em.RecId, true);
+            gallalinConfigBatchProcessLocal = Dynamics.AX.Application.GallalinConfigBatchProcess.find(form.GallalinConfigBatchProcessCursor.RecId, true);
             if (TrueFalseHelper.TrueFalse(gallalinConfigBatchProcessLocal))
             {
                //Reset all handling info values; through buttons only reset (update) possible

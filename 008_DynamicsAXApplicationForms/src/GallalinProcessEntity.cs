@@ -48,7 +48,7 @@ namespace Dynamics.AX.Application.Forms {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxForm_GallalinProcessEntity.xpp", "Dynamics.AX.Application.Forms.GallalinProcessEntity+GallalinProcessEntity::selectionChanged", 18u);
                     flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:GallalinProcessEntity.selectionChanged", 5, "Renlerio");
                     base.selectionChanged();
-                    Dynamics.AX.Application.Forms.GallalinProcessEntity.mCurrent = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(this.form.el.Name, "TableName");
+                    Dynamics.AX.Application.Forms.GallalinProcessEntity.mCurrent = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(this.form.GallalinProcessEntityCursor.Name, "TableName");
                 }
                 finally {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxForm_GallalinProcessEntity.xpp", "Dynamics.AX.Application.Forms.GallalinProcessEntity+GallalinProcessEntity::selectionChanged", 18u);
@@ -272,7 +272,7 @@ namespace Dynamics.AX.Application.Forms {
                 try {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxForm_GallalinProcessEntity.xpp", "Dynamics.AX.Application.Forms.GallalinProcessEntity+GallalinProcessEntity_EntityName::lookup", 91u);
                     flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:GallalinProcessEntity.lookup", 5, "Renlerio");
-                    Dynamics.AX.Application.GallalinDataEntityHelper.entityVersionLookup(((FormStringControl)(this)), this.form.el.Name);
+                    Dynamics.AX.Application.GallalinDataEntityHelper.entityVersionLookup(((FormStringControl)(this)), this.form.GallalinProcessEntityCursor.Name);
                 }
                 finally {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxForm_GallalinProcessEntity.xpp", "Dynamics.AX.Application.Forms.GallalinProcessEntity+GallalinProcessEntity_EntityName::lookup", 91u);
@@ -539,7 +539,7 @@ namespace Dynamics.AX.Application.Forms {
                 return Microsoft.Dynamics.Ax.Xpp.ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(GallalinProcessEntity), ((object)(this)));
             }
         }
-        private Dynamics.AX.Application.GallalinProcessEntity el {
+        private Dynamics.AX.Application.GallalinProcessEntity GallalinProcessEntityCursor {
             get {
                 if ((this._GallalinProcessEntity == null)) {
                     FormObjectSet fos_ = this.dataSource("GallalinProcessEntity");
