@@ -16,8 +16,8 @@ namespace Dynamics.AX.Application
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private static System.Runtime.CompilerServices.ConditionalWeakTable<Dynamics.AX.Application.Forms.GallalinParameters, GallalinParameters_RenlerioCPQ_Extension> __HostToExtensionMap__;
 
-        public static XppPrePostDelegate et;
-        public static XppPrePostDelegate eu;
+        public static XppPrePostDelegate initPreHandler;
+        public static XppPrePostDelegate initPostHandler;
 
         [System.Diagnostics.DebuggerHidden]
         public GallalinParameters_RenlerioCPQ_Extension() { }
@@ -50,20 +50,20 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio CPQ\\AxClass_GallalinParameters_RenlerioCPQ_Extension.xpp", "Dynamics.AX.Application.GallalinParameters_RenlerioCPQ_Extension::init", 19u);
                 publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:GallalinParameters_RenlerioCPQ_Extension.init", 2, "Renlerio");
-                if (et != null || eu != null)
+                if (initPreHandler != null || initPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(@this);
-                    if (et != null) et(prePostArgs);
+                    if (initPreHandler != null) initPreHandler(prePostArgs);
                 }
                 Dynamics.AX.Application.Forms.GallalinParameters.GallalinParametersCoCHelper.__nedf5550e2b3a412e32b4d4bc(@this);
                 ((FormTabPageControl)((xFormRun)@this).design().controlName("CPQV2Tab")).enabled(GallalinSetup.isOberon());
                 ((FormTabPageControl)((xFormRun)@this).design().controlName("CPQV2Tab")).visible(GallalinSetup.isOberon());
                 ((FormButtonControl)((xFormRun)@this).design().controlName("Verify_V2")).enabled(GallalinSetup.isOberon());
                 ((FormButtonControl)((xFormRun)@this).design().controlName("Verify_V2")).visible(GallalinSetup.isOberon());
-                if (eu != null)
+                if (initPostHandler != null)
                 {
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    eu(prePostArgs);
+                    initPostHandler(prePostArgs);
                 }
             }
             finally

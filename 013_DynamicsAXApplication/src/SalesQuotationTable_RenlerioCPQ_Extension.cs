@@ -16,8 +16,8 @@ namespace Dynamics.AX.Application
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private static System.Runtime.CompilerServices.ConditionalWeakTable<Dynamics.AX.Application.Forms.SalesQuotationTable, SalesQuotationTable_RenlerioCPQ_Extension> __HostToExtensionMap__;
 
-        public static XppPrePostDelegate er;
-        public static XppPrePostDelegate es;
+        public static XppPrePostDelegate initPreHandler;
+        public static XppPrePostDelegate initPostHandler;
 
         [System.Diagnostics.DebuggerHidden]
         public SalesQuotationTable_RenlerioCPQ_Extension() { }
@@ -50,18 +50,18 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio CPQ\\AxClass_SalesQuotationTable_RenlerioCPQ_Extension.xpp", "Dynamics.AX.Application.SalesQuotationTable_RenlerioCPQ_Extension::init", 16u);
                 publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:SalesQuotationTable_RenlerioCPQ_Extension.init", 2, "Renlerio");
-                if (er != null || es != null)
+                if (initPreHandler != null || initPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(@this);
-                    if (er != null) er(prePostArgs);
+                    if (initPreHandler != null) initPreHandler(prePostArgs);
                 }
                 Dynamics.AX.Application.Forms.SalesQuotationTable.SalesQuotationTableCoCHelper.__nedf5550e2b3a412e32b4d4bc(@this);
                 ((FormFunctionButtonControl)((xFormRun)@this).design().controlName("GALLALINOneClickSalesQuoteV2")).enabled(GallalinSetup.isOberon());
                 ((FormFunctionButtonControl)((xFormRun)@this).design().controlName("GALLALINOneClickSalesQuoteV2")).visible(GallalinSetup.isOberon());
-                if (es != null)
+                if (initPostHandler != null)
                 {
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    es(prePostArgs);
+                    initPostHandler(prePostArgs);
                 }
             }
             finally
