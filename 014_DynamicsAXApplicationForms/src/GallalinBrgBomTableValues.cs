@@ -14,8 +14,8 @@ namespace Dynamics.AX.Application.Forms
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int formRunClassId;
-        public static XppPrePostDelegate ca;
-        public static XppPrePostDelegate cb;
+        public static XppPrePostDelegate initPreHandler;
+        public static XppPrePostDelegate initPostHandler;
         public string filterBOMId;
         public BOM BOM;
         public BOMTable BOMTable;
@@ -77,7 +77,7 @@ namespace Dynamics.AX.Application.Forms
         {
             if (GallalinBrgBomTableValues.GallalinBrgBomTableValuesCoCHelper.initList.Count <= 0)
             {
-                this.cd();
+                this.initImpl();
                 return;
             }
             Stack<int> stack = default;
@@ -85,7 +85,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 stack = this.getCallStack("init");
                 stack.Push(0);
-                GallalinBrgBomTableValues.GallalinBrgBomTableValuesCoCHelper.cq(this);
+                GallalinBrgBomTableValues.GallalinBrgBomTableValuesCoCHelper.callInit(this);
             }
             finally
             {
@@ -95,7 +95,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         
-        public void cd()
+        public void initImpl()
         {
             bool isExecutionPublished = false;
             XppPrePostArgs args = default;
@@ -108,12 +108,12 @@ namespace Dynamics.AX.Application.Forms
                 {
                     using (ReflectionCallHelper.DisposableInitExtDesignETWEvent())
                         GallalinBrgBomTableValues.__InitializeExtDesign(this);
-                    if (GallalinBrgBomTableValues.ca != null ||
-                        GallalinBrgBomTableValues.cb != null)
+                    if (GallalinBrgBomTableValues.initPreHandler != null ||
+                        GallalinBrgBomTableValues.initPostHandler != null)
                     {
                         args = new XppPrePostArgs((object) this);
-                        if (GallalinBrgBomTableValues.ca != null)
-                            GallalinBrgBomTableValues.ca(args);
+                        if (GallalinBrgBomTableValues.initPreHandler != null)
+                            GallalinBrgBomTableValues.initPreHandler(args);
                     }
                     base.init();
                     if (TrueFalseHelper.TrueFalse(this.args().dataset()))
@@ -163,10 +163,10 @@ namespace Dynamics.AX.Application.Forms
                             this.filterBOMId = EdtHelper.GetEdtStringTruncated(this.BOMVersion.BOMId, "BOMId");
                         }
                     }
-                    if (GallalinBrgBomTableValues.cb != null)
+                    if (GallalinBrgBomTableValues.initPostHandler != null)
                     {
                         args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                        GallalinBrgBomTableValues.cb(args);
+                        GallalinBrgBomTableValues.initPostHandler(args);
                     }
                 }
                 finally
@@ -577,11 +577,11 @@ namespace Dynamics.AX.Application.Forms
         
         public class GallalinBrgBomTableValuesCoCHelper
         {
-            public static List<q> initList = new List<q>(4);
+            public static List<InitDelegate> initList = new List<InitDelegate>(4);
             public static List<Type> initTypeList = new List<Type>(4);
 
             [DebuggerHidden]
-            public static void cq(GallalinBrgBomTableValues instance)
+            public static void callInit(GallalinBrgBomTableValues instance)
             {
                 Stack<int> stack = instance.getCallStack("init");
                 if (stack != null && GallalinBrgBomTableValues.GallalinBrgBomTableValuesCoCHelper.initList != null && stack.Count != 0)
@@ -602,7 +602,7 @@ namespace Dynamics.AX.Application.Forms
                         }
                         else
                         {
-                            GallalinBrgBomTableValues.q handler = GallalinBrgBomTableValues.GallalinBrgBomTableValuesCoCHelper.initList[index];
+                            GallalinBrgBomTableValues.InitDelegate handler = GallalinBrgBomTableValues.GallalinBrgBomTableValuesCoCHelper.initList[index];
                             stack.Pop();
                             stack.Push(index + 1);
                             handler(instance);
@@ -610,11 +610,11 @@ namespace Dynamics.AX.Application.Forms
                         }
                     }
                 }
-                instance.cd();
+                instance.initImpl();
             }
         }
         
-        public delegate void q(GallalinBrgBomTableValues p0);
+        public delegate void InitDelegate(GallalinBrgBomTableValues p0);
         
     }
 }
