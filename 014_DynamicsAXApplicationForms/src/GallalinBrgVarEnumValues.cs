@@ -8,7 +8,6 @@ using Microsoft.Dynamics.Xpp;
 using Microsoft.Dynamics.Ax.Xpp.Compiler;
 using Microsoft.Dynamics.Axa.Xpp.Support;
 using Microsoft.Dynamics.Axa.Xpp.Internal;
-using x = Dynamics.AX.Application;
 using Microsoft.Dynamics.AX.FormsEngine;
 using Microsoft.Dynamics.AX.Data.Core;
 using Microsoft.Dynamics.AX.XppExecutionTraces;
