@@ -2,7 +2,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 namespace Dynamics.AX.Application.Forms {
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute((Microsoft.Dynamics.Ax.Xpp.CompilerElementType)1)]
     public partial class GallalinProcessEntity : FormRun {
-        private class w : FormDataSource {
+        private class GallalinProcessEntityDataSource : FormDataSource {
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             private GallalinProcessEntity _form;
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -23,13 +23,13 @@ namespace Dynamics.AX.Application.Forms {
                     this._element = value;
                 }
             }
-            public w(nint d, object e) : base(d) {
+            public GallalinProcessEntityDataSource(nint d, object e) : base(d) {
                 this.form = ((GallalinProcessEntity)(e));
                 this.element = this.form;
             }
-            public w() {
+            public GallalinProcessEntityDataSource() {
             }
-            public w(nint d) : base(d) {
+            public GallalinProcessEntityDataSource(nint d) : base(d) {
             }
             [System.Diagnostics.DebuggerHidden]
             public override void selectionChanged() {
@@ -48,7 +48,7 @@ namespace Dynamics.AX.Application.Forms {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxForm_GallalinProcessEntity.xpp", "Dynamics.AX.Application.Forms.GallalinProcessEntity+GallalinProcessEntity::selectionChanged", 18u);
                     flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:GallalinProcessEntity.selectionChanged", 5, "Renlerio");
                     base.selectionChanged();
-                    Dynamics.AX.Application.Forms.GallalinProcessEntity.mCurrent = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(this.form.el.Name, "TableName");
+                    Dynamics.AX.Application.Forms.GallalinProcessEntity.mCurrent = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(this.form.GallalinProcessEntityCursor.Name, "TableName");
                 }
                 finally {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxForm_GallalinProcessEntity.xpp", "Dynamics.AX.Application.Forms.GallalinProcessEntity+GallalinProcessEntity::selectionChanged", 18u);
@@ -272,7 +272,7 @@ namespace Dynamics.AX.Application.Forms {
                 try {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxForm_GallalinProcessEntity.xpp", "Dynamics.AX.Application.Forms.GallalinProcessEntity+GallalinProcessEntity_EntityName::lookup", 91u);
                     flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:GallalinProcessEntity.lookup", 5, "Renlerio");
-                    Dynamics.AX.Application.GallalinDataEntityHelper.entityVersionLookup(((FormStringControl)(this)), this.form.el.Name);
+                    Dynamics.AX.Application.GallalinDataEntityHelper.entityVersionLookup(((FormStringControl)(this)), this.form.GallalinProcessEntityCursor.Name);
                 }
                 finally {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Renlerio Integrator\\AxForm_GallalinProcessEntity.xpp", "Dynamics.AX.Application.Forms.GallalinProcessEntity+GallalinProcessEntity_EntityName::lookup", 91u);
@@ -377,14 +377,14 @@ namespace Dynamics.AX.Application.Forms {
             }
         }
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        public static readonly int dj;
+        public static readonly int formRunClassId;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Dynamics.AX.Application.GallalinProcessEntity _GallalinProcessEntity;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Query _GallalinProcessEntity_q;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private QueryRun _GallalinProcessEntity_qr;
-        private GallalinProcessEntity.w GallalinProcessEntity_ds;
+        private GallalinProcessEntity.GallalinProcessEntityDataSource GallalinProcessEntity_ds;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private GallalinProcessEntityField _GallalinProcessEntityField;
         public FormDataSource GallalinProcessEntityField_ds;
@@ -435,15 +435,15 @@ namespace Dynamics.AX.Application.Forms {
             GallalinProcessEntity.__InitStaticFields();
         }
         public override int handle() {
-            return dj;
+            return formRunClassId;
         }
         public override int kernelhandle() {
-            return dj;
+            return formRunClassId;
         }
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
         static GallalinProcessEntity() {
             try {
-                dj = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ClassName2Id("FormRun");
+                formRunClassId = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ClassName2Id("FormRun");
                 Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.InitializeXppType("Form.GallalinProcessEntity");
             }
             catch (System.Exception xpp__compiler_exception) {
@@ -456,7 +456,7 @@ namespace Dynamics.AX.Application.Forms {
             try {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Renlerio Integrator\\AxForm_GallalinProcessEntity.xpp", "Dynamics.AX.Application.Forms.GallalinProcessEntity::__InitMember", 0u);
                 flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:GallalinProcessEntity.__InitMember", 5, "Renlerio");
-                GallalinProcessEntity.w xplprocessentity_ds_ = ((GallalinProcessEntity.w)(this.dataSource("GallalinProcessEntity")));
+                GallalinProcessEntity.GallalinProcessEntityDataSource xplprocessentity_ds_ = ((GallalinProcessEntity.GallalinProcessEntityDataSource)(this.dataSource("GallalinProcessEntity")));
                 this.GallalinProcessEntity_ds = xplprocessentity_ds_;
                 if ((null != ((object)(xplprocessentity_ds_)))) {
                     FormDataObject fdo_1 = ((FormDataObject)(this.GallalinProcessEntity_ds.@object(Dynamics.AX.Application.GallalinProcessEntity.__k_AddFinDimensions_ID)));
@@ -539,7 +539,7 @@ namespace Dynamics.AX.Application.Forms {
                 return Microsoft.Dynamics.Ax.Xpp.ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(GallalinProcessEntity), ((object)(this)));
             }
         }
-        private Dynamics.AX.Application.GallalinProcessEntity el {
+        private Dynamics.AX.Application.GallalinProcessEntity GallalinProcessEntityCursor {
             get {
                 if ((this._GallalinProcessEntity == null)) {
                     FormObjectSet fos_ = this.dataSource("GallalinProcessEntity");

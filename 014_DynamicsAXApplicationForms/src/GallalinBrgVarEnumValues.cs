@@ -8,7 +8,6 @@ using Microsoft.Dynamics.Xpp;
 using Microsoft.Dynamics.Ax.Xpp.Compiler;
 using Microsoft.Dynamics.Axa.Xpp.Support;
 using Microsoft.Dynamics.Axa.Xpp.Internal;
-using x = Dynamics.AX.Application;
 using Microsoft.Dynamics.AX.FormsEngine;
 using Microsoft.Dynamics.AX.Data.Core;
 using Microsoft.Dynamics.AX.XppExecutionTraces;
@@ -31,7 +30,7 @@ namespace Dynamics.AX.Application.Forms
         public GallalinBrgVarEnumValues element;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public static readonly int r;
+        public static readonly int formRunClassId;
         private xArgs xArgs;
     
         private static Action<xFormRun> CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions;
@@ -48,18 +47,18 @@ namespace Dynamics.AX.Application.Forms
         }
         public override int handle()
         {
-            return GallalinBrgVarEnumValues.r;
+            return GallalinBrgVarEnumValues.formRunClassId;
         }
         public override int kernelhandle()
         {
-            return GallalinBrgVarEnumValues.r;
+            return GallalinBrgVarEnumValues.formRunClassId;
         }
         [GeneratedCode("xppc", "7.0.0.0")]
         static GallalinBrgVarEnumValues()
         {
             try
             {
-                GallalinBrgVarEnumValues.r = PredefinedFunctions.ClassName2Id("FormRun");
+                GallalinBrgVarEnumValues.formRunClassId = PredefinedFunctions.ClassName2Id("FormRun");
                 ReflectionCallHelper.InitializeXppType("Form.GallalinBrgVarEnumValues");
             }
             catch (Exception exception)
