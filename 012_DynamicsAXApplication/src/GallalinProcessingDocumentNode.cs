@@ -108,7 +108,7 @@ namespace Dynamics.AX.Application
             if (__lineIdx_is_default_arg ) _lineIdx = 0;
             if (GallalinProcessingDocumentNodeCoCHelper.initList.Count > 0)
             {
-                System.Collections.Generic.Stack<int> indexStack = this.all("init");
+                System.Collections.Generic.Stack<int> indexStack = this.getCallStack("init");
                 try
                 {
                     indexStack.Push(0);
@@ -119,7 +119,7 @@ namespace Dynamics.AX.Application
                     indexStack.Pop();
                     if (indexStack.Count <= 0)
                     {
-                        this.del("init");
+                        this.removeCallStack("init");
                     }
                 }
                 return;
@@ -179,7 +179,7 @@ namespace Dynamics.AX.Application
         {
             if (GallalinProcessingDocumentNodeCoCHelper.isCompositionList.Count > 0)
             {
-                System.Collections.Generic.Stack<int> indexStack = this.all("isComposition");
+                System.Collections.Generic.Stack<int> indexStack = this.getCallStack("isComposition");
                 try
                 {
                     indexStack.Push(0);
@@ -190,7 +190,7 @@ namespace Dynamics.AX.Application
                     indexStack.Pop();
                     if (indexStack.Count <= 0)
                     {
-                        this.del("isComposition");
+                        this.removeCallStack("isComposition");
                     }
                 }
             }
@@ -222,7 +222,7 @@ namespace Dynamics.AX.Application
         {
             if (GallalinProcessingDocumentNodeCoCHelper.getMasterLineIndexList.Count > 0)
             {
-                System.Collections.Generic.Stack<int> indexStack = this.all("getMasterLineIndex");
+                System.Collections.Generic.Stack<int> indexStack = this.getCallStack("getMasterLineIndex");
                 try
                 {
                     indexStack.Push(0);
@@ -233,7 +233,7 @@ namespace Dynamics.AX.Application
                     indexStack.Pop();
                     if (indexStack.Count <= 0)
                     {
-                        this.del("getMasterLineIndex");
+                        this.removeCallStack("getMasterLineIndex");
                     }
                 }
             }
@@ -721,7 +721,7 @@ namespace Dynamics.AX.Application
             if (__version_is_default_arg ) _version = this.mVersion;
             if (GallalinProcessingDocumentNodeCoCHelper.documentVersionList.Count > 0)
             {
-                System.Collections.Generic.Stack<int> indexStack = this.all("documentVersion");
+                System.Collections.Generic.Stack<int> indexStack = this.getCallStack("documentVersion");
                 try
                 {
                     indexStack.Push(0);
@@ -732,7 +732,7 @@ namespace Dynamics.AX.Application
                     indexStack.Pop();
                     if (indexStack.Count <= 0)
                     {
-                        this.del("documentVersion");
+                        this.removeCallStack("documentVersion");
                     }
                 }
             }
@@ -963,7 +963,7 @@ namespace Dynamics.AX.Application
         public delegate int __getMasterLineIndex_Delegate(GallalinProcessingDocumentNode _this);
         public delegate GallalinDocumentVersion __documentVersion_Delegate(GallalinProcessingDocumentNode _this, GallalinDocumentVersion _version);
 
-        private System.Collections.Generic.Stack<int> all(string methodName)
+        private System.Collections.Generic.Stack<int> getCallStack(string methodName)
         {
             if (this.__CallStacks == null)
             {
@@ -978,7 +978,7 @@ namespace Dynamics.AX.Application
             this.__CallStacks.Add(methodName, result);
             return result;
         }
-        private void del(string methodName)
+        private void removeCallStack(string methodName)
         {
             this.__CallStacks.Remove(methodName);
         }
@@ -1015,7 +1015,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden()]
             public static void Invoke__init(GallalinProcessingDocumentNode instance, JToken arg0, int arg1, bool __lineIdx_is_default_arg)
             {
-                System.Collections.Generic.Stack<int> indexStack = instance.all("init");
+                System.Collections.Generic.Stack<int> indexStack = instance.getCallStack("init");
                 if (indexStack != null && initList != null && indexStack.Count != 0)
                 {
                     int index = indexStack.Peek();
@@ -1043,7 +1043,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden()]
             public static bool Invoke__isComposition(GallalinProcessingDocumentNode instance)
             {
-                System.Collections.Generic.Stack<int> indexStack = instance.all("isComposition");
+                System.Collections.Generic.Stack<int> indexStack = instance.getCallStack("isComposition");
                 if (indexStack != null && isCompositionList != null && indexStack.Count != 0)
                 {
                     int index = indexStack.Peek();
@@ -1070,7 +1070,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden()]
             public static int Invoke__getMasterLineIndex(GallalinProcessingDocumentNode instance)
             {
-                System.Collections.Generic.Stack<int> indexStack = instance.all("getMasterLineIndex");
+                System.Collections.Generic.Stack<int> indexStack = instance.getCallStack("getMasterLineIndex");
                 if (indexStack != null && getMasterLineIndexList != null && indexStack.Count != 0)
                 {
                     int index = indexStack.Peek();
@@ -1097,7 +1097,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden()]
             public static GallalinDocumentVersion Invoke__documentVersion(GallalinProcessingDocumentNode instance, GallalinDocumentVersion arg0, bool __version_is_default_arg)
             {
-                System.Collections.Generic.Stack<int> indexStack = instance.all("documentVersion");
+                System.Collections.Generic.Stack<int> indexStack = instance.getCallStack("documentVersion");
                 if (indexStack != null && documentVersionList != null && indexStack.Count != 0)
                 {
                     int index = indexStack.Peek();
