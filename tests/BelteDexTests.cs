@@ -233,6 +233,35 @@ namespace Renlerio.Tests
         }
 
         [Fact]
+        public void AMasterVersionNoLongerValidTodayIsNotCopied()
+        {
+            using Start start = new Start();
+            long recId = 0;
+            start.Seed(() =>
+            {
+                Master();
+                PredefinedFunctions.ttsbegin();
+                BOMVersion bomVersion = BOMVersion.findRecId(Rows<BOMVersion>(v => v.BOMId == "MBOM").Single().RecId, true);
+                bomVersion.ToDate = new Microsoft.Dynamics.Ax.Xpp.AxShared.Date(2000, 1, 1);
+                bomVersion.update();
+                RouteVersion routeVersion = RouteVersion.findRecId(Rows<RouteVersion>(v => v.RouteId == "MROU").Single().RecId, true);
+                routeVersion.ToDate = new Microsoft.Dynamics.Ax.Xpp.AxShared.Date(2000, 1, 1);
+                routeVersion.update();
+                recId = OrderLine("SO1", 1, "Red").RecId;
+                PredefinedFunctions.ttscommit();
+            });
+
+            start.Run("run", "GallalinBOMROUGeneration", "--record", "SalesLine", recId.ToString());
+
+            start.Seed(() =>
+            {
+                SalesLine line = SalesLine.findInventTransId("SO1-1");
+                Assert.Equal(("", ""), (line.ItemBOMId, line.ItemRouteId));
+                Assert.Equal(new[] { "MBOM" }, Rows<BOMTable>(b => true).Select(b => b.BOMId));
+            });
+        }
+
+        [Fact]
         public void AnImportedOrderGetsABomAndRouteForEachConfiguredLine()
         {
             using Start start = new Start();
