@@ -493,6 +493,28 @@ namespace Renlerio.Tests
         }
 
         [Fact]
+        public void AStructureMatchWithReferencesCountsAsAStructure()
+        {
+            using Start start = new Start();
+            start.Seed(() =>
+            {
+                long match = ItemMatch("I-1");
+                PredefinedFunctions.ttsbegin();
+                GallalinProcessEntityMatch setup = GallalinProcessEntityMatch.find(match, true);
+                setup.StructureMatch = NoYes.Yes;
+                setup.Update();
+                GallalinProcessEntityMatchRef reference = new GallalinProcessEntityMatchRef();
+                reference.EntityMatchId = match;
+                reference.RefEntityName = "EcoResReleasedProductVariantEntity";
+                reference.Insert();
+                PredefinedFunctions.ttscommit();
+
+                GallalinProcessEntityMatching matching = GallalinProcessEntityMatching.construct();
+                Assert.True(matching.isStructureMatch(GallalinProcessEntityMatch.find(match).getProcessEntity().Name));
+            });
+        }
+
+        [Fact]
         public void ARecalculationRewritesOnlyTheOutdatedMatchObjects()
         {
             using Start start = new Start();

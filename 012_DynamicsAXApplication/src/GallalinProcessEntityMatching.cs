@@ -121,8 +121,6 @@ namespace Dynamics.AX.Application
                             parentMap.add((object)childEntity, (object)context._entity);
                             childMap.add((object)context._entity, (object)childEntity);
                         }
-                        bool structureMatch = !(entityMatch.StructureMatch != NoYes.No ? !singleRoot() : false) ? context.parentStructureMatch() : true;
-                        structMatch.add((object)context._entity, (object)structureMatch);
                         GallalinProcessEntityMatchRef matchRef = entityMatch.getMatchRefs();
                         if (TrueFalseHelper.TrueFalse((Common)matchRef))
                         {
@@ -134,6 +132,8 @@ namespace Dynamics.AX.Application
                             }
                             matchReferences.add((object)context._entity, (object)references.pack());
                         }
+                        bool structureMatch = !(entityMatch.StructureMatch != NoYes.No ? !singleRoot() : false) ? context.parentStructureMatch() : true;
+                        structMatch.add((object)context._entity, (object)structureMatch);
                     }
                 }
                 flag = context.active;
